@@ -1,0 +1,6 @@
+namespace DBUpgrade.ZalnotecDataQueries
+{
+    public partial class V402
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace DBUpgrade.ZalnotecDataQueries
+{
+    /// <summary>
+    /// Holds only whitespace, so this step issues no schema change.
+    /// </summary>
+    public class V75
+    {
+        /// <summary>
+        /// Empty batch. Nothing runs against the database.
+        /// </summary>
+        public const string query = @"
+
+
+
+
+        ";
+    }
+}

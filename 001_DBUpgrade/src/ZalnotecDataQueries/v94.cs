@@ -1,0 +1,16 @@
+namespace DBUpgrade.ZalnotecDataQueries
+{
+    /// <summary>
+    /// Makes the document status optional on Protokol.
+    /// </summary>
+    public class V94
+    {
+        /// <summary>
+        /// Stored values must fit smallint.
+        /// </summary>
+        public const string query = @"ALTER TABLE Protokol ALTER COLUMN DokumentStatus_Id smallint null
+
+         
+        ";
+    }
+}

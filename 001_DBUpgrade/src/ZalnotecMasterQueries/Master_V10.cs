@@ -1,0 +1,13 @@
+namespace DBUpgrade.ZalnotecMasterQueries
+{
+    /// <summary>
+    /// Adds a nullable varchar(50) column to KorisnikPostavke.
+    /// </summary>
+    public class Master_V10
+    {
+        public const string query = @"
+             ALTER TABLE KorisnikPostavke ADD SifraTemePutniNalozi VARCHAR(50) 
+";
+    }
+
+}

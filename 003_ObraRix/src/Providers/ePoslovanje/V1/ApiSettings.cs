@@ -1,0 +1,29 @@
+using ObraRix.Common.Enums;
+
+namespace ObraRix.Providers.ePoslovanje.V1
+{
+    /// <summary>
+    /// Process-wide settings shared by every call in this provider, so all requests use one key,
+    /// software id and environment at a time.
+    /// </summary>
+    internal static class ApiSettings
+    {
+        internal static string SOFTWARE_ID;
+        internal static string API_KEY;
+        internal static EnvironmentEnum ENVIRONMENT;
+
+        /// <summary>
+        /// DEMO maps to the test host and every other value maps to the live host.
+        /// </summary>
+        internal static string SERVER
+        {
+            get
+            {
+                string enviromnentSettingValue = (ENVIRONMENT == EnvironmentEnum.DEMO)
+                ? "https://test.eposlovanje.hr"
+                : "https://eracun.eposlovanje.hr";
+                return enviromnentSettingValue;
+            }
+        }
+    }
+}

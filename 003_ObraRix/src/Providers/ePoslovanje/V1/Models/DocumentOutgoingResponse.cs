@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace ObraRix.Providers.ePoslovanje.V1.Models
+{
+    /// <summary>
+    /// One outgoing document. It mirrors DocumentIncomingResponse field for field, so keep them
+    /// aligned.
+    /// </summary>
+    public class DocumentOutgoingResponse
+    {
+        public int id { get; set; }
+        public DateTime insertedOn { get; set; }
+        public DateTime modifiedOn { get; set; }
+        public string documentId { get; set; }
+        public string documentType { get; set; }
+        public DateTime issuedOn { get; set; }
+        /// <summary>
+        /// The amount is a double, unlike the decimal amounts used in the request bodies.
+        /// </summary>
+        public double amount { get; set; }
+        public string currency { get; set; }
+        public string supplierPartyName { get; set; }
+        public string supplierPartyVATId { get; set; }
+        public string supplierPartyBusinessUnit { get; set; }
+        public string supplierPartyGLN { get; set; }
+        public string customerPartyName { get; set; }
+        public string customerPartyVATId { get; set; }
+        public string customerPartyBusinessUnit { get; set; }
+        public string customerPartyGLN { get; set; }
+        /// <summary>
+        /// The status is a raw int, not the ePoslovanjeStatus enum.
+        /// </summary>
+        public int status { get; set; }
+        /// <summary>
+        /// These lists may be null when the server leaves them out.
+        /// </summary>
+        public List<StatusHistory> statusHistory { get; set; }
+        public List<EReportingRequest> eReportingRequests { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+namespace ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.Signature {
+  using System.Xml.Serialization;
+
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+  [System.SerializableAttribute()]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#", IncludeInSchema=false)]
+  public enum ItemsChoiceType2 {
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlEnumAttribute("##any:")]
+    Item,
+    
+    /// <remarks/>
+    KeyName,
+    
+    /// <remarks/>
+    KeyValue,
+    
+    /// <remarks/>
+    MgmtData,
+    
+    /// <remarks/>
+    PGPData,
+    
+    /// <remarks/>
+    RetrievalMethod,
+    
+    /// <remarks/>
+    SPKIData,
+    
+    /// <remarks/>
+    X509Data,
+  }
+}

@@ -1,0 +1,13 @@
+namespace Validators.F2.V1.Enums
+{
+    internal enum KategorijaPdv
+    {
+        S,
+        Z,
+        K,
+        G,
+        AE,
+        E,
+        O
+    }
+}

@@ -1,0 +1,17 @@
+namespace Validators.F2.V1.Models.F2.eFiskalizacija { 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.porezna-uprava.gov.hr/fin/2024/types/eFiskalizacija")]
+    public enum vrstaERacuna {
+        
+        /// <remarks/>
+        I,
+        
+        /// <remarks/>
+        U,
+        
+        /// <remarks/>
+        IR,
+    }
+}

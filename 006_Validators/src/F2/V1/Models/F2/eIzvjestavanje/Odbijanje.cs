@@ -1,0 +1,91 @@
+namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.porezna-uprava.gov.hr/fin/2024/types/eIzvjestavanje")]
+    public partial class Odbijanje {
+        
+        private string brojDokumentaField;
+        
+        private System.DateTime datumIzdavanjaField;
+        
+        private string oibPorezniBrojIzdavateljaField;
+        
+        private string oibPorezniBrojPrimateljaField;
+        
+        private System.DateTime datumOdbijanjaField;
+        
+        private razlogOdbijanja vrstaRazlogaOdbijanjaField;
+        
+        private string razlogOdbijanjaField;
+
+        public string brojDokumenta {
+            get {
+                return this.brojDokumentaField;
+            }
+            set {
+                this.brojDokumentaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime datumIzdavanja {
+            get {
+                return this.datumIzdavanjaField;
+            }
+            set {
+                this.datumIzdavanjaField = value;
+            }
+        }
+        
+        public string oibPorezniBrojIzdavatelja {
+            get {
+                return this.oibPorezniBrojIzdavateljaField;
+            }
+            set {
+                this.oibPorezniBrojIzdavateljaField = value;
+            }
+        }
+        
+        public string oibPorezniBrojPrimatelja {
+            get {
+                return this.oibPorezniBrojPrimateljaField;
+            }
+            set {
+                this.oibPorezniBrojPrimateljaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime datumOdbijanja {
+            get {
+                return this.datumOdbijanjaField;
+            }
+            set {
+                this.datumOdbijanjaField = value;
+            }
+        }
+        
+        public razlogOdbijanja vrstaRazlogaOdbijanja {
+            get {
+                return this.vrstaRazlogaOdbijanjaField;
+            }
+            set {
+                this.vrstaRazlogaOdbijanjaField = value;
+            }
+        }
+        
+        public string razlogOdbijanja {
+            get {
+                return this.razlogOdbijanjaField;
+            }
+            set {
+                this.razlogOdbijanjaField = value;
+            }
+        }
+    }
+}

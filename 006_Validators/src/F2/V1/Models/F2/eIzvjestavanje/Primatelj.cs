@@ -1,0 +1,34 @@
+namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.porezna-uprava.gov.hr/fin/2024/types/eIzvjestavanje")]
+    public partial class Primatelj {
+        
+        private string imeField;
+        
+        private string oibPorezniBrojField;
+
+        public string ime {
+            get {
+                return this.imeField;
+            }
+            set {
+                this.imeField = value;
+            }
+        }
+        
+        public string oibPorezniBroj {
+            get {
+                return this.oibPorezniBrojField;
+            }
+            set {
+                this.oibPorezniBrojField = value;
+            }
+        }
+    }
+}

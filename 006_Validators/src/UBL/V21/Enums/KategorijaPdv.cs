@@ -1,0 +1,13 @@
+namespace Validators.UBL.V21.Enums
+{
+    internal enum KategorijaPdv
+    {
+        S,
+        Z,
+        K,
+        G,
+        AE,
+        E,
+        O
+    }
+}

@@ -1,0 +1,8 @@
+namespace Validators.UBL.V21.Enums
+{
+    internal enum Tip
+    {
+        Invoice,
+        CreditNote
+    }
+}

@@ -1,0 +1,514 @@
+namespace Zalnotec.Applications.Catalogs.Common
+{
+    partial class frmTecajneListe
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmTecajneListe));
+            this.mxtlpMain = new Zalnotec.mxControls.mxTablePanel();
+            this.mxpanSubControls = new Zalnotec.mxControls.mxPanelControl();
+            this.mxbtnValuteTecajevi = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxpanGrid = new Zalnotec.mxControls.mxPanelControl();
+            this.mxgMain = new Zalnotec.mxControls.mxGridControl();
+            this.mxgvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAktivan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDatumUtvrde = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDatum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBrojTecajneListe = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNapomena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTecListaBanka_Id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.myGcpMain = new Zalnotec.myControls.myGridControlPanel();
+            this.mxpanControls = new Zalnotec.mxControls.mxPanelControl();
+            this.mxbtnOsvjeziTecajnuListu = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnDohvatiTecajnuListu = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnAdd = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnEdit = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnRefresh = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnDelete = new Zalnotec.mxControls.mxSimpleButton();
+            this.popGridMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.bHeader1 = new DevExpress.XtraBars.BarHeaderItem();
+            this.bbtnTecajnaListaStavke = new DevExpress.XtraBars.BarButtonItem();
+            this.bHeader2 = new DevExpress.XtraBars.BarHeaderItem();
+            this.bbtnCopy = new DevExpress.XtraBars.BarButtonItem();
+            this.barManGrid = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.bbtnRefreshTecajnaLista = new DevExpress.XtraBars.BarButtonItem();
+            this.bbtnDohvatiNaDan = new DevExpress.XtraBars.BarButtonItem();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).BeginInit();
+            this.mxtlpMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanSubControls)).BeginInit();
+            this.mxpanSubControls.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).BeginInit();
+            this.mxpanGrid.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).BeginInit();
+            this.mxpanControls.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mxtlpMain
+            // 
+            this.mxtlpMain.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
+            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 5F)});
+            this.mxtlpMain.Controls.Add(this.mxpanSubControls);
+            this.mxtlpMain.Controls.Add(this.mxpanGrid);
+            this.mxtlpMain.Controls.Add(this.mxpanControls);
+            this.mxtlpMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxtlpMain.Location = new System.Drawing.Point(0, 0);
+            this.mxtlpMain.mxUID = null;
+            this.mxtlpMain.Name = "mxtlpMain";
+            this.mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F),
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 40F),
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
+            this.mxtlpMain.Size = new System.Drawing.Size(864, 604);
+            this.mxtlpMain.TabIndex = 7;
+            this.mxtlpMain.UseSkinIndents = true;
+            // 
+            // mxpanSubControls
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanSubControls, 0);
+            this.mxpanSubControls.Controls.Add(this.mxbtnValuteTecajevi);
+            this.mxpanSubControls.Location = new System.Drawing.Point(13, 77);
+            this.mxpanSubControls.mxUID = null;
+            this.mxpanSubControls.Name = "mxpanSubControls";
+            this.mxtlpMain.SetRow(this.mxpanSubControls, 1);
+            this.mxpanSubControls.Size = new System.Drawing.Size(838, 36);
+            this.mxpanSubControls.TabIndex = 4;
+            // 
+            // mxbtnValuteTecajevi
+            // 
+            this.mxbtnValuteTecajevi.Appearance.Options.UseTextOptions = true;
+            this.mxbtnValuteTecajevi.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnValuteTecajevi.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnValuteTecajevi.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnValuteTecajevi.ImageOptions.SvgImage")));
+            this.mxbtnValuteTecajevi.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
+            this.mxbtnValuteTecajevi.Location = new System.Drawing.Point(5, 4);
+            this.mxbtnValuteTecajevi.mxUID = null;
+            this.mxbtnValuteTecajevi.Name = "mxbtnValuteTecajevi";
+            this.mxbtnValuteTecajevi.Size = new System.Drawing.Size(130, 28);
+            this.mxbtnValuteTecajevi.TabIndex = 1;
+            this.mxbtnValuteTecajevi.Text = "Stavke tečajne liste";
+            this.mxbtnValuteTecajevi.Click += new System.EventHandler(this.mxbtnValuteTecajevi_Click);
+            // 
+            // mxpanGrid
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanGrid, 0);
+            this.mxpanGrid.Controls.Add(this.mxgMain);
+            this.mxpanGrid.Controls.Add(this.myGcpMain);
+            this.mxpanGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxpanGrid.Location = new System.Drawing.Point(13, 117);
+            this.mxpanGrid.mxUID = null;
+            this.mxpanGrid.Name = "mxpanGrid";
+            this.mxtlpMain.SetRow(this.mxpanGrid, 2);
+            this.mxpanGrid.Size = new System.Drawing.Size(838, 474);
+            this.mxpanGrid.TabIndex = 2;
+            // 
+            // mxgMain
+            // 
+            this.mxgMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxgMain.Location = new System.Drawing.Point(2, 34);
+            this.mxgMain.MainView = this.mxgvMain;
+            this.mxgMain.mxUID = "";
+            this.mxgMain.Name = "mxgMain";
+            this.mxgMain.Size = new System.Drawing.Size(834, 438);
+            this.mxgMain.TabIndex = 6;
+            this.mxgMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.mxgvMain});
+            // 
+            // mxgvMain
+            // 
+            this.mxgvMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colAktivan,
+            this.colDatumUtvrde,
+            this.colDatum,
+            this.colBrojTecajneListe,
+            this.colNapomena,
+            this.colTecListaBanka_Id});
+            this.mxgvMain.GridControl = this.mxgMain;
+            this.mxgvMain.Name = "mxgvMain";
+            this.mxgvMain.OptionsBehavior.Editable = false;
+            this.mxgvMain.OptionsBehavior.ReadOnly = true;
+            this.mxgvMain.OptionsFind.AlwaysVisible = true;
+            this.mxgvMain.OptionsFind.FindPanelLocation = DevExpress.XtraGrid.Views.Grid.GridFindPanelLocation.GroupPanel;
+            this.mxgvMain.OptionsFind.ShowCloseButton = false;
+            this.mxgvMain.OptionsLayout.StoreDataSettings = false;
+            this.mxgvMain.OptionsMenu.ShowFooterItem = true;
+            this.mxgvMain.OptionsMenu.ShowSummaryItemMode = DevExpress.Utils.DefaultBoolean.True;
+            this.mxgvMain.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.mxgvMain.OptionsView.ShowAutoFilterRow = true;
+            this.mxgvMain.OptionsView.ShowFooter = true;
+            this.mxgvMain.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
+            this.mxgvMain.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.mxgvMain_RowStyle);
+            this.mxgvMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mxgvMain_MouseUp);
+            this.mxgvMain.DoubleClick += new System.EventHandler(this.mxgvMain_DoubleClick);
+            // 
+            // colId
+            // 
+            this.colId.Caption = "Id";
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
+            // 
+            // colAktivan
+            // 
+            this.colAktivan.AppearanceCell.Options.UseTextOptions = true;
+            this.colAktivan.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAktivan.Caption = "Aktivan?";
+            this.colAktivan.FieldName = "Aktivan";
+            this.colAktivan.Name = "colAktivan";
+            this.colAktivan.Visible = true;
+            this.colAktivan.VisibleIndex = 4;
+            // 
+            // colDatumUtvrde
+            // 
+            this.colDatumUtvrde.Caption = "Datum utvrde";
+            this.colDatumUtvrde.FieldName = "DatumUtvrde";
+            this.colDatumUtvrde.Name = "colDatumUtvrde";
+            this.colDatumUtvrde.Visible = true;
+            this.colDatumUtvrde.VisibleIndex = 2;
+            // 
+            // colDatum
+            // 
+            this.colDatum.Caption = "Datum";
+            this.colDatum.FieldName = "Datum";
+            this.colDatum.Name = "colDatum";
+            this.colDatum.Visible = true;
+            this.colDatum.VisibleIndex = 1;
+            // 
+            // colBrojTecajneListe
+            // 
+            this.colBrojTecajneListe.Caption = "Broj tečajne liste";
+            this.colBrojTecajneListe.FieldName = "BrojTecajneListe";
+            this.colBrojTecajneListe.Name = "colBrojTecajneListe";
+            this.colBrojTecajneListe.Visible = true;
+            this.colBrojTecajneListe.VisibleIndex = 0;
+            // 
+            // colNapomena
+            // 
+            this.colNapomena.Caption = "Napomena";
+            this.colNapomena.FieldName = "Napomena";
+            this.colNapomena.Name = "colNapomena";
+            this.colNapomena.Visible = true;
+            this.colNapomena.VisibleIndex = 3;
+            // 
+            // colTecListaBanka_Id
+            // 
+            this.colTecListaBanka_Id.Caption = "TecListaBanka_Id";
+            this.colTecListaBanka_Id.FieldName = "TecListaBanka_Id";
+            this.colTecListaBanka_Id.Name = "colTecListaBanka_Id";
+            // 
+            // myGcpMain
+            // 
+            this.myGcpMain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myGcpMain.GridControlChild = this.mxgMain;
+            this.myGcpMain.IsExportShown = true;
+            this.myGcpMain.IsLayoutShown = true;
+            this.myGcpMain.IsRowCountShown = true;
+            this.myGcpMain.Location = new System.Drawing.Point(2, 2);
+            this.myGcpMain.Name = "myGcpMain";
+            this.myGcpMain.Size = new System.Drawing.Size(834, 32);
+            this.myGcpMain.TabIndex = 0;
+            // 
+            // mxpanControls
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanControls, 0);
+            this.mxpanControls.Controls.Add(this.mxbtnOsvjeziTecajnuListu);
+            this.mxpanControls.Controls.Add(this.mxbtnDohvatiTecajnuListu);
+            this.mxpanControls.Controls.Add(this.mxbtnAdd);
+            this.mxpanControls.Controls.Add(this.mxbtnEdit);
+            this.mxpanControls.Controls.Add(this.mxbtnRefresh);
+            this.mxpanControls.Controls.Add(this.mxbtnDelete);
+            this.mxpanControls.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxpanControls.Location = new System.Drawing.Point(13, 12);
+            this.mxpanControls.mxUID = null;
+            this.mxpanControls.Name = "mxpanControls";
+            this.mxtlpMain.SetRow(this.mxpanControls, 0);
+            this.mxpanControls.Size = new System.Drawing.Size(838, 61);
+            this.mxpanControls.TabIndex = 1;
+            // 
+            // mxbtnOsvjeziTecajnuListu
+            // 
+            this.mxbtnOsvjeziTecajnuListu.Appearance.Options.UseTextOptions = true;
+            this.mxbtnOsvjeziTecajnuListu.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnOsvjeziTecajnuListu.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnOsvjeziTecajnuListu.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnOsvjeziTecajnuListu.ImageOptions.SvgImage")));
+            this.mxbtnOsvjeziTecajnuListu.Location = new System.Drawing.Point(685, 5);
+            this.mxbtnOsvjeziTecajnuListu.mxUID = null;
+            this.mxbtnOsvjeziTecajnuListu.Name = "mxbtnOsvjeziTecajnuListu";
+            this.mxbtnOsvjeziTecajnuListu.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnOsvjeziTecajnuListu.TabIndex = 5;
+            this.mxbtnOsvjeziTecajnuListu.Text = "Osvježi tečajnu listu";
+            this.mxbtnOsvjeziTecajnuListu.Click += new System.EventHandler(this.mxbtnOsvjeziTecajnuListu_Click);
+            // 
+            // mxbtnDohvatiTecajnuListu
+            // 
+            this.mxbtnDohvatiTecajnuListu.Appearance.Options.UseTextOptions = true;
+            this.mxbtnDohvatiTecajnuListu.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnDohvatiTecajnuListu.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnDohvatiTecajnuListu.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnDohvatiTecajnuListu.ImageOptions.SvgImage")));
+            this.mxbtnDohvatiTecajnuListu.Location = new System.Drawing.Point(549, 5);
+            this.mxbtnDohvatiTecajnuListu.mxUID = null;
+            this.mxbtnDohvatiTecajnuListu.Name = "mxbtnDohvatiTecajnuListu";
+            this.mxbtnDohvatiTecajnuListu.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnDohvatiTecajnuListu.TabIndex = 4;
+            this.mxbtnDohvatiTecajnuListu.Text = "Dohvati tečajnu listu na dan";
+            this.mxbtnDohvatiTecajnuListu.Click += new System.EventHandler(this.mxbtnDohvatiTecajnuListu_Click);
+            // 
+            // mxbtnAdd
+            // 
+            this.mxbtnAdd.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAdd.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnAdd.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAdd.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAdd.ImageOptions.SvgImage")));
+            this.mxbtnAdd.Location = new System.Drawing.Point(5, 5);
+            this.mxbtnAdd.mxUID = null;
+            this.mxbtnAdd.Name = "mxbtnAdd";
+            this.mxbtnAdd.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnAdd.TabIndex = 0;
+            this.mxbtnAdd.Text = "Dodaj (INS)";
+            this.mxbtnAdd.Click += new System.EventHandler(this.mxbtnAdd_Click);
+            // 
+            // mxbtnEdit
+            // 
+            this.mxbtnEdit.Appearance.Options.UseTextOptions = true;
+            this.mxbtnEdit.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnEdit.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnEdit.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnEdit.ImageOptions.SvgImage")));
+            this.mxbtnEdit.Location = new System.Drawing.Point(141, 5);
+            this.mxbtnEdit.mxUID = null;
+            this.mxbtnEdit.Name = "mxbtnEdit";
+            this.mxbtnEdit.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnEdit.TabIndex = 1;
+            this.mxbtnEdit.Text = "Uredi (F2)";
+            this.mxbtnEdit.Click += new System.EventHandler(this.mxbtnEdit_Click);
+            // 
+            // mxbtnRefresh
+            // 
+            this.mxbtnRefresh.Appearance.Options.UseTextOptions = true;
+            this.mxbtnRefresh.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnRefresh.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnRefresh.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnRefresh.ImageOptions.SvgImage")));
+            this.mxbtnRefresh.Location = new System.Drawing.Point(413, 5);
+            this.mxbtnRefresh.mxUID = null;
+            this.mxbtnRefresh.Name = "mxbtnRefresh";
+            this.mxbtnRefresh.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnRefresh.TabIndex = 3;
+            this.mxbtnRefresh.Text = "Osvježi (F5)";
+            this.mxbtnRefresh.Click += new System.EventHandler(this.mxbtnRefresh_Click);
+            // 
+            // mxbtnDelete
+            // 
+            this.mxbtnDelete.Appearance.Options.UseTextOptions = true;
+            this.mxbtnDelete.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnDelete.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnDelete.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnDelete.ImageOptions.SvgImage")));
+            this.mxbtnDelete.Location = new System.Drawing.Point(277, 5);
+            this.mxbtnDelete.mxUID = null;
+            this.mxbtnDelete.Name = "mxbtnDelete";
+            this.mxbtnDelete.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnDelete.TabIndex = 2;
+            this.mxbtnDelete.Text = "Izbriši (DEL)";
+            this.mxbtnDelete.Click += new System.EventHandler(this.mxbtnDelete_Click);
+            // 
+            // popGridMenu
+            // 
+            this.popGridMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bHeader1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnTecajnaListaStavke),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnDohvatiNaDan),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnRefreshTecajnaLista),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bHeader2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnCopy)});
+            this.popGridMenu.Manager = this.barManGrid;
+            this.popGridMenu.Name = "popGridMenu";
+            // 
+            // bHeader1
+            // 
+            this.bHeader1.Caption = "Izbornik";
+            this.bHeader1.Id = 4;
+            this.bHeader1.Name = "bHeader1";
+            // 
+            // bbtnTecajnaListaStavke
+            // 
+            this.bbtnTecajnaListaStavke.Caption = "Stavke tečajne liste";
+            this.bbtnTecajnaListaStavke.Id = 5;
+            this.bbtnTecajnaListaStavke.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnTecajnaListaStavke.ImageOptions.SvgImage")));
+            this.bbtnTecajnaListaStavke.Name = "bbtnTecajnaListaStavke";
+            // 
+            // bHeader2
+            // 
+            this.bHeader2.Caption = "Akcije";
+            this.bHeader2.Id = 2;
+            this.bHeader2.Name = "bHeader2";
+            // 
+            // bbtnCopy
+            // 
+            this.bbtnCopy.Caption = "Kopiraj vrijednost ćelije";
+            this.bbtnCopy.Id = 3;
+            this.bbtnCopy.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnCopy.ImageOptions.SvgImage")));
+            this.bbtnCopy.Name = "bbtnCopy";
+            // 
+            // barManGrid
+            // 
+            this.barManGrid.DockControls.Add(this.barDockControlTop);
+            this.barManGrid.DockControls.Add(this.barDockControlBottom);
+            this.barManGrid.DockControls.Add(this.barDockControlLeft);
+            this.barManGrid.DockControls.Add(this.barDockControlRight);
+            this.barManGrid.Form = this;
+            this.barManGrid.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.bHeader2,
+            this.bbtnCopy,
+            this.bHeader1,
+            this.bbtnTecajnaListaStavke,this.bbtnRefreshTecajnaLista, this.bbtnDohvatiNaDan});
+            this.barManGrid.MaxItemId = 8;
+            this.barManGrid.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barManGrid_ItemClick);
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Manager = this.barManGrid;
+            this.barDockControlTop.Size = new System.Drawing.Size(864, 0);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 604);
+            this.barDockControlBottom.Manager = this.barManGrid;
+            this.barDockControlBottom.Size = new System.Drawing.Size(864, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Manager = this.barManGrid;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 604);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(864, 0);
+            this.barDockControlRight.Manager = this.barManGrid;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 604);
+            // 
+            // bbtnRefreshTecajnaLista
+            // 
+            this.bbtnRefreshTecajnaLista.Caption = "Osvježi tečajnu listu";
+            this.bbtnRefreshTecajnaLista.Id = 6;
+            this.bbtnRefreshTecajnaLista.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnRefreshTecajnaLista.ImageOptions.SvgImage")));
+            this.bbtnRefreshTecajnaLista.Name = "bbtnRefreshTecajnaLista";
+            // 
+            // bbtnDohvatiNaDan
+            // 
+            this.bbtnDohvatiNaDan.Caption = "Dohvati tečajnu listu na dan";
+            this.bbtnDohvatiNaDan.Id = 7;
+            this.bbtnDohvatiNaDan.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnDohvatiNaDan.ImageOptions.SvgImage")));
+            this.bbtnDohvatiNaDan.Name = "bbtnDohvatiNaDan";
+            // 
+            // frmTecajneListe
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(864, 604);
+            this.Controls.Add(this.mxtlpMain);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.IconOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("frmTecajneListe.IconOptions.SvgImage")));
+            this.KeyPreview = true;
+            this.Name = "frmTecajneListe";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Tečajne liste";
+            this.Activated += new System.EventHandler(this.frmTecajneListe_Activated);
+            this.Shown += new System.EventHandler(this.frmTecajneListe_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTecajneListe_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
+            this.mxtlpMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanSubControls)).EndInit();
+            this.mxpanSubControls.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();
+            this.mxpanGrid.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).EndInit();
+            this.mxpanControls.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private mxControls.mxTablePanel mxtlpMain;
+        private mxControls.mxPanelControl mxpanGrid;
+        private mxControls.mxGridControl mxgMain;
+        private DevExpress.XtraGrid.Views.Grid.GridView mxgvMain;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colAktivan;
+        private myControls.myGridControlPanel myGcpMain;
+        private mxControls.mxPanelControl mxpanControls;
+        private mxControls.mxSimpleButton mxbtnAdd;
+        private mxControls.mxSimpleButton mxbtnEdit;
+        private mxControls.mxSimpleButton mxbtnRefresh;
+        private mxControls.mxSimpleButton mxbtnDelete;
+        private DevExpress.XtraGrid.Columns.GridColumn colDatumUtvrde;
+        private DevExpress.XtraGrid.Columns.GridColumn colDatum;
+        private DevExpress.XtraGrid.Columns.GridColumn colBrojTecajneListe;
+        private DevExpress.XtraGrid.Columns.GridColumn colNapomena;
+        private DevExpress.XtraGrid.Columns.GridColumn colTecListaBanka_Id;
+        private mxControls.mxPanelControl mxpanSubControls;
+        private mxControls.mxSimpleButton mxbtnValuteTecajevi;
+        private mxControls.mxSimpleButton mxbtnDohvatiTecajnuListu;
+        private mxControls.mxSimpleButton mxbtnOsvjeziTecajnuListu;
+        private DevExpress.XtraBars.PopupMenu popGridMenu;
+        private DevExpress.XtraBars.BarHeaderItem bHeader1;
+        private DevExpress.XtraBars.BarButtonItem bbtnTecajnaListaStavke;
+        private DevExpress.XtraBars.BarHeaderItem bHeader2;
+        private DevExpress.XtraBars.BarButtonItem bbtnCopy;
+        private DevExpress.XtraBars.BarManager barManGrid;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarButtonItem bbtnDohvatiNaDan;
+        private DevExpress.XtraBars.BarButtonItem bbtnRefreshTecajnaLista;
+    }
+}

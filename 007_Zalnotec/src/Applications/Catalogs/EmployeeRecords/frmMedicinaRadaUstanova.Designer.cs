@@ -1,0 +1,493 @@
+namespace Zalnotec.Applications.Catalogs.EmployeeRecords
+{
+    partial class frmMedicinaRadaUstanova
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMedicinaRadaUstanova));
+            this.mxtlpMain = new Zalnotec.mxControls.mxTablePanel();
+            this.mxpanSubControls = new Zalnotec.mxControls.mxPanelControl();
+            this.mxbtnObrazovanja = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxpanGrid = new Zalnotec.mxControls.mxPanelControl();
+            this.mxgMain = new Zalnotec.mxControls.mxGridControl();
+            this.mxgvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNaziv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTelefon = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMobitel = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEmail = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdresaUlica = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdresaKucniBroj = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdresaKucniBrojDodatak = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDrzavaNaziv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMjestoNaziv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsAktivan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNapomena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdresaMjesto_Id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdresaDrzavaId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.myGridControlPanel1 = new Zalnotec.myControls.myGridControlPanel();
+            this.mxpanControls = new Zalnotec.mxControls.mxPanelControl();
+            this.mxbtnAcceptSelection = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnAdd = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnEdit = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnRefresh = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnDelete = new Zalnotec.mxControls.mxSimpleButton();
+            this.popGridMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.bHeader1 = new DevExpress.XtraBars.BarHeaderItem();
+            this.bbtnUsluge = new DevExpress.XtraBars.BarButtonItem();
+            this.bHeader2 = new DevExpress.XtraBars.BarHeaderItem();
+            this.bbtnCopy = new DevExpress.XtraBars.BarButtonItem();
+            this.barManGrid = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).BeginInit();
+            this.mxtlpMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanSubControls)).BeginInit();
+            this.mxpanSubControls.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).BeginInit();
+            this.mxpanGrid.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).BeginInit();
+            this.mxpanControls.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mxtlpMain
+            // 
+            resources.ApplyResources(this.mxtlpMain, "mxtlpMain");
+            this.mxtlpMain.mxUID = null;
+            this.mxtlpMain.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
+            new DevExpress.Utils.Layout.TablePanelColumn((DevExpress.Utils.Layout.TablePanelEntityStyle)(DevExpress.Utils.Layout.TablePanelEntityStyle.FitWidth), 55F)});
+            this.mxtlpMain.Controls.Add(this.mxpanSubControls);
+            this.mxtlpMain.Controls.Add(this.mxpanGrid);
+            this.mxtlpMain.Controls.Add(this.mxpanControls);
+            this.mxtlpMain.Name = "mxtlpMain";
+            this.mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
+            new DevExpress.Utils.Layout.TablePanelRow((DevExpress.Utils.Layout.TablePanelEntityStyle)(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute), 65F),
+            new DevExpress.Utils.Layout.TablePanelRow((DevExpress.Utils.Layout.TablePanelEntityStyle)(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute), 40F),
+            new DevExpress.Utils.Layout.TablePanelRow((DevExpress.Utils.Layout.TablePanelEntityStyle)(DevExpress.Utils.Layout.TablePanelEntityStyle.FitHeight), 100F)});
+            this.mxtlpMain.UseSkinIndents = true;
+            // 
+            // mxpanSubControls
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanSubControls, 0);
+            this.mxpanSubControls.Controls.Add(this.mxbtnObrazovanja);
+            resources.ApplyResources(this.mxpanSubControls, "mxpanSubControls");
+            this.mxpanSubControls.mxUID = null;
+            this.mxpanSubControls.Name = "mxpanSubControls";
+            this.mxtlpMain.SetRow(this.mxpanSubControls, 1);
+            // 
+            // mxbtnObrazovanja
+            // 
+            this.mxbtnObrazovanja.Appearance.Options.UseTextOptions = true;
+            this.mxbtnObrazovanja.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnObrazovanja.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnObrazovanja.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnObrazovanja.ImageOptions.SvgImage")));
+            this.mxbtnObrazovanja.ImageOptions.SvgImageSize = new System.Drawing.Size(24, 24);
+            resources.ApplyResources(this.mxbtnObrazovanja, "mxbtnObrazovanja");
+            this.mxbtnObrazovanja.mxUID = null;
+            this.mxbtnObrazovanja.Name = "mxbtnObrazovanja";
+            this.mxbtnObrazovanja.Click += new System.EventHandler(this.mxbtnObrazovanja_Click);
+            // 
+            // mxpanGrid
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanGrid, 0);
+            this.mxpanGrid.Controls.Add(this.mxgMain);
+            this.mxpanGrid.Controls.Add(this.myGridControlPanel1);
+            resources.ApplyResources(this.mxpanGrid, "mxpanGrid");
+            this.mxpanGrid.mxUID = null;
+            this.mxpanGrid.Name = "mxpanGrid";
+            this.mxtlpMain.SetRow(this.mxpanGrid, 2);
+            // 
+            // mxgMain
+            // 
+            resources.ApplyResources(this.mxgMain, "mxgMain");
+            this.mxgMain.MainView = this.mxgvMain;
+            this.mxgMain.mxUID = "";
+            this.mxgMain.Name = "mxgMain";
+            this.mxgMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.mxgvMain});
+            // 
+            // mxgvMain
+            // 
+            this.mxgvMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colNaziv,
+            this.colTelefon,
+            this.colMobitel,
+            this.colFax,
+            this.colEmail,
+            this.colAdresaUlica,
+            this.colAdresaKucniBroj,
+            this.colAdresaKucniBrojDodatak,
+            this.colDrzavaNaziv,
+            this.colMjestoNaziv,
+            this.colIsAktivan,
+            this.colNapomena,
+            this.colAdresaMjesto_Id,
+            this.colAdresaDrzavaId});
+            this.mxgvMain.GridControl = this.mxgMain;
+            this.mxgvMain.Name = "mxgvMain";
+            this.mxgvMain.OptionsBehavior.Editable = false;
+            this.mxgvMain.OptionsBehavior.ReadOnly = true;
+            this.mxgvMain.OptionsFind.AlwaysVisible = true;
+            this.mxgvMain.OptionsFind.FindPanelLocation = DevExpress.XtraGrid.Views.Grid.GridFindPanelLocation.BottomPanel;
+            this.mxgvMain.OptionsFind.ShowCloseButton = false;
+            this.mxgvMain.OptionsLayout.StoreDataSettings = false;
+            this.mxgvMain.OptionsMenu.ShowFooterItem = true;
+            this.mxgvMain.OptionsMenu.ShowSummaryItemMode = DevExpress.Utils.DefaultBoolean.False;
+            this.mxgvMain.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.mxgvMain.OptionsView.ShowAutoFilterRow = true;
+            this.mxgvMain.OptionsView.ShowFooter = true;
+            this.mxgvMain.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
+            this.mxgvMain.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.mxgvMain_RowStyle);
+            this.mxgvMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mxgvMain_MouseUp);
+            this.mxgvMain.DoubleClick += new System.EventHandler(this.mxgvMain_DoubleClick);
+            // 
+            // colId
+            // 
+            resources.ApplyResources(this.colId, "colId");
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
+            // 
+            // colNaziv
+            // 
+            resources.ApplyResources(this.colNaziv, "colNaziv");
+            this.colNaziv.FieldName = "Naziv";
+            this.colNaziv.Name = "colNaziv";
+            // 
+            // colTelefon
+            // 
+            resources.ApplyResources(this.colTelefon, "colTelefon");
+            this.colTelefon.FieldName = "Telefon";
+            this.colTelefon.Name = "colTelefon";
+            // 
+            // colMobitel
+            // 
+            resources.ApplyResources(this.colMobitel, "colMobitel");
+            this.colMobitel.FieldName = "Mobitel";
+            this.colMobitel.Name = "colMobitel";
+            // 
+            // colFax
+            // 
+            resources.ApplyResources(this.colFax, "colFax");
+            this.colFax.FieldName = "Fax";
+            this.colFax.Name = "colFax";
+            // 
+            // colEmail
+            // 
+            resources.ApplyResources(this.colEmail, "colEmail");
+            this.colEmail.FieldName = "Email";
+            this.colEmail.Name = "colEmail";
+            // 
+            // colAdresaUlica
+            // 
+            resources.ApplyResources(this.colAdresaUlica, "colAdresaUlica");
+            this.colAdresaUlica.FieldName = "AdresaUlica";
+            this.colAdresaUlica.Name = "colAdresaUlica";
+            // 
+            // colAdresaKucniBroj
+            // 
+            resources.ApplyResources(this.colAdresaKucniBroj, "colAdresaKucniBroj");
+            this.colAdresaKucniBroj.FieldName = "AdresaKucniBroj";
+            this.colAdresaKucniBroj.Name = "colAdresaKucniBroj";
+            // 
+            // colAdresaKucniBrojDodatak
+            // 
+            resources.ApplyResources(this.colAdresaKucniBrojDodatak, "colAdresaKucniBrojDodatak");
+            this.colAdresaKucniBrojDodatak.FieldName = "AdresaKucniBrojDodatak";
+            this.colAdresaKucniBrojDodatak.Name = "colAdresaKucniBrojDodatak";
+            // 
+            // colDrzavaNaziv
+            // 
+            resources.ApplyResources(this.colDrzavaNaziv, "colDrzavaNaziv");
+            this.colDrzavaNaziv.FieldName = "AdresaDrzava.Naziv";
+            this.colDrzavaNaziv.Name = "colDrzavaNaziv";
+            // 
+            // colMjestoNaziv
+            // 
+            resources.ApplyResources(this.colMjestoNaziv, "colMjestoNaziv");
+            this.colMjestoNaziv.FieldName = "AdresaMjesto.Naziv";
+            this.colMjestoNaziv.Name = "colMjestoNaziv";
+            // 
+            // colIsAktivan
+            // 
+            resources.ApplyResources(this.colIsAktivan, "colIsAktivan");
+            this.colIsAktivan.FieldName = "IsAktivan";
+            this.colIsAktivan.Name = "colIsAktivan";
+            // 
+            // colNapomena
+            // 
+            resources.ApplyResources(this.colNapomena, "colNapomena");
+            this.colNapomena.FieldName = "Napomena";
+            this.colNapomena.Name = "colNapomena";
+            // 
+            // colAdresaMjesto_Id
+            // 
+            resources.ApplyResources(this.colAdresaMjesto_Id, "colAdresaMjesto_Id");
+            this.colAdresaMjesto_Id.FieldName = "AdresaMjesto_Id";
+            this.colAdresaMjesto_Id.Name = "colAdresaMjesto_Id";
+            // 
+            // colAdresaDrzavaId
+            // 
+            resources.ApplyResources(this.colAdresaDrzavaId, "colAdresaDrzavaId");
+            this.colAdresaDrzavaId.FieldName = "AdresaDrzava_Id";
+            this.colAdresaDrzavaId.Name = "colAdresaDrzavaId";
+            // 
+            // myGridControlPanel1
+            // 
+            resources.ApplyResources(this.myGridControlPanel1, "myGridControlPanel1");
+            this.myGridControlPanel1.GridControlChild = this.mxgMain;
+            this.myGridControlPanel1.IsExportShown = true;
+            this.myGridControlPanel1.IsLayoutShown = true;
+            this.myGridControlPanel1.IsRowCountShown = true;
+            this.myGridControlPanel1.Name = "myGridControlPanel1";
+            // 
+            // mxpanControls
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanControls, 0);
+            this.mxpanControls.Controls.Add(this.mxbtnAcceptSelection);
+            this.mxpanControls.Controls.Add(this.mxbtnAdd);
+            this.mxpanControls.Controls.Add(this.mxbtnEdit);
+            this.mxpanControls.Controls.Add(this.mxbtnRefresh);
+            this.mxpanControls.Controls.Add(this.mxbtnDelete);
+            resources.ApplyResources(this.mxpanControls, "mxpanControls");
+            this.mxpanControls.mxUID = null;
+            this.mxpanControls.Name = "mxpanControls";
+            this.mxtlpMain.SetRow(this.mxpanControls, 0);
+            // 
+            // mxbtnAcceptSelection
+            // 
+            resources.ApplyResources(this.mxbtnAcceptSelection, "mxbtnAcceptSelection");
+            this.mxbtnAcceptSelection.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAcceptSelection.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnAcceptSelection.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAcceptSelection.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAcceptSelection.ImageOptions.SvgImage")));
+            this.mxbtnAcceptSelection.mxUID = null;
+            this.mxbtnAcceptSelection.Name = "mxbtnAcceptSelection";
+            this.mxbtnAcceptSelection.Click += new System.EventHandler(this.mxbtnAcceptSelection_Click);
+            // 
+            // mxbtnAdd
+            // 
+            this.mxbtnAdd.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAdd.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnAdd.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAdd.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAdd.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnAdd, "mxbtnAdd");
+            this.mxbtnAdd.mxUID = null;
+            this.mxbtnAdd.Name = "mxbtnAdd";
+            this.mxbtnAdd.Click += new System.EventHandler(this.mxbtnAdd_Click);
+            // 
+            // mxbtnEdit
+            // 
+            this.mxbtnEdit.Appearance.Options.UseTextOptions = true;
+            this.mxbtnEdit.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnEdit.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnEdit.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnEdit.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnEdit, "mxbtnEdit");
+            this.mxbtnEdit.mxUID = null;
+            this.mxbtnEdit.Name = "mxbtnEdit";
+            this.mxbtnEdit.Click += new System.EventHandler(this.mxbtnEdit_Click);
+            // 
+            // mxbtnRefresh
+            // 
+            this.mxbtnRefresh.Appearance.Options.UseTextOptions = true;
+            this.mxbtnRefresh.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnRefresh.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnRefresh.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnRefresh.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnRefresh, "mxbtnRefresh");
+            this.mxbtnRefresh.mxUID = null;
+            this.mxbtnRefresh.Name = "mxbtnRefresh";
+            this.mxbtnRefresh.Click += new System.EventHandler(this.mxbtnRefresh_Click);
+            // 
+            // mxbtnDelete
+            // 
+            this.mxbtnDelete.Appearance.Options.UseTextOptions = true;
+            this.mxbtnDelete.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnDelete.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnDelete.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnDelete.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnDelete, "mxbtnDelete");
+            this.mxbtnDelete.mxUID = null;
+            this.mxbtnDelete.Name = "mxbtnDelete";
+            this.mxbtnDelete.Click += new System.EventHandler(this.mxbtnDelete_Click);
+            // 
+            // popGridMenu
+            // 
+            this.popGridMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bHeader1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnUsluge),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bHeader2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnCopy)});
+            this.popGridMenu.Manager = this.barManGrid;
+            this.popGridMenu.Name = "popGridMenu";
+            // 
+            // bHeader1
+            // 
+            resources.ApplyResources(this.bHeader1, "bHeader1");
+            this.bHeader1.Id = 5;
+            this.bHeader1.Name = "bHeader1";
+            // 
+            // bbtnUsluge
+            // 
+            resources.ApplyResources(this.bbtnUsluge, "bbtnUsluge");
+            this.bbtnUsluge.Id = 4;
+            this.bbtnUsluge.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnUsluge.ImageOptions.SvgImage")));
+            this.bbtnUsluge.Name = "bbtnUsluge";
+            // 
+            // bHeader2
+            // 
+            resources.ApplyResources(this.bHeader2, "bHeader2");
+            this.bHeader2.Id = 2;
+            this.bHeader2.Name = "bHeader2";
+            // 
+            // bbtnCopy
+            // 
+            resources.ApplyResources(this.bbtnCopy, "bbtnCopy");
+            this.bbtnCopy.Id = 3;
+            this.bbtnCopy.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnCopy.ImageOptions.SvgImage")));
+            this.bbtnCopy.Name = "bbtnCopy";
+            // 
+            // barManGrid
+            // 
+            this.barManGrid.DockControls.Add(this.barDockControlTop);
+            this.barManGrid.DockControls.Add(this.barDockControlBottom);
+            this.barManGrid.DockControls.Add(this.barDockControlLeft);
+            this.barManGrid.DockControls.Add(this.barDockControlRight);
+            this.barManGrid.Form = this;
+            this.barManGrid.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.bHeader2,
+            this.bbtnCopy,
+            this.bbtnUsluge,
+            this.bHeader1});
+            this.barManGrid.MaxItemId = 6;
+            this.barManGrid.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barManGrid_ItemClick);
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlTop, "barDockControlTop");
+            this.barDockControlTop.Manager = this.barManGrid;
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlBottom, "barDockControlBottom");
+            this.barDockControlBottom.Manager = this.barManGrid;
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlLeft, "barDockControlLeft");
+            this.barDockControlLeft.Manager = this.barManGrid;
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
+            this.barDockControlRight.Manager = this.barManGrid;
+            // 
+            // frmMedicinaRadaUstanova
+            // 
+            this.Appearance.Options.UseFont = true;
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.Controls.Add(this.mxtlpMain);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.IconOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("frmMedicinaRadaUstanova.IconOptions.SvgImage")));
+            this.KeyPreview = true;
+            this.Name = "frmMedicinaRadaUstanova";
+            this.Activated += new System.EventHandler(this.frmMedicinaRadaUstanova_Activated);
+            this.Shown += new System.EventHandler(this.frmMedicinaRadaUstanova_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMedicinaRadaUstanova_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
+            this.mxtlpMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanSubControls)).EndInit();
+            this.mxpanSubControls.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();
+            this.mxpanGrid.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).EndInit();
+            this.mxpanControls.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private mxControls.mxTablePanel mxtlpMain;
+        private mxControls.mxPanelControl mxpanGrid;
+        private mxControls.mxGridControl mxgMain;
+        private DevExpress.XtraGrid.Views.Grid.GridView mxgvMain;
+        private myControls.myGridControlPanel myGridControlPanel1;
+        private mxControls.mxPanelControl mxpanControls;
+        private mxControls.mxSimpleButton mxbtnAdd;
+        private mxControls.mxSimpleButton mxbtnEdit;
+        private mxControls.mxSimpleButton mxbtnRefresh;
+        private mxControls.mxSimpleButton mxbtnDelete;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colNaziv;
+        private mxControls.mxSimpleButton mxbtnAcceptSelection;
+        private DevExpress.XtraBars.PopupMenu popGridMenu;
+        private DevExpress.XtraBars.BarHeaderItem bHeader2;
+        private DevExpress.XtraBars.BarButtonItem bbtnCopy;
+        private DevExpress.XtraBars.BarManager barManGrid;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsAktivan;
+        private DevExpress.XtraGrid.Columns.GridColumn colTelefon;
+        private DevExpress.XtraGrid.Columns.GridColumn colMobitel;
+        private DevExpress.XtraGrid.Columns.GridColumn colFax;
+        private DevExpress.XtraGrid.Columns.GridColumn colEmail;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdresaUlica;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdresaKucniBroj;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdresaKucniBrojDodatak;
+        private DevExpress.XtraGrid.Columns.GridColumn colMjestoNaziv;
+        private DevExpress.XtraGrid.Columns.GridColumn colDrzavaNaziv;
+        private DevExpress.XtraGrid.Columns.GridColumn colNapomena;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdresaMjesto_Id;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdresaDrzavaId;
+        private mxControls.mxPanelControl mxpanSubControls;
+        private mxControls.mxSimpleButton mxbtnObrazovanja;
+        private DevExpress.XtraBars.BarHeaderItem bHeader1;
+        private DevExpress.XtraBars.BarButtonItem bbtnUsluge;
+    }
+}

@@ -1,0 +1,382 @@
+namespace Zalnotec.Applications.Catalogs.EmployeeRecords
+{
+    partial class frmStraniJezikRazumijevanje
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmStraniJezikRazumijevanje));
+            this.popGridMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.bHeader2 = new DevExpress.XtraBars.BarHeaderItem();
+            this.bbtnCopy = new DevExpress.XtraBars.BarButtonItem();
+            this.barManGrid = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
+            this.mxbtnAcceptSelection = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnAdd = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnEdit = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnRefresh = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxpanControls = new Zalnotec.mxControls.mxPanelControl();
+            this.mxbtnDelete = new Zalnotec.mxControls.mxSimpleButton();
+            this.myGridControlPanel1 = new Zalnotec.myControls.myGridControlPanel();
+            this.mxgMain = new Zalnotec.mxControls.mxGridControl();
+            this.mxgvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOznaka = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNaziv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOpis = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNapomena = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsAktivan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.mxpanGrid = new Zalnotec.mxControls.mxPanelControl();
+            this.barDockControl1 = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.mxtlpMain = new Zalnotec.mxControls.mxTablePanel();
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).BeginInit();
+            this.mxpanControls.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).BeginInit();
+            this.mxpanGrid.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).BeginInit();
+            this.mxtlpMain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // popGridMenu
+            // 
+            this.popGridMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bHeader2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnCopy)});
+            this.popGridMenu.Manager = this.barManGrid;
+            this.popGridMenu.Name = "popGridMenu";
+            // 
+            // bHeader2
+            // 
+            resources.ApplyResources(this.bHeader2, "bHeader2");
+            this.bHeader2.Id = 2;
+            this.bHeader2.Name = "bHeader2";
+            // 
+            // bbtnCopy
+            // 
+            resources.ApplyResources(this.bbtnCopy, "bbtnCopy");
+            this.bbtnCopy.Id = 3;
+            this.bbtnCopy.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnCopy.ImageOptions.SvgImage")));
+            this.bbtnCopy.Name = "bbtnCopy";
+            // 
+            // barManGrid
+            // 
+            this.barManGrid.DockControls.Add(this.barDockControlTop);
+            this.barManGrid.DockControls.Add(this.barDockControlBottom);
+            this.barManGrid.DockControls.Add(this.barDockControl3);
+            this.barManGrid.DockControls.Add(this.barDockControl2);
+            this.barManGrid.Form = this;
+            this.barManGrid.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.bHeader2,
+            this.bbtnCopy});
+            this.barManGrid.MaxItemId = 4;
+            this.barManGrid.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barManGrid_ItemClick);
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlTop, "barDockControlTop");
+            this.barDockControlTop.Manager = this.barManGrid;
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlBottom, "barDockControlBottom");
+            this.barDockControlBottom.Manager = this.barManGrid;
+            // 
+            // barDockControl3
+            // 
+            this.barDockControl3.CausesValidation = false;
+            resources.ApplyResources(this.barDockControl3, "barDockControl3");
+            this.barDockControl3.Manager = this.barManGrid;
+            // 
+            // barDockControl2
+            // 
+            this.barDockControl2.CausesValidation = false;
+            resources.ApplyResources(this.barDockControl2, "barDockControl2");
+            this.barDockControl2.Manager = this.barManGrid;
+            // 
+            // mxbtnAcceptSelection
+            // 
+            resources.ApplyResources(this.mxbtnAcceptSelection, "mxbtnAcceptSelection");
+            this.mxbtnAcceptSelection.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAcceptSelection.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnAcceptSelection.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAcceptSelection.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAcceptSelection.ImageOptions.SvgImage")));
+            this.mxbtnAcceptSelection.mxUID = null;
+            this.mxbtnAcceptSelection.Name = "mxbtnAcceptSelection";
+            this.mxbtnAcceptSelection.Click += new System.EventHandler(this.mxbtnAcceptSelection_Click);
+            // 
+            // mxbtnAdd
+            // 
+            this.mxbtnAdd.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAdd.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnAdd.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAdd.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAdd.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnAdd, "mxbtnAdd");
+            this.mxbtnAdd.mxUID = null;
+            this.mxbtnAdd.Name = "mxbtnAdd";
+            this.mxbtnAdd.Click += new System.EventHandler(this.mxbtnAdd_Click);
+            // 
+            // mxbtnEdit
+            // 
+            this.mxbtnEdit.Appearance.Options.UseTextOptions = true;
+            this.mxbtnEdit.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnEdit.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnEdit.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnEdit.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnEdit, "mxbtnEdit");
+            this.mxbtnEdit.mxUID = null;
+            this.mxbtnEdit.Name = "mxbtnEdit";
+            this.mxbtnEdit.Click += new System.EventHandler(this.mxbtnEdit_Click);
+            // 
+            // mxbtnRefresh
+            // 
+            this.mxbtnRefresh.Appearance.Options.UseTextOptions = true;
+            this.mxbtnRefresh.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnRefresh.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnRefresh.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnRefresh.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnRefresh, "mxbtnRefresh");
+            this.mxbtnRefresh.mxUID = null;
+            this.mxbtnRefresh.Name = "mxbtnRefresh";
+            this.mxbtnRefresh.Click += new System.EventHandler(this.mxbtnRefresh_Click);
+            // 
+            // mxpanControls
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanControls, 0);
+            this.mxpanControls.Controls.Add(this.mxbtnAcceptSelection);
+            this.mxpanControls.Controls.Add(this.mxbtnAdd);
+            this.mxpanControls.Controls.Add(this.mxbtnEdit);
+            this.mxpanControls.Controls.Add(this.mxbtnRefresh);
+            this.mxpanControls.Controls.Add(this.mxbtnDelete);
+            resources.ApplyResources(this.mxpanControls, "mxpanControls");
+            this.mxpanControls.mxUID = null;
+            this.mxpanControls.Name = "mxpanControls";
+            this.mxtlpMain.SetRow(this.mxpanControls, 0);
+            // 
+            // mxbtnDelete
+            // 
+            this.mxbtnDelete.Appearance.Options.UseTextOptions = true;
+            this.mxbtnDelete.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnDelete.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnDelete.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnDelete.ImageOptions.SvgImage")));
+            resources.ApplyResources(this.mxbtnDelete, "mxbtnDelete");
+            this.mxbtnDelete.mxUID = null;
+            this.mxbtnDelete.Name = "mxbtnDelete";
+            this.mxbtnDelete.Click += new System.EventHandler(this.mxbtnDelete_Click);
+            // 
+            // myGridControlPanel1
+            // 
+            resources.ApplyResources(this.myGridControlPanel1, "myGridControlPanel1");
+            this.myGridControlPanel1.GridControlChild = this.mxgMain;
+            this.myGridControlPanel1.IsExportShown = true;
+            this.myGridControlPanel1.IsLayoutShown = true;
+            this.myGridControlPanel1.IsRowCountShown = true;
+            this.myGridControlPanel1.Name = "myGridControlPanel1";
+            // 
+            // mxgMain
+            // 
+            resources.ApplyResources(this.mxgMain, "mxgMain");
+            this.mxgMain.MainView = this.mxgvMain;
+            this.mxgMain.mxUID = "";
+            this.mxgMain.Name = "mxgMain";
+            this.mxgMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.mxgvMain});
+            // 
+            // mxgvMain
+            // 
+            this.mxgvMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colOznaka,
+            this.colNaziv,
+            this.colOpis,
+            this.colNapomena,
+            this.colIsAktivan});
+            this.mxgvMain.GridControl = this.mxgMain;
+            this.mxgvMain.Name = "mxgvMain";
+            this.mxgvMain.OptionsBehavior.Editable = false;
+            this.mxgvMain.OptionsBehavior.ReadOnly = true;
+            this.mxgvMain.OptionsFind.AlwaysVisible = true;
+            this.mxgvMain.OptionsFind.FindPanelLocation = DevExpress.XtraGrid.Views.Grid.GridFindPanelLocation.GroupPanel;
+            this.mxgvMain.OptionsFind.ShowCloseButton = false;
+            this.mxgvMain.OptionsLayout.StoreDataSettings = false;
+            this.mxgvMain.OptionsMenu.ShowFooterItem = true;
+            this.mxgvMain.OptionsMenu.ShowSummaryItemMode = DevExpress.Utils.DefaultBoolean.True;
+            this.mxgvMain.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.mxgvMain.OptionsView.ShowAutoFilterRow = true;
+            this.mxgvMain.OptionsView.ShowFooter = true;
+            this.mxgvMain.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
+            this.mxgvMain.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.mxgvMain_RowStyle);
+            this.mxgvMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mxgvMain_MouseUp);
+            this.mxgvMain.DoubleClick += new System.EventHandler(this.mxgvMain_DoubleClick);
+            // 
+            // colId
+            // 
+            resources.ApplyResources(this.colId, "colId");
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
+            // 
+            // colOznaka
+            // 
+            resources.ApplyResources(this.colOznaka, "colOznaka");
+            this.colOznaka.FieldName = "Oznaka";
+            this.colOznaka.Name = "colOznaka";
+            // 
+            // colNaziv
+            // 
+            resources.ApplyResources(this.colNaziv, "colNaziv");
+            this.colNaziv.FieldName = "Naziv";
+            this.colNaziv.Name = "colNaziv";
+            // 
+            // colOpis
+            // 
+            resources.ApplyResources(this.colOpis, "colOpis");
+            this.colOpis.FieldName = "Opis";
+            this.colOpis.Name = "colOpis";
+            // 
+            // colNapomena
+            // 
+            resources.ApplyResources(this.colNapomena, "colNapomena");
+            this.colNapomena.FieldName = "Napomena";
+            this.colNapomena.Name = "colNapomena";
+            // 
+            // colIsAktivan
+            // 
+            resources.ApplyResources(this.colIsAktivan, "colIsAktivan");
+            this.colIsAktivan.FieldName = "IsAktivan";
+            this.colIsAktivan.Name = "colIsAktivan";
+            // 
+            // mxpanGrid
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanGrid, 0);
+            this.mxpanGrid.Controls.Add(this.mxgMain);
+            this.mxpanGrid.Controls.Add(this.myGridControlPanel1);
+            resources.ApplyResources(this.mxpanGrid, "mxpanGrid");
+            this.mxpanGrid.mxUID = null;
+            this.mxpanGrid.Name = "mxpanGrid";
+            this.mxtlpMain.SetRow(this.mxpanGrid, 1);
+            // 
+            // barDockControl1
+            // 
+            this.barDockControl1.CausesValidation = false;
+            resources.ApplyResources(this.barDockControl1, "barDockControl1");
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            resources.ApplyResources(this.barDockControlLeft, "barDockControlLeft");
+            // 
+            // mxtlpMain
+            // 
+            this.mxtlpMain.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
+            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 55F)});
+            this.mxtlpMain.Controls.Add(this.mxpanGrid);
+            this.mxtlpMain.Controls.Add(this.mxpanControls);
+            resources.ApplyResources(this.mxtlpMain, "mxtlpMain");
+            this.mxtlpMain.mxUID = null;
+            this.mxtlpMain.Name = "mxtlpMain";
+            this.mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F),
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F)});
+            this.mxtlpMain.UseSkinIndents = true;
+            // 
+            // frmStraniJezikRazumijevanje
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.mxtlpMain);
+            this.Controls.Add(this.barDockControl1);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControl3);
+            this.Controls.Add(this.barDockControl2);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.IconOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("frmStraniJezikRazumijevanje.IconOptions.SvgImage")));
+            this.KeyPreview = true;
+            this.Name = "frmStraniJezikRazumijevanje";
+            this.Activated += new System.EventHandler(this.frmStraniJezikRazumijevanje_Activated);
+            this.Shown += new System.EventHandler(this.frmStraniJezikRazumijevanje_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmStraniJezikRazumijevanje_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).EndInit();
+            this.mxpanControls.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();
+            this.mxpanGrid.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
+            this.mxtlpMain.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private DevExpress.XtraBars.PopupMenu popGridMenu;
+        private DevExpress.XtraBars.BarHeaderItem bHeader2;
+        private DevExpress.XtraBars.BarButtonItem bbtnCopy;
+        private DevExpress.XtraBars.BarManager barManGrid;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControl3;
+        private DevExpress.XtraBars.BarDockControl barDockControl2;
+        private Zalnotec.mxControls.mxTablePanel mxtlpMain;
+        private Zalnotec.mxControls.mxPanelControl mxpanGrid;
+        private Zalnotec.mxControls.mxGridControl mxgMain;
+        private DevExpress.XtraGrid.Views.Grid.GridView mxgvMain;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colOznaka;
+        private DevExpress.XtraGrid.Columns.GridColumn colNaziv;
+        private DevExpress.XtraGrid.Columns.GridColumn colOpis;
+        private DevExpress.XtraGrid.Columns.GridColumn colNapomena;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsAktivan;
+        private Zalnotec.myControls.myGridControlPanel myGridControlPanel1;
+        private Zalnotec.mxControls.mxPanelControl mxpanControls;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnAcceptSelection;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnAdd;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnEdit;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnRefresh;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnDelete;
+        private DevExpress.XtraBars.BarDockControl barDockControl1;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+    }
+}

@@ -1,0 +1,568 @@
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using Zalnotec.myControls;
+using Zalnotec.mxControls;
+namespace Zalnotec.Applications.Catalogs.Financial;
+
+partial class frmKontniPlan
+{
+    /// <summary>
+    /// Required designer variable.
+    /// </summary>
+    private System.ComponentModel.IContainer components = null;
+
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    #region Component Designer generated code
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmKontniPlan));
+            this.mxtlpMain = new Zalnotec.mxControls.mxTablePanel();
+            this.mxpanGrid = new Zalnotec.mxControls.mxPanelControl();
+            this.mxgMain = new Zalnotec.mxControls.mxGridControl();
+            this.mxgvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKonto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNaziv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEngNaziv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAnaliticki = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colObaveznaOJ = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colObavezanPartner = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIOS = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKupac = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDevizni = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVanbilancni = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRaspodjelaMjestaTroska = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOPZstat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUlaziUKnjige = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKontoPoreza = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colisKontrolaPoreznogPerioda = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAktivan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colisVrijednostUTransparentnost = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPDVObrazac_Id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKontniPlanMaster_Id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPostojiNoviji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.myGridControlPanel1 = new Zalnotec.myControls.myGridControlPanel();
+            this.mxpanControls = new Zalnotec.mxControls.mxPanelControl();
+            this.mxbtnAcceptSelection = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnAdd = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnEdit = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnRefresh = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnDelete = new Zalnotec.mxControls.mxSimpleButton();
+            this.barManGrid = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.bHeader2 = new DevExpress.XtraBars.BarHeaderItem();
+            this.bbtnCopy = new DevExpress.XtraBars.BarButtonItem();
+            this.popGridMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).BeginInit();
+            this.mxtlpMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).BeginInit();
+            this.mxpanGrid.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).BeginInit();
+            this.mxpanControls.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mxtlpMain
+            // 
+            this.mxtlpMain.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
+            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 55F)});
+            this.mxtlpMain.Controls.Add(this.mxpanGrid);
+            this.mxtlpMain.Controls.Add(this.mxpanControls);
+            this.mxtlpMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxtlpMain.Location = new System.Drawing.Point(0, 0);
+            this.mxtlpMain.mxUID = null;
+            this.mxtlpMain.Name = "mxtlpMain";
+            this.mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F),
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F)});
+            this.mxtlpMain.Size = new System.Drawing.Size(839, 604);
+            this.mxtlpMain.TabIndex = 7;
+            this.mxtlpMain.UseSkinIndents = true;
+            // 
+            // mxpanGrid
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanGrid, 0);
+            this.mxpanGrid.Controls.Add(this.mxgMain);
+            this.mxpanGrid.Controls.Add(this.myGridControlPanel1);
+            this.mxpanGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxpanGrid.Location = new System.Drawing.Point(13, 77);
+            this.mxpanGrid.mxUID = null;
+            this.mxpanGrid.Name = "mxpanGrid";
+            this.mxtlpMain.SetRow(this.mxpanGrid, 1);
+            this.mxpanGrid.Size = new System.Drawing.Size(813, 514);
+            this.mxpanGrid.TabIndex = 1;
+            // 
+            // mxgMain
+            // 
+            this.mxgMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxgMain.Location = new System.Drawing.Point(2, 34);
+            this.mxgMain.MainView = this.mxgvMain;
+            this.mxgMain.mxUID = "";
+            this.mxgMain.Name = "mxgMain";
+            this.mxgMain.Size = new System.Drawing.Size(809, 478);
+            this.mxgMain.TabIndex = 5;
+            this.mxgMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.mxgvMain});
+            // 
+            // mxgvMain
+            // 
+            this.mxgvMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colKonto,
+            this.colNaziv,
+            this.colEngNaziv,
+            this.colAnaliticki,
+            this.colObaveznaOJ,
+            this.colObavezanPartner,
+            this.colIOS,
+            this.colKupac,
+            this.colDevizni,
+            this.colVanbilancni,
+            this.colRaspodjelaMjestaTroska,
+            this.colOPZstat,
+            this.colUlaziUKnjige,
+            this.colKontoPoreza,
+            this.colisKontrolaPoreznogPerioda,
+            this.colAktivan,
+            this.colisVrijednostUTransparentnost,
+            this.colPDVObrazac_Id,
+            this.colKontniPlanMaster_Id,
+            this.colPostojiNoviji});
+            this.mxgvMain.GridControl = this.mxgMain;
+            this.mxgvMain.Name = "mxgvMain";
+            this.mxgvMain.OptionsBehavior.Editable = false;
+            this.mxgvMain.OptionsBehavior.ReadOnly = true;
+            this.mxgvMain.OptionsFind.AlwaysVisible = true;
+            this.mxgvMain.OptionsFind.FindPanelLocation = DevExpress.XtraGrid.Views.Grid.GridFindPanelLocation.GroupPanel;
+            this.mxgvMain.OptionsFind.ShowCloseButton = false;
+            this.mxgvMain.OptionsLayout.StoreDataSettings = false;
+            this.mxgvMain.OptionsMenu.ShowFooterItem = true;
+            this.mxgvMain.OptionsMenu.ShowSummaryItemMode = DefaultBoolean.True;
+            this.mxgvMain.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.mxgvMain.OptionsView.ShowAutoFilterRow = true;
+            this.mxgvMain.OptionsView.ShowFooter = true;
+            this.mxgvMain.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
+            this.mxgvMain.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.mxgvMain_RowStyle);
+            this.mxgvMain.DoubleClick += new System.EventHandler(this.mxgvMain_DoubleClick);
+            this.mxgvMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mxgvMain_MouseUp);
+            // 
+            // colId
+            // 
+            this.colId.Caption = "Id";
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
+            // 
+            // colKonto
+            // 
+            this.colKonto.Caption = "Konto";
+            this.colKonto.FieldName = "Konto";
+            this.colKonto.Name = "colKonto";
+            this.colKonto.Visible = true;
+            this.colKonto.VisibleIndex = 0;
+            // 
+            // colNaziv
+            // 
+            this.colNaziv.Caption = "Naziv";
+            this.colNaziv.FieldName = "Naziv";
+            this.colNaziv.Name = "colNaziv";
+            this.colNaziv.Visible = true;
+            this.colNaziv.VisibleIndex = 1;
+            // 
+            // colEngNaziv
+            // 
+            this.colEngNaziv.Caption = "Eng naziv";
+            this.colEngNaziv.FieldName = "EngNaziv";
+            this.colEngNaziv.Name = "colEngNaziv";
+            this.colEngNaziv.Visible = true;
+            this.colEngNaziv.VisibleIndex = 2;
+            // 
+            // colAnaliticki
+            // 
+            this.colAnaliticki.Caption = "Analitički?";
+            this.colAnaliticki.FieldName = "Analiticki";
+            this.colAnaliticki.Name = "colAnaliticki";
+            this.colAnaliticki.Visible = true;
+            this.colAnaliticki.VisibleIndex = 3;
+            // 
+            // colObaveznaOJ
+            // 
+            this.colObaveznaOJ.Caption = "Obavezna OJ?";
+            this.colObaveznaOJ.FieldName = "ObaveznaOJ";
+            this.colObaveznaOJ.Name = "colObaveznaOJ";
+            this.colObaveznaOJ.Visible = true;
+            this.colObaveznaOJ.VisibleIndex = 4;
+            // 
+            // colObavezanPartner
+            // 
+            this.colObavezanPartner.Caption = "Obavezan partner?";
+            this.colObavezanPartner.FieldName = "ObavezanPartner";
+            this.colObavezanPartner.Name = "colObavezanPartner";
+            this.colObavezanPartner.Visible = true;
+            this.colObavezanPartner.VisibleIndex = 5;
+            // 
+            // colIOS
+            // 
+            this.colIOS.Caption = "IOS?";
+            this.colIOS.FieldName = "IOS";
+            this.colIOS.Name = "colIOS";
+            this.colIOS.Visible = true;
+            this.colIOS.VisibleIndex = 6;
+            // 
+            // colKupac
+            // 
+            this.colKupac.Caption = "Kupac?";
+            this.colKupac.FieldName = "Kupac";
+            this.colKupac.Name = "colKupac";
+            this.colKupac.Visible = true;
+            this.colKupac.VisibleIndex = 7;
+            // 
+            // colDevizni
+            // 
+            this.colDevizni.Caption = "Devizni?";
+            this.colDevizni.FieldName = "Devizni";
+            this.colDevizni.Name = "colDevizni";
+            this.colDevizni.Visible = true;
+            this.colDevizni.VisibleIndex = 8;
+            // 
+            // colVanbilancni
+            // 
+            this.colVanbilancni.Caption = "Vanbilancni?";
+            this.colVanbilancni.FieldName = "Vanbilancni";
+            this.colVanbilancni.Name = "colVanbilancni";
+            this.colVanbilancni.Visible = true;
+            this.colVanbilancni.VisibleIndex = 9;
+            // 
+            // colRaspodjelaMjestaTroska
+            // 
+            this.colRaspodjelaMjestaTroska.Caption = "Raspodjela mjesta troška?";
+            this.colRaspodjelaMjestaTroska.FieldName = "RaspodjelaMjestaTroska";
+            this.colRaspodjelaMjestaTroska.Name = "colRaspodjelaMjestaTroska";
+            this.colRaspodjelaMjestaTroska.Visible = true;
+            this.colRaspodjelaMjestaTroska.VisibleIndex = 10;
+            // 
+            // colOPZstat
+            // 
+            this.colOPZstat.Caption = "OPZ stat?";
+            this.colOPZstat.FieldName = "OPZstat";
+            this.colOPZstat.Name = "colOPZstat";
+            this.colOPZstat.Visible = true;
+            this.colOPZstat.VisibleIndex = 11;
+            // 
+            // colUlaziUKnjige
+            // 
+            this.colUlaziUKnjige.Caption = "Ulazi u knjige?";
+            this.colUlaziUKnjige.FieldName = "UlaziUKnjige";
+            this.colUlaziUKnjige.Name = "colUlaziUKnjige";
+            this.colUlaziUKnjige.Visible = true;
+            this.colUlaziUKnjige.VisibleIndex = 12;
+            // 
+            // colKontoPoreza
+            // 
+            this.colKontoPoreza.Caption = "Konto poreza?";
+            this.colKontoPoreza.FieldName = "KontoPoreza";
+            this.colKontoPoreza.Name = "colKontoPoreza";
+            this.colKontoPoreza.Visible = true;
+            this.colKontoPoreza.VisibleIndex = 13;
+            // 
+            // colisKontrolaPoreznogPerioda
+            // 
+            this.colisKontrolaPoreznogPerioda.Caption = "Kontrola poreznog perioda?";
+            this.colisKontrolaPoreznogPerioda.FieldName = "isKontrolaPoreznogPerioda";
+            this.colisKontrolaPoreznogPerioda.Name = "colisKontrolaPoreznogPerioda";
+            this.colisKontrolaPoreznogPerioda.Visible = true;
+            this.colisKontrolaPoreznogPerioda.VisibleIndex = 14;
+            // 
+            // colAktivan
+            // 
+            this.colAktivan.Caption = "Aktivan?";
+            this.colAktivan.FieldName = "Aktivan";
+            this.colAktivan.Name = "colAktivan";
+            this.colAktivan.Visible = true;
+            this.colAktivan.VisibleIndex = 15;
+            // 
+            // colisVrijednostUTransparentnost
+            // 
+            this.colisVrijednostUTransparentnost.Caption = "isVrijednostUTransparentnost";
+            this.colisVrijednostUTransparentnost.FieldName = "isVrijednostUTransparentnost";
+            this.colisVrijednostUTransparentnost.Name = "colisVrijednostUTransparentnost";
+            // 
+            // colPDVObrazac_Id
+            // 
+            this.colPDVObrazac_Id.Caption = "PDVObrazac_Id";
+            this.colPDVObrazac_Id.FieldName = "PDVObrazac_Id";
+            this.colPDVObrazac_Id.Name = "colPDVObrazac_Id";
+            // 
+            // colKontniPlanMaster_Id
+            // 
+            this.colKontniPlanMaster_Id.Caption = "KontniPlanMaster_Id";
+            this.colKontniPlanMaster_Id.FieldName = "KontniPlanMaster_Id";
+            this.colKontniPlanMaster_Id.Name = "colKontniPlanMaster_Id";
+            // 
+            // colPostojiNoviji
+            // 
+            this.colPostojiNoviji.Caption = "PostojiNoviji";
+            this.colPostojiNoviji.FieldName = "PostojiNoviji";
+            this.colPostojiNoviji.Name = "colPostojiNoviji";
+            // 
+            // myGridControlPanel1
+            // 
+            this.myGridControlPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.myGridControlPanel1.GridControlChild = this.mxgMain;
+            this.myGridControlPanel1.IsExportShown = true;
+            this.myGridControlPanel1.IsLayoutShown = true;
+            this.myGridControlPanel1.IsRowCountShown = true;
+            this.myGridControlPanel1.Location = new System.Drawing.Point(2, 2);
+            this.myGridControlPanel1.Name = "myGridControlPanel1";
+            this.myGridControlPanel1.Size = new System.Drawing.Size(809, 32);
+            this.myGridControlPanel1.TabIndex = 6;
+            // 
+            // mxpanControls
+            // 
+            this.mxtlpMain.SetColumn(this.mxpanControls, 0);
+            this.mxpanControls.Controls.Add(this.mxbtnAcceptSelection);
+            this.mxpanControls.Controls.Add(this.mxbtnAdd);
+            this.mxpanControls.Controls.Add(this.mxbtnEdit);
+            this.mxpanControls.Controls.Add(this.mxbtnRefresh);
+            this.mxpanControls.Controls.Add(this.mxbtnDelete);
+            this.mxpanControls.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mxpanControls.Location = new System.Drawing.Point(13, 12);
+            this.mxpanControls.mxUID = null;
+            this.mxpanControls.Name = "mxpanControls";
+            this.mxtlpMain.SetRow(this.mxpanControls, 0);
+            this.mxpanControls.Size = new System.Drawing.Size(813, 61);
+            this.mxpanControls.TabIndex = 0;
+            // 
+            // mxbtnAcceptSelection
+            // 
+            this.mxbtnAcceptSelection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxbtnAcceptSelection.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAcceptSelection.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.mxbtnAcceptSelection.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAcceptSelection.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAcceptSelection.ImageOptions.SvgImage")));
+            this.mxbtnAcceptSelection.Location = new System.Drawing.Point(678, 6);
+            this.mxbtnAcceptSelection.mxUID = null;
+            this.mxbtnAcceptSelection.Name = "mxbtnAcceptSelection";
+            this.mxbtnAcceptSelection.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnAcceptSelection.TabIndex = 6;
+            this.mxbtnAcceptSelection.Text = "Prihvati (ENTER)";
+            this.mxbtnAcceptSelection.Click += new System.EventHandler(this.mxbtnAcceptSelection_Click);
+            // 
+            // mxbtnAdd
+            // 
+            this.mxbtnAdd.Appearance.Options.UseTextOptions = true;
+            this.mxbtnAdd.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.mxbtnAdd.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnAdd.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnAdd.ImageOptions.SvgImage")));
+            this.mxbtnAdd.Location = new System.Drawing.Point(5, 5);
+            this.mxbtnAdd.mxUID = null;
+            this.mxbtnAdd.Name = "mxbtnAdd";
+            this.mxbtnAdd.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnAdd.TabIndex = 0;
+            this.mxbtnAdd.Text = "Dodaj (INS)";
+            this.mxbtnAdd.Click += new System.EventHandler(this.mxbtnAdd_Click);
+            // 
+            // mxbtnEdit
+            // 
+            this.mxbtnEdit.Appearance.Options.UseTextOptions = true;
+            this.mxbtnEdit.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.mxbtnEdit.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnEdit.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnEdit.ImageOptions.SvgImage")));
+            this.mxbtnEdit.Location = new System.Drawing.Point(141, 5);
+            this.mxbtnEdit.mxUID = null;
+            this.mxbtnEdit.Name = "mxbtnEdit";
+            this.mxbtnEdit.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnEdit.TabIndex = 1;
+            this.mxbtnEdit.Text = "Uredi (F2)";
+            this.mxbtnEdit.Click += new System.EventHandler(this.mxbtnEdit_Click);
+            // 
+            // mxbtnRefresh
+            // 
+            this.mxbtnRefresh.Appearance.Options.UseTextOptions = true;
+            this.mxbtnRefresh.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.mxbtnRefresh.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnRefresh.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnRefresh.ImageOptions.SvgImage")));
+            this.mxbtnRefresh.Location = new System.Drawing.Point(413, 5);
+            this.mxbtnRefresh.mxUID = null;
+            this.mxbtnRefresh.Name = "mxbtnRefresh";
+            this.mxbtnRefresh.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnRefresh.TabIndex = 3;
+            this.mxbtnRefresh.Text = "Osvježi (F5)";
+            this.mxbtnRefresh.Click += new System.EventHandler(this.mxbtnRefresh_Click);
+            // 
+            // mxbtnDelete
+            // 
+            this.mxbtnDelete.Appearance.Options.UseTextOptions = true;
+            this.mxbtnDelete.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.mxbtnDelete.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnDelete.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnDelete.ImageOptions.SvgImage")));
+            this.mxbtnDelete.Location = new System.Drawing.Point(277, 5);
+            this.mxbtnDelete.mxUID = null;
+            this.mxbtnDelete.Name = "mxbtnDelete";
+            this.mxbtnDelete.Size = new System.Drawing.Size(130, 50);
+            this.mxbtnDelete.TabIndex = 2;
+            this.mxbtnDelete.Text = "Izbriši (DEL)";
+            this.mxbtnDelete.Click += new System.EventHandler(this.mxbtnDelete_Click);
+            // 
+            // barManGrid
+            // 
+            this.barManGrid.DockControls.Add(this.barDockControlTop);
+            this.barManGrid.DockControls.Add(this.barDockControlBottom);
+            this.barManGrid.DockControls.Add(this.barDockControlLeft);
+            this.barManGrid.DockControls.Add(this.barDockControlRight);
+            this.barManGrid.Form = this;
+            this.barManGrid.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.bHeader2,
+            this.bbtnCopy});
+            this.barManGrid.MaxItemId = 4;
+            this.barManGrid.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barManGrid_ItemClick);
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Manager = this.barManGrid;
+            this.barDockControlTop.Size = new System.Drawing.Size(839, 0);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 604);
+            this.barDockControlBottom.Manager = this.barManGrid;
+            this.barDockControlBottom.Size = new System.Drawing.Size(839, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Manager = this.barManGrid;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 604);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(839, 0);
+            this.barDockControlRight.Manager = this.barManGrid;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 604);
+            // 
+            // bHeader2
+            // 
+            this.bHeader2.Caption = "Akcije";
+            this.bHeader2.Id = 2;
+            this.bHeader2.Name = "bHeader2";
+            // 
+            // bbtnCopy
+            // 
+            this.bbtnCopy.Caption = "Kopiraj vrijednost ćelije";
+            this.bbtnCopy.Id = 3;
+            this.bbtnCopy.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbtnCopy.ImageOptions.SvgImage")));
+            this.bbtnCopy.Name = "bbtnCopy";
+            // 
+            // popGridMenu
+            // 
+            this.popGridMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bHeader2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnCopy)});
+            this.popGridMenu.Manager = this.barManGrid;
+            this.popGridMenu.Name = "popGridMenu";
+            // 
+            // frmKontniPlan
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(839, 604);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Controls.Add(this.mxtlpMain);
+            this.KeyPreview = true;
+            this.Name = "frmKontniPlan";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Kontni plan";
+            this.Activated += new System.EventHandler(this.frmKontniPlan_Activated);
+            this.Shown += new System.EventHandler(this.frmKontniPlan_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKontniPlan_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
+            this.mxtlpMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();
+            this.mxpanGrid.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mxgMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxgvMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxpanControls)).EndInit();
+            this.mxpanControls.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.barManGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popGridMenu)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+    }
+    private mxTablePanel mxtlpMain;
+    private mxPanelControl mxpanGrid;
+    private mxGridControl mxgMain;
+    private DevExpress.XtraGrid.Views.Grid.GridView mxgvMain;
+    private myGridControlPanel myGridControlPanel1;
+    private mxPanelControl mxpanControls;
+    private mxSimpleButton mxbtnAcceptSelection;
+    private mxSimpleButton mxbtnAdd;
+    private mxSimpleButton mxbtnEdit;
+    private mxSimpleButton mxbtnRefresh;
+    private mxSimpleButton mxbtnDelete;
+    private DevExpress.XtraGrid.Columns.GridColumn colId;
+    private DevExpress.XtraGrid.Columns.GridColumn colKonto;
+    private DevExpress.XtraGrid.Columns.GridColumn colNaziv;
+    private DevExpress.XtraGrid.Columns.GridColumn colEngNaziv;
+    private DevExpress.XtraGrid.Columns.GridColumn colAnaliticki;
+    private DevExpress.XtraGrid.Columns.GridColumn colObaveznaOJ;
+    private DevExpress.XtraGrid.Columns.GridColumn colObavezanPartner;
+    private DevExpress.XtraGrid.Columns.GridColumn colIOS;
+    private DevExpress.XtraGrid.Columns.GridColumn colKupac;
+    private DevExpress.XtraGrid.Columns.GridColumn colDevizni;
+    private DevExpress.XtraGrid.Columns.GridColumn colVanbilancni;
+    private DevExpress.XtraGrid.Columns.GridColumn colRaspodjelaMjestaTroska;
+    private DevExpress.XtraGrid.Columns.GridColumn colOPZstat;
+    private DevExpress.XtraGrid.Columns.GridColumn colUlaziUKnjige;
+    private DevExpress.XtraGrid.Columns.GridColumn colKontoPoreza;
+    private DevExpress.XtraGrid.Columns.GridColumn colisKontrolaPoreznogPerioda;
+    private DevExpress.XtraGrid.Columns.GridColumn colisVrijednostUTransparentnost;
+    private DevExpress.XtraGrid.Columns.GridColumn colAktivan;
+    private DevExpress.XtraGrid.Columns.GridColumn colPDVObrazac_Id;
+    private DevExpress.XtraGrid.Columns.GridColumn colKontniPlanMaster_Id;
+    private DevExpress.XtraGrid.Columns.GridColumn colPostojiNoviji;
+    private BarManager barManGrid;
+    private BarDockControl barDockControlTop;
+    private BarDockControl barDockControlBottom;
+    private BarDockControl barDockControlLeft;
+    private BarDockControl barDockControlRight;
+    private BarHeaderItem bHeader2;
+    private BarButtonItem bbtnCopy;
+    private PopupMenu popGridMenu;
+    #endregion
+}

@@ -1,0 +1,183 @@
+namespace Zalnotec.Applications.Catalogs.Protocol
+{
+    partial class frmVrsteTroskaAddEdit
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmVrsteTroskaAddEdit));
+            this.mxtbNaziv = new Zalnotec.mxControls.mxTextEdit();
+            this.mxbtnCancel = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnConfirm = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxLabelControl15 = new Zalnotec.mxControls.mxLabelControl();
+            this.mxtsAktivan = new Zalnotec.mxControls.mxToggleSwitch();
+            this.mxLabelControl1 = new Zalnotec.mxControls.mxLabelControl();
+            this.mxLabelControl2 = new Zalnotec.mxControls.mxLabelControl();
+            this.mxtsOsnovno = new Zalnotec.mxControls.mxToggleSwitch();
+            this.mxbtnConfirmAndNew = new Zalnotec.mxControls.mxSimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtsAktivan.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtsOsnovno.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mxtbNaziv
+            // 
+            this.mxtbNaziv.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxtbNaziv.Location = new System.Drawing.Point(165, 15);
+            this.mxtbNaziv.mxUID = null;
+            this.mxtbNaziv.Name = "mxtbNaziv";
+            this.mxtbNaziv.Properties.MaxLength = 250;
+            this.mxtbNaziv.Size = new System.Drawing.Size(409, 20);
+            this.mxtbNaziv.TabIndex = 0;
+            // 
+            // mxbtnCancel
+            // 
+            this.mxbtnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxbtnCancel.Appearance.Options.UseTextOptions = true;
+            this.mxbtnCancel.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnCancel.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnCancel.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnCancel.ImageOptions.SvgImage")));
+            this.mxbtnCancel.Location = new System.Drawing.Point(12, 121);
+            this.mxbtnCancel.mxUID = null;
+            this.mxbtnCancel.Name = "mxbtnCancel";
+            this.mxbtnCancel.Size = new System.Drawing.Size(181, 53);
+            this.mxbtnCancel.TabIndex = 4;
+            this.mxbtnCancel.Text = "Odustani (ESC)";
+            this.mxbtnCancel.Click += new System.EventHandler(this.mxbtnCancel_Click);
+            // 
+            // mxbtnConfirm
+            // 
+            this.mxbtnConfirm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxbtnConfirm.Appearance.Options.UseTextOptions = true;
+            this.mxbtnConfirm.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnConfirm.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnConfirm.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnConfirm.ImageOptions.SvgImage")));
+            this.mxbtnConfirm.Location = new System.Drawing.Point(386, 121);
+            this.mxbtnConfirm.mxUID = null;
+            this.mxbtnConfirm.Name = "mxbtnConfirm";
+            this.mxbtnConfirm.Size = new System.Drawing.Size(181, 53);
+            this.mxbtnConfirm.TabIndex = 3;
+            this.mxbtnConfirm.Text = "Prihvati (ENTER)";
+            this.mxbtnConfirm.Click += new System.EventHandler(this.mxbtnConfirm_Click);
+            // 
+            // mxLabelControl15
+            // 
+            this.mxLabelControl15.Location = new System.Drawing.Point(16, 47);
+            this.mxLabelControl15.mxUID = null;
+            this.mxLabelControl15.Name = "mxLabelControl15";
+            this.mxLabelControl15.Size = new System.Drawing.Size(41, 13);
+            this.mxLabelControl15.TabIndex = 138;
+            this.mxLabelControl15.Text = "Aktivan:";
+            // 
+            // mxtsAktivan
+            // 
+            this.mxtsAktivan.Location = new System.Drawing.Point(165, 41);
+            this.mxtsAktivan.mxUID = null;
+            this.mxtsAktivan.Name = "mxtsAktivan";
+            this.mxtsAktivan.Properties.OffText = "NE";
+            this.mxtsAktivan.Properties.OnText = "DA";
+            this.mxtsAktivan.Size = new System.Drawing.Size(95, 25);
+            this.mxtsAktivan.TabIndex = 1;
+            // 
+            // mxLabelControl1
+            // 
+            this.mxLabelControl1.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
+            this.mxLabelControl1.Appearance.Options.UseFont = true;
+            this.mxLabelControl1.Location = new System.Drawing.Point(16, 18);
+            this.mxLabelControl1.mxUID = null;
+            this.mxLabelControl1.Name = "mxLabelControl1";
+            this.mxLabelControl1.Size = new System.Drawing.Size(32, 13);
+            this.mxLabelControl1.TabIndex = 137;
+            this.mxLabelControl1.Text = "Naziv:";
+            // 
+            // mxLabelControl2
+            // 
+            this.mxLabelControl2.Location = new System.Drawing.Point(16, 78);
+            this.mxLabelControl2.mxUID = null;
+            this.mxLabelControl2.Name = "mxLabelControl2";
+            this.mxLabelControl2.Size = new System.Drawing.Size(50, 13);
+            this.mxLabelControl2.TabIndex = 140;
+            this.mxLabelControl2.Text = "Osnovno:";
+            // 
+            // mxtsOsnovno
+            // 
+            this.mxtsOsnovno.Location = new System.Drawing.Point(165, 72);
+            this.mxtsOsnovno.mxUID = null;
+            this.mxtsOsnovno.Name = "mxtsOsnovno";
+            this.mxtsOsnovno.Properties.OffText = "NE";
+            this.mxtsOsnovno.Properties.OnText = "DA";
+            this.mxtsOsnovno.Size = new System.Drawing.Size(95, 25);
+            this.mxtsOsnovno.TabIndex = 2;
+            // 
+            // mxbtnConfirmAndNew
+            // 
+            this.mxbtnConfirmAndNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxbtnConfirmAndNew.Appearance.Options.UseTextOptions = true;
+            this.mxbtnConfirmAndNew.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.mxbtnConfirmAndNew.Enabled = false;
+            this.mxbtnConfirmAndNew.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.mxbtnConfirmAndNew.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnConfirmAndNew.ImageOptions.SvgImage")));
+            this.mxbtnConfirmAndNew.Location = new System.Drawing.Point(199, 121);
+            this.mxbtnConfirmAndNew.mxUID = null;
+            this.mxbtnConfirmAndNew.Name = "mxbtnConfirmAndNew";
+            this.mxbtnConfirmAndNew.Size = new System.Drawing.Size(181, 53);
+            this.mxbtnConfirmAndNew.TabIndex = 141;
+            this.mxbtnConfirmAndNew.Text = "Prihvati i novi\r\n(CRTL + ENTER)";
+            this.mxbtnConfirmAndNew.Click += new System.EventHandler(this.mxbtnConfirmAndNew_Click);
+            // 
+            // frmVrsteTroskaAddEdit
+            // 
+            this.AcceptButton = this.mxbtnConfirm;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.mxbtnCancel;
+            this.ClientSize = new System.Drawing.Size(582, 186);
+            this.Controls.Add(this.mxbtnConfirmAndNew);
+            this.Controls.Add(this.mxLabelControl2);
+            this.Controls.Add(this.mxtsOsnovno);
+            this.Controls.Add(this.mxtbNaziv);
+            this.Controls.Add(this.mxbtnCancel);
+            this.Controls.Add(this.mxbtnConfirm);
+            this.Controls.Add(this.mxLabelControl15);
+            this.Controls.Add(this.mxtsAktivan);
+            this.Controls.Add(this.mxLabelControl1);
+            this.KeyPreview = true;
+            this.MinimumSize = new System.Drawing.Size(592, 218);
+            this.Name = "frmVrsteTroskaAddEdit";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Vrste troška (dodaj/uredi)";
+            this.Shown += new System.EventHandler(this.frmVrsteTroskaAddEdit_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmVrsteTroskaAddEdit_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtsAktivan.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtsOsnovno.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private Zalnotec.mxControls.mxTextEdit mxtbNaziv;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnCancel;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnConfirm;
+        private Zalnotec.mxControls.mxLabelControl mxLabelControl15;
+        private Zalnotec.mxControls.mxToggleSwitch mxtsAktivan;
+        private Zalnotec.mxControls.mxLabelControl mxLabelControl1;
+        private Zalnotec.mxControls.mxLabelControl mxLabelControl2;
+        private Zalnotec.mxControls.mxToggleSwitch mxtsOsnovno;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnConfirmAndNew;
+    }
+}

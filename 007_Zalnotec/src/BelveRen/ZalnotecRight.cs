@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Zalnotec.BelveRen
+{
+    public class ZalnotecRight
+    {
+        public string Name { get; set; }
+        public string Code { get; set; }
+        public int AccessLevel { get; set; }
+        public bool Access { get; set; }
+        public bool Read { get; set; }
+        public bool Write { get; set; }
+
+        public List<LevelHandleRight> ListAccessLevels = new List<LevelHandleRight>();
+
+        public ZalnotecRight(string name, string code, List<LevelHandleRight> listAccessLevels)
+        {
+            Name = name;
+            Code = code;
+            ListAccessLevels = listAccessLevels;
+        }
+        public bool GetAccessRuleByLevel(string level)
+        {
+            try
+            {
+                if (ListAccessLevels == null || ListAccessLevels.Count == 0)
+                {
+                    return false;
+                }
+
+                LevelHandleRight x = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
+
+                if (x == null)
+                {
+                    return false;
+                }
+
+                return x.Access;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public bool GetReadRuleByLevel(string level)
+        {
+            try
+            {
+                if (ListAccessLevels == null || ListAccessLevels.Count == 0)
+                {
+                    return false;
+                }
+
+                LevelHandleRight x = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
+
+                if (x == null)
+                {
+                    return false;
+                }
+
+                return x.Read;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public bool GetWriteRuleByLevel(string level)
+        {
+            try
+            {
+                if (ListAccessLevels == null || ListAccessLevels.Count == 0)
+                {
+                    return false;
+                }
+
+                LevelHandleRight x = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
+
+                if (x == null)
+                {
+                    return false;
+                }
+
+                return x.Write;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+
+
+
+    }
+}

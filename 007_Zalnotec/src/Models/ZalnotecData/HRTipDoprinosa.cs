@@ -1,0 +1,22 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace Zalnotec.Models.ZalnotecData
+{
+    /// <summary>
+    /// Code-list row for contribution types, with code and name.
+    /// </summary>
+    public class HRTipDoprinosa
+    {
+        [Key]
+        public int Id { get; set; }
+        [StringLength(50)]
+        [Unicode(false)]
+        public string Sifra { get; set; }
+        [StringLength(350)]
+        [Unicode(false)]
+        public string Naziv { get; set; }
+        public bool Aktivan { get; set; }
+    }
+}
