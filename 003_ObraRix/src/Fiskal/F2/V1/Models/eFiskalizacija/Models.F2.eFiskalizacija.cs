@@ -1,6 +1,6 @@
 #pragma warning disable CS1591
 
-namespace Validators.F2.V1.Models.F2.eFiskalizacija
+namespace ObraRix.Fiskal.F2.V1.Models.eFiskalizacija
 {
     using System.Xml.Serialization;
 

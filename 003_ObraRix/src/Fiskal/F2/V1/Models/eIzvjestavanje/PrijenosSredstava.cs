@@ -1,4 +1,4 @@
-namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
+namespace ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje {
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,4 @@
-namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
+namespace ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje {
     using System.Xml.Serialization;
     
     
@@ -7,13 +7,11 @@ namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.porezna-uprava.gov.hr/fin/2024/types/eIzvjestavanje")]
-    public partial class Izdavatelj {
+    public partial class Primatelj {
         
         private string imeField;
         
         private string oibPorezniBrojField;
-        
-        private string oibOperateraField;
 
         public string ime {
             get {
@@ -30,15 +28,6 @@ namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
             }
             set {
                 this.oibPorezniBrojField = value;
-            }
-        }
-        
-        public string oibOperatera {
-            get {
-                return this.oibOperateraField;
-            }
-            set {
-                this.oibOperateraField = value;
             }
         }
     }

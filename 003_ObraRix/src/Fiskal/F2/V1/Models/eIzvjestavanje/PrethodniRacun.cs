@@ -1,4 +1,4 @@
-namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
+namespace ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje {
     using System.Xml.Serialization;
     
     
@@ -7,27 +7,28 @@ namespace Validators.F2.V1.Models.F2.eIzvjestavanje {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.porezna-uprava.gov.hr/fin/2024/types/eIzvjestavanje")]
-    public partial class Primatelj {
+    public partial class PrethodniRacun {
         
-        private string imeField;
+        private string brojDokumentaField;
         
-        private string oibPorezniBrojField;
+        private System.DateTime datumIzdavanjaField;
 
-        public string ime {
+        public string brojDokumenta {
             get {
-                return this.imeField;
+                return this.brojDokumentaField;
             }
             set {
-                this.imeField = value;
+                this.brojDokumentaField = value;
             }
         }
         
-        public string oibPorezniBroj {
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime datumIzdavanja {
             get {
-                return this.oibPorezniBrojField;
+                return this.datumIzdavanjaField;
             }
             set {
-                this.oibPorezniBrojField = value;
+                this.datumIzdavanjaField = value;
             }
         }
     }
