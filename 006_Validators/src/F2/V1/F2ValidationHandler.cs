@@ -9,8 +9,8 @@ using Validators.Common.Models;
 using Validators.Common.Helpers;
 using Validators.F2.V1.Enums;
 using Validators.F2.V1.Helpers;
-using Validators.F2.V1.Models.F2.eFiskalizacija;
-using Validators.F2.V1.Models.F2.eIzvjestavanje;
+using ObraRix.Fiskal.F2.V1.Models.eFiskalizacija;
+using ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje;
 using Validators.F2.V1.Rules;
 
 namespace Validators.F2.V1

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Validators.Common.Models;
-using Validators.F2.V1.Models.F2.eFiskalizacija;
-using Validators.F2.V1.Models.F2.eIzvjestavanje;
+using ObraRix.Fiskal.F2.V1.Models.eFiskalizacija;
+using ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje;
 
 namespace Validators.F2.V1.Rules
 {

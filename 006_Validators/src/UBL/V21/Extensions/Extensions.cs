@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
 using Validators.UBL.V21.Helpers;
 
@@ -100,6 +100,46 @@ namespace Validators.UBL.V21.Extensions
             if (cn.AllowanceCharge?.Any(ac => ac.TaxCategory?.Any(tc => tc.ID?.Value == kategorija.ToString()) == true) == true)
                 return true;
             return false;
+        }
+
+        /// <summary>
+        /// True when the document has an allowance (ChargeIndicator false) at document level.
+        /// </summary>
+        internal static bool ContainsAllowCharge_A(this InvoiceType inv)
+        {
+            return inv?.AllowanceCharge?.Any(ac => ac.ChargeIndicator?.Value == false) == true;
+        }
+
+        /// <summary>
+        /// True when a document-level allowance or charge carries the AE category.
+        /// </summary>
+        internal static bool ContainsAllowCharge_AE(this InvoiceType inv)
+        {
+            return inv?.AllowanceCharge?.Any(ac => ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.AE.ToString()) == true) == true;
+        }
+
+        /// <summary>
+        /// True when at least one invoice line has a classified tax category of the given kind.
+        /// </summary>
+        internal static bool ContainsAtLeastOneLinesWith(this InvoiceType inv, KategorijaPdv kategorija)
+        {
+            return inv?.InvoiceLine?.Any(l => l.Item?.ClassifiedTaxCategory?.Any(ctc => ctc.ID?.Value == kategorija.ToString()) == true) == true;
+        }
+
+        /// <summary>
+        /// True when at least one invoice line has category O.
+        /// </summary>
+        internal static bool ContainsInvLineO(this InvoiceType inv)
+        {
+            return inv.ContainsAtLeastOneLinesWith(KategorijaPdv.O);
+        }
+
+        /// <summary>
+        /// True when the document states a prepaid amount above zero.
+        /// </summary>
+        internal static bool ContainsPrepayment(this InvoiceType inv)
+        {
+            return (inv?.LegalMonetaryTotal?.PrepaidAmount?.Value ?? 0m) > 0m;
         }
 
         internal static decimal SumLineExtension(this InvoiceType inv)

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Models.Custom;
 
 namespace Validators.UBL.V21.Helpers

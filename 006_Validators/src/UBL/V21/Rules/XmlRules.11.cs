@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Ubl21 = UblDocuments.V1.OASIS.UBL.v21;
+using Ubl21 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
 
 namespace Validators.UBL.V21.Rules

@@ -1,5 +1,5 @@
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
 using XmlRules = Validators.UBL.V21.Rules.XmlRules;
 

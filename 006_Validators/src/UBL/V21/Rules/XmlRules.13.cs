@@ -1,8 +1,8 @@
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
-using ciusr1 = UblDocuments.V1.OASIS.UBL.v21.CreditNoteType;
-using ciusir1 = UblDocuments.V1.OASIS.UBL.v21.InvoiceType;
-using ciusir2 = UblDocuments.V1.OASIS.UBL.v21.CreditNoteType;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
+using ciusr1 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType;
+using ciusir1 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType;
+using ciusir2 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType;
 using Validators.UBL.V21.Enums;
 using Validators.UBL.V21.Extensions;
 using Validators.UBL.V21.Rules.DataTypes;

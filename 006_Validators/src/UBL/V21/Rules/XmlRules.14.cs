@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
 
 namespace Validators.UBL.V21.Rules

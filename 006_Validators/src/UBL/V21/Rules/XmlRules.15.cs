@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
+using Kategorija = Validators.UBL.V21.Enums.KategorijaPdv;
 
 namespace Validators.UBL.V21.Rules
 {

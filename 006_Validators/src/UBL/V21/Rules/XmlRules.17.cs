@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Resources;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
 using Validators.UBL.V21.Helpers;
 using Validators.UBL.V21.Resources;

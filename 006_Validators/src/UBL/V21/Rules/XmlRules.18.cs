@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.Core.Interfaces;
 using Validators.UBL.V21.Attributes;
 using Validators.UBL.V21.Enums;
@@ -8,7 +8,7 @@ using Validators.UBL.V21.Helpers;
 
 namespace Validators.UBL.V21.Rules
 {
-    internal static class XmlRules
+    internal static partial class XmlRules
     {
         /// <summary>
         /// Passes only if some supplier PartyIdentification ID has schemeID RuleHelper.HR_0201.

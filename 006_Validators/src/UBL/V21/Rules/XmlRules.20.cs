@@ -1,7 +1,7 @@
 using System.Linq;
 using Validators.UBL.V21.Enums;
 using Validators.UBL.V21.Models.Custom;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Helpers;
 using Validators.UBL.V21.Lib;
 
@@ -13,6 +13,7 @@ namespace Validators.UBL.V21.Rules
 
         private sealed partial class av
         {
+            internal InvoiceType inv;
             /// <summary>
             /// Rule for one tax subtotal: returns true when it does not apply, otherwise compares
             /// the taxable amount with the line amounts plus charges minus allowances in category

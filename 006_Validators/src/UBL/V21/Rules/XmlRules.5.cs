@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.AdditionalReferences;
 using Validators.UBL.V21.Constants;
 using Validators.UBL.V21.Enums;
@@ -15,7 +15,7 @@ namespace Validators.UBL.V21.Rules
     /// expression-bodied property, so each read builds a fresh Rule; nothing is cached or shared
     /// between reads.
     /// </summary>
-    internal static class XmlRules
+    internal static partial class XmlRules
     {
         /// <summary>
         /// Applies only when category O appears. It then passes if any of the three helper checks

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using Validators.UBL.V21.Enums;
 using Validators.UBL.V21.Interfaces;
 
@@ -11,7 +11,7 @@ namespace Validators.UBL.V21.Rules
     /// Holds the fixed rule table for UBL 2.1 invoices. It is built once and shared as a static
     /// field, so entries should not be changed at run time.
     /// </summary>
-    internal static class XmlRules
+    internal static partial class XmlRules
     {
         /// <summary>
         /// Each rule pairs one or more rule codes with a message, a predicate over the parsed

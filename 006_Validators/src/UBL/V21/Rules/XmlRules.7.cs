@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Validators.UBL.V21.Enums;
-using UblDocuments.V1.OASIS.UBL.v21;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 
 namespace Validators.UBL.V21.Rules
 {
@@ -9,7 +9,7 @@ namespace Validators.UBL.V21.Rules
     /// Stateless predicates over UBL 2.1 invoice parts. Each returns true when its rule holds.
     /// Rules that scan an invoice collection pass when that collection is null or empty.
     /// </summary>
-    internal static class XmlRules
+    internal static partial class XmlRules
     {
         // --- Invoice Rules ---
         public static bool InvoiceHasIssueTime(InvoiceType inv)

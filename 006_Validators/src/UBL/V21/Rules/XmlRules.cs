@@ -2,7 +2,7 @@ namespace Validators.UBL.V21.Rules
 {
     using System.Collections.Generic;
 
-    using UblDocuments.V1.OASIS.UBL.v21;
+    using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 
     using Validators.UBL.V21.Models.Custom;
 

@@ -7,7 +7,7 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:mfin.gov.hr:schema:xsd:HRExtensionAggregateComponents-1")]
     [System.Xml.Serialization.XmlRootAttribute("HRFISK20Data", Namespace="urn:mfin.gov.hr:schema:xsd:HRExtensionAggregateComponents-1", IsNullable=false)]
-    public class HRFISK20DataType {
+    public partial class HRFISK20DataType {
         
         private HRObracunPDVPoNaplatiType hRObracunPDVPoNaplatiField;
 

@@ -1,5 +1,6 @@
 // UBL 2.1 document model (hand-written subset: the types and members that 003, 006 and 007 use), for XmlSerializer.
 namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
+  using System.Linq;
   using System.Xml;
   using System.Xml.Serialization;
 
@@ -538,6 +539,8 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
     [XmlElement(Namespace = Ns.Cac)]
     public AllowanceChargeType[] AllowanceCharge { get; set; }
     [XmlElement(Namespace = Ns.Cac)]
+    public TaxTotalType[] TaxTotal { get; set; }
+    [XmlElement(Namespace = Ns.Cac)]
     public ItemType Item { get; set; }
     [XmlElement(Namespace = Ns.Cac)]
     public PriceType Price { get; set; }
@@ -557,6 +560,8 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
     public PeriodType[] InvoicePeriod { get; set; }
     [XmlElement(Namespace = Ns.Cac)]
     public AllowanceChargeType[] AllowanceCharge { get; set; }
+    [XmlElement(Namespace = Ns.Cac)]
+    public TaxTotalType[] TaxTotal { get; set; }
     [XmlElement(Namespace = Ns.Cac)]
     public ItemType Item { get; set; }
     [XmlElement(Namespace = Ns.Cac)]
@@ -634,6 +639,8 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
   [XmlType(Namespace = Ns.Invoice)]
   [XmlRoot("Invoice", Namespace = Ns.Invoice, IsNullable = false)]
   public class InvoiceType {
+    [XmlIgnore]
+    public HRFISK20DataType HRFISK20Data => UBLExtensions?.Select(e => e.ExtensionContent?.Item).OfType<HRFISK20DataType>().FirstOrDefault();
     [XmlArray(Namespace = Ns.Ext), XmlArrayItem("UBLExtension", IsNullable = false)]
     public UBLExtensionType[] UBLExtensions { get; set; }
     [XmlElement(Namespace = Ns.Cbc)]
@@ -697,6 +704,8 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
   [XmlType(Namespace = Ns.CreditNote)]
   [XmlRoot("CreditNote", Namespace = Ns.CreditNote, IsNullable = false)]
   public class CreditNoteType {
+    [XmlIgnore]
+    public HRFISK20DataType HRFISK20Data => UBLExtensions?.Select(e => e.ExtensionContent?.Item).OfType<HRFISK20DataType>().FirstOrDefault();
     [XmlArray(Namespace = Ns.Ext), XmlArrayItem("UBLExtension", IsNullable = false)]
     public UBLExtensionType[] UBLExtensions { get; set; }
     [XmlElement(Namespace = Ns.Cbc)]
@@ -757,4 +766,22 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
     public CreditNoteLineType[] CreditNoteLine { get; set; }
   }
 
+  // HR extension members and code lists that the 006 rules read.
+  public partial class HRFISK20DataType {
+    [XmlElement(Namespace = Ns.HrExtac)]
+    public string HRInvoiceTypeCode { get; set; }
+
+    [XmlElement(Namespace = Ns.HrExtac)]
+    public string NaslovKategorija { get; set; }
+  }
+
+  public static class HRFISK20InvoiceTypeCodeContentCode {
+    public const string T_HEADER = "T_HEADER";
+  }
+
+  public static class HRFISK20NaslovKategorijaTypeContentCode {
+    public const string _11 = "11";
+    public const string _12 = "12";
+    public const string _20 = "20";
+  }
 }
