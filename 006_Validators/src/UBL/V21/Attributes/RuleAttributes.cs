@@ -4,11 +4,11 @@ using Validators.UBL.V21.Enums;
 namespace Validators.UBL.V21.Attributes
 {
     /// <summary>
-    /// Marks a static bool method of XmlRules as a rule on InvoiceType; XmlRules registers it with
-    /// the message "[Code]: Notice".
+    /// Code, kind and notice of a rule method of XmlRules; XmlRules registers the method with the
+    /// message "[Code]: Notice".
     /// </summary>
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
-    internal class InvoiceRuleAttribute : Attribute
+    internal abstract class RuleAttribute : Attribute
     {
         public string Code { get; set; }
         public RuleTypes RuleType { get; set; }
@@ -16,10 +16,16 @@ namespace Validators.UBL.V21.Attributes
     }
 
     /// <summary>
-    /// The same marker for rules on CreditNoteType.
+    /// Marks a static bool method taking an InvoiceType as an invoice rule.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
-    internal class CreditNoteRuleAttribute : InvoiceRuleAttribute
+    internal class InvoiceRuleAttribute : RuleAttribute
+    {
+    }
+
+    /// <summary>
+    /// Marks a static bool method taking a CreditNoteType as a credit note rule.
+    /// </summary>
+    internal class CreditNoteRuleAttribute : RuleAttribute
     {
     }
 }

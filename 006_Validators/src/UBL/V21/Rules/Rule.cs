@@ -6,8 +6,7 @@ namespace Validators.UBL.V21.Rules
 {
     /// <summary>
     /// A rule built from a predicate plus functions giving its message and code. And chains rules
-    /// in order; Execute runs each rule of the chain and returns one result per rule. XmlRules
-    /// registers every static Rule property that is not a chain.
+    /// in order; Execute runs each rule of the chain and returns one result per rule.
     /// </summary>
     internal class Rule<T>
     {
@@ -16,7 +15,6 @@ namespace Validators.UBL.V21.Rules
         internal Func<T, bool> Predicate { get; private set; }
         internal Func<T, string> Message { get; private set; }
         internal Func<T, string> Code { get; private set; }
-        internal bool IsChain => parts.Count > 1;
 
         internal static Rule<T> Create(Func<T, bool> predicate, Func<T, string> message, Func<T, string> code = null)
         {

@@ -9,8 +9,8 @@ namespace Validators.UBL.V21.Rules
     static partial class XmlRules
     {
         /// <summary>
-        /// Rules for invoices; the HR list alongside holds the separate national rule set. Declared
-        /// without initializers, so these start null.
+        /// Rules for invoices; the HR list alongside holds the separate national rule set. The
+        /// static constructor (XmlRules.Registry.cs) fills them from the rules declared here.
         /// </summary>
         internal static List<ValidationRules<InvoiceType>> invoiceRules;
         internal static List<ValidationRules<InvoiceType>> invoiceHRRules;

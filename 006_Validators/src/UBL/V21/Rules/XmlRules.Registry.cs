@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
+using Validators.UBL.V21.Attributes;
+using Validators.UBL.V21.Models.Custom;
+
+namespace Validators.UBL.V21.Rules
+{
+    internal static partial class XmlRules
+    {
+        /// <summary>
+        /// Fills the rule lists from the rule methods this class declares with InvoiceRule or
+        /// CreditNoteRule: HR codes (BR-HR-...) go to the HR lists, other codes to the general lists.
+        /// </summary>
+        static XmlRules()
+        {
+            invoiceRules = new List<ValidationRules<InvoiceType>>();
+            invoiceHRRules = new List<ValidationRules<InvoiceType>>();
+            creditNoteRules = new List<ValidationRules<CreditNoteType>>();
+            creditNoteHRRules = new List<ValidationRules<CreditNoteType>>();
+            AddAttributeRules<InvoiceType, InvoiceRuleAttribute>(invoiceRules, invoiceHRRules);
+            AddAttributeRules<CreditNoteType, CreditNoteRuleAttribute>(creditNoteRules, creditNoteHRRules);
+        }
+
+        private static IEnumerable<MethodInfo> RuleMethods =>
+            typeof(XmlRules).GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+
+        private static void AddAttributeRules<T, TAttribute>(List<ValidationRules<T>> rules, List<ValidationRules<T>> hrRules)
+            where TAttribute : RuleAttribute
+        {
+            foreach (MethodInfo method in RuleMethods)
+            {
+                TAttribute attribute = method.GetCustomAttribute<TAttribute>();
+                ParameterInfo[] parameters = method.GetParameters();
+                if (attribute == null || method.ReturnType != typeof(bool) || parameters.Length != 1 || parameters[0].ParameterType != typeof(T))
+                    continue;
+
+                (attribute.Code.StartsWith("BR-HR", StringComparison.Ordinal) ? hrRules : rules).Add(new ValidationRules<T>
+                {
+                    Selector = (Func<T, bool>)method.CreateDelegate(typeof(Func<T, bool>)),
+                    ErrorMessage = "[" + attribute.Code + "]: " + attribute.Notice
+                });
+            }
+        }
+    }
+}
