@@ -923,7 +923,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     else
                     {
                         row.Status = false;
-                        if (result.errors.Count >= 0 && result.errors != null)
+                        if (result.errors != null && result.errors.Count > 0)
                         {
                             StringBuilder sb = new StringBuilder();
                             sb.AppendLine(AppStringProwisEInvoice.internalValidation);
@@ -947,7 +947,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     {
                         row.StatusMessage = AppStringProwisEInvoice.generalValidationError + Environment.NewLine + result.exception.Message;
                     }
-                    else if (result.internalErrors.Count == 0 && result.internalErrors != null)
+                    else if (result.internalErrors != null && result.internalErrors.Count > 0)
                     {
                         StringBuilder sb = new StringBuilder();
                         sb.AppendLine(AppStringProwisEInvoice.internalValidation);
