@@ -11,8 +11,9 @@ namespace Validators.UBL.V21.Rules
     internal static partial class XmlRules
     {
         /// <summary>
-        /// Fills the rule lists from the rule methods this class declares with InvoiceRule or
-        /// CreditNoteRule: HR codes (BR-HR-...) go to the HR lists, other codes to the general lists.
+        /// Fills the rule lists from the rules this class declares: methods with InvoiceRule or
+        /// CreditNoteRule (HR codes, BR-HR-..., go to the HR lists, other codes to the general
+        /// lists) and invoice rule properties with DataDisplay (general invoice list).
         /// </summary>
         static XmlRules()
         {
@@ -22,6 +23,7 @@ namespace Validators.UBL.V21.Rules
             creditNoteHRRules = new List<ValidationRules<CreditNoteType>>();
             AddAttributeRules<InvoiceType, InvoiceRuleAttribute>(invoiceRules, invoiceHRRules);
             AddAttributeRules<CreditNoteType, CreditNoteRuleAttribute>(creditNoteRules, creditNoteHRRules);
+            AddDataDisplayRules(invoiceRules);
         }
 
         private static IEnumerable<MethodInfo> RuleMethods =>
@@ -42,6 +44,26 @@ namespace Validators.UBL.V21.Rules
                     Selector = (Func<T, bool>)method.CreateDelegate(typeof(Func<T, bool>)),
                     ErrorMessage = "[" + attribute.Code + "]: " + attribute.Notice
                 });
+            }
+        }
+
+        /// <summary>
+        /// A document rule is added as it is, a line rule must hold for every invoice line.
+        /// </summary>
+        private static void AddDataDisplayRules(List<ValidationRules<InvoiceType>> rules)
+        {
+            foreach (PropertyInfo property in typeof(XmlRules).GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                DataDisplayAttribute display = property.GetCustomAttribute<DataDisplayAttribute>();
+                if (display == null)
+                    continue;
+
+                string message = "[" + display.Code + "]: " + display.Title;
+                object rule = property.GetValue(null);
+                if (rule is Func<InvoiceType, bool> documentRule)
+                    rules.Add(new ValidationRules<InvoiceType> { Selector = documentRule, ErrorMessage = message });
+                else if (rule is Func<InvoiceLineType, bool> lineRule)
+                    rules.Add(new ValidationRules<InvoiceType> { Selector = inv => inv.InvoiceLine?.All(lineRule) ?? true, ErrorMessage = message });
             }
         }
     }
