@@ -48,6 +48,14 @@ namespace Validators.Tests
         }
 
         [Fact]
+        public void CreditNoteLineRuleChecksEveryLine()
+        {
+            var result = new UblValidationHandler().ValidateUblXml(CreditNote.Replace("<cbc:PriceAmount currencyID=\"EUR\">100.00", "<cbc:PriceAmount currencyID=\"EUR\">-1"), false);
+
+            Assert.Equal(new[] { "CreditNoteLine/Price/PriceAmount mora biti pozitivan" }, result.errors);
+        }
+
+        [Fact]
         public void HrChecksRunOnlyWithHrRules()
         {
             var result = new UblValidationHandler().ValidateUblXml(Invoice.Replace("<cbc:ProfileID>P1</cbc:ProfileID>", "<cbc:ProfileID />"), false);

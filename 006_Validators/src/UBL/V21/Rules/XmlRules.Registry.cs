@@ -13,7 +13,8 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Fills the rule lists from the rules this class declares: methods with InvoiceRule or
         /// CreditNoteRule (HR codes, BR-HR-..., go to the HR lists, other codes to the general
-        /// lists) and invoice rule properties with DataDisplay (general invoice list).
+        /// lists), invoice rule properties with DataDisplay (general invoice list) and the built
+        /// CreditNoteRules (general credit note list).
         /// </summary>
         static XmlRules()
         {
@@ -24,6 +25,7 @@ namespace Validators.UBL.V21.Rules
             AddAttributeRules<InvoiceType, InvoiceRuleAttribute>(invoiceRules, invoiceHRRules);
             AddAttributeRules<CreditNoteType, CreditNoteRuleAttribute>(creditNoteRules, creditNoteHRRules);
             AddDataDisplayRules(invoiceRules);
+            creditNoteRules.AddRange(CreditNoteRules.Select(rule => new ValidationRules<CreditNoteType> { Selector = rule.IsValid, ErrorMessage = rule.Message }));
         }
 
         private static IEnumerable<MethodInfo> RuleMethods =>
