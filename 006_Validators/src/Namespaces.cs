@@ -1,3 +1,6 @@
+// The UBL model 006 names as UblDocuments.V1.OASIS.UBL.v21 is 003's ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.
+global using UblDocuments = ObraRix.Ubl.Documents;
+
 // Namespaces that rule files import and that hold nothing they use.
 namespace Validators.Utils { }
 namespace Validators.Utilities { }

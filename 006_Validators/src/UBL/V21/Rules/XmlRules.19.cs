@@ -13,7 +13,7 @@ namespace Validators.UBL.V21.Rules
         /// amounts plus K charges minus K allowances; returns true when there are no tax totals or
         /// subtotals.
         /// </summary>
-        private static bool BG_TaxableAmountABG(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType inv)
+        private static bool BG_TaxableAmountABG(UblDocuments.V1.OASIS.UBL.v21.CreditNoteType inv)
         {
             // A null TaxTotal or TaxSubtotal yields null, and "!= false" turns that into a pass,
             // so only an explicit mismatch fails.
@@ -27,13 +27,13 @@ namespace Validators.UBL.V21.Rules
                 decimal sum = 0;
                 // A line counts once for each matching classified tax category, so a line listing
                 // K twice adds its amount twice.
-                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.CreditNoteLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.K.ToString())
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
                 // Entries with no ChargeIndicator are ignored; a missing Amount counts as zero.
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.K.ToString()) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
@@ -46,7 +46,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Same check as the K rule, for category G on credit notes.
         /// </summary>
-        private static bool BG_TaxableAmountZG(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType inv)
+        private static bool BG_TaxableAmountZG(UblDocuments.V1.OASIS.UBL.v21.CreditNoteType inv)
         {
             return inv.TaxTotal?.All(tt => tt.TaxSubtotal?.All(st =>
             {
@@ -54,12 +54,12 @@ namespace Validators.UBL.V21.Rules
                     return true;
 
                 decimal sum = 0;
-                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.CreditNoteLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.G.ToString())
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.G.ToString()) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
@@ -70,7 +70,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Same check as the K rule, for category AE on credit notes.
         /// </summary>
-        private static bool BG_TaxableAmountAE(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType inv)
+        private static bool BG_TaxableAmountAE(UblDocuments.V1.OASIS.UBL.v21.CreditNoteType inv)
         {
             return inv.TaxTotal?.All(tt => tt.TaxSubtotal?.All(st =>
             {
@@ -78,12 +78,12 @@ namespace Validators.UBL.V21.Rules
                     return true;
 
                 decimal sum = 0;
-                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.CreditNoteLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.AE.ToString())
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.AE.ToString()) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
@@ -94,7 +94,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Same check as the K rule, for category O on credit notes.
         /// </summary>
-        private static bool BG_TaxableAmountO(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType inv)
+        private static bool BG_TaxableAmountO(UblDocuments.V1.OASIS.UBL.v21.CreditNoteType inv)
         {
             return inv.TaxTotal?.All(tt => tt.TaxSubtotal?.All(st =>
             {
@@ -102,12 +102,12 @@ namespace Validators.UBL.V21.Rules
                     return true;
 
                 decimal sum = 0;
-                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.CreditNoteLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.O.ToString())
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.O.ToString()) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
@@ -119,7 +119,7 @@ namespace Validators.UBL.V21.Rules
         /// Checks standard-rate subtotals on an invoice; only lines and allowances or charges whose
         /// percentage equals the subtotal's percentage count, so a 20% subtotal ignores 10% lines.
         /// </summary>
-        private static bool BG_TaxableAmountS(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType inv)
+        private static bool BG_TaxableAmountS(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv)
         {
             return inv.TaxTotal?.All(tt => tt.TaxSubtotal?.All(st =>
             {
@@ -129,12 +129,12 @@ namespace Validators.UBL.V21.Rules
                     return true;
 
                 decimal sum = 0;
-                foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.InvoiceLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.S.ToString() && tc.Percent?.Value == st.TaxCategory?.Percent?.Value)
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.S.ToString() && tc.Percent?.Value == st.TaxCategory?.Percent?.Value) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
@@ -145,7 +145,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Same check as the K rule, for category Z on invoices, with no percentage filtering.
         /// </summary>
-        private static bool BG_TaxableAmountZ(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType inv)
+        private static bool BG_TaxableAmountZ(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv)
         {
             return inv.TaxTotal?.All(tt => tt.TaxSubtotal?.All(st =>
             {
@@ -153,12 +153,12 @@ namespace Validators.UBL.V21.Rules
                     return true;
 
                 decimal sum = 0;
-                foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.InvoiceLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.Z.ToString())
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.Z.ToString()) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
@@ -169,7 +169,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Same check as the credit-note K rule, but summing invoice lines.
         /// </summary>
-        private static bool BG_TaxableAmountK(ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType inv)
+        private static bool BG_TaxableAmountK(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv)
         {
             return inv.TaxTotal?.All(tt => tt.TaxSubtotal?.All(st =>
             {
@@ -177,12 +177,12 @@ namespace Validators.UBL.V21.Rules
                     return true;
 
                 decimal sum = 0;
-                foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceLineType>())
-                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType>())
+                foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.InvoiceLineType>())
+                    foreach (var tc in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType>())
                         if (tc.ID?.Value == KategorijaPdv.K.ToString())
                             sum += line.LineExtensionAmount?.Value ?? 0;
 
-                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.AllowanceChargeType>())
+                foreach (var ac in inv.AllowanceCharge ?? Enumerable.Empty<UblDocuments.V1.OASIS.UBL.v21.AllowanceChargeType>())
                     if (ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.K.ToString()) == true && ac.ChargeIndicator != null)
                         sum += ac.ChargeIndicator.Value ? ac.Amount?.Value ?? 0 : -(ac.Amount?.Value ?? 0);
 
