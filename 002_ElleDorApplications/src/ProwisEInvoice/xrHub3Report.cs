@@ -6,13 +6,13 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
 using ElleDor;
-using ElleDor.Applications.ProwisEInvoice.Objects;
+using ElleDor.Applications.EvvarenEInvoice.Objects;
 
 #endregion
 
 namespace ElleDor.Applications.ProwisEInvoice {
     /// <summary>
-    /// Prints one payment slip with its receipt stub, bound to ProwisERacunHub3ReportFields. All
+    /// Prints one payment slip with its receipt stub, bound to EvvarenERacunHub3ReportFields. All
     /// controls sit in the report footer, so the slip prints once, after any detail rows.
     /// </summary>
     public class xrHub3Report : DevExpress.XtraReports.UI.XtraReport {
@@ -100,7 +100,7 @@ namespace ElleDor.Applications.ProwisEInvoice {
         private DevExpress.XtraReports.UI.XRLabel xrLabel30;
         private DevExpress.XtraReports.UI.XRLabel xrLabel31;
         /// <summary>
-        /// Its DataSource is the type ProwisERacunHub3ReportFields. Every bracketed name in the
+        /// Its DataSource is the type EvvarenERacunHub3ReportFields. Every bracketed name in the
         /// expression bindings must match a member of that type.
         /// </summary>
         private DevExpress.DataAccess.ObjectBinding.ObjectDataSource myDataSourceObject;
@@ -1540,7 +1540,7 @@ namespace ElleDor.Applications.ProwisEInvoice {
             // 
             // myDataSourceObject
             // 
-            this.myDataSourceObject.DataSource = typeof(ProwisERacunHub3ReportFields);
+            this.myDataSourceObject.DataSource = typeof(EvvarenERacunHub3ReportFields);
             this.myDataSourceObject.Name = "myDataSourceObject";
             // 
             // xrHub3Report
