@@ -130,5 +130,13 @@ namespace DBUpgrade
                 return defaultValue;
             }
         }
+
+        /// <summary>
+        /// As the two-argument form, with 0 for null and DBNull, so a missing version reads as none.
+        /// </summary>
+        public static int ConvertDBValueToInt32(Object value)
+        {
+            return ConvertDBValueToInt32(value, 0);
+        }
     }
 }

@@ -2,7 +2,7 @@ namespace DBUpgrade
 {
     /// <summary>
     /// Thin facade over DatabaseUpdate: one check and one update method per database, each
-    /// reporting failure text through the out parameter.
+    /// reporting failure text through the ref parameter.
     /// </summary>
     public class ZalnotecDatabaseUpdater
     {
@@ -14,45 +14,45 @@ namespace DBUpgrade
             updater = new DatabaseUpdate(connectionString,databaseName);           
         }
         /// <summary>
-        /// The out error is set to empty first so it holds a defined value before the inner call
+        /// The ref error is set to empty first so it holds a defined value before the inner call
         /// assigns it.
         /// </summary>
-        public bool IsZalnotecDataDatabaseUpdateNeeded (out string error)
+        public bool IsZalnotecDataDatabaseUpdateNeeded (ref string error)
         {
             error = "";
             return updater.isZalnotecDataUpdateNeeded(out error);
         }
-        public bool IsZalnotecMasterDatabaseUpdateNeeded (out string error)
+        public bool IsZalnotecMasterDatabaseUpdateNeeded (ref string error)
         {
             error = "";
             return updater.isZalnotecMasterUpdateNeeded(out error);
         }
-        public bool IsZalnotecReportsDatabaseUpdateNeeded (out string error)
+        public bool IsZalnotecReportsDatabaseUpdateNeeded (ref string error)
         {
             error = "";
             return updater.isZalnotecReportsUpdateNeeded(out error);
         }
-        public bool IsZalnotecEInvoiceDatabaseUpdateNeeded (out string error)
+        public bool IsZalnotecEInvoiceDatabaseUpdateNeeded (ref string error)
         {
             error = "";
             return updater.isZalnotecEInvoiceUpdateNeeded(out error);
         }
-        public bool IsZalnotecDocumentDatabaseUpdateNeeded (out string error)
+        public bool IsZalnotecDocumentDatabaseUpdateNeeded (ref string error)
         {
             error = "";
             return updater.isZalnotecDocumentUpdateNeeded(out error);
         }
-        public bool UpdateZalnotecDataDatabase (out string error)
+        public bool UpdateZalnotecDataDatabase (ref string error)
         {
             error = "";
             return updater.updateZalnotecDataDatabase(out error);
         }
-        public bool UpdateZalnotecEInvoiceDatabase (out string error)
+        public bool UpdateZalnotecEInvoiceDatabase (ref string error)
         {
             error = "";
             return updater.updateZalnotecEInvoiceDatabase(out error);
         }
-        public bool UpdateZalnotecDocumentDatabase (out string error)
+        public bool UpdateZalnotecDocumentDatabase (ref string error)
         {
             error = "";
             return updater.updateZalnotecDocumentsDatabase(out error);
@@ -61,13 +61,13 @@ namespace DBUpgrade
         /// <summary>
         /// Returns the inner updater's result unchanged; on false the reason is in error.
         /// </summary>
-        public bool UpdateZalnotecMasterDatabase (out string error)
+        public bool UpdateZalnotecMasterDatabase (ref string error)
         {
             error = "";
             return updater.updateZalnotecMasterDatabase(out error);
         }
 
-        public bool UpdateZalnotecReportsDatabase (out string error)
+        public bool UpdateZalnotecReportsDatabase (ref string error)
         {
             error = "";
             return updater.updateZalnotecReportsDatabase(out error);

@@ -7,11 +7,17 @@ namespace DBUpgrade.Tests
 {
     public class DBHelperTests
     {
+        // Nothing listens on port 1, so every connection is refused.
+        const string Unreachable = "Server=127.0.0.1,1;Database=x;User Id=u;Password=p;Connect Timeout=1";
+
+        static string B64(string text) => Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
+
         [Fact]
         public void GetDateFromBase64_ReadsDayMonthYear()
         {
-            string encoded = Convert.ToBase64String(Encoding.UTF8.GetBytes("31122024"));
-            Assert.Equal(new DateTime(2024, 12, 31), DBHelper.GetDateFromBase64(encoded));
+            Assert.Equal(new DateTime(2024, 12, 31), DBHelper.GetDateFromBase64(B64("31122024")));
+            Assert.ThrowsAny<ArgumentOutOfRangeException>(() => DBHelper.GetDateFromBase64(B64("3112")));
+            Assert.ThrowsAny<ArgumentOutOfRangeException>(() => DBHelper.GetDateFromBase64(B64("31022024")));
         }
 
         [Fact]
@@ -20,12 +26,39 @@ namespace DBUpgrade.Tests
             Assert.Equal(7, DBHelper.ConvertDBValueToInt32(null, 7));
             Assert.Equal(7, DBHelper.ConvertDBValueToInt32(DBNull.Value, 7));
             Assert.Equal(42, DBHelper.ConvertDBValueToInt32("42", 7));
+            Assert.Equal(0, DBHelper.ConvertDBValueToInt32(DBNull.Value));
+            Assert.Equal(389, DBHelper.ConvertDBValueToInt32(389L));
         }
 
         [Fact]
         public void TableExistsInDatabase_UnreachableServerGivesFalse()
         {
-            Assert.False(DBHelper.TableExistsInDatabase("Server=127.0.0.1,1;Database=x;User Id=u;Password=p;Connect Timeout=1", "Verzija"));
+            Assert.False(DBHelper.TableExistsInDatabase(Unreachable, "Verzija"));
+        }
+
+        [Fact]
+        public void Updater_UnreachableServerGivesErrorTextForEachDatabase()
+        {
+            var updater = new ZalnotecDatabaseUpdater(Unreachable, "ZalnotecData12345678901");
+            var checks = new (string name, Func<string, (bool, string)> run)[]
+            {
+                ("IsData", e => (updater.IsZalnotecDataDatabaseUpdateNeeded(ref e), e)),
+                ("IsMaster", e => (updater.IsZalnotecMasterDatabaseUpdateNeeded(ref e), e)),
+                ("IsReports", e => (updater.IsZalnotecReportsDatabaseUpdateNeeded(ref e), e)),
+                ("IsEInvoice", e => (updater.IsZalnotecEInvoiceDatabaseUpdateNeeded(ref e), e)),
+                ("IsDocument", e => (updater.IsZalnotecDocumentDatabaseUpdateNeeded(ref e), e)),
+                ("Data", e => (updater.UpdateZalnotecDataDatabase(ref e), e)),
+                ("Master", e => (updater.UpdateZalnotecMasterDatabase(ref e), e)),
+                ("Reports", e => (updater.UpdateZalnotecReportsDatabase(ref e), e)),
+                ("EInvoice", e => (updater.UpdateZalnotecEInvoiceDatabase(ref e), e)),
+                ("Document", e => (updater.UpdateZalnotecDocumentDatabase(ref e), e)),
+            };
+            foreach (var (name, run) in checks)
+            {
+                var (ok, error) = run("");
+                Assert.False(ok, name);
+                Assert.False(string.IsNullOrEmpty(error), name);
+            }
         }
     }
 }
