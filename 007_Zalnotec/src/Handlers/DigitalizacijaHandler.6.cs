@@ -373,7 +373,7 @@ namespace Zalnotec.Handlers
                 }
                 else if (startDate.HasValue && endDate.HasValue)
                 {
-                    result = await ePoslovanjeHandler.GetDocumentOutgoing(insertedOnFrom: startDate.Value, insertedOnTo: endDate.Value);
+                    result = await ePoslovanjeHandler.GetDocumentOutgoing(startDate.Value, endDate.Value, null, null, null, null, null);
                 }
                 else
                 {

@@ -311,7 +311,7 @@ public partial class DigitalizacijaHandler
 			}
 			else if (startDate != null && endDate != null)
 			{
-				pResult = await ch.GetDocumentIncoming(startDate: (DateTime)startDate, endDate: (DateTime)endDate);
+				pResult = await ch.GetDocumentIncoming((DateTime)startDate, (DateTime)endDate, null, null, null, null, null);
 			}
 			else
 			{

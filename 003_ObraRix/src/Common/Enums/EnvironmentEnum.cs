@@ -15,6 +15,11 @@ namespace ObraRix.Common.Enums {
     /// Data is sent to and tested with
     /// DEMO or testing environment
     /// </summary>
-    DEMO = 2
+    DEMO = 2,
+    PROD = PRODUCTION,
+    Production = PRODUCTION,
+    TEST = DEMO,
+    Test = DEMO,
+    Demo = DEMO
   }
 }

@@ -19,6 +19,15 @@ namespace ObraRix.Common.Enums {
     /// eOdobrenje
     /// </summary>
     [Description( "eOdobrenje" )]
-    CREDIT_NOTE = 2
+    CREDIT_NOTE = 2,
+    Unknown = UNKNOWN,
+    Undefinied = UNKNOWN,
+    NONE = UNKNOWN,
+    Invoice = INVOICE,
+    REGULAR_INVOICE = INVOICE,
+    RACUN = INVOICE,
+    UBL_INVOICE = INVOICE,
+    CreditNote = CREDIT_NOTE,
+    [Description( "Storno računa" )] RACUN_STORNO = 3
   }
 }

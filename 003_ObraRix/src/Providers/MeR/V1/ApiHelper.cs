@@ -21,12 +21,13 @@ namespace ObraRix.Providers.MeR.V1
         internal static EnvironmentEnum ENVIRONMENT;
         /// <summary>
         /// This is worked out again on every read, so it follows the current value of ENVIRONMENT.
+        /// The environment variable OBRARIX_MER_SERVER, when set, replaces the host (e.g. a local stand-in).
         /// </summary>
         internal static string SERVER
         {
             get
             {
-                string server = ENVIRONMENT == EnvironmentEnum.DEMO ? "https://demo.moj-eracun.hr" : "https://www.moj-eracun.hr";
+                string server = Environment.GetEnvironmentVariable("OBRARIX_MER_SERVER") ?? (ENVIRONMENT == EnvironmentEnum.DEMO ? "https://demo.moj-eracun.hr" : "https://www.moj-eracun.hr");
                 return server;
             }
         }

@@ -1,8 +1,6 @@
 using ObraRix.Common.Enums;
-using ObraRix.Common.Helpers;
 using ObraRix.Fiskal.F2.V1.Enums;
 using ObraRix.Providers.MeR.V1.Enums;
-using ObraRix.Providers.MeR.V1.Exceptions;
 using ObraRix.Providers.MeR.V1.Models;
 using ObraRix.Providers.MeR.V1.Models.Public.MerCustomModels;
 using Newtonsoft.Json;
@@ -623,6 +621,15 @@ namespace ObraRix.Providers.MeR.V1
                 return mResponse;
             }
         }
+
+        /// <summary>
+        /// Request the document process status from the senders outbox, in the argument names the
+        /// program calls it with. documentHasErrorAppResponse, documentId and processReceipt have no field in
+        /// this request and are not sent.
+        /// </summary>
+        public Task<MBAE.MerQueryDocumentProcessStatusOutboxResponse> QueryDocumentProcessStatusOutbox(DateTime? startDate, DateTime? endDate, int? electronicId,
+            MerProcessStatusEnum statusId, bool? documentHasErrorAppResponse, string documentId, bool? processReceipt, string businessUnitOib)
+            => QueryDocumentProcessStatusOutbox(startDate, endDate, electronicId, statusId, null, null, null, businessUnitOib);
 
         /// <summary>
         /// Request the document process status from the senders outbox.

@@ -13,15 +13,16 @@ namespace ObraRix.Providers.ePoslovanje.V1
         internal static EnvironmentEnum ENVIRONMENT;
 
         /// <summary>
-        /// DEMO maps to the test host and every other value maps to the live host.
+        /// DEMO maps to the test host and every other value maps to the live host. The environment
+        /// variable OBRARIX_EPOSLOVANJE_SERVER, when set, replaces the host (e.g. a local stand-in).
         /// </summary>
         internal static string SERVER
         {
             get
             {
-                string enviromnentSettingValue = (ENVIRONMENT == EnvironmentEnum.DEMO)
+                string enviromnentSettingValue = System.Environment.GetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER") ?? ((ENVIRONMENT == EnvironmentEnum.DEMO)
                 ? "https://test.eposlovanje.hr"
-                : "https://eracun.eposlovanje.hr";
+                : "https://eracun.eposlovanje.hr");
                 return enviromnentSettingValue;
             }
         }

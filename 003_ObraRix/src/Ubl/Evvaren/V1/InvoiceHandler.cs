@@ -1,7 +1,6 @@
 using ObraRix.Common.Handlers;
 using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
 using ObraRix.Ubl.Evvaren.Common.Constants;
-using ObraRix.Ubl.Evvaren.Common.Handlers;
 using ObraRix.Ubl.Evvaren.V1.Enums;
 using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
 using System;

@@ -14,6 +14,8 @@ namespace ObraRix.Providers.MeR.V1.Enums {
     /// eRačun into Tax Agency
     /// </summary>
     [Description( "eIzvještavanje" )]
-    eIzvjestavanje = 1
+    eIzvjestavanje = 1,
+    B2B = Fiskalizacija,
+    POREZNA_PP = eIzvjestavanje
   }
 }

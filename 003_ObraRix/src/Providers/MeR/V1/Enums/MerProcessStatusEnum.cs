@@ -39,6 +39,13 @@ namespace ObraRix.Providers.MeR.V1.Enums {
     /// Zaprimljen
     /// </summary>
     [Description( "Zaprimljen" )]
-    RECEIVED = 99
+    RECEIVED = 99,
+    Unknown = UNKNOWN,
+    ODOBREN = APPROVED,
+    Rejected = REJECTED,
+    PLACEN = PAYMENT_FULFILLED,
+    ZAPRIMLJEN = RECEIVED,
+    [Description( "Istekao" )] ISTEKLO = 5,
+    [Description( "Neobrađen" )] NEOBRADJEN = 98
   }
 }

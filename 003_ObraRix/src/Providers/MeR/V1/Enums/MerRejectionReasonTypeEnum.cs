@@ -19,6 +19,9 @@ namespace ObraRix.Providers.MeR.V1.Enums {
     /// Ostalo 
     /// </summary>
     [Description( "Ostalo" )]
-    O = 2
+    O = 2,
+    QUANTITY_SHORTAGE = U,
+    PRICE_CHANGE = U,
+    OTHER_REASON = O
   }
 }

@@ -39,6 +39,8 @@ namespace ObraRix.Providers.MeR.V1.Enums {
     /// Sent to Tax Agency
     /// </summary>
     [Description( "eIzvještavanje" )]
-    eReporting = 70
+    eReporting = 70,
+    Confirmed = Sent,
+    Error = Unsucessful
   }
 }

@@ -19,6 +19,8 @@ namespace ObraRix.Providers.MeR.V1.Enums {
     /// Fiscalization is waiting for processing
     /// </summary>
     [Description( "Na čekanju" )]
-    Waiting = 2
+    Waiting = 2,
+    Uspjesna = Successful,
+    ObradaUTijeku = Waiting
   }
 }

@@ -14,6 +14,7 @@ namespace ObraRix.Providers.ePoslovanje.V1.Enums {
     /// Global Location Number
     /// </summary>
     [Description( "Global Location Number" )]
-    GLN = 1
+    GLN = 1,
+    OIB = VATID
   }
 }

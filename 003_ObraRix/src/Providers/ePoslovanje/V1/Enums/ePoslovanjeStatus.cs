@@ -49,6 +49,11 @@ namespace ObraRix.Providers.ePoslovanje.V1.Enums {
     /// Unsuccessful delivery
     /// </summary>
     [Description( "Neuspješna isporuka" )]
-    UnsuccessfulDelivery = 9
+    UnsuccessfulDelivery = 9,
+    Zaprimljen = Delivered,
+    ObradjenoPrihvacanje = Approved,
+    PlacanjeZaprimljeno = PaidInFull,
+    [Description( "Primatelj potvrdio zaprimanje" )] PrimateljPotvrdioZaprimanje = 10,
+    [Description( "Obrada istekla" )] ObradaIstekla = 11
   }
 }
