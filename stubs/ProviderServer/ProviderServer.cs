@@ -1,0 +1,309 @@
+// Stand-in for the MeR and ePoslovanje e-invoice REST services (not reachable here): a local HttpListener that stores what it is sent and answers from it.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ProviderServer
+{
+    /// <summary>
+    /// One stored e-invoice, with the parties and totals read from its UBL.
+    /// </summary>
+    public class StoredDocument
+    {
+        public int Id;
+        public string Xml, DocumentNr, DocumentType, Currency, SupplierOib, SupplierName, CustomerOib, CustomerName, RejectReason;
+        public DateTime IssueDate, Created, Modified;
+        public DateTime? Delivered;
+        public decimal Amount;
+        public int Status;
+        public int? ProcessStatus;
+        public List<JObject> History = new List<JObject>();
+
+        internal static StoredDocument FromUbl(string xml)
+        {
+            XElement root = XDocument.Parse(xml).Root;
+            Func<XElement, string, XElement> child = (e, name) => e?.Elements().FirstOrDefault(x => x.Name.LocalName == name);
+            Func<XElement, string> oib = party =>
+            {
+                string endpoint = child(party, "EndpointID")?.Value;
+                string vat = child(child(party, "PartyTaxScheme"), "CompanyID")?.Value;
+                return endpoint ?? (vat != null && vat.StartsWith("HR") ? vat.Substring(2) : vat);
+            };
+            XElement supplier = child(child(root, "AccountingSupplierParty"), "Party");
+            XElement customer = child(child(root, "AccountingCustomerParty"), "Party");
+            return new StoredDocument
+            {
+                Xml = xml,
+                DocumentType = root.Name.LocalName,
+                DocumentNr = child(root, "ID")?.Value,
+                IssueDate = DateTime.Parse(child(root, "IssueDate")?.Value ?? DateTime.Today.ToString("yyyy-MM-dd"), CultureInfo.InvariantCulture),
+                Currency = child(root, "DocumentCurrencyCode")?.Value,
+                Amount = decimal.Parse(child(child(root, "LegalMonetaryTotal"), "PayableAmount")?.Value ?? "0", CultureInfo.InvariantCulture),
+                SupplierOib = oib(supplier),
+                SupplierName = child(child(supplier, "PartyLegalEntity"), "RegistrationName")?.Value,
+                CustomerOib = oib(customer),
+                CustomerName = child(child(customer, "PartyLegalEntity"), "RegistrationName")?.Value,
+                Created = DateTime.Now,
+                Modified = DateTime.Now,
+            };
+        }
+    }
+
+    /// <summary>
+    /// MeR routes under /apis/v2 and /api (credentials in every JSON body) and ePoslovanje routes under
+    /// /api/v2 (raw API key in the Authorization header), on http://127.0.0.1 at a free port.
+    /// </summary>
+    public class ProviderServer : IDisposable
+    {
+        private readonly HttpListener listener = new HttpListener();
+        private readonly List<(string Username, string Password, string CompanyId)> merAccounts = new List<(string, string, string)>();
+        private readonly Dictionary<string, string> ePoslovanjeAccounts = new Dictionary<string, string>();
+        private readonly List<StoredDocument> merDocuments = new List<StoredDocument>();
+        private readonly List<StoredDocument> ePoslovanjeDocuments = new List<StoredDocument>();
+        private readonly object sync = new object();
+        private int nextId = 1000;
+
+        public string BaseUrl { get; }
+
+        public ProviderServer()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            BaseUrl = "http://127.0.0.1:" + port;
+            listener.Prefixes.Add(BaseUrl + "/");
+            listener.Start();
+            Task.Run(Loop);
+        }
+
+        public void AddMerAccount(string username, string password, string companyId) { lock (sync) merAccounts.Add((username, password, companyId)); }
+
+        public void AddEPoslovanjeAccount(string apiKey, string oib) { lock (sync) ePoslovanjeAccounts[apiKey] = oib; }
+
+        public void Dispose() => listener.Close();
+
+        private async Task Loop()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = await listener.GetContextAsync(); } catch { return; }
+                try
+                {
+                    string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                    string path = context.Request.Url.AbsolutePath.TrimEnd('/');
+                    (int code, string answer) result;
+                    lock (sync)
+                    {
+                        result = path.StartsWith("/api/v2/", StringComparison.OrdinalIgnoreCase)
+                            ? EPoslovanje(context.Request, path.Substring(8), body)
+                            : Mer(context.Request, path, body);
+                    }
+                    Write(context, result.code, result.answer);
+                }
+                catch (Exception ex)
+                {
+                    Write(context, 500, JsonConvert.SerializeObject(new { error = ex.GetType().Name, details = ex.Message }));
+                }
+            }
+        }
+
+        private static void Write(HttpListenerContext context, int code, string answer)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(answer ?? "");
+            context.Response.StatusCode = code;
+            context.Response.ContentType = answer != null && answer.StartsWith("<") ? "application/xml; charset=utf-8" : "application/json; charset=utf-8";
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        private static string Json(object o) => JsonConvert.SerializeObject(o);
+
+        // ---------------- MeR ----------------
+
+        private static (int, string) MerError(string field, string message) =>
+            (400, Json(new { type = "https://tools.ietf.org/html/rfc7231#section-6.5.1", title = "One or more validation errors occurred.", status = 400, traceId = Guid.NewGuid().ToString(), errors = new Dictionary<string, string[]> { { field, new[] { message } } } }));
+
+        private (int, string) Mer(HttpListenerRequest request, string path, string body)
+        {
+            if (path.Equals("/apis/v2/ping", StringComparison.OrdinalIgnoreCase))
+                return (200, Json(new { status = "ok", message = "Service is up" }));
+
+            JObject json = string.IsNullOrEmpty(body) ? new JObject() : JObject.Parse(body);
+            string company = (string)json["CompanyId"];
+            if (!merAccounts.Any(a => a.Username == (string)json["Username"] && a.Password == (string)json["Password"] && a.CompanyId == company))
+                return MerError("Username", "Invalid username, password or company.");
+            int? electronicId = (int?)json["ElectronicId"];
+            DateTime? from = (DateTime?)json["From"], to = (DateTime?)json["To"];
+            Func<StoredDocument, bool> inRange = d => (electronicId == null || d.Id == electronicId) && (from == null || d.Created >= from) && (to == null || d.Created <= to);
+            IEnumerable<StoredDocument> outbox = merDocuments.Where(d => d.SupplierOib == company && inRange(d));
+            IEnumerable<StoredDocument> inbox = merDocuments.Where(d => d.CustomerOib == company && inRange(d));
+
+            switch (path.ToLowerInvariant())
+            {
+                case "/apis/v2/send":
+                    {
+                        StoredDocument doc;
+                        try { doc = StoredDocument.FromUbl((string)json["File"]); }
+                        catch (Exception ex) { return MerError("File", "Document is not valid XML: " + ex.Message); }
+                        if (doc.SupplierOib != company) return MerError("File", "Supplier " + doc.SupplierOib + " does not match CompanyId " + company + ".");
+                        doc.Id = nextId++;
+                        doc.Status = 30;
+                        merDocuments.Add(doc);
+                        return (200, Json(MerDocument(doc, true)));
+                    }
+                case "/apis/v2/queryoutbox":
+                    return (200, Json(outbox.Select(d => MerDocument(d, true))));
+                case "/apis/v2/queryinbox":
+                    return (200, Json(inbox.Select(d => MerDocument(d, false))));
+                case "/apis/v2/querydocumentprocessstatusoutbox":
+                    return (200, Json(outbox.Select(d => MerDocument(d, true))));
+                case "/apis/v2/querydocumentprocessstatusinbox":
+                    return (200, Json(inbox.Select(d => MerDocument(d, false))));
+                case "/apis/v2/receive":
+                    {
+                        StoredDocument doc = inbox.Concat(outbox).FirstOrDefault();
+                        if (doc == null) return MerError("ElectronicId", "Document " + electronicId + " not found.");
+                        if (doc.CustomerOib == company && doc.Delivered == null) { doc.Delivered = DateTime.Now; doc.Status = 40; }
+                        return (200, doc.Xml);
+                    }
+                case "/apis/v2/updatedokumentprocessstatus":
+                    {
+                        StoredDocument doc = inbox.FirstOrDefault();
+                        if (doc == null) return MerError("ElectronicId", "Document " + electronicId + " not found in inbox.");
+                        doc.ProcessStatus = (int?)json["StatusId"];
+                        doc.RejectReason = (string)json["RejectReason"];
+                        doc.Modified = DateTime.Now;
+                        return (200, Json(new { electronicId = doc.Id, dokumentProcessStatus = doc.ProcessStatus, updateDate = doc.Modified }));
+                    }
+                default:
+                    return (404, Json(new { type = "NotFound", title = "Route not found: " + path, status = 404 }));
+            }
+        }
+
+        private static JObject MerDocument(StoredDocument d, bool outgoing)
+        {
+            string prefix = outgoing ? "Receiver" : "Sender";
+            var o = new JObject
+            {
+                ["ElectronicId"] = d.Id,
+                ["DocumentNr"] = d.DocumentNr,
+                ["DocumentTypeId"] = d.DocumentType == "CreditNote" ? 2 : 1,
+                ["DocumentTypeName"] = d.DocumentType == "CreditNote" ? "Odobrenje" : "Račun",
+                ["StatusId"] = d.Status,
+                ["StatusName"] = d.Status == 40 ? "Dostavljeno" : "Poslano",
+                ["IssueDate"] = d.IssueDate,
+                [prefix + "BusinessNumber"] = outgoing ? d.CustomerOib : d.SupplierOib,
+                [prefix + "BusinessName"] = outgoing ? d.CustomerName : d.SupplierName,
+                ["RecipientBusinessNumber"] = d.CustomerOib,
+                ["RecipientBusinessName"] = d.CustomerName,
+                ["Created"] = d.Created,
+                ["Updated"] = d.Modified,
+                ["Modified"] = d.Modified,
+                ["Sent"] = d.Created,
+                ["Delivered"] = d.Delivered,
+                ["DocumentProcessStatusId"] = d.ProcessStatus,
+                ["RejectReason"] = d.RejectReason,
+                ["Amount"] = d.Amount,
+            };
+            return o;
+        }
+
+        // ---------------- ePoslovanje ----------------
+
+        private static (int, string) EPoslovanjeError(int code, string error, string details) => (code, Json(new { error, details }));
+
+        private (int, string) EPoslovanje(HttpListenerRequest request, string route, string body)
+        {
+            if (route.Equals("ping", StringComparison.OrdinalIgnoreCase))
+                return (200, Json(new { status = "ok", message = "Service is up" }));
+
+            string key = request.Headers["Authorization"];
+            if (key == null || !ePoslovanjeAccounts.TryGetValue(key.Trim(), out string oib))
+                return EPoslovanjeError(400, "Unauthorized", "Invalid API key.");
+            string[] parts = route.Split('/');
+            string id = parts.Length > 2 ? Uri.UnescapeDataString(parts[2]) : null;
+            StoredDocument doc = ePoslovanjeDocuments.FirstOrDefault(d => d.Id.ToString() == id && (d.SupplierOib == oib || d.CustomerOib == oib));
+            string action = parts.Length > 1 ? parts[0] + "/" + parts[1] : route;
+
+            switch (action.ToLowerInvariant())
+            {
+                case "document/send":
+                    {
+                        JObject json = JObject.Parse(body);
+                        StoredDocument sent;
+                        try { sent = StoredDocument.FromUbl((string)json["document"]); }
+                        catch (Exception ex) { return EPoslovanjeError(400, "InvalidDocument", ex.Message); }
+                        if (sent.SupplierOib != oib) return EPoslovanjeError(400, "InvalidSupplier", "Supplier " + sent.SupplierOib + " is not the account " + oib + ".");
+                        sent.Id = nextId++;
+                        sent.Status = 3;
+                        sent.History.Add(new JObject { ["createdOn"] = sent.Created, ["status"] = 3, ["statusText"] = "Poslan" });
+                        ePoslovanjeDocuments.Add(sent);
+                        return (200, Json(new { id = sent.Id, insertedOn = sent.Created, message = "Document accepted" }));
+                    }
+                case "document/status":
+                    return doc == null ? EPoslovanjeError(404, "NotFound", "Document " + id + " not found.") : (200, Json(EPoslovanjeDocument(doc)));
+                case "document/get":
+                    if (doc == null) return EPoslovanjeError(404, "NotFound", "Document " + id + " not found.");
+                    if (doc.CustomerOib == oib && doc.Status == 3) SetStatus(doc, 4, "Isporučen", null);
+                    return (200, Json(new { document = doc.Xml }));
+                case "document/changestatus":
+                    {
+                        if (doc == null || doc.CustomerOib != oib) return EPoslovanjeError(404, "NotFound", "Incoming document " + id + " not found.");
+                        JObject json = JObject.Parse(body);
+                        SetStatus(doc, (int)json["status"], null, (string)json["note"]);
+                        return (200, Json(new { id = doc.Id, status = doc.Status, changedOn = doc.Modified }));
+                    }
+                case "document/outgoing":
+                case "document/incoming":
+                    {
+                        bool outgoing = action.EndsWith("outgoing", StringComparison.OrdinalIgnoreCase);
+                        DateTime? from = ParseDate(request.QueryString["insertedFrom"]), to = ParseDate(request.QueryString["insertedTo"]);
+                        return (200, Json(ePoslovanjeDocuments
+                            .Where(d => (outgoing ? d.SupplierOib : d.CustomerOib) == oib && (from == null || d.Created >= from) && (to == null || d.Created <= to))
+                            .Select(EPoslovanjeDocument)));
+                    }
+                default:
+                    return EPoslovanjeError(404, "NotFound", "Route not found: /api/v2/" + route);
+            }
+        }
+
+        private static DateTime? ParseDate(string s) => string.IsNullOrEmpty(s) ? (DateTime?)null : DateTime.Parse(s, CultureInfo.InvariantCulture);
+
+        private static void SetStatus(StoredDocument doc, int status, string text, string note)
+        {
+            doc.Status = status;
+            doc.Modified = DateTime.Now;
+            doc.History.Add(new JObject { ["createdOn"] = doc.Modified, ["status"] = status, ["statusText"] = text, ["note"] = note });
+        }
+
+        private static JObject EPoslovanjeDocument(StoredDocument d) => new JObject
+        {
+            ["id"] = d.Id,
+            ["insertedOn"] = d.Created,
+            ["modifiedOn"] = d.Modified,
+            ["documentId"] = d.DocumentNr,
+            ["documentType"] = d.DocumentType,
+            ["issuedOn"] = d.IssueDate,
+            ["amount"] = d.Amount,
+            ["currency"] = d.Currency,
+            ["supplierPartyName"] = d.SupplierName,
+            ["supplierPartyVATId"] = d.SupplierOib,
+            ["customerPartyName"] = d.CustomerName,
+            ["customerPartyVATId"] = d.CustomerOib,
+            ["status"] = d.Status,
+            ["statusHistory"] = new JArray(d.History),
+            ["eReportingRequests"] = new JArray(),
+        };
+    }
+}

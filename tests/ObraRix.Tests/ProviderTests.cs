@@ -1,0 +1,84 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Xml;
+using ObraRix.Common.Enums;
+using ObraRix.Providers.ePoslovanje.V1;
+using ObraRix.Providers.ePoslovanje.V1.Enums;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ObraRix.Tests
+{
+    /// <summary>
+    /// One stand-in for the whole run: the handlers' URLs are fixed when first read.
+    /// </summary>
+    internal static class Providers
+    {
+        internal const string Supplier = "12345678901", Customer = "98765432109";
+        internal static readonly ProviderServer.ProviderServer Server = Start();
+
+        private static ProviderServer.ProviderServer Start()
+        {
+            var server = new ProviderServer.ProviderServer();
+            server.AddMerAccount("supplier", "secret", Supplier);
+            server.AddMerAccount("customer", "secret2", Customer);
+            server.AddEPoslovanjeAccount("KEY-SUPPLIER", Supplier);
+            server.AddEPoslovanjeAccount("KEY-CUSTOMER", Customer);
+            Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", server.BaseUrl);
+            Environment.SetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER", server.BaseUrl);
+            return server;
+        }
+
+        internal static XmlDocument Invoice(string number)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml($@"<Invoice xmlns=""urn:oasis:names:specification:ubl:schema:xsd:Invoice-2"" xmlns:cbc=""urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"" xmlns:cac=""urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"">
+<cbc:ID>{number}</cbc:ID><cbc:IssueDate>2026-01-15</cbc:IssueDate><cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>
+<cac:AccountingSupplierParty><cac:Party><cbc:EndpointID schemeID=""9934"">{Supplier}</cbc:EndpointID><cac:PartyLegalEntity><cbc:RegistrationName>Dobavljač d.o.o.</cbc:RegistrationName></cac:PartyLegalEntity></cac:Party></cac:AccountingSupplierParty>
+<cac:AccountingCustomerParty><cac:Party><cbc:EndpointID schemeID=""9934"">{Customer}</cbc:EndpointID><cac:PartyLegalEntity><cbc:RegistrationName>Kupac d.o.o.</cbc:RegistrationName></cac:PartyLegalEntity></cac:Party></cac:AccountingCustomerParty>
+<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=""EUR"">125.00</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>");
+            return doc;
+        }
+    }
+
+    public class ProviderTests
+    {
+        [Fact]
+        public async Task EPoslovanje_SendThenStatus_AndRecipientApproves()
+        {
+            _ = Providers.Server;
+            var sender = new ePoslovanjeHandler(EnvironmentEnum.Demo, "KEY-SUPPLIER", "SOFTWARE-ID-PLACEHOLDER");
+            var sent = await sender.PostDocument(Providers.Invoice("R-3/1/1"));
+            Assert.False(sent.isResponseException, sent.exception?.Message);
+            string id = sent.documentSendResponse.id.ToString();
+
+            var status = await sender.GetDocumentStatusById(id);
+            Assert.Equal((int)ePoslovanjeStatus.Sent, status.documentStatusResponse.status);
+            Assert.Equal("R-3/1/1", status.documentStatusResponse.documentId);
+            Assert.Equal(Providers.Customer, status.documentStatusResponse.customerPartyVATId);
+
+            var recipient = new ePoslovanjeHandler(EnvironmentEnum.Demo, "KEY-CUSTOMER", "SOFTWARE-ID-PLACEHOLDER");
+            var incoming = await recipient.GetDocumentIncoming(DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5), null, null, null, null, null);
+            Assert.Contains(incoming.documentIncomingResponse, d => d.id.ToString() == id);
+            var changed = await recipient.PostDocumentStatusChangeById(id, ePoslovanjeStatus.ObradjenoPrihvacanje);
+            Assert.Equal(ePoslovanjeStatus.Approved, changed.documentChangeStatusResponse.status);
+
+            sender = new ePoslovanjeHandler(EnvironmentEnum.Demo, "KEY-SUPPLIER", "SOFTWARE-ID-PLACEHOLDER");
+            status = await sender.GetDocumentStatusById(id);
+            Assert.Equal((int)ePoslovanjeStatus.Approved, status.documentStatusResponse.status);
+        }
+
+        [Fact]
+        public async Task EPoslovanje_WrongApiKey_GivesErrorAnswer()
+        {
+            _ = Providers.Server;
+            var handler = new ePoslovanjeHandler(EnvironmentEnum.Demo, "KEY-WRONG", "SOFTWARE-ID-PLACEHOLDER");
+            var sent = await handler.PostDocument(Providers.Invoice("R-4/1/1"));
+            Assert.False(sent.isResponseException);
+            Assert.Null(sent.documentSendResponse);
+            Assert.Equal("Unauthorized", sent.errorResponse.error);
+        }
+    }
+}
