@@ -629,7 +629,7 @@ namespace ObraRix.Providers.MeR.V1
         /// </summary>
         public Task<MBAE.MerQueryDocumentProcessStatusOutboxResponse> QueryDocumentProcessStatusOutbox(DateTime? startDate, DateTime? endDate, int? electronicId,
             MerProcessStatusEnum statusId, bool? documentHasErrorAppResponse, string documentId, bool? processReceipt, string businessUnitOib)
-            => QueryDocumentProcessStatusOutbox(startDate, endDate, electronicId, statusId, null, null, null, businessUnitOib);
+            => QueryDocumentProcessStatusOutbox(startDate, endDate, electronicId, statusId, (int?)null, null, null, businessUnitOib);
 
         /// <summary>
         /// Request the document process status from the senders outbox.
