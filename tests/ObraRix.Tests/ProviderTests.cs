@@ -31,16 +31,8 @@ namespace ObraRix.Tests
             return server;
         }
 
-        internal static XmlDocument Invoice(string number)
-        {
-            var doc = new XmlDocument();
-            doc.LoadXml($@"<Invoice xmlns=""urn:oasis:names:specification:ubl:schema:xsd:Invoice-2"" xmlns:cbc=""urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"" xmlns:cac=""urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"">
-<cbc:ID>{number}</cbc:ID><cbc:IssueDate>2026-01-15</cbc:IssueDate><cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>
-<cac:AccountingSupplierParty><cac:Party><cbc:EndpointID schemeID=""9934"">{Supplier}</cbc:EndpointID><cac:PartyLegalEntity><cbc:RegistrationName>Dobavljač d.o.o.</cbc:RegistrationName></cac:PartyLegalEntity></cac:Party></cac:AccountingSupplierParty>
-<cac:AccountingCustomerParty><cac:Party><cbc:EndpointID schemeID=""9934"">{Customer}</cbc:EndpointID><cac:PartyLegalEntity><cbc:RegistrationName>Kupac d.o.o.</cbc:RegistrationName></cac:PartyLegalEntity></cac:Party></cac:AccountingCustomerParty>
-<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=""EUR"">125.00</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>");
-            return doc;
-        }
+        internal static XmlDocument Invoice(string number) =>
+            new ObraRix.Ubl.Evvaren.V1.InvoiceHandler().GenerateEInvoice(UblTests.Racun(number), ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
     }
 
     public class ProviderTests

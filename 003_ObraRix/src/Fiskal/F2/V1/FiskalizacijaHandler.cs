@@ -255,7 +255,7 @@ public class FiskalizacijaHandler
                             // The account name and provider identifier are copied only when
                             // non-empty, so an empty value leaves the field unset instead of
                             // writing an empty string.
-                            if (!String.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name.Value))
+                            if (!String.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name?.Value))
                                 _prijenosSredstava.nazivRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.Name.Value;
                             if (paymentMeans.PayeeFinancialAccount.FinancialInstitutionBranch != null)
                             {
@@ -756,7 +756,7 @@ public class FiskalizacijaHandler
                         {
                             PrijenosSredstava _prijenosSredstava = new PrijenosSredstava();
                             _prijenosSredstava.identifikatorRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.ID.Value;
-                            if (!String.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name.Value))
+                            if (!String.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name?.Value))
                                 _prijenosSredstava.nazivRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.Name.Value;
                             if (paymentMeans.PayeeFinancialAccount.FinancialInstitutionBranch != null)
                             {

@@ -796,10 +796,8 @@ namespace ObraRix.Fiskal.F2.V1
                                     identifikatorRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.ID.Value
                                 };
 
-                                // PayeeFinancialAccount.Name itself is read without a check, so it
-                                // must exist even though its text may be empty; an empty name is
-                                // not written.
-                                if (!string.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name.Value))
+                                // A missing or empty PayeeFinancialAccount.Name is not written.
+                                if (!string.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name?.Value))
                                     pr.nazivRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.Name.Value;
 
                                 if (paymentMeans.PayeeFinancialAccount.FinancialInstitutionBranch != null)

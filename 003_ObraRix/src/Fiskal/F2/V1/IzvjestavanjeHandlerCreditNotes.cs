@@ -687,7 +687,7 @@ namespace ObraRix.Fiskal.F2.V1
                                 };
 
                                 // The account Name must exist, but an empty value is not written.
-                                if (!string.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name.Value))
+                                if (!string.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name?.Value))
                                     pr.nazivRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.Name.Value;
 
                                 if (paymentMeans.PayeeFinancialAccount.FinancialInstitutionBranch != null)

@@ -1,0 +1,48 @@
+using System.Threading.Tasks;
+using ObraRix.Common.Enums;
+using ObraRix.Providers.MeR.V1;
+using ObraRix.Providers.MeR.V1.Enums;
+using Xunit;
+
+namespace ObraRix.Tests
+{
+    public class MerTests
+    {
+        [Fact]
+        public async Task Mer_SendThenRecipientRejects_SenderSeesStatus()
+        {
+            _ = Providers.Server;
+            var sender = new MerHandler(EnvironmentEnum.TEST, "supplier", "secret", Providers.Supplier, null, "SW-1");
+            var sent = await sender.Send(Providers.Invoice("R-1/1/1"));
+            Assert.False(sent.isResponseException, sent.exception?.Message);
+            Assert.Equal(MerStatusEnum.Sent, sent.sendResponse.StatusExp);
+            int id = sent.sendResponse.ElectronicId;
+
+            var recipient = new MerHandler(EnvironmentEnum.TEST, "customer", "secret2", Providers.Customer, null, "SW-1");
+            Assert.Contains("R-1/1/1", (await recipient.Receive(id)).receiveResponse.document);
+            var update = await recipient.UpdateDokumentProcessStatus(id, MerProcessStatusEnum.Rejected, "Kriva cijena");
+            Assert.Equal(MerProcessStatusEnum.REJECTED, update.updateDokumentProcessStatus.DokumentProcessStatusExp);
+
+            sender = new MerHandler(EnvironmentEnum.TEST, "supplier", "secret", Providers.Supplier, null, "SW-1");
+            var status = await sender.QueryDocumentProcessStatusOutbox(startDate: null, endDate: null, electronicId: id,
+                statusId: (MerProcessStatusEnum)(-9876), documentHasErrorAppResponse: null, documentId: null, processReceipt: null, businessUnitOib: null);
+            var row = Assert.Single(status.queryDocumentProcessStatusOutboxResponses);
+            Assert.Equal(MerStatusEnum.Delivered, row.StatusExp);
+            Assert.Equal((int)MerProcessStatusEnum.REJECTED, row.DocumentProcessStatusId);
+            Assert.Equal("Kriva cijena", row.RejectReason);
+            Assert.Equal(180.30m, row.Amount);
+        }
+
+        [Fact]
+        public async Task Mer_WrongPassword_GivesErrorAnswer()
+        {
+            _ = Providers.Server;
+            var mer = new MerHandler(EnvironmentEnum.TEST, "supplier", "wrong", Providers.Supplier, null, "SW-1");
+            var sent = await mer.Send(Providers.Invoice("R-2/1/1"));
+            Assert.False(sent.isResponseException);
+            Assert.Null(sent.sendResponse);
+            Assert.Equal(400, sent.errorResponse.status);
+            Assert.Contains("Username", sent.errorResponse.errors.Keys);
+        }
+    }
+}
