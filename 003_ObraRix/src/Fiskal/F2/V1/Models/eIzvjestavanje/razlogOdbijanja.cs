@@ -15,5 +15,26 @@ namespace ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje {
     
     /// <remarks/>
     O,
+    
+    /// <remarks/>
+    Druga,
+    
+    /// <remarks/>
+    Manjak,
+    
+    /// <remarks/>
+    NeRaspolazePdv,
+    
+    /// <remarks/>
+    Ostalo,
+    
+    /// <remarks/>
+    PovratPdv,
+    
+    /// <remarks/>
+    PromjenaCijene,
+    
+    /// <remarks/>
+    Sustav,
   }
 }

@@ -15,5 +15,8 @@ namespace ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje {
     
     /// <remarks/>
     IR,
+    
+    /// <remarks/>
+    Útrző,
   }
 }
