@@ -27,6 +27,8 @@ namespace ProviderServer
         public int Status;
         public int? ProcessStatus;
         public List<JObject> History = new List<JObject>();
+        /// <summary>Fiscalization / e-reporting events (MeR messages, ePoslovanje eReportingRequests).</summary>
+        public List<JObject> Fiscalization = new List<JObject>();
 
         internal static StoredDocument FromUbl(string xml)
         {
@@ -67,6 +69,7 @@ namespace ProviderServer
         private readonly HttpListener listener = new HttpListener();
         private readonly List<(string Username, string Password, string CompanyId)> merAccounts = new List<(string, string, string)>();
         private readonly Dictionary<string, string> ePoslovanjeAccounts = new Dictionary<string, string>();
+        private readonly List<(string Username, string Password, string Oib, string ApiKey)> ePoslovanjeLogins = new List<(string, string, string, string)>();
         private readonly List<StoredDocument> merDocuments = new List<StoredDocument>();
         private readonly List<StoredDocument> ePoslovanjeDocuments = new List<StoredDocument>();
         private readonly object sync = new object();
@@ -88,7 +91,25 @@ namespace ProviderServer
 
         public void AddMerAccount(string username, string password, string companyId) { lock (sync) merAccounts.Add((username, password, companyId)); }
 
-        public void AddEPoslovanjeAccount(string apiKey, string oib) { lock (sync) ePoslovanjeAccounts[apiKey] = oib; }
+        public void AddEPoslovanjeAccount(string apiKey, string oib, string username = null, string password = null)
+        {
+            lock (sync)
+            {
+                ePoslovanjeAccounts[apiKey] = oib;
+                if (username != null) ePoslovanjeLogins.Add((username, password, oib, apiKey));
+            }
+        }
+
+        private bool IsRegistered(string oib) => merAccounts.Any(a => a.CompanyId == oib) || ePoslovanjeAccounts.ContainsValue(oib);
+
+        private static JObject Event(int type, string description, JObject details = null)
+        {
+            var e = new JObject { ["type"] = type, ["messageType"] = type, ["description"] = description, ["messageTypeDescription"] = description, ["status"] = 0,
+                ["statusDescription"] = "Uspješno", ["success"] = true, ["fiscalizationRequestId"] = Guid.NewGuid().ToString(), ["referenceId"] = Guid.NewGuid().ToString(),
+                ["dateOfFiscalization"] = DateTime.Now, ["createdOn"] = DateTime.Now, ["completedOn"] = DateTime.Now };
+            if (details != null) e.Merge(details);
+            return e;
+        }
 
         public void Dispose() => listener.Close();
 
@@ -159,6 +180,7 @@ namespace ProviderServer
                         if (doc.SupplierOib != company) return MerError("File", "Supplier " + doc.SupplierOib + " does not match CompanyId " + company + ".");
                         doc.Id = nextId++;
                         doc.Status = 30;
+                        doc.Fiscalization.Add(Event(0, "Fiskalizacija izdanog računa"));
                         merDocuments.Add(doc);
                         return (200, Json(MerDocument(doc, true)));
                     }
@@ -186,6 +208,48 @@ namespace ProviderServer
                         doc.Modified = DateTime.Now;
                         return (200, Json(new { electronicId = doc.Id, dokumentProcessStatus = doc.ProcessStatus, updateDate = doc.Modified }));
                     }
+                case "/api/mps/check":
+                    return (200, Json(new { isIdentifierRegistered = IsRegistered((string)json["IdentifierValue"]) }));
+                case "/api/fiscalization/reject":
+                    {
+                        StoredDocument doc = inbox.FirstOrDefault();
+                        if (doc == null) return (400, Json(new { traceId = Guid.NewGuid().ToString(), message = "Document " + electronicId + " not found in inbox." }));
+                        doc.ProcessStatus = 1;
+                        doc.RejectReason = (string)json["RejectionReasonDescription"];
+                        JObject e = Event(2, "Odbijanje", new JObject { ["message"] = (string)json["RejectionReasonType"] + ": " + doc.RejectReason });
+                        doc.Fiscalization.Add(e);
+                        return (200, Json(new { fiscalizationTimestamp = e["dateOfFiscalization"], encodedXml = (string)null, electronicId = doc.Id, fiscalizationRequestId = e["fiscalizationRequestId"] }));
+                    }
+                case "/api/fiscalization/ereporting":
+                    {
+                        StoredDocument doc;
+                        try { doc = StoredDocument.FromUbl((string)json["File"]); }
+                        catch (Exception ex) { return (400, Json(new { traceId = Guid.NewGuid().ToString(), message = ex.Message })); }
+                        doc.Id = nextId++;
+                        doc.Status = 70;
+                        doc.Fiscalization.Add(Event(4, "eIzvještavanje"));
+                        merDocuments.Add(doc);
+                        return (200, Json(MerDocument(doc, true)));
+                    }
+                case "/api/fiscalization/statusoutbox":
+                case "/api/fiscalization/statusinbox":
+                    {
+                        bool outgoing = path.EndsWith("outbox", StringComparison.OrdinalIgnoreCase);
+                        DateTime? dateFrom = (DateTime?)json["DateFrom"], dateTo = (DateTime?)json["DateTo"];
+                        return (200, Json((outgoing ? outbox : inbox).Select(d => new JObject
+                        {
+                            ["electronicId"] = d.Id,
+                            [outgoing ? "recipientIdentifierValue" : "senderIdentifierValue"] = outgoing ? d.CustomerOib : d.SupplierOib,
+                            [outgoing ? "recipientName" : "senderName"] = outgoing ? d.CustomerName : d.SupplierName,
+                            ["channelType"] = d.Status == 70 ? 1 : 0,
+                            ["channelTypeDescription"] = d.Status == 70 ? "eIzvještavanje" : "Fiskalizacija",
+                            ["businessStatusReason"] = d.RejectReason,
+                            ["messages"] = new JArray(d.Fiscalization.Where(m => (dateFrom == null || (DateTime)m["dateOfFiscalization"] >= dateFrom) && (dateTo == null || (DateTime)m["dateOfFiscalization"] <= dateTo))),
+                        })));
+                    }
+                case "/apis/as4details/queryexchangeerrordetails":
+                    // No AS4 exchange fails here, so there are no error details to report.
+                    return (200, Json(new { items = new JArray() }));
                 default:
                     return (404, Json(new { type = "NotFound", title = "Route not found: " + path, status = 404 }));
             }
@@ -228,6 +292,12 @@ namespace ProviderServer
             if (route.Equals("ping", StringComparison.OrdinalIgnoreCase))
                 return (200, Json(new { status = "ok", message = "Service is up" }));
 
+            if (route.Equals("account/apikey", StringComparison.OrdinalIgnoreCase))
+            {
+                JObject login = JObject.Parse(body);
+                var match = ePoslovanjeLogins.FirstOrDefault(l => l.Username == (string)login["username"] && l.Password == (string)login["password"] && l.Oib == (string)login["vatId"]);
+                return match.ApiKey == null ? EPoslovanjeError(400, "Unauthorized", "Invalid username, password or VAT id.") : (200, Json(new { apiKey = match.ApiKey }));
+            }
             string key = request.Headers["Authorization"];
             if (key == null || !ePoslovanjeAccounts.TryGetValue(key.Trim(), out string oib))
                 return EPoslovanjeError(400, "Unauthorized", "Invalid API key.");
@@ -248,6 +318,7 @@ namespace ProviderServer
                         sent.Id = nextId++;
                         sent.Status = 3;
                         sent.History.Add(new JObject { ["createdOn"] = sent.Created, ["status"] = 3, ["statusText"] = "Poslan" });
+                        sent.Fiscalization.Add(Event(0, "Fiskalizacija"));
                         ePoslovanjeDocuments.Add(sent);
                         return (200, Json(new { id = sent.Id, insertedOn = sent.Created, message = "Document accepted" }));
                     }
@@ -272,6 +343,51 @@ namespace ProviderServer
                         return (200, Json(ePoslovanjeDocuments
                             .Where(d => (outgoing ? d.SupplierOib : d.CustomerOib) == oib && (from == null || d.Created >= from) && (to == null || d.Created <= to))
                             .Select(EPoslovanjeDocument)));
+                    }
+                case "document/validate":
+                    {
+                        var errors = new List<string>();
+                        try
+                        {
+                            StoredDocument checkedDoc = StoredDocument.FromUbl((string)JObject.Parse(body)["document"]);
+                            if (string.IsNullOrEmpty(checkedDoc.DocumentNr)) errors.Add("cbc:ID is missing.");
+                            if (string.IsNullOrEmpty(checkedDoc.SupplierOib)) errors.Add("Supplier identifier is missing.");
+                            if (string.IsNullOrEmpty(checkedDoc.CustomerOib)) errors.Add("Customer identifier is missing.");
+                        }
+                        catch (Exception ex) { errors.Add(ex.Message); }
+                        return (200, Json(new { Errors = errors }));
+                    }
+                case "ams/check":
+                    {
+                        string identifier = (string)JObject.Parse(body)["identifier"];
+                        bool published = IsRegistered(identifier);
+                        return (200, Json(new { schema = (string)JObject.Parse(body)["schema"], identifier, publishedOnAms = published, mpsEndpoint = published ? BaseUrl : null }));
+                    }
+                case "ereporting/reportdocument":
+                    {
+                        JObject json = JObject.Parse(body);
+                        StoredDocument reported;
+                        try { reported = StoredDocument.FromUbl((string)json["document"]); }
+                        catch (Exception ex) { return EPoslovanjeError(400, "InvalidDocument", ex.Message); }
+                        reported.Id = nextId++;
+                        JObject e = Event(1, "eIzvještavanje " + (string)json["type"]);
+                        reported.Fiscalization.Add(e);
+                        ePoslovanjeDocuments.Add(reported);
+                        return (200, Json(new { responseId = (string)e["referenceId"], message = "Document " + reported.Id + " reported" }));
+                    }
+                case "ereporting/rejected":
+                case "ereporting/fiscalize":
+                    {
+                        if (doc == null) return EPoslovanjeError(404, "NotFound", "Document " + id + " not found.");
+                        if (action.EndsWith("fiscalize", StringComparison.OrdinalIgnoreCase))
+                        {
+                            doc.Fiscalization.Add(Event(0, "Fiskalizacija"));
+                            return (200, Json(new { id = doc.Id, message = "Fiscalized" }));
+                        }
+                        JObject json = JObject.Parse(body);
+                        doc.Fiscalization.Add(Event(3, "Odbijanje", new JObject { ["rejectionDate"] = json["rejectionDate"], ["rejectionType"] = json["rejectionType"], ["rejectionReason"] = json["rejectionReason"] }));
+                        SetStatus(doc, 6, "Odbijen", (string)json["rejectionReason"]);
+                        return (200, Json(doc.Fiscalization));
                     }
                 default:
                     return EPoslovanjeError(404, "NotFound", "Route not found: /api/v2/" + route);
@@ -303,7 +419,7 @@ namespace ProviderServer
             ["customerPartyVATId"] = d.CustomerOib,
             ["status"] = d.Status,
             ["statusHistory"] = new JArray(d.History),
-            ["eReportingRequests"] = new JArray(),
+            ["eReportingRequests"] = new JArray(d.Fiscalization),
         };
     }
 }
