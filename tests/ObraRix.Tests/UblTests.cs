@@ -10,7 +10,7 @@ using ObraRix.Fiskal.F2.V1.Models.eFiskalizacija;
 using ObraRix.Ubl.Evvaren.V1;
 using ObraRix.Ubl.Evvaren.V1.Enums;
 using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
-//VAL using Validators.UBL.V21;
+using Validators.UBL.V21;
 using Xunit;
 
 namespace ObraRix.Tests
@@ -92,8 +92,8 @@ namespace ObraRix.Tests
             Assert.Equal("Kupac d.o.o.", invoice.AccountingCustomerParty.Party.PartyLegalEntity[0].RegistrationName.Value);
             Assert.Single(xml.GetElementsByTagName("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2"));
 
-            //VAL var result = new UblValidationHandler().ValidateUblXml(xml);
-            //VAL Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
+            var result = new UblValidationHandler().ValidateUblXml(xml);
+            Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
         }
 
         [Fact]
@@ -110,8 +110,8 @@ namespace ObraRix.Tests
             Assert.Equal(Providers.Customer, creditNote.AccountingCustomerParty.Party.EndpointID.Value);
             Assert.Empty(xml.GetElementsByTagName("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2"));
 
-            //VAL var result = new UblValidationHandler().ValidateUblXml(xml);
-            //VAL Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
+            var result = new UblValidationHandler().ValidateUblXml(xml);
+            Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
         }
 
         [Fact]
