@@ -92,7 +92,7 @@ namespace ObraRix.Tests
             Assert.Equal("Kupac d.o.o.", invoice.AccountingCustomerParty.Party.PartyLegalEntity[0].RegistrationName.Value);
             Assert.Single(xml.GetElementsByTagName("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2"));
 
-            var result = new UblValidationHandler().ValidateUblXml(xml);
+            var result = new UblValidationHandler().ValidateUblXml(xml, false);
             Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
         }
 
@@ -110,7 +110,7 @@ namespace ObraRix.Tests
             Assert.Equal(Providers.Customer, creditNote.AccountingCustomerParty.Party.EndpointID.Value);
             Assert.Empty(xml.GetElementsByTagName("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2"));
 
-            var result = new UblValidationHandler().ValidateUblXml(xml);
+            var result = new UblValidationHandler().ValidateUblXml(xml, false);
             Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
         }
 
