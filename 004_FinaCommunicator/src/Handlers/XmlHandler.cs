@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using FinaCommunicator.Model.Responses;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -16,6 +17,13 @@ namespace FinaCommunicator.Handlers
             if (obj == null)
             {
                 throw new ArgumentNullException("obj");
+            }
+
+            // XmlSerializer cannot write an Exception (its Data is an IDictionary), so a caught
+            // exception is printed as ExceptionResponse.
+            if (obj is Exception ex)
+            {
+                obj = ToExceptionResponse(ex);
             }
 
             var serializer = new XmlSerializer(obj.GetType());
@@ -36,6 +44,32 @@ namespace FinaCommunicator.Handlers
                 // writes the whole document to the writer before returning.
                 return sw.ToString();
             }
+        }
+
+        private static ExceptionResponse ToExceptionResponse(Exception ex)
+        {
+            var response = new ExceptionResponse
+            {
+                ClassName = ex.GetType().FullName,
+                Message = ex.Message,
+                HelpURL = ex.HelpLink,
+                StackTraceString = ex.StackTrace,
+                ExceptionMethod = ex.TargetSite?.ToString(),
+                HResult = ex.HResult,
+                Source = ex.Source
+            };
+            if (ex.InnerException != null)
+            {
+                response.InnerException = new InnerEx
+                {
+                    ClassName = ex.InnerException.GetType().FullName,
+                    Message = ex.InnerException.Message,
+                    StackTraceString = ex.InnerException.StackTrace,
+                    HResult = ex.InnerException.HResult,
+                    Source = ex.InnerException.Source
+                };
+            }
+            return response;
         }
     }
 
