@@ -21,7 +21,7 @@ namespace FinaCommunicator
         {
             // Console output and input are set to UTF-8 so the serialized XML, which declares
             // utf-8, and any non-ASCII names print and read unchanged.
-            Console.OutputEncoding = System.Text.Encoding.UTF8;
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             Console.InputEncoding = System.Text.Encoding.UTF8;
 
             var parser = new Parser(settings =>
