@@ -14,11 +14,11 @@ namespace Zalnotec.BelveRen
 
         public List<LevelHandleRight> ListAccessLevels = new List<LevelHandleRight>();
 
-        public ZalnotecRight(string name, string code, List<LevelHandleRight> listAccessLevels)
+        public ZalnotecRight(string title, string codenr, List<LevelHandleRight> levelRights)
         {
-            Name = name;
-            Code = code;
-            ListAccessLevels = listAccessLevels;
+            Name = title;
+            Code = codenr;
+            ListAccessLevels = levelRights;
         }
         public bool GetAccessRuleByLevel(string level)
         {

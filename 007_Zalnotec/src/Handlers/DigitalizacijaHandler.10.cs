@@ -8,16 +8,14 @@ using Zalnotec.Enums.Modules;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Helpers;
-using Zalnotec.Helpers.ModuleHelpers.ProwisEInvoiceHelper;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.Digitalizacija;
-using Zalnotec.Models.Digitalizacija;
 using Zalnotec.Models.ZalnotecInvoices;
 using Zalnotec.Models.ZalnotecMaster;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Handlers;
-public class DigitalizacijaHandler
+public partial class DigitalizacijaHandler
 {
     #region fina
 

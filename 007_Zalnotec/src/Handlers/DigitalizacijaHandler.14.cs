@@ -3,14 +3,8 @@ using System.Threading.Tasks;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1;
 using ObraRix.Providers.MeR.V1.Models;
-using ObraRix.Providers.MeR.V1.Models.DataContracts;
-using ObraRix.Providers.MeR.V1.Models.ResponseModels;
 using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.ePoslovanje.V1.Models;
-using ObraRix.Providers.ePoslovanje.V1.Models.DataContracts.Outgoing.Receiving;
-using ObraRix.Providers.ePoslovanje.V1.Models.ResponseModels;
-using ObraRix.Providers.ePoslovanje.V1.Models.ResponseModels.Receiving;
-using ObraRix.Providers.ePoslovanje.V1.Models.ResponseModels.Sending;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
@@ -25,7 +19,6 @@ using Zalnotec.Externals.FinaCommunicator.Enums;
 using Zalnotec.Externals.FinaCommunicator;
 using FinaB2BReceiveService;
 using FinaB2GReceiveService;
-using ObraRix.Providers.ePoslovanje.V1.Models.DataContracts.Incoming;
 
 namespace Zalnotec.Handlers
 {

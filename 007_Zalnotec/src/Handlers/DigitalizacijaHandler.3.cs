@@ -5,21 +5,18 @@ using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.ePoslovanje.V1.Models;
 using ObraRix.Providers.MeR.V1;
 using ObraRix.Providers.MeR.V1.Models;
-using ObraRix.Ubl.Prowis.V1.Models.eRacun;
+using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Externals.FinaCommunicator.Enums;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Send;
-using Zalnotec.Externals.FinaCommunicator.Models.Request;
 using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.Digitalizacija;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
-using Zalnotec.Sql.Helpers;
-using Zalnotec.Sql.Models.EInvoice.ProwisEInvoice.eRacun;
 
 namespace Zalnotec.Handlers
 {

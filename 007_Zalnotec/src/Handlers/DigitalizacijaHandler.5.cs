@@ -1,6 +1,5 @@
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
-using DBUpgrade.Classes;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.MeR.V1;

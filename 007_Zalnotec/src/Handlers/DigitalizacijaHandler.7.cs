@@ -1,11 +1,8 @@
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
 using FinaB2BReceiveService;
-using ObraRix.Common.Builders;
 using ObraRix.Common.Enums;
-using ObraRix.Models.MeR.V1;
 using ObraRix.Providers.Common;
-using ObraRix.Providers.Common.Models;
 using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.MeR.V1;
 using Microsoft.EntityFrameworkCore;
@@ -29,9 +26,6 @@ using Zalnotec.Models.Mappings;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecInvoices;
 using Zalnotec.Models.ZalnotecMaster;
-using Zalnotec.Modules.Messenger.Messaging.Model;
-using Zalnotec.Repositories;
-using Zalnotec.Repositories.Digitalizacija;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Handlers

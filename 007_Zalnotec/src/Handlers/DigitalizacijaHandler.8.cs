@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Zalnotec.Enums;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Extensions;
-using Zalnotec.Externals.FinaCommunicator.FinaModels;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
 using Zalnotec.Helpers;
 using Zalnotec.Models.Custom.Digitalizacija;
@@ -18,18 +17,9 @@ using Zalnotec.Models.ZalnotecMaster;
 
 using DigitalizacijaLanguage = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice;
 using GlobalLanguage = Zalnotec.Localization.AppStringGlobal;
-using ObraRix.Providers.ePoslovanje.V1.Models.EInvoice;
-using Zalnotec.Models.Custom.Digitalizacija.EInvoice;
-using ObraRix.Providers.ePoslovanje.V1.Enums.EInvoice;
 using Zalnotec.Enums.eInvoice;
-using ObraRix.Providers.Common.EInvoice;
 using MimeKit;
 using ObraRix.Common.Enums;
-using ObraRix.Enums;
-using Zalnotec.Helpers.Common;
-using ObraRix.Helpers;
-using ObraRix.Providers.LOR.V1.Models;
-using Zalnotec.Extensions.Digitalizacija;
 
 namespace Zalnotec.Handlers;
 

@@ -18,7 +18,7 @@ using Zalnotec.Externals.FinaCommunicator.Handlers;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Helpers;
 using Zalnotec.Localization;
-using Zalnotec.Localization.EvvarenEInvoice;
+using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.Digitalizacija;
 using Zalnotec.Models.Mappings;
 using Zalnotec.Models.ZalnotecInvoices;
@@ -60,7 +60,7 @@ namespace Zalnotec.Handlers
                 if (fnh == null)
                 {
                     response.IsSuccess = false;
-                    response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.ptHandlerError };
+                    response.ErrorMessages = new List<string> { AppStringProwisEInvoice.ptHandlerError };
                     return response;
                 }
                 GetIncomingInvoiceAckMsgResponse companyInboxDocumentResponse = null;
@@ -97,7 +97,7 @@ namespace Zalnotec.Handlers
                     else
                     {
                         response.IsSuccess = false;
-                        response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.documentNotFoundInDatabase };
+                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.documentNotFoundInDatabase };
                         return response;
                     }
                     if (companyInboxDocumentResponse != null)
@@ -107,7 +107,7 @@ namespace Zalnotec.Handlers
                         if (companyInboxDocumentResponse.IsErrorDetected)
                         {
                             response.IsSuccess = false;
-                            response.ErrorMessages = new List<string> { AppStringGlobal.generalErrorMessage + Environment.NewLine + AppStringEvvarenEInvoice.fetchDataFromPtFailed };
+                            response.ErrorMessages = new List<string> { AppStringGlobal.generalErrorMessage + Environment.NewLine + AppStringProwisEInvoice.fetchDataFromPtFailed };
                             return response;
                         }
                         else
@@ -278,20 +278,20 @@ namespace Zalnotec.Handlers
                                         {
                                             FinaB2BReceiveService.ErrorType error = (FinaB2BReceiveService.ErrorType)companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.Item;
                                             response.IsSuccess = false;
-                                            response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + error.ErrorMessage + " -> " + error.ErrorText };
+                                            response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + error.ErrorMessage + " -> " + error.ErrorText };
                                             return response;
                                         }
                                         else
                                         {
                                             response.IsSuccess = false;
-                                            response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusText };
+                                            response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusText };
                                             return response;
                                         }
                                     }
                                     else
                                     {
                                         response.IsSuccess = false;
-                                        response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusText };
+                                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusText };
                                         return response;
                                     }
                                 }
@@ -428,20 +428,20 @@ namespace Zalnotec.Handlers
                                         {
                                             FinaB2GReceiveService.ErrorType error = (FinaB2GReceiveService.ErrorType)companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.Item;
                                             response.IsSuccess = false;
-                                            response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + error.ErrorMessage + " -> " + error.ErrorText };
+                                            response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + error.ErrorMessage + " -> " + error.ErrorText };
                                             return response;
                                         }
                                         else
                                         {
                                             response.IsSuccess = false;
-                                            response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusText };
+                                            response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusText };
                                             return response;
                                         }
                                     }
                                     else
                                     {
                                         response.IsSuccess = false;
-                                        response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusText };
+                                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusText };
                                         return response;
                                     }
                                 }
@@ -449,7 +449,7 @@ namespace Zalnotec.Handlers
                             else
                             {
                                 response.IsSuccess = false;
-                                response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + AppStringEvvarenEInvoice.selectedPtIsNotConfiguredProperly };
+                                response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + AppStringProwisEInvoice.selectedPtIsNotConfiguredProperly };
                                 return response;
                             }
                         }
@@ -457,22 +457,22 @@ namespace Zalnotec.Handlers
                     else
                     {
                         response.IsSuccess = false;
-                        response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + AppStringEvvarenEInvoice.fetchDataFromPtFailed };
+                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + AppStringProwisEInvoice.fetchDataFromPtFailed };
                         return response;
                     }
                 }
                 else
                 {
                     response.IsSuccess = false;
-                    response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.errorWhlieCheckingDocumentStatus };
+                    response.ErrorMessages = new List<string> { AppStringProwisEInvoice.errorWhlieCheckingDocumentStatus };
                     return response;
                 }
             }
             catch (Exception ex)
             {
-                LogHandler.ErrorLog(ModuleEnum.EVVAREN_ERACUN, ex);
+                LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, ex);
                 response.IsSuccess = false;
-                response.ErrorMessages = new List<string> { AppStringEvvarenEInvoice.systemError + Environment.NewLine + ex.Message };
+                response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + ex.Message };
                 return response;
             }
         }

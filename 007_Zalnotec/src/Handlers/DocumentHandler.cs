@@ -15,7 +15,6 @@ using Zalnotec.Localization;
 using Zalnotec.Models;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.DocumentHandler;
-using Zalnotec.Models.DataModels;
 using Zalnotec.Models.ZalnotecDocuments;
 using Zalnotec.Models.ZalnotecMaster;
 using Zalnotec.Settings.Global;

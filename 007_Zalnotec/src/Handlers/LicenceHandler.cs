@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalnotec.Enums.Licence;
-using Zalnotec.Handlers.FileHandling;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom.Licence;
 using Zalnotec.Models.Custom.Licence.Cloud.Licence;

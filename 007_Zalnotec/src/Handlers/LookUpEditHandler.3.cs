@@ -12,7 +12,7 @@ namespace Zalnotec.Handlers
     /// applies an optional preselected id. Callers should await it on the UI thread, because the
     /// editor properties are set after the await.
     /// </summary>
-    public class LookUpEditHandler
+    public partial class LookUpEditHandler
     {
         public async Task<bool> GetPartnerGrupa(LookUpEdit lookupEdit, int selectedId)
         {

@@ -5,7 +5,6 @@ using LookUpEdit = DevExpress.XtraEditors.LookUpEdit;
 using Zalnotec.mxControls;
 using Zalnotec.Models.ZalnotecData;
 
-using Zalnotec.Services;
 
 
 

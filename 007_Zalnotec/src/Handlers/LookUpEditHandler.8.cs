@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
-using Zalnotec.Models.HRD;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.mxControls;
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ObraRix.Handlers;
 using MailKit;
 using MailKit.Net.Smtp;
 using MailKit.Security;
@@ -14,11 +13,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.Mail;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Models.Custom.API;
-using Zalnotec.Models.Custom.DTOs.ZPP.XSD;
 using Zalnotec.Models.Custom.Mail;
-using Zalnotec.Models.HRD;
-using Zalnotec.Models.ViewModels;
 using Zalnotec.Models.ZalnotecData;
 
 namespace Zalnotec.Handlers

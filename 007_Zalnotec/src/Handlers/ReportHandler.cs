@@ -1,4 +1,3 @@
-using ApiHandler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Expressions;
@@ -26,7 +25,6 @@ using Zalnotec.myControls;
 using Zalnotec.MainForms;
 using Zalnotec.Models;
 using Zalnotec.mxControls;
-using Zalnotec.MainForms.Reports.uControls;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Handlers

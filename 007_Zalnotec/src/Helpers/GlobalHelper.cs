@@ -13,46 +13,24 @@ using System.Linq.Expressions;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
-using System.Text.Json;
-using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using NorriNex.Workers.DTE;
-using Zalnotec.Cache.Global;
 using Zalnotec.DB.Connections;
-using Zalnotec.DB.Queries;
-using Zalnotec.Enums.cartographic;
 using Zalnotec.Enums.eInvoice;
-using Zalnotec.Enums.ESIR;
-using Zalnotec.Enums.EvrOp;
-using Zalnotec.Enums.FINA;
-using Zalnotec.Enums.Intrastat;
 using Zalnotec.Enums.Licence;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Enums.Reports;
-using Zalnotec.Enums.VPP;
-using Zalnotec.Forms.Administration;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.ApiHandler;
-using Zalnotec.Helpers.ESA;
-using Zalnotec.Helpers.newVPPHelpers;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Localization;
 using Zalnotec.MainForms.Administration.FirstRunWizardHelpers;
 using Zalnotec.Models.Custom.DatabaseInfo;
-using Zalnotec.Models.Custom.EVR;
-using Zalnotec.Models.Custom.EvrAnalysis;
-using Zalnotec.Models.Custom.Generics;
-using Zalnotec.Models.Custom.Intrastat;
 using Zalnotec.Models.Custom.Licence;
 using Zalnotec.Models.Custom.Licence.Cloud.Software;
 using Zalnotec.Models.Custom.Upgrades;
-using Zalnotec.Models.Custom.VPP;
-using Zalnotec.Models.Custom.VPP.Ulazni;
-using Zalnotec.Models.VPP.Ulazni;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecMaster;
 using Zalnotec.BelveRen;
-using Zalnotec.Rules.DocumentMetadata.Proprietary;
 using Zalnotec.Settings.Global;
 using MimeKit;
 
@@ -1699,7 +1677,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: null,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenLiquidationProcess",
                         value: eInvoiceLiquidationTypeEnum.Simple.ToString(),
                         dataType: "enum",
@@ -1707,7 +1685,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: null,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenUseInternalUblValidator",
                         value: "true",
                         dataType: "bool",
@@ -1715,7 +1693,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: null,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenUseAmsCheckBeforeSend",
                         value: "true",
                         dataType: "bool",
@@ -1723,7 +1701,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: null,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenReportIncomingDocumentReceiveSuccess",
                         value: "true",
                         dataType: "bool",
@@ -1731,7 +1709,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: null,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenReportIncomingDocumentAcceptedWhenLiquidates",
                         value: "true",
                         dataType: "bool",
@@ -1739,7 +1717,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: null,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenAllowImportIntoOldProtocolWithoutLiquidation",
                         value: "false",
                         dataType: "bool",
@@ -1750,7 +1728,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: userId,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenRefreshOutboxStatusDaysFromToday",
                         value: "45",
                         dataType: "int",
@@ -1758,7 +1736,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: userId,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenRefreshInboxStatusDaysFromToday",
                         value: "45",
                         dataType: "int",
@@ -1766,7 +1744,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: userId,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenAllowUserToAddRemoveAttachmentsOnOutgoingInvoice",
                         value: "false",
                         dataType: "bool",
@@ -1775,7 +1753,7 @@ namespace Zalnotec.Helpers
                     AddSolutionSettingIfMissing(
                         db: db,
                         userId: userId,
-                        appCode: ModuleEnum.EVVAREN_ERACUN,
+                        appCode: ModuleEnum.PROWIS_ERACUN,
                         key: "EInvoiceEvvarenAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice",
                         value: "false",
                         dataType: "bool",

@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zalnotec.Enums.Logs;
-using Zalnotec.Enums.ScheduleJob;
 
 namespace Zalnotec.Models.ZalnotecData
 {

@@ -28,5 +28,10 @@ namespace Zalnotec.Models.ZalnotecData
                               .UseLazyLoadingProxies();                    
             }
         }
+
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            modelBuilder.ApplyNewerMappingAttributes();
+        }
     }
 }

@@ -78,6 +78,7 @@ namespace Zalnotec.Models.ZalnotecDocuments
                 entity.Property(e => e.ID)
                     .HasDefaultValue("verzija", "DF_SystemVerzija_ID");
             });
+            modelBuilder.ApplyNewerMappingAttributes();
         }
 
 

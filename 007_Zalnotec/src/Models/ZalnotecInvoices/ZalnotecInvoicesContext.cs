@@ -82,6 +82,7 @@ namespace Zalnotec.Models.ZalnotecInvoices
                 entity.Property(e => e.ID)
                     .HasDefaultValue("verzija", "DF_SystemVerzija_ID");
             });
+            modelBuilder.ApplyNewerMappingAttributes();
         }
 
         /// <summary>

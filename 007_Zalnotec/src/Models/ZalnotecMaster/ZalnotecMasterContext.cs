@@ -1,10 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using System;
 using Microsoft.Extensions.Logging;
-using System.Reflection.Metadata;
-using Zalnotec.Models.Base;
-using Zalnotec.Models.RBAC;
-using Zalnotec.Models.Interface;
 using Zalnotec.DB.Connections;
 
 namespace Zalnotec.Models.ZalnotecMaster
@@ -278,6 +274,7 @@ namespace Zalnotec.Models.ZalnotecMaster
                     .OnDelete(DeleteBehavior.ClientSetNull)
                     .HasConstraintName("FK_Tvrtka_Modul_Tvrtka");
             });
+            modelBuilder.ApplyNewerMappingAttributes();
         }
         /// <summary>
         /// The parameterless constructor builds its options in OnConfiguring from the master

@@ -36,6 +36,7 @@ public class ZalnotecReportsContext : DbContext
         {
             entity.Property(e => e.ID).HasDefaultValueSql("('verzija')");
         });
+        modelBuilder.ApplyNewerMappingAttributes();
     }
     /// <summary>
     /// Used when no options are passed in; OnConfiguring then supplies the connection.

@@ -1,5 +1,4 @@
 using System.IO;
-using Zalnotec.Enums.DocumentHandler;
 
 namespace Zalnotec.Models.Custom.DocumentHandler
 {

@@ -3,7 +3,6 @@ namespace Zalnotec.Models.Custom.Licence
     using Safeguard;
     using System.Collections.Generic;
     using System.Linq;
-    using Zalnotec.Constants;
     using Zalnotec.Enums.Licence;
 
     /// <summary>

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Zalnotec.Models.ZalnotecMaster;
-using Zalnotec.Utils;
 
-using Zalnotec.Diag.Logs;
 using Microsoft.EntityFrameworkCore.Metadata.Conventions;
 using System;
 using Zalnotec.Models.ZalnotecData;

@@ -1,4 +1,4 @@
-using static Zalnotec.Enums.KontniPlan;
+using Zalnotec.Enums.KontniPlan;
 
 namespace Zalnotec.Models.Custom.NXWizard
 {

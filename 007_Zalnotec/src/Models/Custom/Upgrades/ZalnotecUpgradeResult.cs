@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Zalnotec.Models.Custom.Licence.Cloud.Software;
-using Zalnotec.Utils;
 
 namespace Zalnotec.Models.Custom.Upgrades
 {

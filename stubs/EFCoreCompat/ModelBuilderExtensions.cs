@@ -1,0 +1,38 @@
+// Stand-in for the newer EF Core API: applies [Keyless], [PrimaryKey], [Index] and [Unicode] to an EF Core 3.1 model, where newer EF Core does it by convention.
+using System.Linq;
+using System.Reflection;
+using Microsoft.EntityFrameworkCore.Metadata;
+
+namespace Microsoft.EntityFrameworkCore
+{
+    public static class ModelBuilderCompatExtensions
+    {
+        /// <summary>Call at the end of OnModelCreating: maps the newer attributes of every entity type in the model.</summary>
+        public static ModelBuilder ApplyNewerMappingAttributes(this ModelBuilder modelBuilder)
+        {
+            foreach (var entityType in modelBuilder.Model.GetEntityTypes().Where(e => !e.IsOwned()).ToList())
+            {
+                var clrType = entityType.ClrType;
+                var entity = modelBuilder.Entity(clrType);
+                if (clrType.GetCustomAttribute<KeylessAttribute>() != null)
+                    entity.HasNoKey();
+                var primaryKey = clrType.GetCustomAttribute<PrimaryKeyAttribute>();
+                if (primaryKey != null)
+                    entity.HasKey(primaryKey.PropertyNames);
+                foreach (var index in clrType.GetCustomAttributes<IndexAttribute>())
+                {
+                    var indexBuilder = entity.HasIndex(index.PropertyNames).IsUnique(index.IsUnique);
+                    if (index.Name != null)
+                        indexBuilder.HasName(index.Name);
+                }
+                foreach (var property in clrType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    var unicode = property.GetCustomAttribute<UnicodeAttribute>();
+                    if (unicode != null && entityType.FindProperty(property.Name) != null)
+                        entity.Property(property.Name).IsUnicode(unicode.IsUnicode);
+                }
+            }
+            return modelBuilder;
+        }
+    }
+}
