@@ -2519,7 +2519,9 @@ namespace FinaCommunicator.FinaB2BReceiveService {
         
         private MessageAckType messageAckField;
         
-        private object itemField;
+        private GetReceiverListAckMsgBusinessBranch[] businessBranchListField;
+        
+        private ErrorType errorField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://fina.hr/eracun/b2b/invoicewebservicecomponents/v0.1", Order=0)]
@@ -2534,47 +2536,27 @@ namespace FinaCommunicator.FinaB2BReceiveService {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ReceiverList", typeof(GetReceiverListAckMsgReceiverList), Order=1)]
-        [System.Xml.Serialization.XmlElementAttribute("Error", typeof(ErrorType), Namespace="http://fina.hr/eracun/b2b/invoicewebservicecomponents/v0.1", Order=1)]
-        public object Item {
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("BusinessBranch", IsNullable=false)]
+        public GetReceiverListAckMsgBusinessBranch[] BusinessBranchList {
             get {
-                return this.itemField;
+                return this.businessBranchListField;
             }
             set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
+                this.businessBranchListField = value;
+                this.RaisePropertyChanged("BusinessBranchList");
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://fina.hr/eracun/b2b/GetReceiverList/v0.1")]
-    public partial class GetReceiverListAckMsgReceiverList : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private GetReceiverListAckMsgReceiverListReceiver[] receiverField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Receiver", Order=0)]
-        public GetReceiverListAckMsgReceiverListReceiver[] Receiver {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://fina.hr/eracun/b2b/invoicewebservicecomponents/v0.1", Order=2)]
+        public ErrorType Error {
             get {
-                return this.receiverField;
+                return this.errorField;
             }
             set {
-                this.receiverField = value;
-                this.RaisePropertyChanged("Receiver");
+                this.errorField = value;
+                this.RaisePropertyChanged("Error");
             }
         }
         
@@ -2594,33 +2576,61 @@ namespace FinaCommunicator.FinaB2BReceiveService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://fina.hr/eracun/b2b/GetReceiverList/v0.1")]
-    public partial class GetReceiverListAckMsgReceiverListReceiver : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GetReceiverListAckMsgBusinessBranch : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string receiverIDField;
+        private string endpointIDField;
         
-        private string receiverNameField;
+        private string endpointIDSchemeIDField;
+        
+        private string partyIdentificationIDField;
+        
+        private string partyNameField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string ReceiverID {
+        public string EndpointID {
             get {
-                return this.receiverIDField;
+                return this.endpointIDField;
             }
             set {
-                this.receiverIDField = value;
-                this.RaisePropertyChanged("ReceiverID");
+                this.endpointIDField = value;
+                this.RaisePropertyChanged("EndpointID");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string ReceiverName {
+        public string EndpointIDSchemeID {
             get {
-                return this.receiverNameField;
+                return this.endpointIDSchemeIDField;
             }
             set {
-                this.receiverNameField = value;
-                this.RaisePropertyChanged("ReceiverName");
+                this.endpointIDSchemeIDField = value;
+                this.RaisePropertyChanged("EndpointIDSchemeID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string PartyIdentificationID {
+            get {
+                return this.partyIdentificationIDField;
+            }
+            set {
+                this.partyIdentificationIDField = value;
+                this.RaisePropertyChanged("PartyIdentificationID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string PartyName {
+            get {
+                return this.partyNameField;
+            }
+            set {
+                this.partyNameField = value;
+                this.RaisePropertyChanged("PartyName");
             }
         }
         
