@@ -225,7 +225,7 @@ namespace Zalnotec.Handlers
             {
                 // Validation runs before any client is built, so a missing company OIB or missing
                 // settings never reaches a provider constructor.
-                if (eRacunProvider == eInvoiceProvidersEnum.UNKNOWN)
+                if (eRacunProvider == eInvoiceProvidersEnum.None)
                 {
                     throw new Exception(AppStringProwisEInvoice.noPtSelected);
                 }

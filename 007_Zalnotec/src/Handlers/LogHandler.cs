@@ -73,7 +73,7 @@ namespace Zalnotec.Handlers
 
                 logEntry.LogDateTime = DateTime.Now;
                 logEntry.LogSourceModule = module.ToString();
-                logEntry.LogLevel = (short)LogEnums.Info;
+                logEntry.LogLevel = (short)LogEnums.Information;
                 logEntry.LogDescription = message;
                 logEntry.LogExtras = extras;
                 logEntry.LogSourceApp = GlobalSettings.AppName;
@@ -284,7 +284,7 @@ namespace Zalnotec.Handlers
 
                 logEntry.LogDateTime = DateTime.Now;
                 logEntry.LogSourceModule = module.ToString();
-                logEntry.LogLevel = (short)LogEnums.Critical;
+                logEntry.LogLevel = (short)LogEnums.CriticalError;
 
                 if (exception != null)
                 {
@@ -336,7 +336,7 @@ namespace Zalnotec.Handlers
 
                 logEntry.LogDateTime = DateTime.Now;
                 logEntry.LogSourceModule = "APP";
-                logEntry.LogLevel = (short)LogEnums.Application;
+                logEntry.LogLevel = (short)LogEnums.Crash;
 
                 if (exception != null)
                 {

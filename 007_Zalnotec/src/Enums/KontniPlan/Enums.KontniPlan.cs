@@ -15,6 +15,8 @@ namespace Zalnotec.Enums.KontniPlan
 		/// <para>RRIF 2018</para>
 		/// </summary>
 		RRIF2018 = 1,
+
+		SKIP = -1,
 		
 	}
 }

@@ -64,5 +64,8 @@ namespace Zalnotec.Enums.eInvoice
 
 		[Description("Financijska agencija (FINA)")]
 		FINA = 30,
+
+		[Description("Preskoci")]
+		SKIP = -1,
 	}
 }

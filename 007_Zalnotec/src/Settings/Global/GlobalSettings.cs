@@ -45,7 +45,7 @@ namespace Zalnotec.Settings.Global
         public static List<Nadogradnja> upgradeChannelCatalog { get; set; }
         public static List<KontniPlanVrste> avaliableKontoCharts { get; } = new List<KontniPlanVrste>
         {
-            new KontniPlanVrste { Id = avaliableKontniPlanEnum.None, Naziv = "-" },
+            new KontniPlanVrste { Id = avaliableKontniPlanEnum.SKIP, Naziv = "---" },
             new KontniPlanVrste { Id = avaliableKontniPlanEnum.RRIF2018, Naziv = "RRIF 2018" }
         };
         public static List<string> euCodes { get; } = new List<string>
