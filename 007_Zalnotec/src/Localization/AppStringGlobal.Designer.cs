@@ -1642,5 +1642,11 @@ namespace Zalnotec.Localization {
                 return ResourceManager.GetString("yes", resourceCulture);
             }
         }
+        
+        internal static string evvarenConnectionDataNotFound {
+            get {
+                return ResourceManager.GetString("evvarenConnectionDataNotFound", resourceCulture);
+            }
+        }
     }
 }
