@@ -23,7 +23,6 @@ using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Properties;
-using vzr = Zalnotec.Resources.ZalnotecIcons;
 
 namespace Zalnotec.Handlers
 {

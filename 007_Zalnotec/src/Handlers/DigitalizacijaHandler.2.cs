@@ -24,7 +24,6 @@ using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecInvoices;
 using Zalnotec.Models.ZalnotecMaster;
 using Formatting = Newtonsoft.Json.Formatting;
-using Scenario = Zalnotec.Enums.eInvoice.StavkaScenarijEnum;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Helpers;
 

@@ -27,13 +27,6 @@ using Zalnotec.Settings;
 using Zalnotec.Settings.Global;
 using static FinaB2BSendService.SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelope;
 
-using DokumentEnum = Zalnotec.Enums.eInvoice.DocumentEnum;
-using DokumentStatusEnum = Zalnotec.Enums.eInvoice.DocumentStatusEnum;
-using FinaDokumentTypeEnum = Zalnotec.Externals.FinaCommunicator.Enums.FinaDokumentTypeEnum;
-using FinaStatusTypeEnum = Zalnotec.Externals.FinaCommunicator.Enums.FinaStatusEnum;
-using UblDocumentTypeEnum = Zalnotec.Enums.eInvoice.UblDocumentTypeEnum;
-using UblProcessStatusEnum = Zalnotec.Enums.eInvoice.UblProcessStatusEnum;
-using UblStatusEnum = Zalnotec.Enums.eInvoice.UblStatusEnum;
 
 namespace Zalnotec.Handlers
 {

@@ -143,7 +143,7 @@ namespace Zalnotec.Handlers
         /// Each call adds another CustomDrawCell handler and none is ever removed, so calling this
         /// twice on one editor runs the colouring twice per cell.
         /// </summary>
-        public static void ColorLookUpEditByColumnValue(mxLookUpEdit myLookUpEdit, Color dxColor, string columnName, Type columnType, bool isNullValueForColorning, object inCellValue)
+        public static void ColorLookUpEditByColumnValue(mxLookUpEdit myLookUpEdit, Color dxColor, string columnName, Type columnType, bool isNullValueForColorning = false, object inCellValue = null)
         {
             // Modes: with isNullValueForColorning set, rows whose column is null are coloured;
             // otherwise a null inCellValue colours non-null rows, and any other value colours rows

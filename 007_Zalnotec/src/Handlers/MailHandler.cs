@@ -4,7 +4,6 @@ using MailKit.Net.Smtp;
 using MailKit.Security;
 using Microsoft.EntityFrameworkCore;
 using MimeKit;
-using NAPS2.IO;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
