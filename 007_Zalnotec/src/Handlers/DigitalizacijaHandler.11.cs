@@ -57,7 +57,7 @@ namespace Zalnotec.Handlers
                 var invoiceMapper = new MapperConfiguration(cfg =>
                 {
                     cfg.AddProfile<EraReceivedProfile>();
-                }, NullLoggerFactory.Instance).CreateMapper();
+                }).CreateMapper();
 
                 using (ZalnotecInvoicesContext dbInvoice = new ZalnotecInvoicesContext())
                 {

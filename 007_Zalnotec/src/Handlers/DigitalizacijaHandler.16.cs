@@ -5,8 +5,6 @@ using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1.Models.Public.MerCustomModels;
 using MailKit.Net.Smtp;
 using MimeKit;
-using NAPS2.Scan;
-using NAPS2.Scan.Internal;
 using System;
 using System.Text;
 using System.Threading.Tasks;

@@ -51,7 +51,7 @@ namespace Zalnotec.Handlers
                 var configuration = new MapperConfiguration(cfg =>
                 {
                     cfg.AddProfile<EraSentProfile>();
-                }, NullLoggerFactory.Instance);
+                });
 
                 // Creating Mapper using IConfigurationProvider  
                 IMapper Mapper = configuration.CreateMapper();

@@ -54,7 +54,7 @@ namespace Zalnotec.Handlers
                 var config = new MapperConfiguration(cfg =>
                 {
                     cfg.AddProfile<EraSentProfile>();
-                }, NullLoggerFactory.Instance);
+                });
 
                 IMapper mapperEraSent = config.CreateMapper();
 

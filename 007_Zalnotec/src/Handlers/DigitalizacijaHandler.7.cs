@@ -48,7 +48,7 @@ namespace Zalnotec.Handlers
 
                 // The mapper is built for each call and is used only to project the query into
                 // DTOs.
-                var mapperConfig = new MapperConfiguration(cfg => cfg.AddProfile<EraReceivedProfile>(), NullLoggerFactory.Instance);
+                var mapperConfig = new MapperConfiguration(cfg => cfg.AddProfile<EraReceivedProfile>());
                 var mapper = mapperConfig.CreateMapper();
 
                 using (var dbInvoice = new ZalnotecInvoicesContext())

@@ -74,7 +74,7 @@ namespace Zalnotec.Handlers
                     var config = new MapperConfiguration(cfg =>
                     {
                         cfg.AddProfile<EraReceivedProfile>();
-                    }, NullLoggerFactory.Instance);
+                    });
                     IMapper mapper = config.CreateMapper();
                     EraReceivedDto documentFoundInDatabase = null;
                     using (ZalnotecInvoicesContext db = new ZalnotecInvoicesContext())

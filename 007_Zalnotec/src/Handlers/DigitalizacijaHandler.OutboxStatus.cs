@@ -70,7 +70,7 @@ public partial class DigitalizacijaHandler
                     // ConfigurationProvider so the EraSent query selects only the EraSentDto
                     // columns.
                     cfg.AddProfile<Zalnotec.Models.Mappings.EraSentProfile>();
-                }, NullLoggerFactory.Instance).CreateMapper();
+                }).CreateMapper();
 
                 EraSentDto eraSentDto = null;
                 using (ZalnotecInvoicesContext db = new())

@@ -107,8 +107,6 @@ namespace Zalnotec.Handlers {
                                       string value) {
             
             try {
-                // A pending lock makes the next call clear it and fail, so one write following the
-                // recursive path below always returns false.
                 if (isRecursionLock) {
                     isRecursionLock = false;
                     throw new Exception("Recursion lock is activated.");
@@ -140,9 +138,6 @@ namespace Zalnotec.Handlers {
                                               name,
                                               value);
                             //ako smo stvarali vrijednost onda nema potrebe dalje raditi.
-                            isRecursionLock = true;
-                            // The lock is set after the inner call returns, so it affects the next
-                            // external call, not the recursion.
                             return true;
                         } else {
                             return false;

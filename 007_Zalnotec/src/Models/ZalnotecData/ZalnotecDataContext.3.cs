@@ -31,6 +31,18 @@ namespace Zalnotec.Models.ZalnotecData
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
+            // Both links point at the unique code of the other table, not at its Id.
+            modelBuilder.Entity<MirovinskoVrstaOsnoviceNacionalnaKlasifikacijaZanimanja>(entity =>
+            {
+                entity.HasOne(d => d.MirovinskoNacionalnaKlasifikacijaZanimanja_Nkz107Navigation)
+                    .WithMany(p => p.MirovinskoVrstaOsnoviceNacionalnaKlasifikacijaZanimanja)
+                    .HasPrincipalKey(p => p.Nkz107)
+                    .HasForeignKey(d => d.MirovinskoNacionalnaKlasifikacijaZanimanja_Nkz107);
+                entity.HasOne(d => d.MirovinskoVrsteOsnovica_SifraNavigation)
+                    .WithMany(p => p.MirovinskoVrstaOsnoviceNacionalnaKlasifikacijaZanimanja)
+                    .HasPrincipalKey(p => p.Sifra)
+                    .HasForeignKey(d => d.MirovinskoVrsteOsnovica_Sifra);
+            });
             modelBuilder.ApplyNewerMappingAttributes();
         }
     }
