@@ -158,7 +158,7 @@ namespace Zalnotec.Handlers
                     if (directionEnum == eInvoiceCommunicationChannelDirectionEnum.OUTGOING)
                     {
                         ObraRix.Providers.MeR.V1.Models.MerFiscalizationStatusOutboxResponse mer = await merHandlerC
-                            .FiscalizationStatusOutbox(invoiceProviderId: providerInvoiceId);
+                            .FiscalizationStatusOutbox(electronicId: providerInvoiceId);
 
                         // A null result from the provider call is treated like a failed request,
                         // with no error text.
@@ -273,7 +273,7 @@ namespace Zalnotec.Handlers
                         // Inbox counterpart of the outbox query above. It handles the response the
                         // same way, but with the inbox model types.
                         ObraRix.Providers.MeR.V1.Models.MerFiscalizationStatusInboxResponse mer = await merHandlerC
-                            .FiscalizationStatusInbox(invoiceProviderId: providerInvoiceId);
+                            .FiscalizationStatusInbox(electronicId: providerInvoiceId);
 
                         if (mer is not null)
                         {
@@ -680,7 +680,7 @@ namespace Zalnotec.Handlers
                         // Reporting status for MeR comes from the same outbox fiscalization
                         // endpoint. It differs only in which channel entry is read.
                         ObraRix.Providers.MeR.V1.Models.MerFiscalizationStatusOutboxResponse mer = await merHandlerC
-                            .FiscalizationStatusOutbox(invoiceProviderId: providerInvoiceId);
+                            .FiscalizationStatusOutbox(electronicId: providerInvoiceId);
 
                         if (mer is not null)
                         {
@@ -779,7 +779,7 @@ namespace Zalnotec.Handlers
                     {
                         // Inbox variant, used for every direction other than OUTGOING.
                         ObraRix.Providers.MeR.V1.Models.MerFiscalizationStatusInboxResponse mer = await merHandlerC
-                            .FiscalizationStatusInbox(invoiceProviderId: providerInvoiceId);
+                            .FiscalizationStatusInbox(electronicId: providerInvoiceId);
 
                         if (mer is not null)
                         {
