@@ -1406,17 +1406,17 @@ namespace Zalnotec.MainForms
                         if (LicenceHandler.CheckRightsAndLicence(this, BelveRen.URightsControlClass.CheckLevels.Access, "WPR002", LicenceCodeEnum.ProwisSlanjeRacuna, licenceItemsForSlanjeRacuna) == true)
                         {
                             // An existing sent invoices report window is reused and activated.
-                            if (OpenForms.OfType<frmProwisEracunIzvjestavanjePoslano>().Any())
+                            if (OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().Any())
                             {
-                                ((frmProwisEracunIzvjestavanjePoslano)OpenForms.OfType<frmProwisEracunIzvjestavanjePoslano>().ElementAt(0)).Activate();
+                                ((Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano)OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().ElementAt(0)).Activate();
                                 return;
                             }
-                            else if (OpenForms.OfType<frmProwisEracunIzvjestavanjePoslano>().Count() == 1)
+                            else if (OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().Count() == 1)
                             {
-                                OpenForms.OfType<frmProwisEracunIzvjestavanjePoslano>().First().Close();
+                                OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().First().Close();
                             }
 
-                            frmProwisEracunIzvjestavanjePoslano frmX = new frmProwisEracunIzvjestavanjePoslano(true) { MdiParent = this, WindowState = FormWindowState.Maximized };
+                            Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano frmX = new Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano(true) { MdiParent = this, WindowState = FormWindowState.Maximized };
                             frmX.Show();
 
                             e.Handled = true;

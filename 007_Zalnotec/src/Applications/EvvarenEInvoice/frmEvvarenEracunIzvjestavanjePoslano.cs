@@ -264,13 +264,13 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
 
             if (DevExpress.XtraSplashScreen.SplashScreenManager.Default == null)
             {
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splEvvarenEracun), false, false, false, false);
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
             }
 
             try
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(
-                    splEvvarenEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
+                    splProwisEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
             }
             catch
             {
@@ -442,11 +442,11 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
     {
         if (DevExpress.XtraSplashScreen.SplashScreenManager.Default == null)
         {
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splEvvarenEracun), false, false, false, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
         }
         try
         {
-            DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splEvvarenEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
+            DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splProwisEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
         }
         catch { }
         // Update header status using inovice
@@ -512,10 +512,10 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
             EraSentDto header = (EraSentDto)mxgvMain.GetFocusedRow();
             if (header != null)
             {
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splEvvarenEracun), false, false, false, false);
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
                 try
                 {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splEvvarenEracun.SplashScreenCommand.Opening, null);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splProwisEracun.SplashScreenCommand.Opening, null);
                 }
                 catch { }
                 using (ZalnotecInvoicesContext dbInvoice = new ZalnotecInvoicesContext())

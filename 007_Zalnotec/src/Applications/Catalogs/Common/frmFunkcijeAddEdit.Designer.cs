@@ -1,0 +1,107 @@
+namespace Zalnotec.Applications.Catalogs.Common
+{
+    partial class frmFunkcijeAddEdit
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.mxlblNaziv = new Zalnotec.mxControls.mxLabelControl();
+            this.mxtbNaziv = new Zalnotec.mxControls.mxTextEdit();
+            this.mxbtnCancel = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnConfirmAndNew = new Zalnotec.mxControls.mxSimpleButton();
+            this.mxbtnConfirm = new Zalnotec.mxControls.mxSimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mxlblNaziv
+            // 
+            this.mxlblNaziv.Location = new System.Drawing.Point(12, 23);
+            this.mxlblNaziv.Name = "mxlblNaziv";
+            this.mxlblNaziv.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
+            this.mxlblNaziv.Appearance.Options.UseFont = true;
+            this.mxlblNaziv.Text = "Naziv:";
+            // 
+            // mxtbNaziv
+            // 
+            this.mxtbNaziv.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxtbNaziv.Location = new System.Drawing.Point(165, 20);
+            this.mxtbNaziv.Name = "mxtbNaziv";
+            this.mxtbNaziv.Size = new System.Drawing.Size(405, 20);
+            this.mxtbNaziv.TabIndex = 0;
+            // 
+            // mxbtnCancel
+            // 
+            this.mxbtnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.mxbtnCancel.Location = new System.Drawing.Point(12, 60);
+            this.mxbtnCancel.Name = "mxbtnCancel";
+            this.mxbtnCancel.Size = new System.Drawing.Size(181, 53);
+            this.mxbtnCancel.TabIndex = 1;
+            this.mxbtnCancel.Text = "Odustani (ESC)";
+            this.mxbtnCancel.Click += new System.EventHandler(this.mxbtnCancel_Click);
+            // 
+            // mxbtnConfirmAndNew
+            // 
+            this.mxbtnConfirmAndNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxbtnConfirmAndNew.Location = new System.Drawing.Point(201, 60);
+            this.mxbtnConfirmAndNew.Name = "mxbtnConfirmAndNew";
+            this.mxbtnConfirmAndNew.Size = new System.Drawing.Size(181, 53);
+            this.mxbtnConfirmAndNew.TabIndex = 2;
+            this.mxbtnConfirmAndNew.Text = "Prihvati i novi\r\n(CTRL + ENTER)";
+            this.mxbtnConfirmAndNew.Click += new System.EventHandler(this.mxbtnConfirmAndNew_Click);
+            // 
+            // mxbtnConfirm
+            // 
+            this.mxbtnConfirm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.mxbtnConfirm.Location = new System.Drawing.Point(389, 60);
+            this.mxbtnConfirm.Name = "mxbtnConfirm";
+            this.mxbtnConfirm.Size = new System.Drawing.Size(181, 53);
+            this.mxbtnConfirm.TabIndex = 3;
+            this.mxbtnConfirm.Text = "Prihvati (ENTER)";
+            this.mxbtnConfirm.Click += new System.EventHandler(this.mxbtnConfirm_Click);
+            // 
+            // frmFunkcijeAddEdit
+            // 
+            this.AcceptButton = this.mxbtnConfirm;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.mxbtnCancel;
+            this.ClientSize = new System.Drawing.Size(582, 125);
+            this.Controls.Add(this.mxbtnConfirm);
+            this.Controls.Add(this.mxbtnConfirmAndNew);
+            this.Controls.Add(this.mxbtnCancel);
+            this.Controls.Add(this.mxtbNaziv);
+            this.Controls.Add(this.mxlblNaziv);
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmFunkcijeAddEdit";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Funkcija (dodaj/uredi)";
+            this.Shown += new System.EventHandler(this.frmFunkcijeAddEdit_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFunkcijeAddEdit_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private Zalnotec.mxControls.mxLabelControl mxlblNaziv;
+        private Zalnotec.mxControls.mxTextEdit mxtbNaziv;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnCancel;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnConfirmAndNew;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnConfirm;
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalnotec.Localization.Validations;
+using Zalnotec.Models.Custom.BelveRen;
+using Zalnotec.Models.ZalnotecData;
+using Zalnotec.Settings.Global;
+
+namespace Zalnotec.Applications.Catalogs.Common
+{
+    public partial class frmObrazovnaUstanovaAddEdit : DevExpress.XtraEditors.XtraForm
+    {
+        public event EventHandler<ObrazovnaUstanova> DataUpdatedObrazovnaUstanova;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ObrazovnaUstanova selObrazovnaUstanova { set; get; } = null;
+
+        private bool isEdit;
+
+        UserRights userRights = new UserRights();
+
+        public frmObrazovnaUstanovaAddEdit(ObrazovnaUstanova obrazovnaUstanova)
+        {
+            InitializeComponent();
+            selObrazovnaUstanova = obrazovnaUstanova;
+        }
+
+        private void frmObrazovnaUstanovaAddEdit_Shown(object sender, EventArgs e)
+        {
+            userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
+
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+            {
+                mxbtnConfirm.Enabled = false;
+            }
+
+            isEdit = selObrazovnaUstanova != null;
+            if (isEdit)
+            {
+                mxtbNaziv.Text = selObrazovnaUstanova.Naziv?.Trim() ?? string.Empty;
+                mxmeNapomena.Text = selObrazovnaUstanova.Napomena?.Trim() ?? string.Empty;
+                mxtsIsAktivan.IsOn = selObrazovnaUstanova.IsAktivan;
+            }
+            else
+            {
+                ClearControls();
+            }
+
+            // Save-and-new is offered only when adding; editing always closes after saving.
+            mxbtnConfirmAndNew.Enabled = !isEdit;
+        }
+
+        private void frmObrazovnaUstanovaAddEdit_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.Enter))
+                SaveData(isSaveAndNew: true);
+        }
+
+        /// <summary>
+        /// Field checks before saving; an empty string means the data can be saved.
+        /// </summary>
+        private string ValidateData()
+        {
+            StringBuilder mMsg = new StringBuilder();
+
+            if (string.IsNullOrWhiteSpace(mxtbNaziv.Text))
+                mMsg.AppendLine(AppStringValidations.educationalInstitutionIsMandatory);
+
+            if (mMsg.Length > 0)
+                return AppStringValidations.generalFixErrorMessage + Environment.NewLine + mMsg.ToString();
+
+            return string.Empty;
+        }
+
+        private void ClearControls()
+        {
+            mxtbNaziv.Text = string.Empty;
+            mxmeNapomena.Text = string.Empty;
+            mxtsIsAktivan.IsOn = true;
+        }
+
+        private void SetData(ObrazovnaUstanova m)
+        {
+            m.Naziv = mxtbNaziv.Text.Trim();
+            m.Napomena = mxmeNapomena.Text.Trim();
+            m.IsAktivan = mxtsIsAktivan.IsOn;
+        }
+
+        private void SaveData(bool isSaveAndNew)
+        {
+            string mMsg = ValidateData();
+            if (mMsg != string.Empty)
+            {
+                XtraMessageBox.Show(this.LookAndFeel, this, mMsg, AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            ObrazovnaUstanova m;
+            using (ZalnotecDataContext db = new ZalnotecDataContext())
+            {
+                if (!isEdit)
+                {
+                    m = new ObrazovnaUstanova();
+                    SetData(m);
+                    db.ObrazovnaUstanova.Add(m);
+                }
+                else
+                {
+                    m = db.ObrazovnaUstanova.Where(x => x.Id == selObrazovnaUstanova.Id).FirstOrDefault();
+                    SetData(m);
+                }
+                db.SaveChanges();
+            }
+
+            DataUpdatedObrazovnaUstanova?.Invoke(this, m);
+
+            if (!isEdit && isSaveAndNew)
+            {
+                ClearControls();
+            }
+            else
+            {
+                Close();
+            }
+        }
+
+        private void mxbtnConfirm_Click(object sender, EventArgs e)
+        {
+            SaveData(isSaveAndNew: false);
+        }
+
+        private void mxbtnConfirmAndNew_Click(object sender, EventArgs e)
+        {
+            SaveData(isSaveAndNew: true);
+        }
+
+        private void mxbtnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

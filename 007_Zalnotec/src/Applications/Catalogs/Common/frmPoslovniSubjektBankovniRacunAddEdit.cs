@@ -1,0 +1,161 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Zalnotec.Localization.Validations;
+using Zalnotec.Models.Custom.BelveRen;
+using Zalnotec.Models.ZalnotecData;
+using Zalnotec.Settings.Global;
+
+namespace Zalnotec.Applications.Catalogs.Common
+{
+    public partial class frmPoslovniSubjektBankovniRacunAddEdit : DevExpress.XtraEditors.XtraForm
+    {
+        public event EventHandler<PoslovniSubjektRacun> DataUpdatedPoslovniSubjektRacun;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public PoslovniSubjektRacun selPoslovniSubjektRacun { set; get; } = null;
+
+        private bool isEdit;
+
+        UserRights userRights = new UserRights();
+
+        public frmPoslovniSubjektBankovniRacunAddEdit(PoslovniSubjektRacun poslovniSubjektRacun)
+        {
+            InitializeComponent();
+            selPoslovniSubjektRacun = poslovniSubjektRacun;
+        }
+
+        private void frmPoslovniSubjektBankovniRacunAddEdit_Shown(object sender, EventArgs e)
+        {
+            userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
+
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+            {
+                mxbtnConfirm.Enabled = false;
+            }
+
+            using (ZalnotecDataContext db = new ZalnotecDataContext())
+            {
+                mxlueBanka_Id.Properties.DataSource = db.Banka.OrderBy(x => x.Naziv).Select(x => new { x.Id, x.Naziv }).ToList();
+            }
+            mxlueBanka_Id.Properties.ValueMember = "Id";
+            mxlueBanka_Id.Properties.DisplayMember = "Naziv";
+
+            isEdit = selPoslovniSubjektRacun != null;
+            if (isEdit)
+            {
+                mxtbNaziv.Text = selPoslovniSubjektRacun.Naziv?.Trim() ?? string.Empty;
+                mxlueBanka_Id.EditValue = selPoslovniSubjektRacun.Banka_Id;
+                mxtbIBAN.Text = selPoslovniSubjektRacun.IBAN?.Trim() ?? string.Empty;
+                mxtsOsnovni.IsOn = selPoslovniSubjektRacun.Osnovni;
+                mxtsAktivan.IsOn = selPoslovniSubjektRacun.Aktivan;
+            }
+            else
+            {
+                ClearControls();
+            }
+
+            // Save-and-new is offered only when adding; editing always closes after saving.
+            mxbtnConfirmAndNew.Enabled = !isEdit;
+        }
+
+        private void frmPoslovniSubjektBankovniRacunAddEdit_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.Enter))
+                SaveData(isSaveAndNew: true);
+        }
+
+        /// <summary>
+        /// Field checks before saving; an empty string means the data can be saved.
+        /// </summary>
+        private string ValidateData()
+        {
+            StringBuilder mMsg = new StringBuilder();
+
+            if (mxlueBanka_Id.EditValue == null)
+                mMsg.AppendLine(AppStringValidations.generalBankNeeded);
+            if (string.IsNullOrWhiteSpace(mxtbIBAN.Text))
+                mMsg.AppendLine(AppStringValidations.generalIbanNeeded);
+            if (mxtsOsnovni.IsOn && !mxtsAktivan.IsOn)
+                mMsg.AppendLine(AppStringValidations.bankovniRacunPrimaryMustBeActive);
+
+            if (mMsg.Length > 0)
+                return AppStringValidations.generalFixErrorMessage + Environment.NewLine + mMsg.ToString();
+
+            return string.Empty;
+        }
+
+        private void ClearControls()
+        {
+            mxtbNaziv.Text = string.Empty;
+            mxlueBanka_Id.EditValue = null;
+            mxtbIBAN.Text = string.Empty;
+            mxtsOsnovni.IsOn = false;
+            mxtsAktivan.IsOn = true;
+        }
+
+        private void SetData(PoslovniSubjektRacun m)
+        {
+            m.Naziv = mxtbNaziv.Text.Trim();
+            m.Banka_Id = Convert.ToInt16(mxlueBanka_Id.EditValue ?? 0);
+            m.IBAN = mxtbIBAN.Text.Trim();
+            m.Osnovni = mxtsOsnovni.IsOn;
+            m.Aktivan = mxtsAktivan.IsOn;
+        }
+
+        private void SaveData(bool isSaveAndNew)
+        {
+            string mMsg = ValidateData();
+            if (mMsg != string.Empty)
+            {
+                XtraMessageBox.Show(this.LookAndFeel, this, mMsg, AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            PoslovniSubjektRacun m;
+            using (ZalnotecDataContext db = new ZalnotecDataContext())
+            {
+                if (!isEdit)
+                {
+                    m = new PoslovniSubjektRacun();
+                    SetData(m);
+                    db.PoslovniSubjektRacun.Add(m);
+                }
+                else
+                {
+                    m = db.PoslovniSubjektRacun.Where(x => x.Id == selPoslovniSubjektRacun.Id).FirstOrDefault();
+                    SetData(m);
+                }
+                db.SaveChanges();
+            }
+
+            DataUpdatedPoslovniSubjektRacun?.Invoke(this, m);
+
+            if (!isEdit && isSaveAndNew)
+            {
+                ClearControls();
+            }
+            else
+            {
+                Close();
+            }
+        }
+
+        private void mxbtnConfirm_Click(object sender, EventArgs e)
+        {
+            SaveData(isSaveAndNew: false);
+        }
+
+        private void mxbtnConfirmAndNew_Click(object sender, EventArgs e)
+        {
+            SaveData(isSaveAndNew: true);
+        }
+
+        private void mxbtnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
