@@ -2,15 +2,7 @@ using AutoMapper;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ObraRix.Common.Enums;
-using ObraRix.Common.Models.DocumentProvider.Guid;
-using ObraRix.Common.Models.UBLTypes.Documents;
-using ObraRix.Providers.eFiskalizacija.V2;
-using ObraRix.Providers.eFiskalizacija.V2.Models.Fetch;
-using ObraRix.Providers.MeR.V1.Models.Api.Archive;
-using ObraRix.Providers.MeR.V1.Models.Api.DocumentStatus;
 using ObraRix.Providers.MeR.V1.Models.Public.MerCustomModels;
-using ObraRix.Providers.MeR.V1.Models.Send;
-using ObraRix.Providers.ePoslovanje.V1.Models.Status;
 using MailKit.Net.Smtp;
 using MimeKit;
 using NAPS2.Scan;
@@ -20,39 +12,17 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using Validators;
-using Zalnotec.Common;
-using Zalnotec.Common.Utils.Utils;
-using Zalnotec.Common.Utils.Utils.Prowis;
-using Zalnotec.Controls;
-using Zalnotec.Controls.Common.Forms;
-using Zalnotec.Controls.eRacun.Dashboard;
-using Zalnotec.Delegates;
 using Zalnotec.Enums;
-using Zalnotec.Enums.Common;
 using Zalnotec.Enums.eInvoice;
-using Zalnotec.Enums.eurofaktur;
-using Zalnotec.Enums.datoteka;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Enums.WebService;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Handlers;
-using Zalnotec.Languages;
 using Zalnotec.Localization.ProwisEInvoice;
-using Zalnotec.Localization.Taskovi;
 
 
 using Zalnotec.Models;
-using Zalnotec.Models.ePoslovanje;
-using Zalnotec.Models.ePoslovanje.Intermediate;
-using Zalnotec.Models.Filters.eRacun;
-using Zalnotec.Models.Frapid.Entity;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Properties;
-using Zalnotec.Utility;
-using ZalnotecDataLayer.Models.DemoZalnotec;
-using ZalnotecDataLayer.Models.ZalnotecData;
-using ZalnotecInformator;
-using vzr = Zalnotec.Resources.ZalnotecIcons;
 
 namespace Zalnotec.Handlers
 {
@@ -254,7 +224,7 @@ namespace Zalnotec.Handlers
             {
                 // Validation runs before any client is built, so a missing company OIB or missing
                 // settings never reaches a provider constructor.
-                if (eRacunProvider == eInvoiceProvidersEnum.UNKNOWN)
+                if (eRacunProvider == eInvoiceProvidersEnum.None)
                 {
                     throw new Exception(AppStringProwisEInvoice.noPtSelected);
                 }

@@ -3,23 +3,10 @@ using DevExpress.XtraPrinting.Drawing;
 using FinaB2BSendService;
 using FinaB2GSendService;
 using ObraRix.Common.Enums;
-using ObraRix.Enums;
-using ObraRix.Mappers;
 using ObraRix.Providers.Common;
-using ObraRix.Providers.eInvoice.V1.Models.Exceptions;
 using ObraRix.Providers.ePoslovanje.V1.Models;
 using ObraRix.Providers.MeR.V1.Models;
-using ObraRix.Ubl.Prowis.V1.Mapper.eRacun;
-using ObraRix.Ubl.Prowis.V1.Mapper.Helpers;
-using ObraRix.Ubl.Prowis.V1.Models.eRacun;
-using ObraRix.Ubl.Prowis.V1.Models.eRacun.Partner;
-using ObraRix.Ubl.Prowis.V1.Models.eRacun.Zaglavlje;
-using ObraRix.Ubl.Prowis.V1.Models.Exceptions;
-using ObraRix.Ubl.Prowis.V1.Models.Izvjestaj;
-using Safeguard.Models;
-using Safeguard.PFX;
-using Safeguard.XmlSignWithPfx.Certificate;
-using Safeguard.XmlSignWithPfx.Xades;
+using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -27,69 +14,19 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.ServiceModel;
 using System.Xml;
-using Zalnotec.DataSources;
 using Zalnotec.DB.Connections;
-using Zalnotec.DB.Connections.Context;
 using Zalnotec.Enums;
 using Zalnotec.Enums.eInvoice;
-using Zalnotec.Enums.eInvoiceProviders;
-using Zalnotec.Externals.FinaCommunicator.Client;
 using Zalnotec.Externals.FinaCommunicator.Enums;
-using Zalnotec.Externals.FinaCommunicator.Helper;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.ApprovalStatus;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.ApprovalStatus.Acknowledgements;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.ApprovalStatus.FiscalizeConfirm;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.ApprovalStatus.StatusConfirmRequests;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.B2B;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.Copy;
-using Zalnotec.Externals.FinaCommunicator.Models.Request.Fiscalization;
-using Zalnotec.Externals.FinaCommunicator.Models.Response.ApprovalStatus;
-using Zalnotec.Externals.FinaCommunicator.Models.Response.ApprovalStatus.Acknowledgements;
-using Zalnotec.Externals.FinaCommunicator.Models.Response.ApprovalStatus.StatusConfirmResponses;
-using Zalnotec.Externals.FinaCommunicator.Models.Response.Copy;
-using Zalnotec.Externals.FinaCommunicator.Models.Response.Fiscalization;
-using Zalnotec.Externals.SubjectsHandler.Di.Models;
 using Zalnotec.Handlers;
 using Zalnotec.Localization.ProwisEInvoice;
-using Zalnotec.Localization.ProwisEInvoice.Enums.eRacun;
-using Zalnotec.Migrations.DataReceiveLogger;
 using Zalnotec.Models.Custom.Digitalizacija;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Models.ZalnotecData.TabletInvoices;
 using Zalnotec.Models.ZalnotecInvoices;
-using Zalnotec.Models.ZalnotecInvoices.ExecCommands;
-using Zalnotec.Models.ZalnotecInvoices.Structs;
-using Zalnotec.Models.ZalnotecOrders.Structs;
-using Zalnotec.Providers.ePoslovanje.V1.ExecuteCommandProvider;
-using Zalnotec.Providers.MeR.V1.ExecuteCommandProvider;
-using Zalnotec.Reports.UniversalReport26PowerSignature;
-using Zalnotec.Reports.WarehouseOutBaking;
-using Zalnotec.Repositories.Digitalizacija.eDostava.eInvoice_Provider_App_PostalSortCentres;
-using Zalnotec.Repositories.Digitalizacija.eInvoice.eInvoice_Provider_Email;
-using Zalnotec.Repositories.Digitalizacija.eInvoice.eInvoice_Provider_Fina;
-using Zalnotec.Repositories.Digitalizacija.eInvoice.xml_Polje_za_potpis;
 using Zalnotec.Settings;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.XZCSC;
-using Zalnotec.ViewModels;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice.eReceive;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice.eReceive.Fiscalize.ConfirmReceive;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice.eReceive.Fiscalize.FiscalConfirm;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice.eSend;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice.eSend.Fiscalize;
-using Zalnotec.ViewModels.Digitalizacija.EInvoice.eSend.StatusConfirm;
-using Zalnotec.ViewModels.ProwisEInvoice.Forms.ECMR;
-using Zalnotec.Zalnotec;
 using static FinaB2BSendService.SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelope;
 
-using DokumentEnum = Zalnotec.Enums.eInvoice.DocumentEnum;
-using DokumentStatusEnum = Zalnotec.Enums.eInvoice.DocumentStatusEnum;
-using FinaDokumentTypeEnum = Zalnotec.Externals.FinaCommunicator.Enums.FinaDokumentTypeEnum;
-using FinaStatusTypeEnum = Zalnotec.Externals.FinaCommunicator.Enums.FinaStatusEnum;
-using UblDocumentTypeEnum = Zalnotec.Enums.eInvoice.UblDocumentTypeEnum;
-using UblProcessStatusEnum = Zalnotec.Enums.eInvoice.UblProcessStatusEnum;
-using UblStatusEnum = Zalnotec.Enums.eInvoice.UblStatusEnum;
 
 namespace Zalnotec.Handlers
 {
@@ -103,7 +40,7 @@ namespace Zalnotec.Handlers
         /// written for them. Any exception is logged and turned into a failure response instead of
         /// being thrown.
         /// </summary>
-        private PtSendResponse SaveSendEDocumentToDatabase<T>(T ptSendResponse, ObraRix.Common.Enums.UblDocumentTypeEnum ublDocumentType, ObraRix.Ubl.Prowis.V1.Models.eRacun.RacunZaSlanje prowisInvoice, XmlDocument ublDocument, string guid, string senderBussinesUnit, string buyerBussinesUnit, bool isCopy)
+        private PtSendResponse SaveSendEDocumentToDatabase<T>(T ptSendResponse, ObraRix.Common.Enums.UblDocumentTypeEnum ublDocumentType, ObraRix.Ubl.Evvaren.V1.Models.eRacun.RacunZaSlanje prowisInvoice, XmlDocument ublDocument, string guid, string senderBussinesUnit, string buyerBussinesUnit, bool isCopy)
         {
             PtSendResponse response = new PtSendResponse();
             string? additionalMessage = string.Empty;

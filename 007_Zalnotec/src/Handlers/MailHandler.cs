@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
-using ObraRix.Handlers;
 using MailKit;
 using MailKit.Net.Smtp;
 using MailKit.Security;
 using Microsoft.EntityFrameworkCore;
 using MimeKit;
-using NAPS2.IO;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -14,11 +12,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.Mail;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Models.Custom.API;
-using Zalnotec.Models.Custom.DTOs.ZPP.XSD;
 using Zalnotec.Models.Custom.Mail;
-using Zalnotec.Models.HRD;
-using Zalnotec.Models.ViewModels;
 using Zalnotec.Models.ZalnotecData;
 
 namespace Zalnotec.Handlers
