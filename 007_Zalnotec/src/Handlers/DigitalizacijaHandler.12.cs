@@ -416,7 +416,7 @@ namespace Zalnotec.Handlers
                         {
                             // A successful acknowledgement code alone is not enough. The Error
                             // field must also be null before the rejection counts as accepted.
-                            if (odgovor.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)AckStatusCodeEnum.AckStatusCode_Successfull)
+                            if (odgovor.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (odgovor.B2BChangeB2BIncomingInvoiceStatusAckMsg.Error == null)
                                 {
@@ -450,7 +450,7 @@ namespace Zalnotec.Handlers
                         }
                         else
                         {
-                            if (odgovor.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)AckStatusCodeEnum.AckStatusCode_Successfull)
+                            if (odgovor.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (odgovor.B2GChangeB2GIncomingInvoiceStatusAckMsg.Error == null)
                                 {

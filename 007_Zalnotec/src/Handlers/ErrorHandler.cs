@@ -19,7 +19,7 @@ namespace Zalnotec.Handlers
         public static void ShowCrashErrorDialog(string userErrorMessage, Exception ex)
         {
             // Crash dialogs never log here.
-            DevExpress.XtraEditors.XtraDialog.Show(new MainForms.uControls.ErrorMessage.ucErrorMessageBox(userErrorMessage, ex, logError: false, isCrashMessage: true), Localization.AppStringGlobal.generalErrorMessage, System.Windows.Forms.MessageBoxButtons.OK);
+            DevExpress.XtraEditors.XtraDialog.Show(new MainForms.uControls.ErrorMessage.ucErrorMessageBox(userErrorMessage, ex, isLogError: false, isCrashDetected: true), Localization.AppStringGlobal.generalErrorMessage, System.Windows.Forms.MessageBoxButtons.OK);
         }
     }
 }
