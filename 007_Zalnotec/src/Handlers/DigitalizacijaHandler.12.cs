@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using FinaB2BReceiveService;
+using FinaCommunicator.FinaB2BReceiveService;
 using ObraRix.Common.Enums;
 using ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje;
 using ObraRix.Providers.Common;

@@ -17,8 +17,8 @@ using System.Net.Http;
 using System.Text;
 using Zalnotec.Externals.FinaCommunicator.Enums;
 using Zalnotec.Externals.FinaCommunicator;
-using FinaB2BReceiveService;
-using FinaB2GReceiveService;
+using FinaCommunicator.FinaB2BReceiveService;
+using FinaCommunicator.FinaB2GReceiveService;
 
 namespace Zalnotec.Handlers
 {

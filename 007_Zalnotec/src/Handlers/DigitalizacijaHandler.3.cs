@@ -305,8 +305,8 @@ namespace Zalnotec.Handlers
                     // sent as a credit note. NONE is already rejected at the top, so it never
                     // reaches this point.
                     FinaUblMessageTypeEnum finaUblMessageTypeEnum = ublDocumentType == UblDocumentTypeEnum.UBL_INVOICE
-                        ? FinaUblMessageTypeEnum.Invoice
-                        : FinaUblMessageTypeEnum.CreditNote;
+                        ? FinaUblMessageTypeEnum.INVOICE
+                        : FinaUblMessageTypeEnum.CREDIT_NOTE;
 
                     // FINA receives the message type, both OIBs, the invoice header ID and the
                     // business units directly, while the other providers take only the XML

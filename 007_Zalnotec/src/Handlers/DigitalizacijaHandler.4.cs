@@ -1,7 +1,7 @@
 using AutoMapper;
 using DevExpress.XtraPrinting.Drawing;
-using FinaB2BSendService;
-using FinaB2GSendService;
+using FinaCommunicator.FinaB2BSendService;
+using FinaCommunicator.FinaB2GSendService;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1.Models;
@@ -25,7 +25,6 @@ using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecInvoices;
 using Zalnotec.Settings;
 using Zalnotec.Settings.Global;
-using static FinaB2BSendService.SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelope;
 
 
 namespace Zalnotec.Handlers

@@ -465,7 +465,7 @@ namespace Zalnotec.Handlers
                                                 XmlHandler xmlHandler = new Zalnotec.Handlers.XmlHandler();
 
                                                 InvoiceType invoiceMissing = null;
-                                                ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.InvoiceType invoiceMissing0 = null;
+                                                ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType invoiceMissing0 = null;
 
                                                 CreditNoteType creditNoteMissing = null;
 
@@ -480,7 +480,7 @@ namespace Zalnotec.Handlers
                                                     invoiceMissing = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(doc);
                                                     if (invoiceMissing == null || invoiceMissing.ID == null)
                                                     {
-                                                        invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.InvoiceType>(doc);
+                                                        invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
                                                         var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissing0, Newtonsoft.Json.Formatting.Indented);
                                                         // The JSON copy is taken even when the V0 invoice
                                                         // also lacks an ID. In that case the credit-note
@@ -494,7 +494,7 @@ namespace Zalnotec.Handlers
                                                         creditNoteMissing = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(doc);
                                                         if (creditNoteMissing == null || creditNoteMissing.ID == null)
                                                         {
-                                                            var creditNoteMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.CreditNoteType>(doc);
+                                                            var creditNoteMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(doc);
                                                             var creditNoteMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(creditNoteMissing0, Newtonsoft.Json.Formatting.Indented);
                                                             creditNoteMissing = Newtonsoft.Json.JsonConvert.DeserializeObject<CreditNoteType>(creditNoteMissingJson);
                                                         }
@@ -931,7 +931,7 @@ namespace Zalnotec.Handlers
                                                 XmlHandler xmlHandler = new Zalnotec.Handlers.XmlHandler();
 
                                                 InvoiceType invoiceMissing = null;
-                                                ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.InvoiceType invoiceMissing0 = null;
+                                                ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType invoiceMissing0 = null;
 
                                                 CreditNoteType creditNoteMissing = null;
 
@@ -940,7 +940,7 @@ namespace Zalnotec.Handlers
                                                     invoiceMissing = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(doc);
                                                     if (invoiceMissing == null || invoiceMissing.ID == null)
                                                     {
-                                                        invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.InvoiceType>(doc);
+                                                        invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
                                                         var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissing0, Newtonsoft.Json.Formatting.Indented);
                                                         invoiceMissing = Newtonsoft.Json.JsonConvert.DeserializeObject<InvoiceType>(invoiceMissingJson);
                                                     }
@@ -950,7 +950,7 @@ namespace Zalnotec.Handlers
                                                         creditNoteMissing = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(doc);
                                                         if (creditNoteMissing == null || creditNoteMissing.ID == null)
                                                         {
-                                                            var creditNoteMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.CreditNoteType>(doc);
+                                                            var creditNoteMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(doc);
                                                             var creditNoteMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(creditNoteMissing0, Newtonsoft.Json.Formatting.Indented);
                                                             creditNoteMissing = Newtonsoft.Json.JsonConvert.DeserializeObject<CreditNoteType>(creditNoteMissingJson);
                                                         }

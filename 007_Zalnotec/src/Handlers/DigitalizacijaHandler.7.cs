@@ -1,6 +1,6 @@
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
-using FinaB2BReceiveService;
+using FinaCommunicator.FinaB2BReceiveService;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1;

@@ -1,8 +1,8 @@
 using AutoMapper.QueryableExtensions;
-using FinaB2BReceiveService;
-using FinaB2BSendService;
-using FinaB2GReceiveService;
-using FinaB2GSendService;
+using FinaCommunicator.FinaB2BReceiveService;
+using FinaCommunicator.FinaB2BSendService;
+using FinaCommunicator.FinaB2GReceiveService;
+using FinaCommunicator.FinaB2GSendService;
 using ObraRix.Providers.Common;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;

@@ -260,11 +260,10 @@ namespace Zalnotec.Handlers
                 else if (provider == eInvoiceProvidersEnum.FINA)
                 {
                     // The FINA message type depends on the document type: an Invoice is sent as
-                    // OutgoingInvoiceReporting, and every other known type as
-                    // OutgoingInvoiceReportingAcknowledge.
+                    // INVOICE, and every other known type as CREDIT_NOTE.
                     FinaUblMessageTypeEnum ublMessageType = (ublDocumentType == UblDocumentTypeEnum.Invoice)
-                        ? FinaUblMessageTypeEnum.OutgoingInvoiceReporting
-                        : FinaUblMessageTypeEnum.OutgoingInvoiceReportingAcknowledge;
+                        ? FinaUblMessageTypeEnum.INVOICE
+                        : FinaUblMessageTypeEnum.CREDIT_NOTE;
 
 
                     // FINA gets the buyer OIB and the document number from the invoice itself, so
