@@ -9,12 +9,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 //HELPERS
-using Zalnotec.Helpers;
-using Zalnotec.Models.Custom.Software;
 //ENUMS
 using Zalnotec.Enums.Arhitecture;
 //API
-using Zalnotec.Handlers.ApiHandler;
+using static Zalnotec.Handlers.ApiHandler;
 
 //STRINGS
 using Zalnotec.Localization;
@@ -26,21 +24,11 @@ using DevExpress.XtraPrinting.Native;
 using MimeKit;
 using System.Security;
 using Zalnotec.Models.Custom.Upgrades;
-using Zalnotec.Model;
-using Zalnotec.Model.Accounting.Classes;
 using System.Runtime.CompilerServices;
-using Zalnotec.Models.Custom.PoslovniPartner;
-using Zalnotec.Logic;
-using Zalnotec.Models.Custom.ENUMerators;
 using System.Security.Cryptography;
-using Zalnotec.Models.FinanceModels.Blagajne;
-using Zalnotec.Classes.Converters;
 using Zalnotec.Models.Custom.Licence;
 using Zalnotec.Enums.Licence;
-using Zalnotec.Classes.Configuration;
 using static Zalnotec.Settings.Global.GlobalSettings;
-using static Zalnotec.Settings.Global.GlobalSettings.Folders;
-using Zalnotec.Handlers.ApiHandler.CLOUD.KonfiguratorUcitavanja;
 
 
 namespace Zalnotec.MainForms

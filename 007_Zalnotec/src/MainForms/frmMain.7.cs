@@ -5,20 +5,11 @@ using System;
 using System.Drawing.Text;
 using System.Timers;
 using System.Windows.Forms;
-using Zalnotec.Data.Entities;
-using Zalnotec.Data.Migrations;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
-using Zalnotec.Localization.AppMessages;
-using Zalnotec.Localization.Main;
-using Zalnotec.Models.Backup;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.Session;
-using Zalnotec.Models.Messages.Messenger;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.Theme;
-using Zalnotec.Settings.User;
-using Zalnotec.ViewModels;
 
 namespace Zalnotec.MainForms
 {

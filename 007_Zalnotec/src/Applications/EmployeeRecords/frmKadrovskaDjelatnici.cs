@@ -17,29 +17,18 @@ using System.Resources;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zalnotec.Database.DBHandlers.ChiefEmployee;
-using Zalnotec.Database.DBHandlers.KadDjelatnik;
-using Zalnotec.Enums.BusinessPartner;
-using Zalnotec.Enums.Documents;
-using Zalnotec.Enums.EmployeeRecords;
 using Zalnotec.Enums.Lock;
-using Zalnotec.Enums.LogManager;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Enums.PaymentRecords;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
-using Zalnotec.Localization.BusinessPartner;
 using Zalnotec.Localization.EmployeeRecords;
-using Zalnotec.Localization.PaymentRecords;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecData.Custom;
 using Zalnotec.mxControls;
-using Zalnotec.Reports.BusinessPartners;
 using Zalnotec.Settings.Global;
-using Zalnotec.Validators;
 
 namespace Zalnotec.Applications.EmployeeRecords
 {

@@ -5,22 +5,11 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.BusinessLogic.Interfaces;
-using Zalnotec.Classes;
 using Zalnotec.Handlers;
-using Zalnotec.Localization.Enums;
-using Zalnotec.Localization.Localizations;
-using Zalnotec.Localization.Translations;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Repositories;
-using Zalnotec.Services.Factories;
-using Zalnotec.Services.Interfaces;
-using System.Text.Json.Serialization;
 using System.Drawing.Printing;
 using Zalnotec.mxControls;
-using Zalnotec.mxResources;
-using static System.ComponentModel.Design.ObjectSelectorEditor;
 
 namespace Zalnotec.Applications.EmployeeRecords
 {

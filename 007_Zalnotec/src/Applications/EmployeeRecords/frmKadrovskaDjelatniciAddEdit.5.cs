@@ -3,12 +3,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
 using Validators;
 using Zalnotec.Applications.Catalogs.Common;
-using Zalnotec.Common;
 using Zalnotec.Handlers;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Services.EmployeeRecords;
-using NorriNex.Common;
-using static Zalnotec.Handlers.DXErrorProviderHandler;
 
 namespace Zalnotec.Applications.EmployeeRecords
 {

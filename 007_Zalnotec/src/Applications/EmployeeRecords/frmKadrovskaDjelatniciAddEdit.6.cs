@@ -1,4 +1,3 @@
-using Zalnotec.Tools.ApplicationSettings;
 
 namespace Zalnotec.Applications.EmployeeRecords
 {

@@ -11,8 +11,6 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zalnotec.Applications.EmployeeRecords.Dokumenti;
-using Zalnotec.Applications.Other.Database;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
@@ -23,7 +21,6 @@ using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecData.DTO;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.NXRightsSecLib;
 
 namespace Zalnotec.Applications.EmployeeRecords
 {

@@ -10,7 +10,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zalnotec.Enums.Global;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;

@@ -1,16 +1,11 @@
 using DevExpress.XtraEditors;
-using Zalnotec.Functions;
-using Zalnotec.Helpers;
 using Zalnotec.Handlers;
 using Zalnotec.mxControls;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Settings.Global;
 using System;
 using System.ComponentModel;
-using Zalnotec.Models.Custom.DevEnums.Functions;
-using Zalnotec.Models.Custom.DevEnums;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Functions.EmployeeRecords;
 
 namespace Zalnotec.Applications.EmployeeRecords
 {

@@ -10,7 +10,6 @@ using Zalnotec.Applications.Catalogs.EmployeeRecords;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Handlers;
 using Zalnotec.Localization.Validations;
-using Zalnotec.Models.Custom.EventLogHistory;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;

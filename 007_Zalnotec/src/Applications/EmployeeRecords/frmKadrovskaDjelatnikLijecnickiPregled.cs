@@ -8,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Enums.Global;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
@@ -17,7 +16,6 @@ using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
-using static Zalnotec.StaticClasses.AppStaticFunctions;
 
 namespace Zalnotec.Applications.EmployeeRecords {
   public partial class frmKadrovskaDjelatnikLijecnickiPregled : XtraForm {

@@ -15,10 +15,6 @@ using Zalnotec.Enums.Lock;
 using Zalnotec.Handlers;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Models.ZalnotecEnums.EmployeeRecords;
-using Zalnotec.Settings.Services;
-using Zalnotec.Settings.Validators.Entities.EmployeeRecords;
-using Zalnotec.Static;
 namespace Zalnotec.Applications.EmployeeRecords
 {
     public partial class frmKadrovskaDjelatnikLijecnickiPregledAddEdit : DevExpress.XtraEditors.XtraForm

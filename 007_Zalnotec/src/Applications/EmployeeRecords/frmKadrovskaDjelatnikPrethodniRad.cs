@@ -9,19 +9,15 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.LookAndFeel;
 using Zalnotec.Settings.Global;
 using Zalnotec.Handlers;
-using Zalnotec.Programs.Util;
-using Zalnotec.Validators;
 using Zalnotec.mxControls;
 using Zalnotec.myControls;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.UserControls;
 using Microsoft.EntityFrameworkCore;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Localization;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Localization.Validations;
-using Zalnotec.Data;
 using System.Threading.Tasks;
 
 namespace Zalnotec.Applications.EmployeeRecords

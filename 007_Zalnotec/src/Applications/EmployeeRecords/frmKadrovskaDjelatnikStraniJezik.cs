@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
 using System.Data;
-using Zalnotec.Applications.Salary;
 using Zalnotec.Enums;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Enums.Modules;
@@ -12,7 +11,6 @@ using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Settings.Audit.Ext;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Applications.EmployeeRecords

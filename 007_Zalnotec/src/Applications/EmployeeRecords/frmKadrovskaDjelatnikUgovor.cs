@@ -27,7 +27,6 @@ using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecData.DTO;
 using Zalnotec.mxControls;
-using Zalnotec.mxExtensions;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Applications.EmployeeRecords

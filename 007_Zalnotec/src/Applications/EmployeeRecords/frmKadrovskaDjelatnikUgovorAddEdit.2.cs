@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using Zalnotec.Applications.EmployeeRecords;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
-using Zalnotec.Interfaces;
-using Zalnotec.Interfaces.Services;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.ZalnotecData;

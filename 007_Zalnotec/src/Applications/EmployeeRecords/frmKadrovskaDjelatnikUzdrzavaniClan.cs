@@ -11,7 +11,6 @@ using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.Workspace;
 
 #endregion
 

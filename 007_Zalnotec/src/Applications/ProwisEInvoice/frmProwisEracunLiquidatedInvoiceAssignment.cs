@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Applications.Catalogs.Common;
 using Zalnotec.Applications.ProwisEInvoice;
-using Zalnotec.Code;
 using Zalnotec.Handlers;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Localization;

@@ -27,17 +27,13 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
-using Zalnotec.Applications.Validators;
 using Zalnotec.DB.Connections;
 using Zalnotec.Enums;
 using Zalnotec.Enums.eInvoice;
-using Zalnotec.Enums.Global;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Externals.FinaCommunicator;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
-using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Handlers;
-using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.BelveRen;
@@ -54,7 +50,6 @@ using ObraRix.Providers.ePoslovanje.V1.Models;
 using ObraRix.Providers.MeR.V1;
 using ObraRix.Providers.MeR.V1.Enums;
 using ObraRix.Providers.MeR.V1.Models;
-using Zalnotec.Applications.Validators.FinaCommunicatorValidators;
 using Zalnotec.Extensions;
 
 namespace Zalnotec.Applications.ProwisEInvoice

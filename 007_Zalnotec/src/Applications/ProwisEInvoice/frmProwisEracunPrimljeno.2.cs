@@ -13,25 +13,18 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Net.Http;
-using System.Text.Json;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
-using Zalnotec.Helpers;
 using Zalnotec.Localization;
-using Zalnotec.Localization.Module;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Models.ZalnotecData.Enums;
 using Zalnotec.Models.ZalnotecInvoices;
 using Zalnotec.Models.ZalnotecMaster;
-using Zalnotec.Models.ZalnotecSetup.Custom;
-using Zalnotec.Models.ZalnotecTicketing;
 using Zalnotec.Settings.Global;
-using Zalnotec.Utils;
 
 namespace Zalnotec.Applications.ProwisEInvoice
 {

@@ -1,10 +1,9 @@
 using DevExpress.XtraEditors.Mask;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.KontniPlan;
-using Zalnotec.Enums.MainSettings;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.ApiHandler;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.Licence;
 using Zalnotec.Models.Custom.NXWizard;

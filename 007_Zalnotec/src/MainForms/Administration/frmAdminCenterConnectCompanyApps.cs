@@ -3,7 +3,6 @@ namespace Zalnotec.MainForms.Administration
     using DevExpress.XtraEditors;
     using System;
     using System.Linq;
-    using Zalnotec.Helpers;
     using Zalnotec.Models.ZalnotecMaster;
 
     public partial class frmAdminCenterConnectCompanyApps : XtraForm

@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.ApiHandler;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Models.Custom.FileApi;
 using Zalnotec.Models.ZalnotecMaster;
 using Zalnotec.REST.FileManagement.V1;

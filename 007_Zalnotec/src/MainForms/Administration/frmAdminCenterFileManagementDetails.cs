@@ -2,19 +2,13 @@ using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using HRD.UIHandle.Controls.UserControls.Organisation;
 using System;
 using System.Windows.Forms;
-using Zalnotec.Constants;
 using Zalnotec.Handlers;
-using Zalnotec.HttpClients.Custom;
-using Zalnotec.lat;
 using Zalnotec.Localization;
-using Zalnotec.Localization.FileManager;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.FileApi;
 using Zalnotec.mxControls;
-using ER = Zalnotec.Localization.AppStringErrors;
 
 namespace Zalnotec.MainForms.Administration
 {

@@ -1,11 +1,7 @@
 using Zalnotec.mxControls;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
-using Zalnotec.Models.Custom.Hr;
-using Zalnotec.Models.EntityFramework.Hr;
-using Zalnotec.Models.EntityFramework.Hr.Live;
 using DevExpress.XtraEditors;
-using HRD.UIHandle.Controls.UserControls.Organisation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,22 +11,12 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Text;
 
 using System.Windows.Forms;
-using Zalnotec.Constants;
-using Zalnotec.DALC.Live;
-using Zalnotec.Handlers.MessageBoxHandle;
-using Zalnotec.Localization.Errors;
-using Zalnotec.Hr;
 using Zalnotec.Handlers;
-using Zalnotec.Common;
 using DevExpress.Utils;
 using Zalnotec.Models.Custom;
-using Zalnotec.Models.Custom.Enumerable;
-using Zalnotec.HttpClients.Custom;
-using Zalnotec.lat;
 
 using Zalnotec.Models.Custom.NXWizard;
 
-using Zalnotec.Models.EntityFramework.Xwizard;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 

@@ -6,7 +6,6 @@ using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.Licence;
 using Zalnotec.Models.ZalnotecMaster;
 using Zalnotec.mxControls;
-using Zalnotec.Utils;
 using DevExpress.XtraEditors;
 using System;
 using System.Data.SqlClient;

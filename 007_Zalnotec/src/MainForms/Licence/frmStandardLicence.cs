@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Zalnotec.Enums.Licence;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
-using Zalnotec.Logic.Extensions;
 using Zalnotec.Models.Custom.Licence;
 using Zalnotec.Models.ZalnotecMaster;
 

@@ -4,13 +4,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Zalnotec.DB.Connections;
 using Zalnotec.Handlers;
-using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.MainForms.Administration;
 using Zalnotec.Models.ZalnotecMaster;
-using Zalnotec.Services;
 using Zalnotec.Settings.Global;
-using Zalnotec.Tools;
 
 namespace Zalnotec.MainForms.Login;
 

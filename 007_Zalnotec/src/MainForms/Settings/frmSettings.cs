@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using System.Windows.Forms;
 using Zalnotec.Localization;
-using Zalnotec.Settings.First;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.MainForms.Settings

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.ZalnotecMaster;
-using Zalnotec.Settings.First;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.MainForms.Settings

@@ -16,7 +16,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Extensions;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.ApiHandler;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom.Metastats;
 using Zalnotec.mxControls;

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using Zalnotec.Handlers;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Models.Custom.Reporting;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.mxControls;
 using Zalnotec.Settings.Global;

@@ -20,9 +20,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
-using Zalnotec.Helpers;
-using Zalnotec.Helpers.NaPs2;
-using Zalnotec.Helpers.Print;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.BelveRen;
@@ -30,8 +27,6 @@ using Zalnotec.Models.ZalnotecData;
 using Zalnotec.mxControls;
 using Zalnotec.myControls;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.Theme;
-using Zalnotec.Validators;
 
 namespace Zalnotec.Applications.Catalogs.Common
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using Microsoft.EntityFrameworkCore;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
-using Zalnotec.Enums.Catalogs.Common;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.Custom.BelveRen;
 using System.Threading.Tasks;
@@ -24,7 +23,6 @@ using DevExpress.XtraBars;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Settings.Global;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Settings.Global.Enums.Logging;
 
 namespace Zalnotec.Applications.Catalogs.Common
 {

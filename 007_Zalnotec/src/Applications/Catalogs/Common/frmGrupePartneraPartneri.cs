@@ -7,7 +7,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Applications.Catalogs.Common.Grupe_partnera;
-using Zalnotec.Enums.Catalogs.Common;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;

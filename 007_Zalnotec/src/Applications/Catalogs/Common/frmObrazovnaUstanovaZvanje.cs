@@ -11,17 +11,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Applications.Menus.Settings;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Events.Data;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.Data;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
-using Zalnotec.Misc;
-using Zalnotec.Models.Ldap;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Settings.Connection.Sql;
 
 namespace Zalnotec.Applications.Catalogs.Common
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Enums.Global;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;

@@ -3,7 +3,6 @@ namespace Zalnotec.Applications.Catalogs.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Applications.MasterFile;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;

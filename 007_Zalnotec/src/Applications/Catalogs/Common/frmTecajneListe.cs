@@ -8,17 +8,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zalnotec.Controllers;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.ApiHandler;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom.HNBApi;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.REST.HNBExchangeRates.V3;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.Localization;
 
 namespace Zalnotec.Applications.Catalogs.Common
 {

@@ -11,10 +11,7 @@ using Zalnotec.Enums.Modules;
 using Zalnotec.Extensions;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
-using Zalnotec.Models.Converters.BarItemStyleConverter;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Models.Enums;
-using Zalnotec.Models.Global;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
 

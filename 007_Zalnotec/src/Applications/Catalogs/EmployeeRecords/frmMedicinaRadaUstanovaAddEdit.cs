@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Linq;
 using Zalnotec.Applications.Catalogs.Common;
 using Zalnotec.Handlers;
-using Zalnotec.Localization.Only;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
-using Zalnotec.Settings.Local;
 
 namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 	public partial class frmMedicinaRadaUstanovaAddEdit:XtraForm {

@@ -12,10 +12,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Applications.Catalogs.EmployeeRecords;
-using Zalnotec.Controllers.Catalogs;
 using Zalnotec.Enums;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Enums.Security;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
@@ -23,7 +21,6 @@ using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.mxControls;
 using Zalnotec.myControls;
-using Zalnotec.Reports.Catalogs.EmployeeRecords;
 using Zalnotec.Settings.Global;
 
 

@@ -16,7 +16,6 @@ using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Models.Custom.ZalnotecLib;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecReports;
 using Zalnotec.mxControls;

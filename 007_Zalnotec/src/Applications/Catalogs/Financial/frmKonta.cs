@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.LookAndFeel;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Applications.Catalogs.Wizards;
 using Zalnotec.Localization;
 using Zalnotec.Handlers;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
-using Zalnotec.Log;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Localization;
 

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Applications.Financial;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Models.Custom.BelveRen;

@@ -10,7 +10,6 @@ using Zalnotec.Settings.Global;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Connection.Functions;
 using Microsoft.EntityFrameworkCore;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Models.Custom.BelveRen;

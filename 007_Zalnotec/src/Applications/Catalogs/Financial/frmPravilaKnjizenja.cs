@@ -7,33 +7,23 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zalnotec.Applications.SalesInvoices;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid.Data;
 
 using DevExpress.LookAndFeel;
 using Zalnotec.Handlers;
-using Zalnotec.Models.Collections;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
-using Zalnotec.Functions.IO;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom;
 using Zalnotec.mxControls;
-using Zalnotec.Models.Custom.Localization;
-using Zalnotec.Models.EntityQueries;
-using Zalnotec.Functions.Misc;
 using System.Linq.Expressions;
 using DevExpress.XtraTreeList.Nodes;
 using DBUpgrade;
 using Zalnotec.Settings.Global;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Functions.Version;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Localization.Validations;
-using NAPS2.Scan.Twain;
-using Zalnotec.Models.ZalnotecData.Finances;
-using Zalnotec.Models.EntityQueries.Finance;
 
 namespace Zalnotec.Applications.Catalogs.Financial
 {

@@ -8,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.LookAndFeel;
 using Zalnotec.Handlers;
 using Zalnotec.mxControls;
-using Zalnotec.Repositories.ZalnotecData;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Settings.Global;
 using Zalnotec.Models.ZalnotecData;

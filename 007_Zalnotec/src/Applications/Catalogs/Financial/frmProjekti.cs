@@ -4,7 +4,6 @@ using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
-using Zalnotec.Models.Custom.Login;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;

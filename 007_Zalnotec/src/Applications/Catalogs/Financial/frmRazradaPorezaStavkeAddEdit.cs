@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Zalnotec.Applications.Catalogs.Common;
 using Zalnotec.Handlers;
 using Zalnotec.Localization.Validations;
-using Zalnotec.Logic.SurEntities;
-using Zalnotec.Models.Custom.IzvrseniSkupoviInformacija;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
 

@@ -7,7 +7,6 @@ using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
 using System.Data.SqlClient;
-using Zalnotec.Localization.BuiltIn;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;

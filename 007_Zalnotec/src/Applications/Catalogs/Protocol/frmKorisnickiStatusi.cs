@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using Zalnotec.Enums;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
-using Zalnotec.Handlers.Global;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;

@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Applications.Widgets;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
-using Zalnotec.Localization.SecLib;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Models.SmartAddressBook;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
 using Zalnotec.mxControls;

@@ -4,17 +4,10 @@ using System.Text;
 using System.Windows.Forms;
 using Zalnotec.Localization.Validations;
 using Zalnotec.mxControls;
-using Zalnotec.mxUtils;
-using Zalnotec.Models.Custom.Protocol;
-using Zalnotec.Logic.ServiceReference;
-using Zalnotec.ServiceLib;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Models.Custom.Initializer;
-using Zalnotec.Models.Custom.ModulControl;
 using System.ComponentModel;
-using Zalnotec.Models.Custom.ParameterLib;
 using System.Linq;
 
 namespace Zalnotec.Applications.Catalogs.Protocol

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
-using Zalnotec.Models.GlobalMethods;
-using Zalnotec.Models.GlobalMethods.Global;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
 

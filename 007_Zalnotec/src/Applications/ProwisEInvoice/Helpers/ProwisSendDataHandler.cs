@@ -1,5 +1,5 @@
 using Dapper;
-using ObraRix.Ubl.Prowis.V1.Models.eRacun;
+using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -17,25 +17,19 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net.Http.Headers;
-using System.Runtime.Intrinsics.X86;
 using System.Text;
 using System.Threading.Tasks;
-using Zalnotec.Core.Schema;
 
 using Zalnotec.DB;
 using Zalnotec.DB.Connections;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.KontniPlan;
 using Zalnotec.Externals.FinaCommunicator.Enums;
-using Zalnotec.Handlers.ApiHandler;
-using Zalnotec.Helpers;
-using Zalnotec.Localization.ExceptionMessages;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Localization.Validations;
 using Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.NXWizard;
-using Zalnotec.Models.LoginObjects.Authenticate;
-using Zalnotec.Models.ZalnotecApi.ValidateMyOib;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecMaster;
 using Zalnotec.BelveRen;      // URightsControlClass

@@ -4,7 +4,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
     /// Holds T-SQL text for the per-company e-invoice and document databases; each name is the
     /// prefix, the escaped oIB, an underscore and the escaped sRedniBroj.
     /// </summary>
-    class DataScript
+    partial class DataScript
     {
         internal static string OIB = "10000000000";
 

@@ -2,9 +2,8 @@ using System;
 
 namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 {
-    class DataScript
+    partial class DataScript
     {
-        internal static string OIB;
         /// <summary>
         /// Switches to master first, since CREATE DATABASE runs against the server.
         /// </summary>
@@ -15,6 +14,24 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
             string safeOIB = OIB?.Replace("]", "]]");
             return $@"USE [master]
 			CREATE DATABASE [ZalnotecData{safeOIB}]";
+        }
+
+        /// <summary>
+        /// Runs against the data database that query2 has just created and adds its version table,
+        /// from which the updater brings the schema up to date.
+        /// </summary>
+        internal static string query(string OIB)
+        {
+            return @"USE [ZalnotecData" + EscapeName(OIB) + @"]
+
+					CREATE TABLE [dbo].[SystemVerzija](
+						[ID] [varchar](50) NOT NULL,
+						[DatabaseVersion] [int] NOT NULL
+					) ON [PRIMARY]
+
+					ALTER TABLE [dbo].[SystemVerzija] ADD  CONSTRAINT [DF_SystemVerzija_ID]  DEFAULT ('verzija') FOR [ID]
+					ALTER TABLE [dbo].[SystemVerzija] ADD  CONSTRAINT [DF_SystemVerzija_DatabaseVersion]  DEFAULT ((0)) FOR [DatabaseVersion]
+					";
         }
     }
 }
