@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.Xml;
+using ObraRix.Common.Enums;
 using Xunit;
 using Zalnotec.Handlers;
 
@@ -41,6 +44,33 @@ namespace Zalnotec.Tests
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", ChecksumHandler.CalculateStringMD5Sum("abc"));
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", ChecksumHandler.CalculateFileMD5Sum(path));
             File.Delete(path);
+        }
+
+        [Fact]
+        public void GenerateHUB3_AttachesTheSlipAsPdf()
+        {
+            var xml = new XmlDocument();
+            xml.LoadXml(@"<Invoice xmlns='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2'
+ xmlns:cac='urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2' xmlns:cbc='urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2'>
+ <cbc:ID>123-1-1</cbc:ID><cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>
+ <cac:AccountingSupplierParty><cac:Party><cac:PostalAddress><cbc:StreetName>Vukovarska 2</cbc:StreetName><cbc:CityName>Split</cbc:CityName><cbc:PostalZone>21000</cbc:PostalZone></cac:PostalAddress>
+  <cac:PartyLegalEntity><cbc:RegistrationName>Tvrtka d.o.o.</cbc:RegistrationName></cac:PartyLegalEntity></cac:Party></cac:AccountingSupplierParty>
+ <cac:AccountingCustomerParty><cac:Party><cac:PartyName><cbc:Name>Kupac d.o.o.</cbc:Name></cac:PartyName></cac:Party></cac:AccountingCustomerParty>
+ <cac:PaymentMeans><cbc:PaymentID>HR01 123-2026</cbc:PaymentID><cac:PayeeFinancialAccount><cbc:ID>HR1210010051863000160</cbc:ID></cac:PayeeFinancialAccount></cac:PaymentMeans>
+ <cac:LegalMonetaryTotal><cbc:PayableAmount currencyID='EUR'>125.50</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>");
+
+            XmlDocument result = new HUB3Handler().GenerateHUB3(xml, UblDocumentTypeEnum.INVOICE);
+
+            XmlElement root = result.DocumentElement;
+            Assert.Equal("AdditionalDocumentReference", root.ChildNodes[2].LocalName);
+            byte[] pdf = Convert.FromBase64String(root.ChildNodes[2].LastChild.FirstChild.InnerText);
+            string text = System.Text.Encoding.ASCII.GetString(pdf);
+            Assert.StartsWith("%PDF-", text);
+            Assert.Contains("(HR1210010051863000160)", text);
+            Assert.Contains("(Kupac d.o.o.)", text);
+            Assert.Contains("(21000 Split)", text);
+            Assert.Contains("(125,50)", text);
+            Assert.Null(new HUB3Handler().GenerateHUB3(xml, UblDocumentTypeEnum.CREDIT_NOTE));
         }
     }
 }
