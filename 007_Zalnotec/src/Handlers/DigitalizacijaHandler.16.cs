@@ -5,8 +5,6 @@ using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1.Models.Public.MerCustomModels;
 using MailKit.Net.Smtp;
 using MimeKit;
-using NAPS2.Scan;
-using NAPS2.Scan.Internal;
 using System;
 using System.Text;
 using System.Threading.Tasks;
@@ -23,7 +21,6 @@ using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Properties;
-using vzr = Zalnotec.Resources.ZalnotecIcons;
 
 namespace Zalnotec.Handlers
 {
@@ -225,7 +222,7 @@ namespace Zalnotec.Handlers
             {
                 // Validation runs before any client is built, so a missing company OIB or missing
                 // settings never reaches a provider constructor.
-                if (eRacunProvider == eInvoiceProvidersEnum.UNKNOWN)
+                if (eRacunProvider == eInvoiceProvidersEnum.None)
                 {
                     throw new Exception(AppStringProwisEInvoice.noPtSelected);
                 }

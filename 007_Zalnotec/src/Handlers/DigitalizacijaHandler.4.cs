@@ -1,7 +1,7 @@
 using AutoMapper;
 using DevExpress.XtraPrinting.Drawing;
-using FinaB2BSendService;
-using FinaB2GSendService;
+using FinaCommunicator.FinaB2BSendService;
+using FinaCommunicator.FinaB2GSendService;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1.Models;
@@ -25,15 +25,7 @@ using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecInvoices;
 using Zalnotec.Settings;
 using Zalnotec.Settings.Global;
-using static FinaB2BSendService.SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelope;
 
-using DokumentEnum = Zalnotec.Enums.eInvoice.DocumentEnum;
-using DokumentStatusEnum = Zalnotec.Enums.eInvoice.DocumentStatusEnum;
-using FinaDokumentTypeEnum = Zalnotec.Externals.FinaCommunicator.Enums.FinaDokumentTypeEnum;
-using FinaStatusTypeEnum = Zalnotec.Externals.FinaCommunicator.Enums.FinaStatusEnum;
-using UblDocumentTypeEnum = Zalnotec.Enums.eInvoice.UblDocumentTypeEnum;
-using UblProcessStatusEnum = Zalnotec.Enums.eInvoice.UblProcessStatusEnum;
-using UblStatusEnum = Zalnotec.Enums.eInvoice.UblStatusEnum;
 
 namespace Zalnotec.Handlers
 {

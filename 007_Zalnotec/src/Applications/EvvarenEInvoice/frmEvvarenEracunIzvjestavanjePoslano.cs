@@ -14,9 +14,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using Microsoft.EntityFrameworkCore;
-using Zalnotec.Enums.Languages;
-using Zalnotec.Helpers;
-using Zalnotec.Models.Custom.BelveRen.Enums;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.Mappings;
 using Zalnotec.Models.ZalnotecData;
@@ -26,7 +23,6 @@ using Zalnotec.Settings.Global;
 using Zalnotec.Handlers;
 using System.Xml;
 using Zalnotec.Enums.Modules;
-using Zalnotec.Version;
 using DevExpress.XtraSplashScreen;
 using Zalnotec.Splashes;
 using Zalnotec.DB.Connections;
@@ -264,13 +260,13 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
 
             if (DevExpress.XtraSplashScreen.SplashScreenManager.Default == null)
             {
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splEvvarenEracun), false, false, false, false);
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
             }
 
             try
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(
-                    splEvvarenEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
+                    splProwisEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
             }
             catch
             {
@@ -442,11 +438,11 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
     {
         if (DevExpress.XtraSplashScreen.SplashScreenManager.Default == null)
         {
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splEvvarenEracun), false, false, false, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
         }
         try
         {
-            DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splEvvarenEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
+            DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splProwisEracun.SplashScreenCommand.LoadingSentInvoicesAndRefreshingData, null);
         }
         catch { }
         // Update header status using inovice
@@ -512,10 +508,10 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
             EraSentDto header = (EraSentDto)mxgvMain.GetFocusedRow();
             if (header != null)
             {
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splEvvarenEracun), false, false, false, false);
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
                 try
                 {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splEvvarenEracun.SplashScreenCommand.Opening, null);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.Default.SendCommand(splProwisEracun.SplashScreenCommand.Opening, null);
                 }
                 catch { }
                 using (ZalnotecInvoicesContext dbInvoice = new ZalnotecInvoicesContext())
