@@ -338,9 +338,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndUpdate() => Reload();
         public void BeginSort() { }
         public void EndSort() => Reload();
+        internal bool rowEdited;
         public void CloseEditor() { }
         public bool PostEditor() => true;
-        public bool UpdateCurrentRow() => true;
+        public bool UpdateCurrentRow()
+        {
+            if (rowEdited && IsValidRowHandle(FocusedRowHandle)) RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, GetFocusedRow()));
+            rowEdited = false;
+            return true;
+        }
         public void ClearSorting() => SortInfo.Clear();
         public void ClearColumnsFilter() => ActiveFilterString = "";
         public void PopulateColumns()
@@ -393,7 +399,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g.Columns.Count == visible.Count && g.Columns.Cast<DataGridViewColumn>().Select(c => c.Tag).SequenceEqual(visible)) return;
             g.Columns.Clear();
             foreach (var c in visible)
-                g.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.GetCaption(), Name = c.Name ?? c.FieldName, Width = Math.Max(c.Width, 20), Tag = c, SortMode = DataGridViewColumnSortMode.Programmatic });
+            {
+                DataGridViewColumn column = c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
+                    : c.ColumnEdit is RepositoryItemButtonEdit ? new DataGridViewButtonColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                column.HeaderText = c.GetCaption(); column.Name = c.Name ?? c.FieldName; column.Width = Math.Max(c.Width, 20); column.Tag = c; column.SortMode = DataGridViewColumnSortMode.Programmatic;
+                g.Columns.Add(column);
+            }
             ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -601,6 +612,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             Hook();
         }
 
+        T InPlaceEditor<T>(GridControl gc) where T : BaseEdit, new()
+        {
+            var editor = gc.Controls.OfType<T>().FirstOrDefault();
+            if (editor == null) { editor = new T { Visible = false }; gc.Controls.Add(editor); }
+            return editor;
+        }
+
         void Hook()
         {
             var gc = GridControl;
@@ -612,7 +630,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var col = g.Columns[e.ColumnIndex].Tag as GridColumn;
                 if (col == null || !IsValidRowHandle(e.RowIndex)) return;
                 var value = GetRowCellValue(e.RowIndex, col);
-                e.Value = value is bool || value is Image ? value : col.DisplayFormat.GetDisplayText(value);
+                if (col.ColumnEdit is RepositoryItemCheckEdit check) e.Value = Equals(value, check.ValueChecked) || value is bool b && b;
+                else if (col.ColumnEdit is RepositoryItemButtonEdit button && button.Buttons.Count > 0 && value == null) e.Value = button.Buttons[0].Caption;
+                else e.Value = value is bool || value is Image ? value : col.DisplayFormat.GetDisplayText(value);
             };
             g.CellFormatting += (s, e) =>
             {
@@ -638,6 +658,25 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (OptionsSelection.MultiSelect && IsValidRowHandle(e.RowIndex)) { if (!selected.Remove(rows[e.RowIndex])) selected.Add(rows[e.RowIndex]); g.InvalidateRow(e.RowIndex); }
                 var loc = g.PointToClient(Control.MousePosition);
                 RowCellClick?.Invoke(this, new RowCellClickEventArgs(new DXMouseEventArgs(e.Button, e.Clicks, loc.X, loc.Y, 0), e.RowIndex, g.Columns[e.ColumnIndex].Tag as GridColumn));
+            };
+            // In-place editors: a check column toggles its value, a button column raises its item's Click; the sender is an editor inside the grid.
+            g.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || !IsValidRowHandle(e.RowIndex) || !(g.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
+                FocusedRowHandle = e.RowIndex;
+                if (col.ColumnEdit is RepositoryItemCheckEdit check && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly && !check.ReadOnly)
+                {
+                    var editor = InPlaceEditor<CheckEdit>(gc);
+                    bool on = Equals(GetRowCellValue(e.RowIndex, col), check.ValueChecked) || GetRowCellValue(e.RowIndex, col) is bool b && b;
+                    var value = on ? check.ValueUnchecked : check.ValueChecked;
+                    EditorsLists.SetValue(rows[e.RowIndex], col.FieldName, value);
+                    rowEdited = true;
+                    editor.EditValue = value;
+                    check.RaiseEditValueChanged(editor);
+                    g.InvalidateRow(e.RowIndex);
+                }
+                else if (col.ColumnEdit is RepositoryItemButtonEdit button && button.Enabled)
+                    button.RaiseClick(InPlaceEditor<ButtonEdit>(gc));
             };
             g.ColumnWidthChanged += (s, e) => { if (e.Column.Tag is GridColumn c) { c.Width = e.Column.Width; RaiseColumnWidthChanged(c); } };
             g.ColumnHeaderMouseClick += (s, e) =>
