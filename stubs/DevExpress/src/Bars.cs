@@ -33,7 +33,6 @@ namespace DevExpress.XtraBars
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
-        public LinkPersistInfo(BarItem item, bool beginGroup) : this(item) { BeginGroup = beginGroup; }
         public BarItem Item { get; }
         public bool BeginGroup { get; set; }
     }
@@ -46,9 +45,6 @@ namespace DevExpress.XtraBars
     public class BarItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
     // Each item keeps its state and updates the strip items that show it.
@@ -68,14 +64,11 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public bool VisibleInSearchMenu { get; set; } = true;
-        public object Tag { get; set; }
-        public string Hint { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; Update(); } }
         public bool Enabled { get => enabled; set { enabled = value; Update(); } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; Update(); } }
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemDoubleClick;
-        public void PerformClick() => RaiseClick(null);
         internal void RaiseClick(object linkedObject)
         {
             var e = new ItemClickEventArgs(this, new BarItemLink(this, linkedObject));
@@ -110,7 +103,6 @@ namespace DevExpress.XtraBars
     public class BarButtonItem : BarItem
     {
         public int GroupIndex { get; set; }
-        public bool Down { get; set; }
     }
 
     public class BarStaticItem : BarItem
@@ -160,13 +152,11 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; } = true;
         public bool DrawDragBorder { get; set; } = true;
         public bool UseWholeRow { get; set; }
-        public bool MultiLine { get; set; }
     }
 
     public class Bar
     {
         public Bar() { }
-        public Bar(BarManager manager, string name) { Manager = manager; BarName = name; }
         public BarManager Manager { get; set; }
         public string BarName { get; set; }
         public string Text { get; set; }
@@ -219,13 +209,10 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; }
         public BarDockControls DockControls { get; } = new BarDockControls();
         public Bar StatusBar { get; set; }
-        public Bar MainMenu { get; set; }
         public int MaxItemId { get; set; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public bool AllowShowToolbarsPopup { get; set; } = true;
-        public object Images { get; set; }
-        public ToolTipController ToolTipController { get; set; }
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
         public void SetPopupContextMenu(Control control, PopupMenuBase menu)
@@ -234,7 +221,6 @@ namespace DevExpress.XtraBars
             if (!popups.ContainsKey(control)) control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && popups.TryGetValue(control, out var m) && m != null) m.ShowPopup(Control.MousePosition); };
             popups[control] = menu;
         }
-        public PopupMenuBase GetPopupContextMenu(Control control) => control != null && popups.TryGetValue(control, out var m) ? m : null;
         public void BeginInit() { }
         public void EndInit()
         {
@@ -273,8 +259,6 @@ namespace DevExpress.XtraBars
             menu.Closed += (s, a) => { CloseUp?.Invoke(this, EventArgs.Empty); foreach (var l in LinksPersistInfo) l.Item.views.RemoveAll(v => v.Owner == menu || v.Owner == null); };
             menu.Show(screenPoint);
         }
-        public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
-        public void HidePopup() { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -283,7 +267,6 @@ namespace DevExpress.XtraBars
     {
         public PopupMenu() { }
         public PopupMenu(IContainer container) : base(container) { }
-        public PopupMenu(BarManager manager) { Manager = manager; }
     }
 
     public class BarDockControl : Controls.CustomControl
@@ -349,7 +332,6 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionControlElement : AccordionControlElementBase
     {
         public AccordionControlElement() { }
-        public AccordionControlElement(ElementStyle style) { Style = style; }
     }
 
     public class AccordionControlSeparator : AccordionControlElement { }

@@ -23,7 +23,6 @@ namespace DevExpress.Data.Filtering
     public class BinaryOperator : CriteriaOperator
     {
         public BinaryOperator(string propertyName, object value, BinaryOperatorType type) { PropertyName = propertyName; Value = value; OperatorType = type; }
-        public BinaryOperator(string propertyName, object value) : this(propertyName, value, BinaryOperatorType.Equal) { }
         public string PropertyName { get; }
         public object Value { get; }
         public BinaryOperatorType OperatorType { get; }

@@ -52,12 +52,6 @@ namespace DevExpress.XtraEditors
     public class BaseControl : Control, ISupportInitialize
     {
         public BorderStyles BorderStyle { get; set; }
-        public ToolTipController ToolTipController { get; set; }
-        public string ToolTip { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
-        public string ToolTipTitle { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -134,7 +128,6 @@ namespace DevExpress.XtraEditors
     {
         public new BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -142,7 +135,6 @@ namespace DevExpress.XtraEditors
     public class GroupControl : PanelControl
     {
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); }
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public Locations CaptionLocation { get; set; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
@@ -175,7 +167,6 @@ namespace DevExpress.XtraEditors
 
     public class FormIconOptions : ImageOptions
     {
-        public bool ShowIcon { get; set; } = true;
     }
 
     public class XtraForm : Form, ISupportInitialize
@@ -199,7 +190,6 @@ namespace DevExpress.XtraEditors
     // Message box: a plain WinForms message box; the user's answer is returned.
     public static class XtraMessageBox
     {
-        public static bool AllowHtmlText { get; set; }
         public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
@@ -246,26 +236,20 @@ namespace DevExpress.XtraEditors
     {
         readonly OpenFileDialog dialog = new OpenFileDialog();
         public bool CheckFileExists { get => dialog.CheckFileExists; set => dialog.CheckFileExists = value; }
-        public string FileName { get => dialog.FileName; set => dialog.FileName = value; }
         public string[] FileNames => dialog.FileNames;
         public string Filter { get => dialog.Filter; set => dialog.Filter = value; }
         public int FilterIndex { get => dialog.FilterIndex; set => dialog.FilterIndex = value; }
         public bool Multiselect { get => dialog.Multiselect; set => dialog.Multiselect = value; }
         public string Title { get => dialog.Title; set => dialog.Title = value; }
-        public string InitialDirectory { get => dialog.InitialDirectory; set => dialog.InitialDirectory = value; }
         public DialogResult ShowDialog() => dialog.ShowDialog();
-        public DialogResult ShowDialog(IWin32Window owner) => dialog.ShowDialog(owner);
     }
 
     public class XtraSaveFileDialog : Component
     {
         readonly SaveFileDialog dialog = new SaveFileDialog();
         public string FileName { get => dialog.FileName; set => dialog.FileName = value; }
-        public string Filter { get => dialog.Filter; set => dialog.Filter = value; }
         public string Title { get => dialog.Title; set => dialog.Title = value; }
-        public string DefaultExt { get => dialog.DefaultExt; set => dialog.DefaultExt = value; }
         public DialogResult ShowDialog() => dialog.ShowDialog();
-        public DialogResult ShowDialog(IWin32Window owner) => dialog.ShowDialog(owner);
     }
 
     public class XtraFolderBrowserDialog : Component
@@ -275,7 +259,6 @@ namespace DevExpress.XtraEditors
         public string SelectedPath { get => dialog.SelectedPath; set => dialog.SelectedPath = value; }
         public bool ShowNewFolderButton { get => dialog.ShowNewFolderButton; set => dialog.ShowNewFolderButton = value; }
         public DialogResult ShowDialog() => dialog.ShowDialog();
-        public DialogResult ShowDialog(IWin32Window owner) => dialog.ShowDialog(owner);
     }
 
     // ---- editors ----
@@ -286,7 +269,6 @@ namespace DevExpress.XtraEditors
         internal bool updating;
         public BaseEdit() { Size = new Size(100, 20); }
         public object MenuManager { get; set; }
-        public object StyleController { get; set; }
         public string ErrorText { get; set; }
         public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public RepositoryItem Properties => PropertiesCore;
@@ -312,7 +294,6 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
         internal virtual void UpdateDisplay() { }
-        public virtual void Reset() => EditValue = null;
     }
 
     // Text editors host a WinForms TextBox; what is typed becomes the EditValue.
@@ -363,8 +344,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get => inner.Text; set => EditValue = ParseText(value); }
         public override bool Focused => inner.Focused;
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
         public void SelectAll() => Box?.SelectAll();
         public void Clear() => EditValue = null;
         public new bool Focus() => inner.Focus();
@@ -402,13 +381,10 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItemTextEdit CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick;
-        public void PerformClick(EditorButton button) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
     }
 
     public class PopupBaseEdit : ButtonEdit
     {
-        public virtual void ShowPopup() { }
-        public virtual void ClosePopup() { }
     }
 
     public class DateEdit : PopupBaseEdit
@@ -439,17 +415,15 @@ namespace DevExpress.XtraEditors
             Combo.SelectedIndexChanged += (s, e) => { if (!updating) EditValue = Combo.SelectedItem; };
             UpdateDisplay();
         }
-        public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        public object SelectedItem { get => EditValue; set => EditValue = value; }
     }
 
     // Lookups: the list's rows are shown by DisplayMember; EditValue is the row's ValueMember value, as it is.
     public class LookUpEditBase : PopupBaseEdit
     {
         internal override Control CreateInner() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        ComboBox Combo => (ComboBox)inner;
+        internal ComboBox Combo => (ComboBox)inner;
         internal RepositoryItemLookUpEditBase LookUpProperties => (RepositoryItemLookUpEditBase)base.Properties;
-        IList rows = new object[0];
+        internal IList rows = new object[0];
         internal void RefreshRows()
         {
             rows = Lists.Rows(LookUpProperties.DataSource);
@@ -468,7 +442,7 @@ namespace DevExpress.XtraEditors
             base.OnCreateControl();
             Combo.SelectedIndexChanged += (s, e) => { if (!updating && Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count) EditValue = KeyOf(rows[Combo.SelectedIndex]); };
         }
-        object KeyOf(object row) => Lists.Value(row, LookUpProperties.ValueMember);
+        internal object KeyOf(object row) => Lists.Value(row, LookUpProperties.ValueMember);
         internal int IndexOfKey(object key)
         {
             if (key == null || key == DBNull.Value) return -1;
@@ -496,6 +470,21 @@ namespace DevExpress.XtraEditors
     {
         internal override RepositoryItemTextEdit CreateProperties() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+        // Each popup row is drawn with the appearance its CustomDrawCell handlers leave.
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Combo.DrawMode = DrawMode.OwnerDrawFixed;
+            Combo.DrawItem += (s, e) =>
+            {
+                if (e.Index < 0 || e.Index >= rows.Count) return;
+                var args = new LookUpCustomDrawCellArgs(KeyOf(rows[e.Index]), Properties.Columns.FirstOrDefault(c => c.Visible), new AppearanceObject());
+                Properties.RaiseCustomDrawCell(this, args);
+                e.DrawBackground();
+                var color = (e.State & DrawItemState.Selected) != 0 || args.Appearance.ForeColor.IsEmpty ? e.ForeColor : args.Appearance.ForeColor;
+                TextRenderer.DrawText(e.Graphics, Combo.Items[e.Index].ToString(), e.Font, e.Bounds, color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+            };
+        }
     }
 
     public class GridLookUpEdit : LookUpEditBase
@@ -688,8 +677,6 @@ namespace DevExpress.XtraEditors
         internal class Item { public object Row; public string Text; public override string ToString() => Text; }
         public int SelectedIndex { get => list.SelectedIndex; set => list.SelectedIndex = value; }
         public object SelectedItem => (list.SelectedItem as Item)?.Row;
-        public object SelectedValue => Lists.Value(SelectedItem, ValueMember);
-        public int ItemCount => list.Items.Count;
         public override void Refresh() { Reload(); base.Refresh(); }
     }
 
@@ -754,7 +741,6 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonImageOptions : ImageOptions
     {
         public EditorButtonImageOptions() { }
-        public EditorButtonImageOptions(Utils.Svg.SvgImage svgImage) { SvgImage = svgImage; }
     }
 
     public class EditorButton
@@ -805,7 +791,6 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : System.Collections.ObjectModel.Collection<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
-        public LookUpColumnInfo this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
     }
 
     public class LookUpCustomDrawCellArgs : EventArgs
@@ -814,7 +799,6 @@ namespace DevExpress.XtraEditors.Controls
         public object RowKey { get; }
         public LookUpColumnInfo Column { get; }
         public AppearanceObject Appearance { get; }
-        public bool Handled { get; set; }
     }
     public delegate void LookUpCustomDrawCellEventHandler(object sender, LookUpCustomDrawCellArgs e);
 

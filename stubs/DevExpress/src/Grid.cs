@@ -88,7 +88,6 @@ namespace DevExpress.XtraGrid
         public void ForceInitialize() => mainView?.Reload();
         public void ShowPrintPreview() { }
         public void ExportToXlsx(string path, XtraPrinting.XlsxExportOptionsEx options) => XtraPrinting.XlsxWriter.Write(path, options?.SheetName, (mainView as GridView)?.ExportTable());
-        public void ExportToXlsx(string path) => ExportToXlsx(path, null);
         public void BeginInit() { }
         public void EndInit() { mainView?.Reload(); }
     }
@@ -101,9 +100,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowShowHide { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
-        public bool FixedWidth { get; set; }
     }
 
     public class GridColumn
@@ -129,7 +125,6 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public int GroupIndex { get; set; } = -1;
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
         public ColumnSortOrder SortOrder { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
@@ -139,7 +134,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public Type UnboundDataType { get; set; } = typeof(void);
         public string UnboundExpression { get; set; }
-        public object Tag { get; set; }
     }
 
     public class GridColumnCollection : System.Collections.ObjectModel.Collection<GridColumn>
@@ -147,7 +141,6 @@ namespace DevExpress.XtraGrid.Columns
         readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => this[fieldName];
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn AddVisible(string fieldName) { var c = new GridColumn { FieldName = fieldName, Caption = fieldName }; Add(c); c.Visible = true; return c; }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); view.LayoutColumns(); }
@@ -200,7 +193,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public RowObjectCustomDrawEventArgs(int rowHandle, object info) { RowHandle = rowHandle; Info = info; }
         public int RowHandle { get; }
         public object Info { get; }
-        public bool Handled { get; set; }
     }
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
 
@@ -286,15 +278,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public override object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
-        public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int GetRowHandle(int dataSourceIndex) => dataSourceIndex >= 0 && dataSourceIndex < source.Count ? rows.IndexOf(source[dataSourceIndex]) : GridControl.InvalidRowHandle;
-        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? source.IndexOf(rows[rowHandle]) : -1;
         public int GetVisibleRowHandle(int rowVisibleIndex) => IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle;
         public object GetRowCellValue(int rowHandle, string fieldName) => EditorsLists.Value(GetRow(rowHandle), fieldName);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column?.DisplayFormat.GetDisplayText(GetRowCellValue(rowHandle, column)) ?? "";
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             var row = GetRow(rowHandle);
@@ -303,8 +291,6 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshRow(rowHandle);
             RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
         }
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
         public int LocateByValue(string fieldName, object value, params OperationCompleted[] completed)
         {
             for (int i = 0; i < rows.Count; i++) if (Equals(EditorsLists.Value(rows[i], fieldName), value) || (value != null && Equals(Convert.ToString(EditorsLists.Value(rows[i], fieldName)), Convert.ToString(value)) && EditorsLists.Value(rows[i], fieldName)?.GetType() == value.GetType())) return i;
@@ -329,8 +315,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get { var g = GridControl?.grid; return g != null && g.RowCount > 0 ? g.FirstDisplayedScrollingRowIndex : 0; }
             set { var g = GridControl?.grid; if (g != null && value >= 0 && value < g.RowCount) try { g.FirstDisplayedScrollingRowIndex = value; } catch (InvalidOperationException) { } }
         }
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = rows.Count - 1;
         public void RefreshData() => Reload();
         public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) GridControl?.grid.InvalidateRow(rowHandle); }
         public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
@@ -347,8 +331,6 @@ namespace DevExpress.XtraGrid.Views.Base
             rowEdited = false;
             return true;
         }
-        public void ClearSorting() => SortInfo.Clear();
-        public void ClearColumnsFilter() => ActiveFilterString = "";
         public void PopulateColumns()
         {
             Columns.Clear();
@@ -462,14 +444,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ColumnAutoWidth { get; set; } = true;
     }
 
     public class GridOptionsMenu
     {
         public bool ShowFooterItem { get; set; }
         public DefaultBoolean ShowSummaryItemMode { get; set; }
-        public bool EnableColumnMenu { get; set; } = true;
     }
 
     public class GridOptionsSelection
@@ -494,7 +474,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -546,12 +525,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void HideLoadingPanel() => LoadingPanelVisible = false;
         public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; }
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void BestFitColumns() { }
         public int GetChildRowHandle(int rowHandle, int childIndex) => GridControl.InvalidRowHandle;
         public object GetGroupRowValue(int rowHandle) => null;
         public int GetChildRowCount(int rowHandle) => 0;
-        public bool IsGroupRow(int rowHandle) => false;
         public int SelectedRowsCount => GetSelectedRows().Length;
         public int[] GetSelectedRows()
         {
@@ -559,10 +535,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return Enumerable.Range(0, rows.Count).Where(i => selected.Contains(rows[i])).ToArray();
         }
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) selected.Add(rows[rowHandle]); GridControl?.grid.Invalidate(); }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) selected.Remove(rows[rowHandle]); GridControl?.grid.Invalidate(); }
         public void ClearSelection() { selected.Clear(); GridControl?.grid.Invalidate(); }
-        public void SelectAll() { foreach (var r in rows) selected.Add(r); GridControl?.grid.Invalidate(); }
-        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
 
         public GridHitInfo CalcHitInfo(Point point)
         {
@@ -710,9 +683,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow => RowHandle >= 0 && (HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator);
         public bool InDataRow => InRow;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InGroupRow => HitTest == GridHitTest.GroupRow;
-        public bool IsValid => HitTest != GridHitTest.None;
     }
 
     public class GridGroupRowInfo
@@ -720,6 +690,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; set; }
         public string GroupText { get; set; }
         public GridView View { get; set; }
-        public int RowHandle { get; set; }
     }
 }

@@ -53,8 +53,6 @@ namespace DevExpress.Utils.Layout
         public TablePanelRowCollection Rows { get; } = new TablePanelRowCollection();
         public void SetColumn(Control control, int column) { cells[control] = new Point(column, GetRow(control)); PerformLayout(); }
         public void SetRow(Control control, int row) { cells[control] = new Point(GetColumn(control), row); PerformLayout(); }
-        public void SetColumnSpan(Control control, int span) { spans[control] = new Size(span, GetRowSpan(control)); PerformLayout(); }
-        public void SetRowSpan(Control control, int span) { spans[control] = new Size(GetColumnSpan(control), span); PerformLayout(); }
         public int GetColumn(Control control) => cells.TryGetValue(control, out var p) ? p.X : 0;
         public int GetRow(Control control) => cells.TryGetValue(control, out var p) ? p.Y : 0;
         int GetColumnSpan(Control control) => spans.TryGetValue(control, out var s) ? s.Width : 1;
@@ -105,7 +103,6 @@ namespace DevExpress.XtraLayout.Utils
 
     public struct Padding
     {
-        public Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
         public int Left { get; set; }
         public int Right { get; set; }
@@ -155,7 +152,6 @@ namespace DevExpress.XtraLayout
     public class BaseLayoutItem : Component
     {
         public string Name { get; set; }
-        public string Text { get; set; }
         public bool TextVisible { get; set; } = true;
         public Point Location { get; set; }
         public Size Size { get; set; }
@@ -230,7 +226,6 @@ namespace DevExpress.XtraTab
 
     public class PageAppearance
     {
-        public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
@@ -238,7 +233,6 @@ namespace DevExpress.XtraTab
     {
         public PageAppearance Appearance { get; } = new PageAppearance();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public bool PageVisible { get; set; } = true;
     }
 
     public class XtraTabControl : TabControl, ISupportInitialize
@@ -267,7 +261,6 @@ namespace DevExpress.XtraTabbedMdi
     {
         internal XtraMdiTabPage(Form form) { MdiChild = form; }
         public Form MdiChild { get; }
-        public string Text => MdiChild.Text;
     }
 
     public class MdiTabPageEventArgs : EventArgs
@@ -296,7 +289,6 @@ namespace DevExpress.XtraTabbedMdi
         public event MdiTabPageEventHandler PageAdded;
         public event MdiTabPageEventHandler PageRemoved;
         public event EventHandler SelectedPageChanged;
-        public XtraMdiTabPage SelectedPage => Pages.FirstOrDefault(p => p.MdiChild == parent?.ActiveMdiChild);
         public Form MdiParent
         {
             get => parent;

@@ -72,7 +72,6 @@ namespace DevExpress.DataAccess.Sql
     public class CustomSqlQuery : SqlQuery
     {
         public CustomSqlQuery() { }
-        public CustomSqlQuery(string name, string sql) { Name = name; Sql = sql; }
         public string Sql { get; set; }
     }
 
@@ -92,10 +91,8 @@ namespace DevExpress.DataAccess.Sql
         public SqlDataSource() { }
         public SqlDataSource(ConnectionParameters.MsSqlConnectionParameters parameters) { Connection.Parameters = parameters; }
         public static bool DisableCustomQueryValidation { get; set; }
-        public string Name { get; set; }
         public SqlDataConnection Connection { get; } = new SqlDataConnection();
         public SqlQueryCollection Queries { get; } = new SqlQueryCollection();
-        public ConnectionParameters.MsSqlConnectionParameters ConnectionParameters { get => Connection.Parameters; set => Connection.Parameters = value; }
     }
 }
 
@@ -139,7 +136,6 @@ namespace DevExpress.XtraReports.Parameters
     public class LookUpValue
     {
         public LookUpValue() { }
-        public LookUpValue(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
     }
@@ -185,7 +181,6 @@ namespace DevExpress.XtraReports.UI
     public class ExpressionBinding : BasicExpressionBinding
     {
         public ExpressionBinding() { }
-        public ExpressionBinding(string propertyName, string expression) : base(propertyName, expression) { EventName = "BeforePrint"; }
         public ExpressionBinding(string eventName, string propertyName, string expression) : base(propertyName, expression) { EventName = eventName; }
         public string EventName { get; set; }
     }
@@ -245,7 +240,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XRCheckBox : XRControl
     {
-        public bool Checked { get; set; }
     }
 
     public class XRBarCode : XRControl
@@ -324,7 +318,6 @@ namespace DevExpress.XtraReports.UI
         public ReportUnit ReportUnit { get; set; }
         public float SnapGridSize { get; set; }
         public string Version { get; set; }
-        public bool Landscape { get; set; }
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public PrintingSystem PrintingSystem { get; } = new PrintingSystem();
@@ -351,7 +344,6 @@ namespace DevExpress.XtraReports.UI
                     new XAttribute("Value", Convert.ToString(p.Value, CultureInfo.InvariantCulture) ?? ""), new XAttribute("Visible", p.Visible), new XAttribute("MultiValue", p.MultiValue)));
             new XDocument(root).Save(stream);
         }
-        public void SaveLayout(string fileName) => SaveLayoutToXml(fileName);
 
         public static XtraReport FromFile(string path, bool loadState)
         {
@@ -442,12 +434,9 @@ namespace DevExpress.XtraReports.UI
     {
         public ReportPrintTool(XtraReport report) { Report = report; }
         public XtraReport Report { get; }
-        public PrintingSystem PrintingSystem => Report.PrintingSystem;
         public void Print() => Report.CreateDocument();
         public void Print(string printerName) => Report.CreateDocument();
         public bool? PrintDialog() { Report.CreateDocument(); return false; }
-        public void ShowPreview() => Report.CreateDocument();
-        public void ShowPreviewDialog() => Report.CreateDocument();
         public void Dispose() { }
     }
 

@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool Enabled { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public string NullText { get; set; } = "";
@@ -41,18 +40,14 @@ namespace DevExpress.XtraEditors.Repository
         public Mask.MaskSettings MaskSettings { get; } = new Mask.MaskSettings();
         public bool UseMaskAsDisplayFormat { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
         public override void EndInit() { Owner?.ApplyReadOnly(); }
     }
-    public enum CharacterCasing { Normal, Upper, Lower }
-
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
 
     public class RepositoryItemSpinEdit : RepositoryItemTextEdit
     {
         public bool IsFloatValue { get; set; } = true;
         public decimal MaxValue { get; set; }
-        public decimal MinValue { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -102,14 +97,12 @@ namespace DevExpress.XtraEditors.Repository
             if (keyValue == null) return null;
             return Lists.Rows(dataSource).Cast<object>().FirstOrDefault(r => Equals(Lists.Value(r, valueMember), keyValue));
         }
-        public string GetDisplayText(object keyValue) => Convert.ToString(Lists.Value(GetDataSourceRowByKeyValue(keyValue), displayMember));
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
         public event LookUpCustomDrawCellEventHandler CustomDrawCell;
         internal void RaiseCustomDrawCell(object sender, LookUpCustomDrawCellArgs e) => CustomDrawCell?.Invoke(sender, e);
     }
@@ -117,7 +110,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public XtraGrid.Views.Grid.GridView PopupView { get; set; } = new XtraGrid.Views.Grid.GridView();
-        public XtraGrid.Views.Grid.GridView View => PopupView;
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -175,7 +167,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 100;
-        public bool ShowTitle { get; set; }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
@@ -200,7 +191,6 @@ namespace DevExpress.XtraEditors.Mask
     {
         public string EditMask { get; set; } = "";
         public MaskType MaskType { get; set; }
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 
     // Mask settings are kept by name.
@@ -208,7 +198,6 @@ namespace DevExpress.XtraEditors.Mask
     {
         readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
-        public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
         public void Configure<T>(Action<T> configure) where T : new()
         {
             var settings = new T();

@@ -21,8 +21,6 @@ namespace DevExpress.XtraSplashScreen
     public class WaitForm : SplashFormBase
     {
         public WaitForm() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterParent; ShowInTaskbar = false; }
-        public virtual void SetCaption(string caption) { }
-        public virtual void SetDescription(string description) { }
     }
 
     public interface IOverlaySplashScreenHandle : IDisposable
@@ -38,7 +36,6 @@ namespace DevExpress.XtraSplashScreen
         public bool FadeOut { get; set; } = true;
         public int StartupDelay { get; set; }
         public bool UseDirectX { get; set; }
-        public Color BackColor { get; set; }
         public double Opacity { get; set; } = 0.5;
     }
 
@@ -71,8 +68,6 @@ namespace DevExpress.XtraSplashScreen
         public int ClosingDelay { get; set; }
         public bool IsSplashFormVisible => form != null && !form.IsDisposed && form.Visible;
 
-        public static void ShowForm(Type type) => ShowForm(null, type, false, false, false);
-        public static void ShowForm(Form parentForm, Type type) => ShowForm(parentForm, type, false, false, false);
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) => ShowForm(parentForm, type, useFadeIn, useFadeOut, false);
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) => ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened, false);
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened, bool allowGlowEffect)
@@ -102,7 +97,6 @@ namespace DevExpress.XtraSplashScreen
             manager.Close();
         }
 
-        public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner) => new OverlayHandle(owner, null);
         public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowOptions options) => new OverlayHandle(owner, options);
         public static void CloseOverlayForm(IOverlaySplashScreenHandle handle) => handle?.Close();
 

@@ -32,7 +32,6 @@ namespace DevExpress.Utils
     public class DXMouseEventArgs : MouseEventArgs
     {
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
-        public bool Handled { get; set; }
         public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
     }
 
@@ -59,19 +58,14 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get; set; } = Control.DefaultFont;
         public FontStyle FontStyleDelta { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
@@ -81,8 +75,6 @@ namespace DevExpress.Utils
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }
-
-    public class AppearanceObjectEx : AppearanceObject { }
 
     public class StateAppearances
     {
@@ -100,7 +92,6 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
         public string ImageKey { get; set; } = "";
-        public object ImageList { get; set; }
         public XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
         public Image LargeImage { get; set; }
@@ -116,14 +107,12 @@ namespace DevExpress.Utils
 
     public class SuperToolTip
     {
-        public List<object> Items { get; } = new List<object>();
     }
 
     public class ToolTipControlInfo
     {
         public ToolTipControlInfo() { }
         public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
-        public ToolTipControlInfo(object obj, string text, string title) : this(obj, text) { Title = title; }
         public object Object { get; set; }
         public string Text { get; set; }
         public string Title { get; set; }
@@ -150,7 +139,6 @@ namespace DevExpress.Utils
         public void SetTitle(Control control, string title) { tip.ToolTipTitle = title ?? ""; }
         public void SetToolTipIconType(Control control, ToolTipIconType type) { }
         public void SetAllowHtmlText(Control control, DefaultBoolean allow) { }
-        public void SetSuperTip(Control control, SuperToolTip tip) { }
         internal ToolTipControlInfo RaiseGetActiveObjectInfo(Control control, Point p)
         {
             var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, p);
@@ -170,9 +158,7 @@ namespace DevExpress.Utils
         public SvgImageCollection(IContainer container) { container?.Add(this); }
         public Size ImageSize { get; set; }
         public void Add(string name, string uri) { images[name] = new Svg.SvgImage { Uri = uri }; }
-        public void Add(string name, Svg.SvgImage image) { images[name] = image; }
         public Svg.SvgImage this[string name] => images.TryGetValue(name, out var i) ? i : null;
-        public int Count => images.Count;
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
@@ -191,12 +177,7 @@ namespace DevExpress.Utils.Drawing
     public class GraphicsCache : IDisposable
     {
         public GraphicsCache(Graphics graphics) { Graphics = graphics; }
-        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
         public Graphics Graphics { get; }
-        public void FillRectangle(Brush brush, Rectangle r) => Graphics.FillRectangle(brush, r);
-        public void FillRectangle(Color color, Rectangle r) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, r); }
-        public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat f) => Graphics.DrawString(s, font, brush, r, f);
-        public Brush GetSolidBrush(Color color) => new SolidBrush(color);
         public void Dispose() { }
     }
 }
@@ -208,9 +189,6 @@ namespace DevExpress.Utils.Svg
     public class SvgImage
     {
         public string Uri { get; set; }
-        public static SvgImage FromFile(string path) => new SvgImage { Uri = path };
-        public static SvgImage FromStream(System.IO.Stream stream) => new SvgImage();
-        public static implicit operator SvgImage(string uri) => new SvgImage { Uri = uri };
     }
 
     public static class CommonSvgImages
@@ -230,15 +208,11 @@ namespace DevExpress.LookAndFeel
             public static Color Warning => Color.DarkOrange;
             public static Color Information => Color.RoyalBlue;
             public static Color Hyperlink => Color.Blue;
-            public static Color Question => Color.SteelBlue;
         }
         public static class FillColors
         {
             public static Color Primary => Color.RoyalBlue;
             public static Color Danger => Color.Firebrick;
-            public static Color Warning => Color.DarkOrange;
-            public static Color Success => Color.SeaGreen;
-            public static Color Question => Color.SteelBlue;
         }
     }
 
@@ -252,25 +226,18 @@ namespace DevExpress.LookAndFeel
         public static SkinStyle DevExpressDark { get; } = new SkinStyle("DevExpress Dark Style");
         public static SkinStyle HighContrast { get; } = new SkinStyle("High Contrast");
         public static SkinStyle VisualStudio2013Blue { get; } = new SkinStyle("Visual Studio 2013 Blue");
-        public static SkinStyle WXI { get; } = new SkinStyle("WXI");
     }
-
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
     // Skin names are kept; nothing is painted with them.
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "Basic";
-        public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public string ActiveSvgPaletteName { get; set; } = "";
         public event EventHandler StyleChanged;
         public void SetSkinStyle(SkinStyle style) => SetSkinStyle(style?.Name);
         public void SetSkinStyle(string skinName) { SkinName = skinName; StyleChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetSkinStyle(SkinStyle style, string palette) { ActiveSvgPaletteName = palette ?? ""; SetSkinStyle(style); }
-        public void SetSkinStyle(string skinName, string palette) { ActiveSvgPaletteName = palette ?? ""; SetSkinStyle(skinName); }
     }
 }
 
@@ -279,7 +246,6 @@ namespace DevExpress.Skins
     public class SkinColors
     {
         public Color this[string name] => name == "Control" ? SystemColors.Control : name == "ControlText" ? SystemColors.ControlText : SystemColors.Window;
-        public Color GetColor(string name) => this[name];
     }
     public class Skin
     {
@@ -288,10 +254,5 @@ namespace DevExpress.Skins
     public static class CommonSkins
     {
         public static Skin GetSkin(object lookAndFeel) => new Skin();
-    }
-    public class SkinManager
-    {
-        public static SkinManager Default { get; } = new SkinManager();
-        public static void EnableFormSkins() { }
     }
 }
