@@ -304,8 +304,6 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionElementAppearance
     {
         public AppearanceObject Default { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
 
     public class AccordionControlElementCollection : List<AccordionControlElementBase>

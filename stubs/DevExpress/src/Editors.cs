@@ -271,8 +271,6 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public string ErrorText { get; set; }
         public ErrorIconAlignment ErrorIconAlignment { get; set; }
-        public RepositoryItem Properties => PropertiesCore;
-        internal virtual RepositoryItem PropertiesCore => null;
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public virtual object EditValue
@@ -320,7 +318,6 @@ namespace DevExpress.XtraEditors
         internal virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
         internal virtual Control CreateInner() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         public new RepositoryItemTextEdit Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         TextBox Box => inner as TextBox;
         internal virtual void OnInnerTextChanged()
         {
@@ -380,7 +377,6 @@ namespace DevExpress.XtraEditors
     {
         internal override RepositoryItemTextEdit CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
-        public event ButtonPressedEventHandler ButtonClick;
     }
 
     public class PopupBaseEdit : ButtonEdit
@@ -511,7 +507,6 @@ namespace DevExpress.XtraEditors
             Controls.Add(box);
         }
         public new RepositoryItemCheckEdit Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         public event EventHandler CheckedChanged;
         public bool Checked
         {
@@ -538,7 +533,6 @@ namespace DevExpress.XtraEditors
             Controls.Add(box);
         }
         public new RepositoryItemToggleSwitch Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         public event EventHandler Toggled;
         public bool IsOn { get => EditValue is bool b && b; set => EditValue = value; }
         protected override void OnEditValueChanged()
@@ -560,7 +554,6 @@ namespace DevExpress.XtraEditors
             box.MouseClick += (s, e) => OnMouseClick(e);
         }
         public new RepositoryItemPictureEdit Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         public Utils.Svg.SvgImage SvgImage { get; set; }
         public Image Image { get => EditValue as Image; set => EditValue = value; }
         internal override void UpdateDisplay()
@@ -577,13 +570,7 @@ namespace DevExpress.XtraEditors
         readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
         public RadioGroup() { Controls.Add(panel); }
         public new RepositoryItemRadioGroup Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         public event EventHandler SelectedIndexChanged;
-        public int SelectedIndex
-        {
-            get { for (int i = 0; i < properties.Items.Count; i++) if (Equals(properties.Items[i].Value, EditValue)) return i; return -1; }
-            set => EditValue = value >= 0 && value < properties.Items.Count ? properties.Items[value].Value : null;
-        }
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
@@ -614,7 +601,6 @@ namespace DevExpress.XtraEditors
         readonly RepositoryItemProgressBar properties = new RepositoryItemProgressBar();
         public ProgressBarControl() { Controls.Add(bar); EditValue = 0; }
         public new RepositoryItemProgressBar Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         public int Position { get => EditValue == null ? 0 : Convert.ToInt32(EditValue); set => EditValue = value; }
         internal override void UpdateDisplay()
         {
@@ -629,7 +615,6 @@ namespace DevExpress.XtraEditors
         readonly RepositoryItemMarqueeProgressBar properties = new RepositoryItemMarqueeProgressBar();
         public MarqueeProgressBarControl() { Controls.Add(bar); }
         public new RepositoryItemMarqueeProgressBar Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
     }
 
     public class TrackBarControl : BaseEdit
@@ -643,7 +628,6 @@ namespace DevExpress.XtraEditors
             bar.ValueChanged += (s, e) => { if (!updating) Value = bar.Value; };
         }
         public new RepositoryItemTrackBar Properties => properties;
-        internal override RepositoryItem PropertiesCore => properties;
         public int Value { get => EditValue == null ? 0 : Convert.ToInt32(EditValue); set => EditValue = value; }
         internal override void UpdateDisplay()
         {
@@ -766,13 +750,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
-
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
-    }
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
     public class LookUpColumnInfo
     {

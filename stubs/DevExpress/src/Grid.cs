@@ -81,7 +81,12 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public object MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTips;
+        public ToolTipController ToolTipController
+        {
+            get => toolTips;
+            set { if (toolTips == null && value != null) grid.MouseMove += (s, e) => toolTips?.ShowActiveObjectInfo(grid, e.Location); toolTips = value; grid.ShowCellToolTips = value == null; }
+        }
         public void BeginUpdate() => grid.SuspendLayout();
         public void EndUpdate() { grid.ResumeLayout(); RefreshDataSource(); }
         public void RefreshDataSource() { foreach (var v in Views) v.Reload(); }
@@ -277,7 +282,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
         public override object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
-        public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
         public int GetRowHandle(int dataSourceIndex) => dataSourceIndex >= 0 && dataSourceIndex < source.Count ? rows.IndexOf(source[dataSourceIndex]) : GridControl.InvalidRowHandle;
         public int GetVisibleRowHandle(int rowVisibleIndex) => IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle;
         public object GetRowCellValue(int rowHandle, string fieldName) => EditorsLists.Value(GetRow(rowHandle), fieldName);
@@ -291,9 +295,9 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshRow(rowHandle);
             RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
         }
-        public int LocateByValue(string fieldName, object value, params OperationCompleted[] completed)
+        public int LocateByValue(string fieldName, object value)
         {
-            for (int i = 0; i < rows.Count; i++) if (Equals(EditorsLists.Value(rows[i], fieldName), value) || (value != null && Equals(Convert.ToString(EditorsLists.Value(rows[i], fieldName)), Convert.ToString(value)) && EditorsLists.Value(rows[i], fieldName)?.GetType() == value.GetType())) return i;
+            for (int i = 0; i < rows.Count; i++) if (Equals(EditorsLists.Value(rows[i], fieldName), value)) return i;
             return GridControl.InvalidRowHandle;
         }
         public int FocusedRowHandle
@@ -404,8 +408,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return new DataTableLike { Headers = cols.Select(c => c.GetCaption()).ToList(), Rows = rows.Select(r => cols.Select(c => EditorsLists.Value(r, c.FieldName)).ToList()).ToList() };
         }
     }
-
-    public delegate void OperationCompleted(object result);
 
     public class DataTableLike
     {

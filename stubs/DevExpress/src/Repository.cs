@@ -172,7 +172,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public bool Stopped { get; set; }
-        public bool ShowTitle { get; set; }
     }
 
     public class RepositoryItemTrackBar : RepositoryItem

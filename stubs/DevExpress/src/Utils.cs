@@ -76,15 +76,6 @@ namespace DevExpress.Utils
 
     public class SerializableAppearanceObject : AppearanceObject { }
 
-    public class StateAppearances
-    {
-        public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
-        public AppearanceObject Default => Normal;
-    }
-
     public class ImageOptions
     {
         public DefaultBoolean AllowGlyphSkinning { get; set; }
@@ -115,7 +106,6 @@ namespace DevExpress.Utils
         public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
         public object Object { get; set; }
         public string Text { get; set; }
-        public string Title { get; set; }
     }
 
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
@@ -139,11 +129,12 @@ namespace DevExpress.Utils
         public void SetTitle(Control control, string title) { tip.ToolTipTitle = title ?? ""; }
         public void SetToolTipIconType(Control control, ToolTipIconType type) { }
         public void SetAllowHtmlText(Control control, DefaultBoolean allow) { }
-        internal ToolTipControlInfo RaiseGetActiveObjectInfo(Control control, Point p)
+        // The control's tip is what the GetActiveObjectInfo handlers give for the point under the mouse.
+        internal void ShowActiveObjectInfo(Control control, Point p)
         {
             var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, p);
             GetActiveObjectInfo?.Invoke(this, e);
-            return e.Info;
+            if (tip.GetToolTip(control) != (e.Info?.Text ?? "")) tip.SetToolTip(control, e.Info?.Text);
         }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -233,8 +224,6 @@ namespace DevExpress.LookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "Basic";
-        public bool UseDefaultLookAndFeel { get; set; } = true;
-        public string ActiveSvgPaletteName { get; set; } = "";
         public event EventHandler StyleChanged;
         public void SetSkinStyle(SkinStyle style) => SetSkinStyle(style?.Name);
         public void SetSkinStyle(string skinName) { SkinName = skinName; StyleChanged?.Invoke(this, EventArgs.Empty); }
