@@ -310,7 +310,7 @@ namespace DevExpress.XtraEditors
             inner.KeyUp += (s, e) => OnKeyUp(e);
             inner.TextChanged += (s, e) => { if (!updating) OnInnerTextChanged(); };
             inner.Validating += (s, e) => OnValidating(e);
-            inner.Leave += (s, e) => OnLeave(e);
+            inner.Leave += (s, e) => { UpdateDisplay(); OnLeave(e); };
             inner.Enter += (s, e) => OnEnter(e);
             inner.Click += (s, e) => OnClick(e);
             Controls.Add(inner);
@@ -319,9 +319,12 @@ namespace DevExpress.XtraEditors
         internal virtual Control CreateInner() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         public new RepositoryItemTextEdit Properties => properties;
         TextBox Box => inner as TextBox;
+        bool typing;
+        // What is typed stays as typed; the value is shown formatted again when the editor is left.
         internal virtual void OnInnerTextChanged()
         {
-            EditValue = ParseText(inner.Text);
+            typing = true;
+            try { EditValue = ParseText(inner.Text); } finally { typing = false; }
             base.OnTextChanged(EventArgs.Empty);
         }
         internal virtual object ParseText(string text) => text;
@@ -333,7 +336,7 @@ namespace DevExpress.XtraEditors
         internal override void UpdateDisplay()
         {
             var text = FormatValue(EditValue);
-            if (inner.Text == text) return;
+            if (typing || inner.Text == text) return;
             updating = true;
             try { inner.Text = text; } finally { updating = false; }
             base.OnTextChanged(EventArgs.Empty);
