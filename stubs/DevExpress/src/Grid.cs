@@ -367,7 +367,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
                 LayoutColumns();
                 grid.grid.RowCount = 0;
-                grid.grid.RowCount = rows.Count;
+                if (grid.grid.ColumnCount > 0) grid.grid.RowCount = rows.Count;
                 grid.grid.Invalidate();
             }
             focused = GridControl.InvalidRowHandle;
@@ -391,6 +391,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 column.HeaderText = c.GetCaption(); column.Name = c.Name ?? c.FieldName; column.Width = Math.Max(c.Width, 20); column.Tag = c; column.SortMode = DataGridViewColumnSortMode.Programmatic;
                 g.Columns.Add(column);
             }
+            if (g.ColumnCount > 0 && g.RowCount != rows.Count) g.RowCount = rows.Count;
             ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
         }
 
