@@ -321,5 +321,35 @@ namespace Zalnotec.Extensions
         }
 
         #endregion Enum
+
+        #region HttpClient
+
+        /// <summary>
+        /// Downloads requestUri into destination and reports the share downloaded so far, 0 to
+        /// 100, when the server tells the length.
+        /// </summary>
+        public static async System.Threading.Tasks.Task DownloadDataAsync(this System.Net.Http.HttpClient client, string requestUri, Stream destination, IProgress<float> progress = null)
+        {
+            using (var response = await client.GetAsync(requestUri, System.Net.Http.HttpCompletionOption.ResponseHeadersRead))
+            {
+                response.EnsureSuccessStatusCode();
+                long? contentLength = response.Content.Headers.ContentLength;
+                using (var download = await response.Content.ReadAsStreamAsync())
+                {
+                    var buffer = new byte[81920];
+                    long totalRead = 0;
+                    int read;
+                    while ((read = await download.ReadAsync(buffer, 0, buffer.Length)) > 0)
+                    {
+                        await destination.WriteAsync(buffer, 0, read);
+                        totalRead += read;
+                        if (progress != null && contentLength > 0)
+                            progress.Report((float)totalRead * 100 / contentLength.Value);
+                    }
+                }
+            }
+        }
+
+        #endregion HttpClient
     }
 }

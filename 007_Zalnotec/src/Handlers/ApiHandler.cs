@@ -106,7 +106,7 @@ namespace Zalnotec.Handlers
         /// </summary>
         public class LegacyKataloziApi
         {
-            public LegacyKataloziApi(int timeoutSeconds)
+            public LegacyKataloziApi(int timeoutSeconds = 0)
             {
                 // Basic credentials are "username:password", UTF-8 encoded and then Base64
                 // encoded. A colon inside the username would move the split point when the server
