@@ -456,7 +456,7 @@ namespace Zalnotec.MainForms
                     {
                         switch (licencedModule)
                         {
-                            case LicenceCodeEnum.FakturiranjeKatalozi:
+                            case LicenceCodeEnum.KataloziMaticniPodaci:
                                 return GlobalSettings.currentLicence.standardLicence.modules.katalozi.items;
                             case LicenceCodeEnum.Izvjestaji:
                                 return GlobalSettings.currentLicence.standardLicence.modules.izvjestaji.items;
@@ -478,7 +478,7 @@ namespace Zalnotec.MainForms
                     {
                         switch (licencedModule)
                         {
-                            case LicenceCodeEnum.FakturiranjeKatalozi:
+                            case LicenceCodeEnum.KataloziMaticniPodaci:
                                 return GlobalSettings.currentLicence.accountingLicence.modules.katalozi.items;
                             case LicenceCodeEnum.Izvjestaji:
                                 return GlobalSettings.currentLicence.accountingLicence.modules.izvjestaji.items;

@@ -37,7 +37,7 @@ namespace Zalnotec.MainForms
 
             foreach (var utem in modules.katalozi.items)
             {
-                if (utem.code == LicenceCodeEnum.KataloziMaticni)
+                if (utem.code == LicenceCodeEnum.KataloziMaticniPodaci)
                 {
                     aceKatalogMaticni.VisibleInFooter = aceKatalogMaticni.Visible = utem.isEnabled;
                 }

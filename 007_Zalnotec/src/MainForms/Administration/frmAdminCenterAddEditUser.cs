@@ -242,11 +242,11 @@ namespace Zalnotec.MainForms.Administration
                         // If the signed-in user edits their own account, the session copy is
                         // swapped for the saved entity so the new name and flags take effect right
                         // away.
-                        if (Settings.Global.GlobalSettings.currentUser != null)
+                        if (Zalnotec.Settings.Global.GlobalSettings.currentUser != null)
                         {
-                            if (mKorisnik.Id == Settings.Global.GlobalSettings.currentUser.Id)
+                            if (mKorisnik.Id == Zalnotec.Settings.Global.GlobalSettings.currentUser.Id)
                             {
-                                Settings.Global.GlobalSettings.currentUser = mKorisnik;
+                                Zalnotec.Settings.Global.GlobalSettings.currentUser = mKorisnik;
                             }
                         }
 

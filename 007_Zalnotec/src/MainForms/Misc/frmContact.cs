@@ -22,14 +22,14 @@ namespace Zalnotec.MainForms.Misc
             InitializeComponent();
 
             // Default popuna
-            if (Settings.Global.GlobalSettings.currentUser != null)
+            if (Zalnotec.Settings.Global.GlobalSettings.currentUser != null)
             {
-                mxtbFullName.Text = Settings.Global.GlobalSettings.currentUser.fullName;
-                mxtbEmail.Text = Settings.Global.GlobalSettings.currentUser.Email;
+                mxtbFullName.Text = Zalnotec.Settings.Global.GlobalSettings.currentUser.fullName;
+                mxtbEmail.Text = Zalnotec.Settings.Global.GlobalSettings.currentUser.Email;
             }
             // The subject gets a second-resolution timestamp, e.g. "2024-03-05 14:07:09", so
             // repeated queries from the same app carry distinct titles.
-            mxtbTitle.Text = "[" + Localization.AppStringGlobal.query + "] - " + Settings.Global.GlobalSettings.AppName + ": " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            mxtbTitle.Text = "[" + Localization.AppStringGlobal.query + "] - " + Zalnotec.Settings.Global.GlobalSettings.AppName + ": " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         /// <summary>
@@ -128,8 +128,8 @@ namespace Zalnotec.MainForms.Misc
                 // path; a read failure drops into the catch.
                 Models.Custom.Metastats.InAppCommunicator data = new()
                 {
-                    AppId = Convert.ToInt32(Settings.Global.GlobalSettings.LegacyNorriNexCode),
-                    CompanyName = Settings.Global.GlobalSettings.currentCompany != null ? Settings.Global.GlobalSettings.currentCompany.Naziv : string.Empty,
+                    AppId = Convert.ToInt32(Zalnotec.Settings.Global.GlobalSettings.LegacyNorriNexCode),
+                    CompanyName = Zalnotec.Settings.Global.GlobalSettings.currentCompany != null ? Zalnotec.Settings.Global.GlobalSettings.currentCompany.Naziv : string.Empty,
                     UserName = mxtbFullName.Text.Trim(),
                     ContactTel = mxtbPhone.Text.Trim(),
                     ContactMail = mxtbEmail.Text.Trim(),

@@ -22,14 +22,14 @@ namespace Zalnotec.MainForms.Misc
             mxlblWrongCredidentials.Visible = false;
             // Both fields are compared exactly, case-sensitive and untrimmed, against the
             // configured values.
-            if (mxtbUsername.Text != Settings.Global.GlobalSettings.superadminLoginUsername || mxtbPassword.Text != Settings.Global.GlobalSettings.superadminLoginPassword)
+            if (mxtbUsername.Text != Zalnotec.Settings.Global.GlobalSettings.superadminLoginUsername || mxtbPassword.Text != Zalnotec.Settings.Global.GlobalSettings.superadminLoginPassword)
             {
                 mxlblWrongCredidentials.Visible = true;
                 return;
             }
             // The flag is global and stays set after this form closes; cancelling leaves it
             // unchanged.
-            Settings.Global.GlobalSettings.SUPERADMIN = true;
+            Zalnotec.Settings.Global.GlobalSettings.SUPERADMIN = true;
             Close();
         }
         #endregion
