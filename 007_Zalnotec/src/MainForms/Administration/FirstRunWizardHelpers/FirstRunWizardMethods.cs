@@ -26,6 +26,7 @@ using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.KontniPlan;
 using Zalnotec.Externals.FinaCommunicator.Enums;
 using static Zalnotec.Handlers.ApiHandler;
+using Zalnotec.Helpers;
 using Zalnotec.Localization.Validations;
 using Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts;
 using Zalnotec.Models.Custom;
