@@ -309,7 +309,7 @@ namespace Zalnotec.Handlers
                                         LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, new Exception(finaResponse.B2BChangeB2BIncomingInvoiceStatusAckMsg.Error.ErrorMessage), "FINA B2B (EID: " + ptIdentifier + ") - ChangeReceivedDocumentStatusInAccessPointEnvironment");
                                         return false;
                                     }
-                                    else if (finaResponse.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck != null && finaResponse.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck.AckStatus == FinaB2BReceiveService.AcknowledgementStatusCode.PRIMLJEN)
+                                    else if (finaResponse.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck != null && finaResponse.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck.AckStatus == FinaB2BReceiveService.AckStatusType.ACCEPTED)
                                     {
                                         return true;
                                     }
@@ -325,7 +325,7 @@ namespace Zalnotec.Handlers
                                         LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, new Exception(finaResponse.B2GChangeB2GIncomingInvoiceStatusAckMsg.Error.ErrorMessage), "FINA B2G (EID: " + ptIdentifier + ") - ChangeReceivedDocumentStatusInAccessPointEnvironment");
                                         return false;
                                     }
-                                    else if (finaResponse.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck != null && finaResponse.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck.AckStatus == FinaB2BReceiveService.AcknowledgementStatusCode.PRIMLJEN)
+                                    else if (finaResponse.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck != null && finaResponse.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck.AckStatus == FinaB2GReceiveService.AckStatusType.ACCEPTED)
                                     {
                                         return true;
                                     }
