@@ -1678,7 +1678,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: null,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenLiquidationProcess",
+                        key: "EInvoiceProwisLiquidationProcess",
                         value: eInvoiceLiquidationTypeEnum.Simple.ToString(),
                         dataType: "enum",
                         opis: "Zadani tip likvidacije ulaznih eRačuna.");
@@ -1686,7 +1686,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: null,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenUseInternalUblValidator",
+                        key: "EInvoiceProwisUseInternalUblValidator",
                         value: "true",
                         dataType: "bool",
                         opis: "Koristi li se interni validator UBL eračuna?");
@@ -1694,7 +1694,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: null,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenUseAmsCheckBeforeSend",
+                        key: "EInvoiceProwisUseAmsCheckBeforeSend",
                         value: "true",
                         dataType: "bool",
                         opis: "Radi li se provjera primatelja eRačuna u AMS registru prije slanja eRačuna?");
@@ -1702,7 +1702,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: null,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenReportIncomingDocumentReceiveSuccess",
+                        key: "EInvoiceProwisReportIncomingDocumentReceiveSuccess",
                         value: "true",
                         dataType: "bool",
                         opis: "Kada primimo ulazni eRačun. ažurira li se status eRačuna u sustavu pristupne točke u RECEIVED?");
@@ -1710,7 +1710,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: null,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenReportIncomingDocumentAcceptedWhenLiquidates",
+                        key: "EInvoiceProwisReportIncomingDocumentAcceptedWhenLiquidates",
                         value: "true",
                         dataType: "bool",
                         opis: "Kada likvidiramo ulazni račun, ažurira li se status eRačuna u sustavu pristupne točke u ACCEPTED?");
@@ -1718,7 +1718,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: null,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenAllowImportIntoOldProtocolWithoutLiquidation",
+                        key: "EInvoiceProwisAllowImportIntoOldProtocolWithoutLiquidation",
                         value: "false",
                         dataType: "bool",
                         opis: "Dozvoli uvoz eRačuna u Protokol bez likvidacije?");
@@ -1729,7 +1729,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: userId,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenRefreshOutboxStatusDaysFromToday",
+                        key: "EInvoiceProwisRefreshOutboxStatusDaysFromToday",
                         value: "45",
                         dataType: "int",
                         opis: "Koliko dana unaprijed i unazad od danas se osvježavaju status i fiskalne poruke poslanih računa.");
@@ -1737,7 +1737,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: userId,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenRefreshInboxStatusDaysFromToday",
+                        key: "EInvoiceProwisRefreshInboxStatusDaysFromToday",
                         value: "45",
                         dataType: "int",
                         opis: "Koliko dana unaprijed i unazad od danas se osvježavaju status i fiskalne poruke primljenih računa.");
@@ -1745,7 +1745,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: userId,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenAllowUserToAddRemoveAttachmentsOnOutgoingInvoice",
+                        key: "EInvoiceProwisAllowUserToAddRemoveAttachmentsOnOutgoingInvoice",
                         value: "false",
                         dataType: "bool",
                         opis: "Dozvoli korisniku dodavanje i uklanjanje privitaka na eRačunu u formi za slanje eRačuna.");
@@ -1754,7 +1754,7 @@ namespace Zalnotec.Helpers
                         db: db,
                         userId: userId,
                         appCode: ModuleEnum.PROWIS_ERACUN,
-                        key: "EInvoiceEvvarenAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice",
+                        key: "EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice",
                         value: "false",
                         dataType: "bool",
                         opis: "Dozvoli korisniku unos organizacijske jedinice, mjesta troška i sličnih podataka prilikom likvidacije eRačuna.");
@@ -1786,7 +1786,7 @@ namespace Zalnotec.Helpers
         }
 
 
-        internal bool LoadSolutionSettingsIntoGlobalSettings(string? userId)
+        internal bool LoadSolutionSettingsIntoGlobalSettings(string? userId = null)
         {
             try
             {
@@ -1799,48 +1799,48 @@ namespace Zalnotec.Helpers
                         {
                             if (s.KorisnikId == null)
                             {
-                                if(s.PostavkaKey == "EInvoiceEvvarenLiquidationProcess")
+                                if(s.PostavkaKey == "EInvoiceProwisLiquidationProcess")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenLiquidationProcess = (eInvoiceLiquidationTypeEnum)Enum.Parse(typeof(eInvoiceLiquidationTypeEnum), s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisLiquidationProcess = (eInvoiceLiquidationTypeEnum)Enum.Parse(typeof(eInvoiceLiquidationTypeEnum), s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenUseInternalUblValidator")
+                                else if (s.PostavkaKey == "EInvoiceProwisUseInternalUblValidator")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenUseInternalUblValidator = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisUseInternalUblValidator = Boolean.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenUseAmsCheckBeforeSend")
+                                else if (s.PostavkaKey == "EInvoiceProwisUseAmsCheckBeforeSend")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenUseAmsCheckBeforeSend = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisUseAmsCheckBeforeSend = Boolean.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenReportIncomingDocumentReceiveSuccess")
+                                else if (s.PostavkaKey == "EInvoiceProwisReportIncomingDocumentReceiveSuccess")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenReportIncomingDocumentReceiveSuccess = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisReportIncomingDocumentReceiveSuccess = Boolean.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenReportIncomingDocumentAcceptedWhenLiquidates")
+                                else if (s.PostavkaKey == "EInvoiceProwisReportIncomingDocumentAcceptedWhenLiquidates")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenReportIncomingDocumentAcceptedWhenLiquidates = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisReportIncomingDocumentAcceptedWhenLiquidates = Boolean.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenAllowImportIntoOldProtocolWithoutLiquidation")
+                                else if (s.PostavkaKey == "EInvoiceProwisAllowImportIntoOldProtocolWithoutLiquidation")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenAllowImportIntoOldProtocolWithoutLiquidation = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisAllowImportIntoOldProtocolWithoutLiquidation = Boolean.Parse(s.PostavkaValue);
                                 }
 
                             } else
                             {
-                                if (s.PostavkaKey == "EInvoiceEvvarenRefreshOutboxStatusDaysFromToday")
+                                if (s.PostavkaKey == "EInvoiceProwisRefreshOutboxStatusDaysFromToday")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenRefreshOutboxStatusDaysFromToday = Int32.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisRefreshOutboxStatusDaysFromToday = Int32.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenRefreshInboxStatusDaysFromToday")
+                                else if (s.PostavkaKey == "EInvoiceProwisRefreshInboxStatusDaysFromToday")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenRefreshInboxStatusDaysFromToday = Int32.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisRefreshInboxStatusDaysFromToday = Int32.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenAllowUserToAddRemoveAttachmentsOnOutgoingInvoice")
+                                else if (s.PostavkaKey == "EInvoiceProwisAllowUserToAddRemoveAttachmentsOnOutgoingInvoice")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenAllowUserToAddRemoveAttachmentsOnOutgoingInvoice = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisAllowUserToAddRemoveAttachmentsOnOutgoingInvoice = Boolean.Parse(s.PostavkaValue);
                                 }
-                                else if (s.PostavkaKey == "EInvoiceEvvarenAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice")
+                                else if (s.PostavkaKey == "EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice")
                                 {
-                                    GlobalSettings.EInvoiceEvvarenAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice = Boolean.Parse(s.PostavkaValue);
+                                    GlobalSettings.EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice = Boolean.Parse(s.PostavkaValue);
                                 }
                             }
                         }
@@ -1857,7 +1857,7 @@ namespace Zalnotec.Helpers
             }
         }
 
-        internal bool SaveSolutionSettingChange(Dictionary<string, object> changedSettings, string userId)
+        internal bool SaveSolutionSettingChange(Dictionary<string, object> changedSettings, string userId = null)
         {
             try
             {

@@ -131,28 +131,16 @@ namespace Zalnotec.Settings.Global
         public static string externalFinaDemoServiceCertPath { get; } = Path.Combine(externalFinaDemoServiceCertFolder, externalFinaDemoServiceCertName);
         public static string externalFinaProdServiceCertPath { get; } = Path.Combine(externalFinaProdServiceCertFolder, externalFinaProdServiceCertName);
 
-        // E-invoice (Prowis) settings
-        public static int EInvoiceProwisRefreshInboxStatusDaysFromToday { get; } = 30;
-        public static int EInvoiceProwisRefreshOutboxStatusDaysFromToday { get; } = 30;
-        public static bool EInvoiceProwisUseAmsCheckBeforeSend { get; } = true;
-        public static bool EInvoiceProwisUseInternalUblValidator { get; } = true;
-        public static eInvoiceLiquidationTypeEnum EInvoiceProwisLiquidationProcess { get; } = eInvoiceLiquidationTypeEnum.Simple;
-        public static bool EInvoiceProwisReportIncomingDocumentReceiveSuccess { get; } = true;
-        public static bool EInvoiceProwisReportIncomingDocumentAcceptedWhenLiquidates { get; } = true;
-        public static bool EInvoiceProwisAllowImportIntoOldProtocolWithoutLiquidation { get; } = false;
-        public static bool EInvoiceProwisAllowUserToAddRemoveAttachmentsOnOutgoingInvoice { get; } = true;
-        public static bool EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice { get; } = true;
-
-        // E-invoice (Evvaren) settings, written from the e-invoice settings form
-        public static int EInvoiceEvvarenRefreshInboxStatusDaysFromToday { get; set; } = 30;
-        public static int EInvoiceEvvarenRefreshOutboxStatusDaysFromToday { get; set; } = 30;
-        public static eInvoiceLiquidationTypeEnum EInvoiceEvvarenLiquidationProcess { get; set; } = eInvoiceLiquidationTypeEnum.Simple;
-        public static bool EInvoiceEvvarenUseInternalUblValidator { get; set; }
-        public static bool EInvoiceEvvarenUseAmsCheckBeforeSend { get; set; }
-        public static bool EInvoiceEvvarenReportIncomingDocumentReceiveSuccess { get; set; }
-        public static bool EInvoiceEvvarenReportIncomingDocumentAcceptedWhenLiquidates { get; set; }
-        public static bool EInvoiceEvvarenAllowImportIntoOldProtocolWithoutLiquidation { get; set; }
-        public static bool EInvoiceEvvarenAllowUserToAddRemoveAttachmentsOnOutgoingInvoice { get; set; }
-        public static bool EInvoiceEvvarenAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice { get; set; }
+        // E-invoice (Prowis) settings, loaded from the database by GlobalHelper.LoadSolutionSettingsIntoGlobalSettings
+        public static int EInvoiceProwisRefreshInboxStatusDaysFromToday { get; set; } = 45;
+        public static int EInvoiceProwisRefreshOutboxStatusDaysFromToday { get; set; } = 45;
+        public static bool EInvoiceProwisUseAmsCheckBeforeSend { get; set; } = true;
+        public static bool EInvoiceProwisUseInternalUblValidator { get; set; } = true;
+        public static eInvoiceLiquidationTypeEnum EInvoiceProwisLiquidationProcess { get; set; } = eInvoiceLiquidationTypeEnum.Simple;
+        public static bool EInvoiceProwisReportIncomingDocumentReceiveSuccess { get; set; } = true;
+        public static bool EInvoiceProwisReportIncomingDocumentAcceptedWhenLiquidates { get; set; } = true;
+        public static bool EInvoiceProwisAllowImportIntoOldProtocolWithoutLiquidation { get; set; } = false;
+        public static bool EInvoiceProwisAllowUserToAddRemoveAttachmentsOnOutgoingInvoice { get; set; } = false;
+        public static bool EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice { get; set; } = false;
     }
 }
