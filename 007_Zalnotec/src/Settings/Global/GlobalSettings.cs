@@ -9,6 +9,7 @@ using Zalnotec.Models.Custom.Session;
 using Zalnotec.Models.Custom.Upgrades;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Models.ZalnotecMaster;
+using Zalnotec.REST.HNBExchangeRates.V3;
 
 namespace Zalnotec.Settings.Global
 {
@@ -120,7 +121,7 @@ namespace Zalnotec.Settings.Global
         public static int maxFileSizeForDocumentUploadInMegabytes { get; } = 20;
         public static double warningSqlExpressDatabaseSizeLimitInMegabytes { get; } = 9000;
         public static string mainReportprefixInSubreportsCluster { get; } = "MAIN";
-        public static string hnbApiCode { get; } = "HNB";
+        public static string hnbApiCode => HNBApiRoutes.HNBInternaSifraBanke;
 
         // E-invoice databases and FINA certificates
         public static int EInvoiceAndDocumentsDatabaseCounterPadding { get; } = 3;
