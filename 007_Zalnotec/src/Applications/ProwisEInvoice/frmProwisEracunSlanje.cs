@@ -1661,7 +1661,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             FROM eRacun_Prilozi
                                             WHERE SkladisteOznaka = @ppsskl AND DokumentOznaka = @ppsvrk AND DokumentBroj = @ppkbrd AND DokumentGodina = @god";
 
-                        var results = (await connection.QueryAsync<Models.Custom.Prowis.ProwisERacunPrilozi>(query, new
+                        var results = (await connection.QueryAsync<RacunZaSlanjePrilog>(query, new
                         {
                             ppsskl = currentRow.SkladisteOznaka,
                             ppsvrk = currentRow.DokumentOznaka,
