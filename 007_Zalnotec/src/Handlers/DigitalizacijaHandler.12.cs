@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using FinaB2BReceiveService;
+using FinaCommunicator.FinaB2BReceiveService;
 using ObraRix.Common.Enums;
 using ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje;
 using ObraRix.Providers.Common;
@@ -416,7 +416,7 @@ namespace Zalnotec.Handlers
                         {
                             // A successful acknowledgement code alone is not enough. The Error
                             // field must also be null before the rejection counts as accepted.
-                            if (odgovor.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)AckStatusCodeEnum.AckStatusCode_Successfull)
+                            if (odgovor.B2BChangeB2BIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (odgovor.B2BChangeB2BIncomingInvoiceStatusAckMsg.Error == null)
                                 {
@@ -450,7 +450,7 @@ namespace Zalnotec.Handlers
                         }
                         else
                         {
-                            if (odgovor.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)AckStatusCodeEnum.AckStatusCode_Successfull)
+                            if (odgovor.B2GChangeB2GIncomingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (odgovor.B2GChangeB2GIncomingInvoiceStatusAckMsg.Error == null)
                                 {

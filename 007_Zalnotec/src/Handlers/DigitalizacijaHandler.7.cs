@@ -1,6 +1,6 @@
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
-using FinaB2BReceiveService;
+using FinaCommunicator.FinaB2BReceiveService;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1;
@@ -48,7 +48,7 @@ namespace Zalnotec.Handlers
 
                 // The mapper is built for each call and is used only to project the query into
                 // DTOs.
-                var mapperConfig = new MapperConfiguration(cfg => cfg.AddProfile<EraReceivedProfile>(), NullLoggerFactory.Instance);
+                var mapperConfig = new MapperConfiguration(cfg => cfg.AddProfile<EraReceivedProfile>());
                 var mapper = mapperConfig.CreateMapper();
 
                 using (var dbInvoice = new ZalnotecInvoicesContext())
