@@ -1,4 +1,4 @@
-// Stand-in for the newer EF Core API: LogTo, UseLazyLoadingProxies and the named HasDefaultValue that EF Core 3.1 lacks.
+// Stand-in for the newer EF Core API: LogTo, UseLazyLoadingProxies (see LazyLoadingProxies.cs) and the named HasDefaultValue that EF Core 3.1 lacks.
 using System;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.Extensions.Logging;
@@ -15,8 +15,12 @@ namespace Microsoft.EntityFrameworkCore
             return optionsBuilder.UseLoggerFactory(loggerFactory);
         }
 
-        /// <summary>The proxies package is not there for EF Core 3.1: navigations load only where the query includes them.</summary>
-        public static DbContextOptionsBuilder UseLazyLoadingProxies(this DbContextOptionsBuilder optionsBuilder) => optionsBuilder;
+        /// <summary>Entities with navigations are created as proxies whose navigations load on first read.</summary>
+        public static DbContextOptionsBuilder UseLazyLoadingProxies(this DbContextOptionsBuilder optionsBuilder)
+        {
+            ((Infrastructure.IDbContextOptionsBuilderInfrastructure)optionsBuilder).AddOrUpdateExtension(new LazyLoadingProxiesExtension());
+            return optionsBuilder;
+        }
 
         /// <summary>EF Core 3.1 cannot name the default constraint: the value is set, the name kept as an annotation.</summary>
         public static PropertyBuilder<TProperty> HasDefaultValue<TProperty>(this PropertyBuilder<TProperty> propertyBuilder, object value, string defaultConstraintName)
