@@ -585,7 +585,7 @@ namespace Zalnotec.myControls {
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // This uses the WPF clipboard class from a WinForms handler, and any failure,
                     // including an empty UID, is swallowed by the catch.
-                    System.Windows.Clipboard.SetText(_mxGridControl.mxUID);
+                    System.Windows.Forms.Clipboard.SetText(_mxGridControl.mxUID);
                 }
             } catch { }
         }

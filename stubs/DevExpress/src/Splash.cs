@@ -62,6 +62,7 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreenManager() { }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { parent = parentForm; formType = splashFormType; }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
+        public SplashScreenManager(UserControl parentControl, Type splashFormType, bool useFadeIn, bool useFadeOut, Type parentType) : this((Form)null, splashFormType, useFadeIn, useFadeOut) { }
 
         // The manager of the splash shown now; null when none is open.
         public static SplashScreenManager Default { get; private set; }
