@@ -169,7 +169,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             short? selectedValue = mxlueDrzavaRada.EditValue == null ? null : Convert.ToInt16(mxlueDrzavaRada.EditValue);
             int? drzavaId = selectedValue == null ? null : (int?)selectedValue.Value;
 
-            await HandleMjestoByDrzava(LueMjesto.Rad, drzavaId);
+            await HandleMjestoByDrzava(LueMjesto.MJESTO_RADA, drzavaId);
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             short? selectedValue = mxlueDrzavaStanovanja.EditValue == null ? null : Convert.ToInt16(mxlueDrzavaStanovanja.EditValue);
             int? drzavaId = selectedValue == null ? null : (int?)selectedValue.Value;
 
-            await HandleMjestoByDrzava(LueMjesto.Stanovanja, drzavaId);
+            await HandleMjestoByDrzava(LueMjesto.MJESTO_STANOVANJA, drzavaId);
         }
 
         #endregion [ValueChanged]

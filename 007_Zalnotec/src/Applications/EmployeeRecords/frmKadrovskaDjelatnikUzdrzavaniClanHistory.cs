@@ -38,7 +38,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         public event EventHandler<int> DataSelectedRefreshUzdrzavaniClan;
 
-        public frmKadrovskaDjelatnikUzdrzavaniClanHistory(KadDjelatnikUzdrzavaniClan uzdrzavaniClan, bool isSelectionModeEnabled, bool isMdiChild)
+        public frmKadrovskaDjelatnikUzdrzavaniClanHistory(KadDjelatnikUzdrzavaniClan uzdrzavaniClan, bool isSelectionModeEnabled, bool isMdiChild = false)
         {
             userRights = new UserRights();
             InitializeComponent();

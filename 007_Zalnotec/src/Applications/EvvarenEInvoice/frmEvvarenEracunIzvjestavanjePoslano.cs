@@ -53,7 +53,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
 
         // The default range runs from the outbox refresh window before today up to today. For
         // example, with a value of 30 on 31 March, the range is 1 March to 31 March.
-        mxdtpFrom.EditValue = DateTime.Now.Date.AddDays(GlobalSettings.EInvoiceEvvarenRefreshOutboxStatusDaysFromToday * -1);
+        mxdtpFrom.EditValue = DateTime.Now.Date.AddDays(GlobalSettings.EInvoiceProwisRefreshOutboxStatusDaysFromToday * -1);
         mxdtpTo.EditValue = DateTime.Now.Date;
 
         if (!isMdiChild)
@@ -78,7 +78,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         var config = new MapperConfiguration(cfg =>
         {
             cfg.AddProfile<EraSentProfile>();
-        }, Microsoft.Extensions.Logging.Abstractions.NullLoggerFactory.Instance);
+        });
 
         _mapper = config.CreateMapper();
     }
@@ -310,7 +310,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                     {
                         // This uses the inbox setting, while the constructor's default range uses
                         // the outbox setting.
-                        dateTo = dateFrom.AddDays(GlobalSettings.EInvoiceEvvarenRefreshInboxStatusDaysFromToday).AddHours(23).AddMinutes(59).AddSeconds(59);
+                        dateTo = dateFrom.AddDays(GlobalSettings.EInvoiceProwisRefreshInboxStatusDaysFromToday).AddHours(23).AddMinutes(59).AddSeconds(59);
                         mxdtpTo.EditValue = dateTo;
                     }
                 }
@@ -325,7 +325,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                         mxdtpTo.EditValue = dateTo;
                         if (dateFrom >= dateTo)
                         {
-                            dateFrom = dateFrom.AddDays(GlobalSettings.EInvoiceEvvarenRefreshInboxStatusDaysFromToday * -1);
+                            dateFrom = dateFrom.AddDays(GlobalSettings.EInvoiceProwisRefreshInboxStatusDaysFromToday * -1);
                             mxdtpFrom.EditValue = dateFrom;
                         }
                     }

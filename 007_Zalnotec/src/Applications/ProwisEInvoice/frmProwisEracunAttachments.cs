@@ -24,7 +24,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
         private readonly string additionalBase64Visualization;
         private readonly string additionalBase64VisualizationExtension;
 
-        public frmProwisEracunAttachments(XmlDocument xml, UblDocumentTypeEnum ublDocumentType, string additionalBase64Visualization, string additionalBase64VisualizationExtension)
+        public frmProwisEracunAttachments(XmlDocument xml, UblDocumentTypeEnum ublDocumentType, string additionalBase64Visualization = null, string additionalBase64VisualizationExtension = null)
         {
             InitializeComponent();
 

@@ -36,7 +36,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     new RadioGroupItem("P6", "P6: datum izvoza \\ OIB partnera \\ broj dokumenta \\ prilog"),
                     new RadioGroupItem("P7", "P7: datum izvoza \\ partner \\ broj dokumenta \\ prilog") });
             }
-            mxrgOptions.SelectedIndex = 0;
+            mxrgOptions.EditValue = isXmlExport ? "X1" : "P1";
         }
 
         private void mxbtnConfirm_Click(object sender, EventArgs e)

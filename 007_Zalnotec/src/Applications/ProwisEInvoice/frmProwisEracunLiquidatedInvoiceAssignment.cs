@@ -176,14 +176,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
             {
                 if (isBulk)
                 {
-                    extras = new EraReceivedExtras();
+                    this.extras = new EraReceivedExtras();
                     // In bulk mode nothing is written to the database. The chosen values stay on
                     // the public extras property for the whole batch, with EraReceived_Id set to
                     // -1.
-                    extras.OrganizacijskaJedinica_Id = mxlueOrganizacijskaJedinica.EditValue != null ? (short?)mxlueOrganizacijskaJedinica.EditValue : null;
-                    extras.MjestoTroska_Id = mxlueMjestoTroskaRada.EditValue != null ? (short?)mxlueMjestoTroskaRada.EditValue : null;
-                    extras.Napomena = mxmemoNapomena.Text;
-                    extras.EraReceived_Id = -1;
+                    this.extras.OrganizacijskaJedinica_Id = mxlueOrganizacijskaJedinica.EditValue != null ? (short?)mxlueOrganizacijskaJedinica.EditValue : null;
+                    this.extras.MjestoTroska_Id = mxlueMjestoTroskaRada.EditValue != null ? (short?)mxlueMjestoTroskaRada.EditValue : null;
+                    this.extras.Napomena = mxmemoNapomena.Text;
+                    this.extras.EraReceived_Id = -1;
                     return true;
                 }
 

@@ -105,8 +105,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
             var mapperConfig = new MapperConfiguration(cfg =>
             {
                 cfg.AddProfile<EraSentProfile>();
-            },
-            loggerFactory);
+            });
 
             _mapper = mapperConfig.CreateMapper();
 

@@ -255,7 +255,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 if (tockaRow.Key != 0)
                 {
                     selectedProvider = (eInvoiceProvidersEnum)Enum.ToObject(typeof(eInvoiceProvidersEnum), tockaRow.Key);
-                    if (selectedProvider == eInvoiceProvidersEnum.NONE)
+                    if (selectedProvider == eInvoiceProvidersEnum.None)
                     {
                         mxScrollMain.Controls.Clear();
                     }

@@ -33,8 +33,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
         // Methods
         private async Task<bool> LoadData
         (
-            EraReceivedDto header,
-            Int32? handle
+            EraReceivedDto header = null,
+            Int32? handle = null
         )
         {
             try
@@ -248,8 +248,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
         private async Task<bool?> LikvidirajAsync
         (
             EraReceivedDto document,
-            Boolean isBulkLiquidation,
-            EraReceivedExtras? extras
+            Boolean isBulkLiquidation = false,
+            EraReceivedExtras? extras = null
         )
         {
             try
@@ -472,7 +472,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
         private async Task<bool?> MarkForTransferIntoProtocolAsync
         (
             EraReceivedDto document,
-            Boolean isBulkLiquidation
+            Boolean isBulkLiquidation = false
         )
         {
             try

@@ -261,7 +261,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 Handlers.UiHandler.Unblock(this);
                                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
 
-                                frmProwisEracunLiquidatedInvoiceAssignment extraForm = new frmProwisEracunLiquidatedInvoiceAssignment();
+                                frmProwisEracunLiquidatedInvoiceAssignment extraForm = new frmProwisEracunLiquidatedInvoiceAssignment(0, true);
                                 extraForm.ShowDialog();
                                 extras = extraForm.extras;
                                 extraForm.Dispose();

@@ -190,7 +190,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
             var configuration = new MapperConfiguration(cfg =>
             {
                 cfg.AddProfile<EraReceivedProfile>();
-            }, loggerFactory);
+            });
 
             _mapper = configuration.CreateMapper();
 

@@ -14,6 +14,7 @@ namespace Zalnotec.MainForms.Administration
     /// The e-invoice step of the first-run wizard: the provider (MeR, ePoslovanje or FINA), its access
     /// data for the production or the demo environment, and what the company may do through it. The
     /// settings go back to the wizard through EinvoiceDataUpdated; the wizard stores them at the end.
+    /// No provider (None) skips the e-invoice setup.
     /// </summary>
     public partial class frmAdminCenterAddEditElectronicInvoice : XtraForm
     {
@@ -130,9 +131,6 @@ namespace Zalnotec.MainForms.Administration
                 case eInvoiceProvidersEnum.FINA:
                     if (string.IsNullOrEmpty(certificateBase64)) mMsg.AppendLine(AppStringValidations.pathToFileNeeded);
                     if (string.IsNullOrWhiteSpace(mxtbPassword.Text)) mMsg.AppendLine(AppStringValidations.certificatePasswordNeeded);
-                    break;
-                default:
-                    mMsg.AppendLine(AppStringValidations.anyDataNeeded);
                     break;
             }
             if (mMsg.Length > 0)

@@ -310,7 +310,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
             {
                 // The server's error text is shown as the message of a wrapping exception with
                 // writeLog false, so it is only displayed and not logged on this side.
-                ErrorHandler.ShowErrorDialog(Localization.AppStringGlobal.fileApiServerGenericError, new Exception(fileApiCheckDRW.errorMessage, new Exception(string.Empty)), writeLog: false);
+                ErrorHandler.ShowErrorDialog(Localization.AppStringGlobal.fileApiServerGenericError, new Exception(fileApiCheckDRW.errorMessage, new Exception(string.Empty)), logError: false);
             }
         }
         else
@@ -353,7 +353,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
             }
             if (!string.IsNullOrEmpty(fileApiCheckSQL.errorMessage))
             {
-                ErrorHandler.ShowErrorDialog(Localization.AppStringGlobal.fileApiServerGenericError, new Exception(fileApiCheckSQL.errorMessage, new Exception(string.Empty)), writeLog: false);
+                ErrorHandler.ShowErrorDialog(Localization.AppStringGlobal.fileApiServerGenericError, new Exception(fileApiCheckSQL.errorMessage, new Exception(string.Empty)), logError: false);
             }
         }
         // A null reply leaves the icon on "about" and shows no message, then hides the panel that

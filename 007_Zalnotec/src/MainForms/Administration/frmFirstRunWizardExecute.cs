@@ -198,7 +198,7 @@ namespace Zalnotec.MainForms.Administration
 
             // Rights are set up only after every database and master row exists, using the global
             // code passed here.
-            var drRightsSetup = await wizardMethods.CreateKorisnikRights(korisnik, Settings.GlobalSettings.LegacyNorriNexCode);
+            var drRightsSetup = await wizardMethods.CreateKorisnikRights(korisnik, Zalnotec.Settings.Global.GlobalSettings.LegacyNorriNexCode);
             if (!drRightsSetup)
             {
                 mxmemResult.Clear();

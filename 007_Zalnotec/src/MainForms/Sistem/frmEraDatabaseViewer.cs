@@ -94,13 +94,13 @@ namespace Zalnotec.MainForms.Sistem
             // mapper configuration.
             var configSent = new MapperConfiguration(cfg => {
                 cfg.AddProfile<EraSentProfile>();
-            }, loggerFactory);
+            });
             _mapperSent = configSent.CreateMapper();
 
             var loggerFactory2 = Microsoft.Extensions.Logging.Abstractions.NullLoggerFactory.Instance;
             var configReceived = new MapperConfiguration(cfg => {
                 cfg.AddProfile<EraReceivedProfile>();
-            }, loggerFactory2);
+            });
             _mapperReceived = configReceived.CreateMapper();
 
             // From here on, changes to mxlueSource reload the grid.

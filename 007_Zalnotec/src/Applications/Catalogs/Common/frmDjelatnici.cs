@@ -3,6 +3,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using Microsoft.EntityFrameworkCore;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;

@@ -306,7 +306,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // containing both DELETE and REFERENCE, in any case. Other update errors get the
                 // generic dialog.
                 if (ex.InnerException != null && ex.InnerException.Message.ToUpper().Contains("DELETE") && ex.InnerException.Message.ToUpper().Contains("REFERENCE"))
-                    XtraMessageBox.Show(this.LookAndFeel, this, Validations.AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle,
+                    XtraMessageBox.Show(this.LookAndFeel, this, Localization.Validations.AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                     ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex);

@@ -24,7 +24,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         private readonly int? filterDrzavaId;
         public event EventHandler<Mjesto>? DataSelectedMjesto;
 
-        public frmMjesta(bool isMdiChild, int? filterDrzavaId)
+        public frmMjesta(bool isMdiChild, int? filterDrzavaId = null)
         {
             InitializeComponent();
             mxgMain.mxUID = "1905f4bc-e6c5-418b-a966-5f31e54011a3";

@@ -30,7 +30,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private UserRights userRights = new UserRights();
 
-        public frmMjestaAddEdit(Mjesto mjesto, int? idDrzavaKojojPripada)
+        public frmMjestaAddEdit(Mjesto mjesto, int? idDrzavaKojojPripada = null)
         {
             InitializeComponent();
 

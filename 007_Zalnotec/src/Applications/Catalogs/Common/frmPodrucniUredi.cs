@@ -366,8 +366,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // office.
                 var frm = new frmPorezneIspostave(
                     isMdiChild: false,
-                    isOpenedForPorezneIspostaveLookUpEditSearch: false,
-                    edititPoreznaIspostava: selectedRow);
+                    isAcceptSelectionModeActive: false,
+                    selPodrucniUred: selectedRow);
                 frm.ShowDialog();
             }
         }

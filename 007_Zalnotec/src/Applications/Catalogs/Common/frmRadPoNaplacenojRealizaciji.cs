@@ -95,7 +95,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             // Rights are read here, before the first load, because LoadData uses them to gate
             // reading and to enable the buttons.
-            userRights = Settings.Global.GlobalSettings.userAccessControl.CheckUserRights(Settings.Global.GlobalSettings.currentUserRightsLevel, Enums.UserControls.User.DocumentSupportedUserControlsIDEnum.XMK001.ToString());
+            userRights = Settings.Global.GlobalSettings.userAccessControl.CheckUserRights(Settings.Global.GlobalSettings.currentUserRightsLevel, "XMK001");
 
             if (await LoadData(null))
             {

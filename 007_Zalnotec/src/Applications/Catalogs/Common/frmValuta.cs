@@ -485,14 +485,12 @@ namespace Zalnotec.Applications.Catalogs.Common
                     }
                 }
 
-                ErrorHandler.ShowErrorDialog(localizedMessage: AppStringGlobal.generalErrorMessage, ex: exUpdateException,
-                    isExpanded: false);
+                ErrorHandler.ShowErrorDialog(userErrorMessage: AppStringGlobal.generalErrorMessage, ex: exUpdateException);
 
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowErrorDialog(localizedMessage: AppStringGlobal.generalErrorMessage, ex: ex,
-                    isExpanded: false);
+                ErrorHandler.ShowErrorDialog(userErrorMessage: AppStringGlobal.generalErrorMessage, ex: ex);
             }
         }
 

@@ -153,7 +153,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             string errorMessage = ValidateData();
             if (errorMessage != string.Empty)
             {
-                XtraMessageBox.Show(this.LookAndFeel, this, errorMessage, AppStringValidations.generalValidation, button: MessageBoxButtons.OK, icon: MessageBoxIcon.Error);
+                XtraMessageBox.Show(this.LookAndFeel, this, errorMessage, AppStringValidations.generalValidation, buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Error);
                 return;
             }
 

@@ -245,7 +245,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 // the general error dialog.
                 if (ex.InnerException != null && ex.InnerException.Message.ToUpper().Contains("DELETE") && ex.InnerException.Message.ToUpper().Contains("REFERENCE"))
                 {
-                    XtraMessageBox.Show(this.LookAndFeel, this, Validations.AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(this.LookAndFeel, this, Localization.Validations.AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex);

@@ -86,7 +86,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private async void frmKontniPlanovi_Shown(object sender, EventArgs e)
         {
 
-            userRights = Global.GlobalSettings.userAccessControl.CheckUserRights(Global.GlobalSettings.currentUserRightsLevel, "XMF001");
+            userRights = Zalnotec.Settings.Global.GlobalSettings.userAccessControl.CheckUserRights(Zalnotec.Settings.Global.GlobalSettings.currentUserRightsLevel, "XMF001");
 
             // The reload-on-activate flag is set only after the first load succeeds. It uses
             // Form.IsMdiChild, the real state, not the constructor argument.
@@ -314,7 +314,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 // error shows the general dialog.
                 if (ex.InnerException != null && ex.InnerException.Message.ToUpper().Contains("DELETE") && ex.InnerException.Message.ToUpper().Contains("REFERENCE"))
                 {
-                    XtraMessageBox.Show(this.LookAndFeel, this, Validations.AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(this.LookAndFeel, this, Localization.Validations.AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex, false);

@@ -256,7 +256,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     if (XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle,
                                             buttons: MessageBoxButtons.YesNo,
                                             icon: MessageBoxIcon.Question,
-                                            defButton: MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                                            defaultButton: MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         // Row handle captured before the delete, one above the deleted row, so
                         // focus lands on its neighbour after the reload. Deleting the first row

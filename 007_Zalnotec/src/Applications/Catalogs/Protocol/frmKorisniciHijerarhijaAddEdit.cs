@@ -40,7 +40,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         /// Passing null opens the dialog for a new entry; passing an existing entity opens it for
         /// editing that entity.
         /// </summary>
-        public frmKorisniciHijerarhijaAddEdit(KorisniciHijerarhija? korisniciHijerarhija)
+        public frmKorisniciHijerarhijaAddEdit(KorisniciHijerarhija? korisniciHijerarhija = null)
         {
             InitializeComponent();
             this.selKorisniciHijerarhija = korisniciHijerarhija;

@@ -1795,7 +1795,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
 
 
-                if (eraPostavke.provider == eInvoiceProvidersEnum.SKIP)
+                if (eraPostavke.provider == eInvoiceProvidersEnum.None)
                 {
                     return true;
                 }
