@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using Zalnotec.DB;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.MainForms.Login;
 using Zalnotec.Models.Custom.Licence;

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 //HELPERS
+using Zalnotec.Helpers;
 //ENUMS
 using Zalnotec.Enums.Arhitecture;
 //API

@@ -20,6 +20,7 @@ using Zalnotec.Enums;
 using Zalnotec.Enums.Database;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.MainForms.Administration;
 using Zalnotec.MainForms.Misc;

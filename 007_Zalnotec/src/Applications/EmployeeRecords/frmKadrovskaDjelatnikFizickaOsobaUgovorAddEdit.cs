@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using Zalnotec.Helpers;
 using Zalnotec.Handlers;
 using Zalnotec.mxControls;
 using Zalnotec.Models.Custom.BelveRen;

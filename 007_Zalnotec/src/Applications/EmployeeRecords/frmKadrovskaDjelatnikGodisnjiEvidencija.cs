@@ -6,6 +6,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;

@@ -2,6 +2,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using Zalnotec.Helpers;
 using Zalnotec.mxControls;
 using SvgImage = DevExpress.Utils.Svg.SvgImage;
 

@@ -6,6 +6,7 @@ using DevExpress.XtraSplashScreen;
 using Zalnotec.Applications.Catalogs.Common;
 using Zalnotec.Enums.Lock;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization.Validations;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.ZalnotecData;

@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using Microsoft.EntityFrameworkCore;
+using Zalnotec.Helpers;
 using Zalnotec.Models.Custom.BelveRen;
 using Zalnotec.Models.Mappings;
 using Zalnotec.Models.ZalnotecData;

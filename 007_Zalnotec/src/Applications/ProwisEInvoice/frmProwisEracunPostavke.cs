@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.BelveRen;

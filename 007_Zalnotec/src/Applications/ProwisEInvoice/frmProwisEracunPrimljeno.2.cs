@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom;

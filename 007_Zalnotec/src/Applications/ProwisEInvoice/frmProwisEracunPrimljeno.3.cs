@@ -8,6 +8,7 @@ using Zalnotec.Enums;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.mxControls;

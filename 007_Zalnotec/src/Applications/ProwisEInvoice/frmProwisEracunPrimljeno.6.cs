@@ -25,6 +25,8 @@ using Zalnotec.Applications.ProwisEInvoice;
 using FinaCommunicator.FinaB2BReceiveService;
 using FinaCommunicator.FinaB2GReceiveService;
 
+using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
+using static Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive.GetIncomingInvoiceFiskStatusAckMsgResponse;
 namespace Zalnotec.Applications.ProwisEInvoice
 {
     public partial class frmProwisEracunPrimljeno : DevExpress.XtraEditors.XtraForm

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.MainForms.Administration.FirstRunWizardHelpers;
 using Zalnotec.MainForms.Licence;

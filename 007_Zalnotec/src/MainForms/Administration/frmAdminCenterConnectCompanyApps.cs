@@ -3,6 +3,7 @@ namespace Zalnotec.MainForms.Administration
     using DevExpress.XtraEditors;
     using System;
     using System.Linq;
+    using Zalnotec.Helpers;
     using Zalnotec.Models.ZalnotecMaster;
 
     public partial class frmAdminCenterConnectCompanyApps : XtraForm

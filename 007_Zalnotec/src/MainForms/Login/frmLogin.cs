@@ -16,6 +16,7 @@ using Zalnotec.DB.Connections;
 using Zalnotec.Enums.Database;
 using Zalnotec.Enums.Registry;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.MainForms.Misc;
 using Zalnotec.Models.Custom.DISLIC.Distributor;

@@ -20,6 +20,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Mappings;
 using Zalnotec.Models.ZalnotecInvoices;

@@ -20,6 +20,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Models.Custom;
 using Zalnotec.Models.Custom.BelveRen;

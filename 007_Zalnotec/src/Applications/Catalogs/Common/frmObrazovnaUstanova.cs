@@ -16,6 +16,7 @@ using Microsoft.EntityFrameworkCore;
 using System.Windows.Forms;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.Validations;
 using Zalnotec.mxControls;
