@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.BelveRen;
@@ -255,7 +256,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 if (tockaRow.Key != 0)
                 {
                     selectedProvider = (eInvoiceProvidersEnum)Enum.ToObject(typeof(eInvoiceProvidersEnum), tockaRow.Key);
-                    if (selectedProvider == eInvoiceProvidersEnum.NONE)
+                    if (selectedProvider == eInvoiceProvidersEnum.None)
                     {
                         mxScrollMain.Controls.Clear();
                     }
