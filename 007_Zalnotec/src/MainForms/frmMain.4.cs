@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 //HELPERS
+using Zalnotec.Helpers;
 //ENUMS
 using Zalnotec.Enums.Arhitecture;
 //API
@@ -456,7 +457,7 @@ namespace Zalnotec.MainForms
                     {
                         switch (licencedModule)
                         {
-                            case LicenceCodeEnum.FakturiranjeKatalozi:
+                            case LicenceCodeEnum.KataloziMaticniPodaci:
                                 return GlobalSettings.currentLicence.standardLicence.modules.katalozi.items;
                             case LicenceCodeEnum.Izvjestaji:
                                 return GlobalSettings.currentLicence.standardLicence.modules.izvjestaji.items;
@@ -478,7 +479,7 @@ namespace Zalnotec.MainForms
                     {
                         switch (licencedModule)
                         {
-                            case LicenceCodeEnum.FakturiranjeKatalozi:
+                            case LicenceCodeEnum.KataloziMaticniPodaci:
                                 return GlobalSettings.currentLicence.accountingLicence.modules.katalozi.items;
                             case LicenceCodeEnum.Izvjestaji:
                                 return GlobalSettings.currentLicence.accountingLicence.modules.izvjestaji.items;

@@ -33,7 +33,9 @@ using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Externals.FinaCommunicator;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
+using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom.BelveRen;
@@ -105,8 +107,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
             var mapperConfig = new MapperConfiguration(cfg =>
             {
                 cfg.AddProfile<EraSentProfile>();
-            },
-            loggerFactory);
+            });
 
             _mapper = mapperConfig.CreateMapper();
 

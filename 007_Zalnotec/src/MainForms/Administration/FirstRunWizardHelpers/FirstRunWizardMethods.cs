@@ -26,6 +26,7 @@ using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.KontniPlan;
 using Zalnotec.Externals.FinaCommunicator.Enums;
 using static Zalnotec.Handlers.ApiHandler;
+using Zalnotec.Helpers;
 using Zalnotec.Localization.Validations;
 using Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts;
 using Zalnotec.Models.Custom;
@@ -1794,7 +1795,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
 
 
-                if (eraPostavke.provider == eInvoiceProvidersEnum.SKIP)
+                if (eraPostavke.provider == eInvoiceProvidersEnum.None)
                 {
                     return true;
                 }
