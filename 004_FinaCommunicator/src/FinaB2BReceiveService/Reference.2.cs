@@ -133,6 +133,12 @@ namespace FinaCommunicator.FinaB2BReceiveService {
         
         /// <remarks/>
         PAYMENT_PARTIALLY_FULFILLED,
+        
+        /// <remarks/>
+        SENDING,
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>

@@ -252,6 +252,12 @@ namespace FinaCommunicator.FinaB2GReceiveService {
         
         /// <remarks/>
         PAYMENT_PARTIALLY_FULFILLED,
+        
+        /// <remarks/>
+        SENDING,
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>

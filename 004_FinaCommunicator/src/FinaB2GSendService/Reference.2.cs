@@ -43,6 +43,9 @@ namespace FinaCommunicator.FinaB2GSendService {
         
         /// <remarks/>
         PAYMENT_PARTIALLY_FULFILLED,
+        
+        /// <remarks/>
+        SENDING,
     }
     
     /// <remarks/>
