@@ -942,7 +942,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                         if (merId != 0)
                         {
-                            var fiscalStatusResponse = await merHandler.FiscalizationStatusOutbox(merInboxId: merId);
+                            var fiscalStatusResponse = await merHandler.FiscalizationStatusOutbox(electronicId: merId);
                             if (fiscalStatusResponse != null)
                             {
                                 if (fiscalStatusResponse.errorResponseV3 != null)

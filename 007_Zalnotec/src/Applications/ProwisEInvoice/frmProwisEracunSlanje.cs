@@ -706,28 +706,28 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 // exactly one of the two documents is built.
                 if (row.Odobrenje == "1")
                 {
-                    var creditNoteHandler = new ObraRix.Ubl.Prowis.V1.CreditNoteHandler();
+                    var creditNoteHandler = new ObraRix.Ubl.Evvaren.V1.CreditNoteHandler();
                     // For the FINA provider the document is built unsigned. All other providers
                     // get a signature embedded when needed.
                     if (this.selProvider == eInvoiceProvidersEnum.FINA)
                     {
-                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.SkipSigning);
+                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.SkipSigning);
                     }
                     else
                     {
-                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                     }
                 }
                 else
                 {
-                    var invoiceHandler = new ObraRix.Ubl.Prowis.V1.InvoiceHandler();
+                    var invoiceHandler = new ObraRix.Ubl.Evvaren.V1.InvoiceHandler();
                     if (this.selProvider == eInvoiceProvidersEnum.FINA)
                     {
-                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.SkipSigning);
+                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.SkipSigning);
                     }
                     else
                     {
-                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                     }
                     // HUB-3A BARCODE
                     if (row.ERacunUplatnica != null && row.ERacunUplatnica.ToUpper() == "D")
@@ -1221,12 +1221,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     if (currentRow.Odobrenje == "1")
                     {
                         var creditNoteHandler = new CreditNoteHandler();
-                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                     }
                     else
                     {
                         var invoiceHandler = new InvoiceHandler();
-                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                         // HUB-3A BARCODE
                         if (currentRow.ERacunUplatnica != null && currentRow.ERacunUplatnica.ToUpper() == "D")
                         {
@@ -1324,12 +1324,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     if (currentRow.Odobrenje == "1")
                     {
                         var creditNoteHandler = new CreditNoteHandler();
-                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                     }
                     else
                     {
                         var invoiceHandler = new InvoiceHandler();
-                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlInvoice = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                         // HUB-3A BARCODE
                         if (currentRow.ERacunUplatnica != null && currentRow.ERacunUplatnica.ToUpper() == "D")
                         {
@@ -1857,7 +1857,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     if (currentRow.Odobrenje == "1")
                     {
                         var creditNoteHandler = new CreditNoteHandler();
-                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                         SplashScreenManager.CloseForm(false);
                         var f = new frmProwisEracunAttachments(xmlCreditNote, ObraRix.Common.Enums.UblDocumentTypeEnum.CREDIT_NOTE, null, null);
                         f.ShowDialog();
@@ -1865,7 +1865,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     else
                     {
                         var invoiceHandler = new InvoiceHandler();
-                        xmlCreditNote = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Prowis.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlCreditNote = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                         // HUB-3A BARCODE
                         if (currentRow.ERacunUplatnica != null && currentRow.ERacunUplatnica.ToUpper() == "D")
                         {
