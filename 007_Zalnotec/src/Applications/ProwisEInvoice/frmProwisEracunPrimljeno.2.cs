@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Custom;
@@ -33,8 +34,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
         // Methods
         private async Task<bool> LoadData
         (
-            EraReceivedDto header,
-            Int32? handle
+            EraReceivedDto header = null,
+            Int32? handle = null
         )
         {
             try
@@ -248,8 +249,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
         private async Task<bool?> LikvidirajAsync
         (
             EraReceivedDto document,
-            Boolean isBulkLiquidation,
-            EraReceivedExtras? extras
+            Boolean isBulkLiquidation = false,
+            EraReceivedExtras? extras = null
         )
         {
             try
@@ -472,7 +473,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
         private async Task<bool?> MarkForTransferIntoProtocolAsync
         (
             EraReceivedDto document,
-            Boolean isBulkLiquidation
+            Boolean isBulkLiquidation = false
         )
         {
             try

@@ -8,6 +8,7 @@ using Zalnotec.Enums;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.mxControls;
@@ -261,7 +262,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 Handlers.UiHandler.Unblock(this);
                                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
 
-                                frmProwisEracunLiquidatedInvoiceAssignment extraForm = new frmProwisEracunLiquidatedInvoiceAssignment();
+                                frmProwisEracunLiquidatedInvoiceAssignment extraForm = new frmProwisEracunLiquidatedInvoiceAssignment(0, true);
                                 extraForm.ShowDialog();
                                 extras = extraForm.extras;
                                 extraForm.Dispose();

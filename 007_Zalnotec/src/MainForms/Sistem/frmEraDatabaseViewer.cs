@@ -20,6 +20,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Zalnotec.Enums.Modules;
 using Zalnotec.Handlers;
+using Zalnotec.Helpers;
 using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.Mappings;
 using Zalnotec.Models.ZalnotecInvoices;
@@ -94,13 +95,13 @@ namespace Zalnotec.MainForms.Sistem
             // mapper configuration.
             var configSent = new MapperConfiguration(cfg => {
                 cfg.AddProfile<EraSentProfile>();
-            }, loggerFactory);
+            });
             _mapperSent = configSent.CreateMapper();
 
             var loggerFactory2 = Microsoft.Extensions.Logging.Abstractions.NullLoggerFactory.Instance;
             var configReceived = new MapperConfiguration(cfg => {
                 cfg.AddProfile<EraReceivedProfile>();
-            }, loggerFactory2);
+            });
             _mapperReceived = configReceived.CreateMapper();
 
             // From here on, changes to mxlueSource reload the grid.
