@@ -332,7 +332,7 @@ namespace Zalnotec.MainForms
                     // with the window already usable.
                     SplashScreenManager.CloseForm();
 
-                    SyncReportsFromCloud(popupMessage: false);
+                    SyncReportsFromCloud(isManualSyncRequested: false);
 
                     if (GlobalSettings.currentUser.isSupportUser)
                     {

@@ -44,7 +44,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
 
-    public class RepositoryItemSpinEdit : RepositoryItemTextEdit
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public bool IsFloatValue { get; set; } = true;
         public decimal MaxValue { get; set; }
@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
+        public object NullDate { get; set; }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
     }
 

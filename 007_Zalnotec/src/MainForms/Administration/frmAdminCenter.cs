@@ -208,7 +208,7 @@ namespace Zalnotec.MainForms.Administration
                 FirstRunWizardMethods fr = new FirstRunWizardMethods();
 
                 //servis koji će nam kreirati novu eRačune bazu za novu godinu
-                MessageStatus connectMessage = await fr.CreateEInvoiceDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
+                Models.Custom.NXWizard.DatabaseCreateResult connectMessage = await fr.CreateEInvoiceDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
 
                 // Database rows are only changed after the service reports success. On failure,
                 // nothing here is written to the master database.
@@ -313,7 +313,7 @@ namespace Zalnotec.MainForms.Administration
                 FirstRunWizardMethods fr = new FirstRunWizardMethods();
 
                 //servis koji će nam kreirati novu dokumente bazu za novu godinu
-                MessageStatus connectMessage = await fr.CreateDocumentDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
+                Models.Custom.NXWizard.DatabaseCreateResult connectMessage = await fr.CreateDocumentDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
 
                 if (connectMessage.isSuccess)
                 {

@@ -48,15 +48,15 @@ namespace Zalnotec.MainForms.Licence
 		}
 
 		/// <summary>
-		/// Binds the array itself, so checking an item edits that LicenceItem in place. CheckMember
+		/// Binds the list itself, so checking an item edits that LicenceItem in place. CheckMember
 		/// and ValueMember both point at isEnabled.
 		/// </summary>
-		private void SetListItem (mxCheckedListBox mxList, LicenceItem [] items)
+		private void SetListItem (mxCheckedListBox mxList, List<LicenceItem> items)
 		{
 			mxList.DisplayMember = "name";
 			mxList.ValueMember = "isEnabled";
 			mxList.CheckMember = "isEnabled";
-			mxList.DataSource = (LicenceItem[])items;
+			mxList.DataSource = items;
 		}
 
 		/// <summary>

@@ -1,4 +1,5 @@
 using AutoMapper;
+using AutoMapper.QueryableExtensions;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
