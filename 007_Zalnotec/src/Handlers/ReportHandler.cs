@@ -25,6 +25,7 @@ using Zalnotec.myControls;
 using Zalnotec.MainForms;
 using Zalnotec.Models;
 using Zalnotec.mxControls;
+using Zalnotec.MainForms.Reports.uControls;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Handlers

@@ -357,7 +357,7 @@ namespace Zalnotec.MainForms
                     // This call is not awaited, so the size warning can appear after the status
                     // bar caption below has been set.
                     CheckSqlDatabasesStatus();
-                    sbarDatabase.Caption = Connections.ConnectionStrings.Zalnotec.FullDataDatabaseName;
+                    sbarDatabase.Caption = Zalnotec.DB.Connections.ConnectionStrings.Zalnotec.FullDataDatabaseName;
                 }
 
             }

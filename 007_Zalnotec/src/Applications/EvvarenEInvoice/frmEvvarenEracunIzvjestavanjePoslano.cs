@@ -104,10 +104,10 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         if (postavkeKorisnik != null)
         {
             // Provjeri postavke konekcije na evvaren robno poslovanje
-            if (string.IsNullOrEmpty(postavkeKorisnik.EvvarenRobnoServer) || string.IsNullOrEmpty(postavkeKorisnik.EvvarenRobnoUserName) || string.IsNullOrEmpty(postavkeKorisnik.EvvarenRobnoPass)
-                || string.IsNullOrEmpty(postavkeKorisnik.EvvarenRobnoDBName))
+            if (string.IsNullOrEmpty(postavkeKorisnik.ProwisRobnoServer) || string.IsNullOrEmpty(postavkeKorisnik.ProwisRobnoUserName) || string.IsNullOrEmpty(postavkeKorisnik.ProwisRobnoPass)
+                || string.IsNullOrEmpty(postavkeKorisnik.ProwisRobnoDBName))
             {
-                XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.evvarenConnectionDataNotFound + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.prowisConnectionDataNotFound + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Close();
             }
             else
@@ -123,10 +123,10 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                 mxgMain.ToolTipController = ttControler;
 
                 // Postavi connection string za evvaren robno poslovanje
-                ConnectionStrings.Evvaren.SqlServer = postavkeKorisnik.EvvarenRobnoServer;
-                ConnectionStrings.Evvaren.SqlUsername = postavkeKorisnik.EvvarenRobnoUserName;
-                ConnectionStrings.Evvaren.SqlPassword = postavkeKorisnik.EvvarenRobnoPass;
-                ConnectionStrings.Evvaren.SetupBConnectionString(postavkeKorisnik.EvvarenRobnoDBName);
+                ConnectionStrings.Prowis.SqlServer = postavkeKorisnik.ProwisRobnoServer;
+                ConnectionStrings.Prowis.SqlUsername = postavkeKorisnik.ProwisRobnoUserName;
+                ConnectionStrings.Prowis.SqlPassword = postavkeKorisnik.ProwisRobnoPass;
+                ConnectionStrings.Prowis.SetupBConnectionString(postavkeKorisnik.ProwisRobnoDBName);
 
                 // A short pause before the first load, after the connection string is set up.
                 await Task.Delay(300);
@@ -139,7 +139,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         }
         else
         {
-            XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.evvarenConnectionDataNotFound + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.prowisConnectionDataNotFound + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             this.Close();
         }
     }
