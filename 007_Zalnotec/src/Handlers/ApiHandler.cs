@@ -1493,17 +1493,17 @@ namespace Zalnotec.Handlers
             }
         }
         /// <summary>
-        /// Client for file-server checks. Authentication is attached only when isHttps is true.
+        /// Client for file-server checks. Authentication is attached only when addBasicAuthUserPassHeader is true.
         /// </summary>
         public class FileManagementApi
         {
             /// <summary>
-            /// When isHttps is false, no authorization header is set and the base address is still
+            /// When addBasicAuthUserPassHeader is false, no authorization header is set and the base address is still
             /// taken from the settings.
             /// </summary>
-            public FileManagementApi(bool isHttps, int timeoutSeconds)
+            public FileManagementApi(bool addBasicAuthUserPassHeader, int timeoutSeconds)
             {
-                if (isHttps)
+                if (addBasicAuthUserPassHeader)
                 {
                     var encodedRequest = string.Empty;
 
