@@ -26,6 +26,7 @@ using Zalnotec.MainForms;
 using Zalnotec.Models;
 using Zalnotec.mxControls;
 using Zalnotec.MainForms.Reports.uControls;
+using static Zalnotec.Handlers.ApiHandler;
 using Zalnotec.Settings.Global;
 
 namespace Zalnotec.Handlers

@@ -55,6 +55,7 @@ namespace DevExpress.Utils.Layout
         public void SetRow(Control control, int row) { cells[control] = new Point(GetColumn(control), row); PerformLayout(); }
         public int GetColumn(Control control) => cells.TryGetValue(control, out var p) ? p.X : 0;
         public int GetRow(Control control) => cells.TryGetValue(control, out var p) ? p.Y : 0;
+        public void SetCell(Control control, int row, int column) { cells[control] = new Point(column, row); PerformLayout(); }
         int GetColumnSpan(Control control) => spans.TryGetValue(control, out var s) ? s.Width : 1;
         int GetRowSpan(Control control) => spans.TryGetValue(control, out var s) ? s.Height : 1;
 

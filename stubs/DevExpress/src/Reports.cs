@@ -83,7 +83,8 @@ namespace DevExpress.DataAccess.Sql
     public class SqlDataConnection
     {
         internal ConnectionParameters.MsSqlConnectionParameters Parameters;
-        public string ConnectionString { get => Parameters?.ConnectionString; }
+        string connectionString;
+        public string ConnectionString { get => connectionString ?? Parameters?.ConnectionString; set => connectionString = value; }
     }
 
     public class SqlDataSource : Component

@@ -313,7 +313,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         #region Grid Buttons Events  
         private async void mxbtnAdd_Click(object sender, EventArgs e)
         {
-            var saveResult = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(enableMultipleFiles: true);
+            var saveResult = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(isMultiselectAllowed: true);
 
             //General Error
             if (saveResult?.Count == 0 || saveResult == null)

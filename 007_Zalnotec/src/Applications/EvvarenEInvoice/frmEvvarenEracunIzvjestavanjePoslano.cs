@@ -115,7 +115,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                 // Provjeri pristupne podatke za evvaren bazu podataka
                 if (!await LoadBazePodatakas(null))
                 {
-                    XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.dbOrPtError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // Close() does not return from this method, so the code below still runs after
                     // the form starts closing.
                     this.Close();
@@ -166,7 +166,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
 
             if (!await LoadBazePodatakas(selDatabase))
             {
-                XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.dbOrPtError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Close();
             }
 
@@ -229,7 +229,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         }
         catch
         {
-            XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.errorReadingPtConfiguration + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft + Environment.NewLine + Environment.NewLine + Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.statusRefreshNotPossibleWithoutPt, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.errorReadingPtConfiguration + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft + Environment.NewLine + Environment.NewLine + Localization.ProwisEInvoice.AppStringProwisEInvoice.statusRefreshNotPossibleWithoutPt, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             return false;
         }
     }
@@ -353,7 +353,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                     UiHandler.Unblock(this);
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
 
-                    XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.statusRefreshFailed + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.statusRefreshFailed + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
                 UiHandler.Unblock(this);
@@ -457,7 +457,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                 if (!isUpdated)
                 {
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
-                    XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.statusRefreshFailed + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.statusRefreshFailed + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
@@ -487,7 +487,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         else
         {
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
-            XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         UpdateReportLabels();
@@ -533,20 +533,20 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                         else
                         {
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
-                            XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
                     {
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
-                        XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
             else
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
-                XtraMessageBox.Show(LookAndFeel, this, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.generalGridRowReadingError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         catch (Exception ex)
@@ -646,11 +646,11 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
 
                 if (string.IsNullOrEmpty(row.RazlogOdbijanja))
                 {
-                    XtraMessageBox.Show(Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.noData, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(Localization.ProwisEInvoice.AppStringProwisEInvoice.noData, Localization.ProwisEInvoice.AppStringProwisEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    XtraMessageBox.Show(row.RazlogOdbijanja, Localization.EvvarenEInvoice.AppStringEvvarenEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(row.RazlogOdbijanja, Localization.ProwisEInvoice.AppStringProwisEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }

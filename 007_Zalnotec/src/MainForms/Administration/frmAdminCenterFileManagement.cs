@@ -190,7 +190,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
             FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
             // The false argument leaves out the basic auth header, and 15 is passed on to
             // FileManagementApi unchanged for every call on this form.
-            if (await new FileManagementApi(isHttps: false, 15).PingAsync())
+            if (await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).PingAsync())
             {
                 mxpbStatus.SvgImage = svgImageCollection["bo_validation"];
                 mxbtnTestRW.Visible = true;
@@ -226,7 +226,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
             mxlblCheckingCurrentSettings.Visible = true;
             mxbtnGetServerSettings.Enabled = false;
             FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
-            FileApiMasterSettings fileApiMasterSettings = await new FileManagementApi(isHttps: false, 15).GetSettingsAsync();
+            FileApiMasterSettings fileApiMasterSettings = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).GetSettingsAsync();
             // A null result means the server gave no usable settings; both branches restore the
             // button and label, since the success path does not reach the catch.
             if (fileApiMasterSettings != null)
@@ -279,7 +279,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
         FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
         // Unlike the ping handler, this has no try/catch. An exception thrown here escapes the
         // async void handler and leaves the button and path box disabled.
-        FileApiCheckDRW fileApiCheckDRW = await new FileManagementApi(isHttps: false, 15).CheckDRWAsync(settings);
+        FileApiCheckDRW fileApiCheckDRW = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).CheckDRWAsync(settings);
         if (fileApiCheckDRW != null)
         {
             if (fileApiCheckDRW.isAccess)
@@ -339,7 +339,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
         settings.ZalnotecMasterServerUseEncryption = mxchkFileSqlEncryption.Checked;
         settings.ZalnotecMasterServerTrustedConnection = mxchkFileSqlTrustedConnection.Checked;
         FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
-        FileApiCheckSQL fileApiCheckSQL = await new FileManagementApi(isHttps: false, 15).CheckSQLAsync(settings);
+        FileApiCheckSQL fileApiCheckSQL = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).CheckSQLAsync(settings);
         if (fileApiCheckSQL != null)
         {
             // A null isSqlDatabaseAccessible counts as a failure.

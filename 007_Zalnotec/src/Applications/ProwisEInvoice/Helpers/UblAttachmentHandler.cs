@@ -34,7 +34,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                     {
                         // The V0 object is copied into the V1 type by a JSON round trip, which
                         // only carries over properties whose names match.
-                        xObjectInvoice = JsonConvert.DeserializeObject<InvoiceType>(JsonConvert.SerializeObject(xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.InvoiceType>(xXml), Newtonsoft.Json.Formatting.Indented));
+                        xObjectInvoice = JsonConvert.DeserializeObject<InvoiceType>(JsonConvert.SerializeObject(xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(xXml), Newtonsoft.Json.Formatting.Indented));
                     }
                     if (xObjectInvoice != null && xObjectInvoice.AdditionalDocumentReference != null && xObjectInvoice.AdditionalDocumentReference.Count() > 0)
                     {
@@ -92,7 +92,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                     CreditNoteType xObjectCreditNote = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(xXml);
                     if (xObjectCreditNote is null || xObjectCreditNote.ID is null)
                     {
-                        xObjectCreditNote = JsonConvert.DeserializeObject<CreditNoteType>(JsonConvert.SerializeObject(xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V0.OASIS.UBL.v21.CreditNoteType>(xXml), Newtonsoft.Json.Formatting.Indented));
+                        xObjectCreditNote = JsonConvert.DeserializeObject<CreditNoteType>(JsonConvert.SerializeObject(xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(xXml), Newtonsoft.Json.Formatting.Indented));
                     }
                     if (xObjectCreditNote != null && xObjectCreditNote.AdditionalDocumentReference != null && xObjectCreditNote.AdditionalDocumentReference.Count() > 0)
                     {
