@@ -304,11 +304,11 @@ namespace Zalnotec.Applications.EmployeeRecords
         {
             if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirmAndNew.Enabled)
             {
-                SaveData(saveNewData: true, returnToHistory: false);
+                SaveData(isSaveAndNew: true, isHistoryRecord: false);
             }
             else if (e.KeyData == (Keys.Alt | Keys.Enter) && mxbtnConfirmAndHistory.Enabled)
             {
-                SaveData(saveNewData: false, returnToHistory: true);
+                SaveData(isSaveAndNew: false, isHistoryRecord: true);
             }
         }
 
