@@ -9,7 +9,6 @@ using Zalnotec.Localization.ProwisEInvoice;
 using Zalnotec.Models.ZalnotecInvoices;
 using ObraRix.Common.Enums;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
-using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
 using ObraRix.Providers.MeR.V1;
