@@ -377,7 +377,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         {
             UiHandler.Unblock(this);
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
-            LogHandler.ErrorLog(ModuleEnum.EVVAREN_ERACUN, ex);
+            LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, ex);
             XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.generalDataRefreshError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             return false;
         }
@@ -453,7 +453,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
             EracuniDatabase selDatabase = mxlueEraDatabase.GetSelectedDataRow() as EracuniDatabase;
             if (selDatabase != null)
             {
-                bool isUpdated = await digitalizacija.UpdateSentReportsStatusForNonEInovices(selDatabase, GlobalSettings.currentCompany.OIB, ptIdentifikator: header.PtIdentifikator);
+                bool isUpdated = await digitalizacija.UpdateSentReportsStatusForNonEInovices(selDatabase, GlobalSettings.currentCompany.OIB, null, null, header.PtIdentifikator);
                 if (!isUpdated)
                 {
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
@@ -527,7 +527,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
                             // Tip_Id is cast straight to UblDocumentTypeEnum, so the stored values
                             // must match that enum.
-                            frmEvvarenEracunAttachments frmEvvarenEracunAttachments = new frmEvvarenEracunAttachments(xmlDocument, (ObraRix.Common.Enums.UblDocumentTypeEnum)inDb.Tip_Id, inDb.Vizualizacija, inDb.VizualizacijaEkstenzija);
+                            ProwisEInvoice.frmProwisEracunAttachments frmEvvarenEracunAttachments = new ProwisEInvoice.frmProwisEracunAttachments(xmlDocument, (ObraRix.Common.Enums.UblDocumentTypeEnum)inDb.Tip_Id, inDb.Vizualizacija, inDb.VizualizacijaEkstenzija);
                             frmEvvarenEracunAttachments.ShowDialog();
                         }
                         else

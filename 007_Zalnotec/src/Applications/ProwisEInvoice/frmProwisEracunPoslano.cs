@@ -623,7 +623,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 var selDatabase = mxlueEraDatabase.GetSelectedDataRow() as EracuniDatabase;
                 if (selDatabase != null)
                 {
-                    bool? isUpdated = await digitalizacija.UpdateSentDocumentsData(ptDatabase: selDatabase, dokumentOibPosiljatelja: GlobalSettings.currentCompany.OIB, prowisPtIdentifikator: header.PtIdentifikator);
+                    bool? isUpdated = await digitalizacija.UpdateSentDocumentsData(selDatabase, GlobalSettings.currentCompany.OIB, null, null, header.PtIdentifikator);
                     if (isUpdated != null)
                     {
                         if (!isUpdated.Value)
@@ -943,7 +943,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                         if (merId != 0)
                         {
-                            var fiscalStatusResponse = await merHandler.FiscalizationStatusOutbox(merInboxId: merId);
+                            var fiscalStatusResponse = await merHandler.FiscalizationStatusOutbox(electronicId: merId);
                             if (fiscalStatusResponse != null)
                             {
                                 if (fiscalStatusResponse.errorResponseV3 != null)
