@@ -1,0 +1,93 @@
+using System;
+using System.Reflection;
+using Xunit;
+using Zalnotec.Applications.Catalogs.Common;
+using Zalnotec.Applications.EmployeeRecords;
+using Zalnotec.Applications.ProwisEInvoice;
+using Zalnotec.Enums.eInvoice;
+using Zalnotec.Localization.Validations;
+using Zalnotec.MainForms.Administration;
+using Zalnotec.mxControls;
+
+namespace Zalnotec.Tests
+{
+    /// <summary>
+    /// The field checks the dialogs run before saving, called on forms that are built but not shown.
+    /// </summary>
+    public class FormRuleTests
+    {
+        static T Ctl<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        static string Validate(object form) => (string)form.GetType().GetMethod("ValidateData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+        [Fact]
+        public void Catalogs_PartnerAccount_NeedsIbanAndAPrimaryAccountMustBeActive()
+        {
+            using (var form = new frmPartnerPartneriRacuniAddEdit(null, null))
+            {
+                Ctl<mxTextEdit>(form, "mxtbIBAN").Text = "HR1210010051863000160";
+                Ctl<mxToggleSwitch>(form, "mxtsAktivan").IsOn = true;
+                Assert.Equal(string.Empty, Validate(form));
+
+                Ctl<mxTextEdit>(form, "mxtbIBAN").Text = " ";
+                Ctl<mxToggleSwitch>(form, "mxtsOsnovni").IsOn = true;
+                Ctl<mxToggleSwitch>(form, "mxtsAktivan").IsOn = false;
+                string message = Validate(form);
+                Assert.Contains(AppStringValidations.generalIbanNeeded, message);
+                Assert.Contains(AppStringValidations.partnerRacunPrimaryMustBeActive, message);
+            }
+        }
+
+        [Fact]
+        public void EmployeeRecords_DependentMember_PeriodMayNotEndBeforeItStarts()
+        {
+            using (var form = new frmKadrovskaDjelatnikUzdrzavaniClanAddEdit(null, 1))
+            {
+                Ctl<mxTextEdit>(form, "mxtbIme").Text = "Ana";
+                Ctl<mxTextEdit>(form, "mxtbPrezime").Text = "Horvat";
+                Ctl<mxSpinEdit>(form, "mxsePostotakOdbitka").EditValue = 50m;
+                Ctl<mxDateEdit>(form, "mxdePodaciVrijedeDatumOd").EditValue = new DateTime(2024, 2, 1);
+                Ctl<mxDateEdit>(form, "mxdePodaciVrijedeDatumDo").EditValue = new DateTime(2024, 1, 1);
+                Assert.Contains(AppStringValidations.periodEndDateMustBeAfterStartDate, Validate(form));
+
+                Ctl<mxDateEdit>(form, "mxdePodaciVrijedeDatumDo").EditValue = new DateTime(2024, 3, 1);
+                Assert.Equal(string.Empty, Validate(form));
+            }
+        }
+
+        [Fact]
+        public void ProwisEInvoice_RejectReason_CountsOnlyWithCodeAndText()
+        {
+            using (var form = new frmProwisEracunRejectReason())
+            {
+                MethodInfo read = form.GetType().GetMethod("ReadRejectReason", BindingFlags.Instance | BindingFlags.NonPublic);
+                Ctl<mxLookUpEdit>(form, "mxlueRejectCode").EditValue = "N";
+                read.Invoke(form, null);
+                Assert.False(form.IsRejectReasonSuccess);
+
+                Ctl<mxMemoEdit>(form, "mxmeRejectReason").Text = "Pogrešan iznos";
+                read.Invoke(form, null);
+                Assert.True(form.IsRejectReasonSuccess);
+                Assert.Equal("N", form.RejectCode);
+            }
+        }
+
+        [Fact]
+        public void Administration_EInvoiceStep_ProviderNeedsItsOwnAccessData()
+        {
+            using (var form = new frmAdminCenterAddEditElectronicInvoice(false, true, null, null))
+            {
+                Assert.Equal(string.Empty, Validate(form));
+
+                Ctl<mxLookUpEdit>(form, "mxlueProvider").EditValue = eInvoiceProvidersEnum.MeR;
+                Assert.Contains(AppStringValidations.apiKeyNeeded, Validate(form));
+                Ctl<mxTextEdit>(form, "mxtbUsername").Text = "korisnik";
+                Ctl<mxTextEdit>(form, "mxtbPassword").Text = "lozinka";
+                Ctl<mxTextEdit>(form, "mxtbApiKey").Text = "kljuc";
+                Assert.Equal(string.Empty, Validate(form));
+
+                Ctl<mxLookUpEdit>(form, "mxlueProvider").EditValue = eInvoiceProvidersEnum.FINA;
+                Assert.Contains(AppStringValidations.pathToFileNeeded, Validate(form));
+            }
+        }
+    }
+}
