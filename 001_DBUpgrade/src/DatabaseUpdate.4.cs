@@ -224,8 +224,11 @@ namespace DBUpgrade
                         }
 
                         db_version++;
-                        myCommand.CommandText = "UPDATE SystemVerzija SET DatabaseVersion = '" + db_version.ToString() + "' WHERE ID = 'verzija' ";
+                        myCommand.CommandText = "UPDATE SystemVerzija SET DatabaseVersion = @version WHERE ID = 'verzija' ";
+                        myCommand.Parameters.Clear();
+                        myCommand.Parameters.AddWithValue("@version", db_version.ToString());
                         myCommand.ExecuteNonQuery();
+                        myCommand.Parameters.Clear();
                     }
                 }
                 return true;

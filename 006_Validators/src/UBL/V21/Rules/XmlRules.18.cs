@@ -307,13 +307,13 @@ namespace Validators.UBL.V21.Rules
         }
 
         /// <summary>
-        /// Fails when HRFISK20Data, its HRTaxTotal, or at least one HRTaxSubtotal is missing.
+        /// Passes without HRFISK20Data; fails when its HRTaxTotal or every HRTaxSubtotal is missing.
         /// </summary>
         [InvoiceRule(Code = "BR-HR-18", RuleType = RuleTypes.Xml, Notice = "Ako postoji element HR Specifikacija za podatke specifične za Hrvatsku, potrebno je unijeti informacije o porezu.")]
         internal static bool BR_HR_18(InvoiceType inv)
         {
             var hr = inv.HRFISK20Data;
-            if (hr == null) return false;
+            if (hr == null) return true;
             var taxTotal = hr.HRTaxTotal;
             if (taxTotal == null) return false;
             var subtotals = taxTotal.HRTaxSubtotal;
@@ -325,7 +325,7 @@ namespace Validators.UBL.V21.Rules
         internal static bool BR_HR_18(CreditNoteType inv)
         {
             var hr = inv.HRFISK20Data;
-            if (hr == null) return false;
+            if (hr == null) return true;
             var taxTotal = hr.HRTaxTotal;
             if (taxTotal == null) return false;
             var subtotals = taxTotal.HRTaxSubtotal;
