@@ -180,7 +180,7 @@ namespace ProviderServer
                         if (doc.SupplierOib != company) return MerError("File", "Supplier " + doc.SupplierOib + " does not match CompanyId " + company + ".");
                         doc.Id = nextId++;
                         doc.Status = 30;
-                        doc.Fiscalization.Add(Event(0, "Fiskalizacija izdanog računa"));
+                        doc.Fiscalization.Add(MerEvent(0, "Fiskalizacija izdanog računa"));
                         merDocuments.Add(doc);
                         return (200, Json(MerDocument(doc, true)));
                     }
@@ -209,16 +209,19 @@ namespace ProviderServer
                         return (200, Json(new { electronicId = doc.Id, dokumentProcessStatus = doc.ProcessStatus, updateDate = doc.Modified }));
                     }
                 case "/api/mps/check":
-                    return (200, Json(new { isIdentifierRegistered = IsRegistered((string)json["IdentifierValue"]) }));
+                    // MeR answers an identifier registered nowhere with a 500 and its short error body.
+                    return IsRegistered((string)json["IdentifierValue"])
+                        ? (200, Json(new { isIdentifierRegistered = true }))
+                        : (500, Json(new { traceId = Guid.NewGuid().ToString(), message = "Identifier " + (string)json["IdentifierValue"] + " is not registered." }));
                 case "/api/fiscalization/reject":
                     {
                         StoredDocument doc = inbox.FirstOrDefault();
                         if (doc == null) return (400, Json(new { traceId = Guid.NewGuid().ToString(), message = "Document " + electronicId + " not found in inbox." }));
                         doc.ProcessStatus = 1;
                         doc.RejectReason = (string)json["RejectionReasonDescription"];
-                        JObject e = Event(2, "Odbijanje", new JObject { ["message"] = (string)json["RejectionReasonType"] + ": " + doc.RejectReason });
+                        JObject e = MerEvent(2, "Odbijanje", new JObject { ["message"] = (string)json["RejectionReasonType"] + ": " + doc.RejectReason });
                         doc.Fiscalization.Add(e);
-                        return (200, Json(new { fiscalizationTimestamp = e["dateOfFiscalization"], encodedXml = (string)null, electronicId = doc.Id, fiscalizationRequestId = e["fiscalizationRequestId"] }));
+                        return (200, Json(new { fiscalizationTimestamp = e["dateOfFiscalization"], encodedXml = e["encodedXml"], electronicId = doc.Id, fiscalizationRequestId = e["fiscalizationRequestId"] }));
                     }
                 case "/api/fiscalization/ereporting":
                     {
@@ -227,7 +230,7 @@ namespace ProviderServer
                         catch (Exception ex) { return (400, Json(new { traceId = Guid.NewGuid().ToString(), message = ex.Message })); }
                         doc.Id = nextId++;
                         doc.Status = 70;
-                        doc.Fiscalization.Add(Event(4, "eIzvještavanje"));
+                        doc.Fiscalization.Add(MerEvent(4, "eIzvještavanje"));
                         merDocuments.Add(doc);
                         return (200, Json(MerDocument(doc, true)));
                     }
@@ -236,23 +239,63 @@ namespace ProviderServer
                     {
                         bool outgoing = path.EndsWith("outbox", StringComparison.OrdinalIgnoreCase);
                         DateTime? dateFrom = (DateTime?)json["DateFrom"], dateTo = (DateTime?)json["DateTo"];
-                        return (200, Json((outgoing ? outbox : inbox).Select(d => new JObject
-                        {
-                            ["electronicId"] = d.Id,
-                            [outgoing ? "recipientIdentifierValue" : "senderIdentifierValue"] = outgoing ? d.CustomerOib : d.SupplierOib,
-                            [outgoing ? "recipientName" : "senderName"] = outgoing ? d.CustomerName : d.SupplierName,
-                            ["channelType"] = d.Status == 70 ? 1 : 0,
-                            ["channelTypeDescription"] = d.Status == 70 ? "eIzvještavanje" : "Fiskalizacija",
-                            ["businessStatusReason"] = d.RejectReason,
-                            ["messages"] = new JArray(d.Fiscalization.Where(m => (dateFrom == null || (DateTime)m["dateOfFiscalization"] >= dateFrom) && (dateTo == null || (DateTime)m["dateOfFiscalization"] <= dateTo))),
-                        })));
+                        // One item per document and channel (0 the invoice's fiscalization, 1 e-reporting and the buyer's
+                        // rejection, which only the buyer's inbox shows), the channel of the latest message first.
+                        return (200, Json((outgoing ? outbox : inbox).SelectMany(d => d.Fiscalization
+                            .Where(m => !(outgoing && (int)m["messageType"] == 2) && (dateFrom == null || (DateTime)m["dateOfFiscalization"] >= dateFrom) && (dateTo == null || (DateTime)m["dateOfFiscalization"] <= dateTo))
+                            .GroupBy(m => (int)m["messageType"] == 0 ? 0 : 1)
+                            .OrderByDescending(g => g.Max(m => (DateTime)m["dateOfFiscalization"]))
+                            .Select(g => new JObject
+                            {
+                                ["electronicId"] = d.Id,
+                                [outgoing ? "recipientIdentifierValue" : "senderIdentifierValue"] = outgoing ? d.CustomerOib : d.SupplierOib,
+                                [outgoing ? "recipientName" : "senderName"] = outgoing ? d.CustomerName : d.SupplierName,
+                                ["channelType"] = g.Key,
+                                ["channelTypeDescription"] = g.Key == 1 ? "eIzvještavanje" : "Fiskalizacija",
+                                ["businessStatusReason"] = d.RejectReason,
+                                ["messages"] = new JArray(g),
+                            }))));
                     }
                 case "/apis/as4details/queryexchangeerrordetails":
-                    // No AS4 exchange fails here, so there are no error details to report.
-                    return (200, Json(new { items = new JArray() }));
+                    {
+                        // A document never received from this sender, or one whose recipient is registered nowhere, failed its exchange.
+                        string mark = (string)json["InternalMark"];
+                        DateTime? issued = (DateTime?)json["IssueDate"];
+                        StoredDocument doc = merDocuments.FirstOrDefault(d => d.SupplierOib == company && d.DocumentNr == mark && (issued == null || d.IssueDate.Date == issued.Value.Date));
+                        var items = new JArray();
+                        if (doc == null)
+                            items.Add(As4Error(1, "Document not received", "No document " + mark + " of " + issued?.ToString("yyyy-MM-dd") + " was received from " + company + ".", DateTime.Now, null, 0));
+                        else if (!IsRegistered(doc.CustomerOib))
+                            items.Add(As4Error(2, "Recipient not found", "Recipient " + doc.CustomerOib + " is not registered on any access point.", doc.Created, doc.CustomerName, doc.Id));
+                        return (200, Json(new { items }));
+                    }
                 default:
                     return (404, Json(new { type = "NotFound", title = "Route not found: " + path, status = 404 }));
             }
+        }
+
+        private static JObject As4Error(int code, string shortDetail, string detail, DateTime timestamp, string recipient, int electronicId) => new JObject
+        {
+            ["shortErrorDetail"] = shortDetail, ["errorCode"] = code, ["errorCodeDescription"] = shortDetail, ["errorDetail"] = detail, ["role"] = 0,
+            ["roleDescription"] = "Sender", ["timestamp"] = timestamp, ["recipientAccessPoint"] = null, ["recipientFriendlyName"] = recipient, ["ElectronicId"] = electronicId,
+        };
+
+        /// <summary>
+        /// A MeR fiscalization message (type 0 the issued invoice, 2 the rejection, 4 e-reporting) with the tax authority's answer
+        /// in encodedXml: Base64 of the F2 SOAP envelope whose Odgovor names the request (a plain acceptance; no tax authority here).
+        /// </summary>
+        private static JObject MerEvent(int type, string description, JObject details = null)
+        {
+            JObject e = Event(type, description, details);
+            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
+            XNamespace f2 = "http://www.porezna-uprava.gov.hr/fin/2024/types/" + (type == 0 ? "eFiskalizacija" : "eIzvjestavanje");
+            string answer = type == 0 ? "EvidentirajERacunOdgovor" : type == 2 ? "EvidentirajOdbijanjeOdgovor" : "EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor";
+            var envelope = new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soapenv", soap), new XElement(soap + "Header"),
+                new XElement(soap + "Body", new XElement(f2 + answer, new XAttribute("id", Guid.NewGuid().ToString()),
+                    new XElement(f2 + "datumVrijemeSlanja", ((DateTime)e["dateOfFiscalization"]).ToString("yyyy-MM-ddTHH:mm:ss.ffff", CultureInfo.InvariantCulture)),
+                    new XElement(f2 + "Odgovor", new XElement(f2 + "idZahtjeva", (string)e["fiscalizationRequestId"]), new XElement(f2 + "prihvacenZahtjev", "true")))));
+            e["encodedXml"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting)));
+            return e;
         }
 
         private static JObject MerDocument(StoredDocument d, bool outgoing)
@@ -324,6 +367,8 @@ namespace ProviderServer
                     }
                 case "document/status":
                     return doc == null ? EPoslovanjeError(404, "NotFound", "Document " + id + " not found.") : (200, Json(EPoslovanjeDocument(doc)));
+                case "document/visualization":
+                    return doc == null ? EPoslovanjeError(404, "NotFound", "Document " + id + " not found.") : (200, Json(new { pdf = Convert.ToBase64String(Pdf(doc)) }));
                 case "document/get":
                     if (doc == null) return EPoslovanjeError(404, "NotFound", "Document " + id + " not found.");
                     if (doc.CustomerOib == oib && doc.Status == 3) SetStatus(doc, 4, "Isporučen", null);
@@ -392,6 +437,46 @@ namespace ProviderServer
                 default:
                     return EPoslovanjeError(404, "NotFound", "Route not found: /api/v2/" + route);
             }
+        }
+
+        /// <summary>
+        /// A one-page PDF of the document (Helvetica, no diacritics): its number and date, the parties and the amounts of its UBL.
+        /// </summary>
+        private static byte[] Pdf(StoredDocument d)
+        {
+            XElement root = XDocument.Parse(d.Xml).Root;
+            var lines = new List<string>
+            {
+                (d.DocumentType == "CreditNote" ? "Odobrenje " : "Racun ") + d.DocumentNr + ", " + d.IssueDate.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture),
+                "Dobavljac: " + d.SupplierName + ", OIB " + d.SupplierOib,
+                "Kupac: " + d.CustomerName + ", OIB " + d.CustomerOib,
+                "",
+            };
+            foreach (XElement amount in root.Elements().Where(e => e.Name.LocalName == "TaxTotal" || e.Name.LocalName == "LegalMonetaryTotal").SelectMany(e => e.Elements()).Where(e => !e.HasElements))
+                lines.Add(amount.Name.LocalName + ": " + amount.Value + " " + (string)amount.Attribute("currencyID"));
+            Func<string, string> plain = t => new string(t.Replace('đ', 'd').Replace('Đ', 'D').Normalize(NormalizationForm.FormD).Where(c => c < 128).ToArray())
+                .Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
+            string content = "BT /F1 11 Tf 14 TL 50 790 Td " + string.Join(" T* ", lines.Select(l => "(" + plain(l ?? "") + ") Tj")) + " ET";
+            var objects = new[]
+            {
+                "<< /Type /Catalog /Pages 2 0 R >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
+                "<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream",
+            };
+            var pdf = new StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (int i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(pdf.Length);
+                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
+            }
+            int xref = pdf.Length;
+            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
+            foreach (int offset in offsets) pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
+            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
+            return Encoding.ASCII.GetBytes(pdf.ToString());
         }
 
         private static DateTime? ParseDate(string s) => string.IsNullOrEmpty(s) ? (DateTime?)null : DateTime.Parse(s, CultureInfo.InvariantCulture);

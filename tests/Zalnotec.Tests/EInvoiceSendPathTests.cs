@@ -1,25 +1,68 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
+using System.Xml.Serialization;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1;
+using ObraRix.Providers.MeR.V1.Enums;
+using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Ubl.Evvaren.V1;
 using ObraRix.Ubl.Evvaren.V1.Enums;
 using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
 using Validators.UBL.V21;
 using Xunit;
 using Zalnotec.Enums.eInvoice;
+using Zalnotec.Extensions;
 using Zalnotec.Handlers;
 using Zalnotec.Localization;
+using Zalnotec.Models.Custom.Digitalizacija;
 using Zalnotec.Models.ZalnotecData;
+using eFiskalizacija = ObraRix.Fiskal.F2.V1.Models.eFiskalizacija;
+using eIzvjestavanje = ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje;
 
 namespace Zalnotec.Tests
 {
     public class EInvoiceSendPathTests
     {
         private const string Supplier = "69435151530", Customer = "12345678903";
+
+        /// <summary>One stand-in for the class: 003's MeR URLs are fixed when first read.</summary>
+        private static readonly ProviderServer.ProviderServer Server = Start();
+
+        private static ProviderServer.ProviderServer Start()
+        {
+            var server = new ProviderServer.ProviderServer();
+            server.AddMerAccount("supplier", "secret", Supplier);
+            server.AddMerAccount("customer", "secret2", Customer);
+            server.AddEPoslovanjeAccount("KEY-SUPPLIER", Supplier);
+            Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", server.BaseUrl);
+            Environment.SetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER", server.BaseUrl);
+            return server;
+        }
+
+        private static readonly EraPristupnaTocka Pt = new EraPristupnaTocka();
+        private static readonly EraPristupnaTockaOvlasti Rights = new EraPristupnaTockaOvlasti { OvlastenjeZaSlanjeUblDokumenata = true };
+
+        private static EraPristupnaTockaPostavke Settings(string user, string password, string apiKey = "key") =>
+            new EraPristupnaTockaPostavke { DemoKorisnickoIme = user, DemoLozinka = password, DemoApiKljuc = apiKey };
+
+        /// <summary>Calls one of DigitalizacijaHandler's private generic provider methods, typed for the handler T.</summary>
+        private static async Task<R> Call<T, R>(DigitalizacijaHandler handler, string method, params object[] args)
+        {
+            object result = typeof(DigitalizacijaHandler).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(typeof(T)).Invoke(handler, args);
+            return result is Task<R> task ? await task : (R)result;
+        }
+
+        private static T Provider<T>(DigitalizacijaHandler handler, eInvoiceProvidersEnum provider, string oib, EraPristupnaTockaPostavke settings) =>
+            Call<T, T>(handler, "InitializeProvider", provider, EnvironmentEnum.TEST, oib, Pt, settings, Rights).Result;
+
+        /// <summary>The first answer in the SOAP body of a fiscal message, read with the F2 classes.</summary>
+        private static T F2Answer<TEnvelope, T>(string xml, Func<TEnvelope, XmlElement[]> body) =>
+            (T)new XmlSerializer(typeof(T)).Deserialize(new XmlNodeReader(body((TEnvelope)new XmlSerializer(typeof(TEnvelope)).Deserialize(new StringReader(xml)))[0]));
 
         /// <summary>One line, 2 x 50.00 at 25 %.</summary>
         private static RacunZaSlanje Racun(string number) => new RacunZaSlanje
@@ -66,7 +109,7 @@ namespace Zalnotec.Tests
         };
 
         /// <summary>
-        /// As frmProwisEracunSlanje sends: the UBL from 003, 006's check, the buyer's AMS check and the send on the MeR client
+        /// As frmProwisEracunSlanje sends: the UBL from 003, 006's check, the buyer's AMS check (an OIB registered nowhere is refused) and the send on the MeR client
         /// DigitalizacijaHandler builds from the access point's demo settings. SendUblDocument itself stops first without the
         /// e-invoice database (SQL Server), before any provider is contacted. The form checks with the Croatian rules too, which
         /// 003's documents do not meet yet (BR-HR-01/02 want PartyIdentification schemeID 0201), so this checks EN 16931 only.
@@ -74,10 +117,7 @@ namespace Zalnotec.Tests
         [Fact]
         public async Task Invoice_IsBuiltValidatedCheckedAndSentToMeR()
         {
-            using var server = new ProviderServer.ProviderServer();
-            server.AddMerAccount("supplier", "secret", Supplier);
-            server.AddMerAccount("customer", "secret2", Customer);
-            Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", server.BaseUrl);
+            _ = Server;
             var pt = new EraPristupnaTocka();
             var settings = new EraPristupnaTockaPostavke { DemoKorisnickoIme = "supplier", DemoLozinka = "secret", DemoApiKljuc = "key" };
             var rights = new EraPristupnaTockaOvlasti { OvlastenjeZaSlanjeUblDokumenata = true };
@@ -92,12 +132,63 @@ namespace Zalnotec.Tests
 
             var ams = await handler.CheckAmsStatus(eInvoiceProvidersEnum.MeR, EnvironmentEnum.TEST, Supplier, Customer, pt, settings, rights);
             Assert.Equal((true, ""), (ams.Item1, ams.Item2));
+            var unregistered = await handler.CheckAmsStatus(eInvoiceProvidersEnum.MeR, EnvironmentEnum.TEST, Supplier, "11111111119", pt, settings, rights);
+            Assert.Equal((false, ""), (unregistered.Item1, unregistered.Item2));
 
-            var mer = (MerHandler)typeof(DigitalizacijaHandler).GetMethod("InitializeProvider", BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(typeof(MerHandler))
-                .Invoke(handler, new object[] { eInvoiceProvidersEnum.MeR, EnvironmentEnum.TEST, Supplier, pt, settings, rights });
+            var mer = Provider<MerHandler>(handler, eInvoiceProvidersEnum.MeR, Supplier, settings);
             var sent = await mer.Send(xml);
             Assert.Null(sent.errorResponse);
             Assert.Equal(("R-7/1/1", Customer), (sent.sendResponse.DocumentNr, sent.sendResponse.RecipientBusinessNumber));
+        }
+
+        /// <summary>
+        /// The fiscal answers MeR hands on, as DigitalizacijaHandler reads them: the sent invoice's fiscalization (stored decoded as
+        /// FiskaliziranXml) and, after the buyer's rejection, its e-reporting status on the inbox, each an F2 answer to its request.
+        /// </summary>
+        [Fact]
+        public async Task MeR_FiscalAnswers_NameTheirRequests_AndTheRejectionIsConfirmed()
+        {
+            _ = Server;
+            var handler = new DigitalizacijaHandler();
+            var mer = Provider<MerHandler>(handler, eInvoiceProvidersEnum.MeR, Supplier, Settings("supplier", "secret"));
+            string id = (await mer.Send(new InvoiceHandler().GenerateEInvoice(Racun("R-8/1/1"), SignOptionEnum.EmbedIfNeeded))).sendResponse.ElectronicId.ToString();
+
+            var fiscalized = await Call<MerHandler, PtFiscalizationStatusResponse>(handler, "GetFiscalizationStatus", mer, eInvoiceProvidersEnum.MeR, EnvironmentEnum.TEST, Supplier, Pt,
+                Settings("supplier", "secret"), Rights, id, eInvoiceCommunicationChannelDirectionEnum.OUTGOING);
+            var fiscalAnswer = F2Answer<eFiskalizacija.Envelope, eFiskalizacija.EvidentirajERacunOdgovor>(fiscalized.EncodedFiscalMessage.Base64DecodeString(), e => e.Body.Any);
+            Assert.Equal((true, fiscalized.RequestId, true), (fiscalized.IsSuccess, fiscalAnswer.Odgovor.idZahtjeva, fiscalAnswer.Odgovor.prihvacenZahtjev));
+
+            var buyer = Provider<MerHandler>(handler, eInvoiceProvidersEnum.MeR, Customer, Settings("customer", "secret2"));
+            var rejected = await buyer.Reject(int.Parse(id), DateTime.Now, "Kriva cijena", MerRejectionReasonTypeEnum.PRICE_CHANGE);
+            var reported = await Call<MerHandler, PtEReportingStatusResponse>(handler, "GetEReportingStatus", buyer, eInvoiceProvidersEnum.MeR, EnvironmentEnum.TEST, Customer, Pt,
+                Settings("customer", "secret2"), Rights, id, eInvoiceCommunicationChannelDirectionEnum.INCOMING);
+            Assert.True(reported.IsSuccess, reported.Error);
+            foreach (string answer in new[] { rejected.rejectResponse.encodedXml, reported.EncodedFiscalMessage })
+            {
+                var rejectAnswer = F2Answer<eIzvjestavanje.Envelope, eIzvjestavanje.EvidentirajOdbijanjeOdgovor>(answer.Base64DecodeString(), e => e.Body.Any);
+                Assert.Equal((rejected.rejectResponse.fiscalizationRequestId, true), (rejectAnswer.Odgovor.idZahtjeva, rejectAnswer.Odgovor.prihvacenZahtjev));
+            }
+        }
+
+        /// <summary>
+        /// The PDF that DigitalizacijaHandler stores as the visualization of an ePoslovanje document (sent, received and reported lists).
+        /// </summary>
+        [Fact]
+        public async Task EPoslovanje_Visualization_IsAPdfOfTheDocument()
+        {
+            _ = Server;
+            var handler = new DigitalizacijaHandler();
+            var settings = Settings(null, null, "KEY-SUPPLIER");
+            var ePoslovanje = Provider<ePoslovanjeHandler>(handler, eInvoiceProvidersEnum.ePoslovanje, Supplier, settings);
+            string id = (await ePoslovanje.PostDocument(new InvoiceHandler().GenerateEInvoice(Racun("R-9/1/1"), SignOptionEnum.EmbedIfNeeded))).documentSendResponse.id.ToString();
+
+            var visualization = await Call<ePoslovanjeHandler, PtGetVisualizationResponse>(handler, "GetVisualization", ePoslovanje, eInvoiceProvidersEnum.ePoslovanje, EnvironmentEnum.TEST,
+                Supplier, Pt, settings, Rights, id);
+            Assert.True(visualization.IsSuccess, visualization.ErrorMessage);
+            string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(visualization.Base64VisualizationString));
+            Assert.Equal((".pdf", "%PDF-", "%%EOF"), (visualization.VisualizationExtension, pdf.Substring(0, 5), pdf.TrimEnd().Substring(pdf.TrimEnd().Length - 5)));
+            foreach (string text in new[] { "R-9/1/1", "Dobavljac d.o.o., OIB " + Supplier, "Kupac d.o.o., OIB " + Customer, "PayableAmount: 125.00 EUR" })
+                Assert.Contains(text, pdf);
         }
     }
 }
