@@ -153,7 +153,11 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel { }
+    public class SplitGroupPanel : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
