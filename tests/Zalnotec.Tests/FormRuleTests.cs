@@ -1,12 +1,19 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Diagnostics;
 using Xunit;
 using Zalnotec.Applications.Catalogs.Common;
 using Zalnotec.Applications.EmployeeRecords;
 using Zalnotec.Applications.ProwisEInvoice;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Localization.Validations;
+using Zalnotec.DB.Connections;
 using Zalnotec.MainForms.Administration;
+using Zalnotec.Models.ZalnotecData;
 using Zalnotec.mxControls;
 
 namespace Zalnotec.Tests
@@ -52,6 +59,53 @@ namespace Zalnotec.Tests
                 Ctl<mxDateEdit>(form, "mxdePodaciVrijedeDatumDo").EditValue = new DateTime(2024, 3, 1);
                 Assert.Equal(string.Empty, Validate(form));
             }
+        }
+
+        [Fact]
+        public void EmployeeRecords_NaturalPersonContract_NeedsAName_AndSavesTheAnnexAsEntered()
+        {
+            using (var form = new frmKadrovskaDjelatnikFizickaOsobaUgovorAddEdit(null, 7, 3, false))
+            {
+                Ctl<mxDateEdit>(form, "mxdtpDatumPocetkaRada").EditValue = new DateTime(2024, 1, 1);
+                Ctl<mxLookUpEdit>(form, "mxlueUgovorTip").EditValue = 2;
+                Ctl<mxTextEdit>(form, "mxtbRadnoMjestoNaziv").Text = "Savjetnik";
+                Assert.Contains(AppStringValidations.generalNameNeeded, Validate(form));
+
+                Ctl<mxTextEdit>(form, "mxtbNaziv").Text = "Ugovor o djelu";
+                Assert.Equal(string.Empty, Validate(form));
+
+                // No SQL Server here: SaveChanges fails, and EF reports the context holding what the form added.
+                KadDjelatnikFizickaOsobaUgovor added = null;
+                var subscriptions = new List<IDisposable>();
+                string connection = ConnectionStrings.Zalnotec.DataMainConnection;
+                ConnectionStrings.Zalnotec.DataMainConnection = "Server=localhost;Database=Test;User Id=u;Password=p;Connect Timeout=1;";
+                subscriptions.Add(DiagnosticListener.AllListeners.Subscribe(new Observer<DiagnosticListener>(listener =>
+                {
+                    if (listener.Name == DbLoggerCategory.Name)
+                        subscriptions.Add(listener.Subscribe(new Observer<KeyValuePair<string, object>>(e =>
+                            added = (e.Value as DbContextErrorEventData)?.Context.ChangeTracker.Entries<KadDjelatnikFizickaOsobaUgovor>().SingleOrDefault()?.Entity ?? added)));
+                })));
+                try
+                {
+                    Assert.ThrowsAny<Exception>(() => form.GetType().GetMethod("SaveData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { false }));
+                }
+                finally
+                {
+                    subscriptions.ForEach(s => s.Dispose());
+                    ConnectionStrings.Zalnotec.DataMainConnection = connection;
+                }
+                Assert.Equal(("Ugovor o djelu", "Savjetnik", new DateTime(2024, 1, 1), 2, 7, (int?)3),
+                    (added.Naziv, added.OpisRadnoMjesto, added.DatumPocetakRada, added.KadDjelatnikUgovorTip_Id, added.KadDjelatnik_Id, added.KadDjelatnikFizickaOsobaUgovor_Id));
+            }
+        }
+
+        sealed class Observer<T> : IObserver<T>
+        {
+            private readonly Action<T> next;
+            public Observer(Action<T> next) => this.next = next;
+            public void OnNext(T value) => next(value);
+            public void OnError(Exception error) { }
+            public void OnCompleted() { }
         }
 
         [Fact]

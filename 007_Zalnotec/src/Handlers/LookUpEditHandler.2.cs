@@ -282,7 +282,7 @@ namespace Zalnotec.Handlers
 
         /// <summary>
         /// Fills the lookup with active, named partners that are not yet members of
-        /// selPartnerGrupa; selPartnerGrupa must not be null since its Id is read.
+        /// selPartnerGrupa; a null selPartnerGrupa (edit mode) leaves no partner out.
         /// </summary>
         public async Task<bool> GetPartneriForPartnerGrupa(LookUpEdit lookupEdit, int selectedId, PartnerGrupa selPartnerGrupa)
         {
@@ -290,7 +290,7 @@ namespace Zalnotec.Handlers
             {
                 // Only Partner_Id is read from these rows below, so the include and ordering have
                 // no effect on what the lookup shows.
-                var dataSource = await db.PartnerGrupa_Partner
+                var dataSource = selPartnerGrupa == null ? new List<PartnerGrupa_Partner>() : await db.PartnerGrupa_Partner
                     .Where(x => x.GrupaPartnera_Id == selPartnerGrupa.Id)
                     .Include(x => x.Partner)
                     .OrderByDescending(x => x.Aktivan)       // 1. PRIMARNO: AKTIVNE na vrh

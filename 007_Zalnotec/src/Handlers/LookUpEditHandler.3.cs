@@ -49,8 +49,8 @@ namespace Zalnotec.Handlers
         {
             using (ZalnotecDataContext db = new ZalnotecDataContext())
             {
-                // selPartner must not be null; its Id is read directly.
-                List<PartnerGrupa_Partner> akgList = await db.PartnerGrupa_Partner
+                // A null selPartner (edit mode) leaves no group out.
+                List<PartnerGrupa_Partner> akgList = selPartner == null ? new List<PartnerGrupa_Partner>() : await db.PartnerGrupa_Partner
                     .AsNoTracking()
                     .Where(x => x.Partner_Id == selPartner.Id)
                     .ToListAsync();

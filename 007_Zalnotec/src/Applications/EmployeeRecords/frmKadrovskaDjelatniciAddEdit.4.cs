@@ -427,6 +427,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private void mxbtnClearMirovinskoBeneficiranoZanimanje_Click(object sender, EventArgs e)
         {
+            mxlueMirovinskoBeneficiranoZanimanje.EditValue = null;
         }
 
         private void mxbtnAddDrzavaStanovanja_Click(object sender, EventArgs e)

@@ -40,6 +40,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             mxbtnAcceptSelection = new Zalnotec.mxControls.mxSimpleButton();
             mxbtnAdd = new Zalnotec.mxControls.mxSimpleButton();
             mxbtnEdit = new Zalnotec.mxControls.mxSimpleButton();
+            mxbtnAddAnex = new Zalnotec.mxControls.mxSimpleButton();
             mxbtnRefresh = new Zalnotec.mxControls.mxSimpleButton();
             mxbtnDelete = new Zalnotec.mxControls.mxSimpleButton();
             barManGrid = new DevExpress.XtraBars.BarManager(components);
@@ -217,6 +218,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             mxpanControls.Controls.Add(mxbtnAcceptSelection);
             mxpanControls.Controls.Add(mxbtnAdd);
             mxpanControls.Controls.Add(mxbtnEdit);
+            mxpanControls.Controls.Add(mxbtnAddAnex);
             mxpanControls.Controls.Add(mxbtnRefresh);
             mxpanControls.Controls.Add(mxbtnDelete);
             resources.ApplyResources(mxpanControls, "mxpanControls");
@@ -256,6 +258,15 @@ namespace Zalnotec.Applications.EmployeeRecords
             mxbtnEdit.mxUID = null;
             mxbtnEdit.Name = "mxbtnEdit";
             mxbtnEdit.Click += new System.EventHandler(mxbtnEdit_Click);
+            // 
+            // mxbtnAddAnex
+            // 
+            mxbtnAddAnex.Appearance.Options.UseTextOptions = true;
+            mxbtnAddAnex.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            resources.ApplyResources(mxbtnAddAnex, "mxbtnAddAnex");
+            mxbtnAddAnex.mxUID = null;
+            mxbtnAddAnex.Name = "mxbtnAddAnex";
+            mxbtnAddAnex.Click += new System.EventHandler(ribtnAddAnex_Click);
             // 
             // mxbtnRefresh
             // 
@@ -385,6 +396,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         private Zalnotec.mxControls.mxSimpleButton mxbtnAcceptSelection;
         private Zalnotec.mxControls.mxSimpleButton mxbtnAdd;
         private Zalnotec.mxControls.mxSimpleButton mxbtnEdit;
+        private Zalnotec.mxControls.mxSimpleButton mxbtnAddAnex;
         private Zalnotec.mxControls.mxSimpleButton mxbtnRefresh;
         private Zalnotec.mxControls.mxSimpleButton mxbtnDelete;
         private DevExpress.XtraGrid.Columns.GridColumn colOpisRadnoMjesto;

@@ -302,7 +302,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void ribtnAddAnex_Click(object? sender, EventArgs e)
         {
-            if (this.mxgvMain.GetFocusedRow() is KadDjelatnikUgovorDto dto)
+            if (this.mxgvMain.GetFocusedRow() is KadDjelatnikFizickaOsobaUgovor dto)
             {
                 frmKadrovskaDjelatnikFizickaOsobaUgovorAddEdit frm = new(null, kadDjelatnikId, dto.Id, false);
                 frm.DataUpdatedDjelatnikFizickaOsobaUgovor += frmEdit_DataUpdatedDjelatnikFizickaOsobaUgovor;

@@ -228,6 +228,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnClearUgovorTip.mxUID = null;
             this.mxbtnClearUgovorTip.Name = "mxbtnClearUgovorTip";
             this.mxbtnClearUgovorTip.TabStop = false;
+            this.mxbtnClearUgovorTip.Click += new System.EventHandler(this.mxbtnClearUgovorTip_Click);
             // 
             // mxbtnAddUgovorTip
             // 
@@ -749,6 +750,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnConfirmAndNew.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnConfirmAndNew.ImageOptions.SvgImage")));
             this.mxbtnConfirmAndNew.mxUID = null;
             this.mxbtnConfirmAndNew.Name = "mxbtnConfirmAndNew";
+            this.mxbtnConfirmAndNew.Click += new System.EventHandler(this.mxbtnConfirmAndNew_Click);
             // 
             // mxbtnCancel
             // 
@@ -759,6 +761,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnCancel.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnCancel.ImageOptions.SvgImage")));
             this.mxbtnCancel.mxUID = null;
             this.mxbtnCancel.Name = "mxbtnCancel";
+            this.mxbtnCancel.Click += new System.EventHandler(this.mxbtnCancel_Click);
             // 
             // mxbtnConfirm
             // 
@@ -769,6 +772,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnConfirm.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("mxbtnConfirm.ImageOptions.SvgImage")));
             this.mxbtnConfirm.mxUID = null;
             this.mxbtnConfirm.Name = "mxbtnConfirm";
+            this.mxbtnConfirm.Click += new System.EventHandler(this.mxbtnConfirm_Click);
             // 
             // bbtnDownload
             // 

@@ -441,6 +441,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("ribtnAttachments.Buttons"))), resources.GetString("ribtnAttachments.Buttons1"), ((int)(resources.GetObject("ribtnAttachments.Buttons2"))), ((bool)(resources.GetObject("ribtnAttachments.Buttons3"))), ((bool)(resources.GetObject("ribtnAttachments.Buttons4"))), ((bool)(resources.GetObject("ribtnAttachments.Buttons5"))), editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, resources.GetString("ribtnAttachments.Buttons6"), resources.GetObject("ribtnAttachments.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("ribtnAttachments.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("ribtnAttachments.Buttons9"))))});
             this.ribtnAttachments.Name = "ribtnAttachments";
             this.ribtnAttachments.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.ribtnAttachments.Click += new System.EventHandler(this.ribtnAttachments_Click);
             // 
             // myGridControlPanel1
             // 

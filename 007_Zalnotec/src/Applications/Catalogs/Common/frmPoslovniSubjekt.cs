@@ -246,6 +246,9 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnAdd_Click(object sender, EventArgs e)
         {
+            frmPoslovniSubjektAddEdit frmAdd = new frmPoslovniSubjektAddEdit(null);
+            frmAdd.DataUpdatedPoslovniSubjekt += frmAdd_DataUpdatedPoslovniSubjekt;
+            frmAdd.ShowDialog();
         }
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
