@@ -333,7 +333,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     KadDjelatnikFizickaOsobaUgovor x = await db.KadDjelatnikFizickaOsobaUgovor.Where(x => x.Id == ugovor.Id).FirstOrDefaultAsync();
                     mUgovor = x;
-                    isUgovor = await db.KadDjelatnikFizickaOsobaUgovor.Where(x => x.Id == mUgovor.KadDjelatnikUgovorTip_Id).Select(x => x.IsUgovor).FirstOrDefaultAsync();
+                    isUgovor = await db.KadDjelatnikUgovorTip.Where(x => x.Id == mUgovor.KadDjelatnikUgovorTip_Id).Select(x => x.IsUgovor).FirstOrDefaultAsync();
                 }
 
                 frmKadrovskaDjelatnikFizickaOsobaUgovorAddEdit frm = new(ugovor, kadDjelatnikId, ugovor.KadDjelatnikFizickaOsobaUgovor_Id, isUgovor);
