@@ -141,7 +141,7 @@ namespace FinaCommunicator
                 // Changing the status of a sent invoice identifies it by supplier, invoice number
                 // and year, not by the service's document identifier.
                 ReceiveClient.ChangeSentDocumentStatus(o.SupplierId, o.SupplierInvoiceNumber, o.SupplierInvoiceYear, o.PaymentMeansCode,
-                                                       o.PayedAmount, o.PayedDate, o.BuyerBusinessUnitId);
+                                                       o.PayedAmount, o.PayedDate, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -162,7 +162,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2B_RECEIVE_SENT_INVOICE_BY_ID")
             {
-                ReceiveClient.GetSentInvoice(o.SupplierId, o.FinaDocumentIdentifier, o.BuyerBusinessUnitId);
+                ReceiveClient.GetSentInvoice(o.SupplierId, o.FinaDocumentIdentifier, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -172,7 +172,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2B_RECEIVE_SENT_INVOICE_LIST_BY_DATE_RANGE")
             {
-                ReceiveClient.GetSentInvoiceListByDate(o.SupplierId, o.DateFrom, o.DateTo, o.BuyerBusinessUnitId, o.GetDocumentCurrencyCode);
+                ReceiveClient.GetSentInvoiceListByDate(o.SupplierId, o.DateFrom, o.DateTo, o.SupplierBusinessUnitId, o.GetDocumentCurrencyCode);
                 return;
             }
 
@@ -182,7 +182,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2B_RECEIVE_INVOICE_RECEIVER_STATUS_BY_OIB")
             {
-                ReceiveClient.GetInvoiceReceiverByOib(o.SupplierId, o.BuyerId, o.BuyerBusinessUnitId);
+                ReceiveClient.GetInvoiceReceiverByOib(o.SupplierId, o.BuyerId, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -202,7 +202,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2B_RECEIVE_SENT_INVOICE_FISCAL_STATUS")
             {
-                ReceiveClient.SentInvoiceGetFiscalStatus(o.SupplierId, o.FinaDocumentIdentifier, o.BuyerBusinessUnitId);
+                ReceiveClient.SentInvoiceGetFiscalStatus(o.SupplierId, o.FinaDocumentIdentifier, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -285,7 +285,7 @@ namespace FinaCommunicator
             if (o.Command == "B2G_RECEIVE_CHANGE_SENT_INVOICE_STATUS")
             {
                 FINA.B2G.B2GReceive.Clients.ReceiveClient.ChangeSentDocumentStatus(o.SupplierId, o.SupplierInvoiceNumber, o.SupplierInvoiceYear, o.PaymentMeansCode,
-                                                       o.PayedAmount, o.PayedDate, o.BuyerBusinessUnitId);
+                                                       o.PayedAmount, o.PayedDate, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -306,7 +306,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2G_RECEIVE_SENT_INVOICE_BY_ID")
             {
-                FINA.B2G.B2GReceive.Clients.ReceiveClient.GetSentInvoice(o.SupplierId, o.FinaDocumentIdentifier, o.BuyerBusinessUnitId);
+                FINA.B2G.B2GReceive.Clients.ReceiveClient.GetSentInvoice(o.SupplierId, o.FinaDocumentIdentifier, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -316,7 +316,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2G_RECEIVE_SENT_INVOICE_LIST_BY_DATE_RANGE")
             {
-                FINA.B2G.B2GReceive.Clients.ReceiveClient.GetSentInvoiceListByDate(o.SupplierId, o.DateFrom, o.DateTo, o.BuyerBusinessUnitId);
+                FINA.B2G.B2GReceive.Clients.ReceiveClient.GetSentInvoiceListByDate(o.SupplierId, o.DateFrom, o.DateTo, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -326,7 +326,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2G_RECEIVE_INVOICE_RECEIVER_STATUS_BY_OIB")
             {
-                FINA.B2G.B2GReceive.Clients.ReceiveClient.GetInvoiceReceiverByOib(o.SupplierId, o.BuyerId, o.BuyerBusinessUnitId);
+                FINA.B2G.B2GReceive.Clients.ReceiveClient.GetInvoiceReceiverByOib(o.SupplierId, o.BuyerId, o.SupplierBusinessUnitId);
                 return;
             }
 
@@ -346,7 +346,7 @@ namespace FinaCommunicator
 
             if (o.Command == "B2G_RECEIVE_SENT_INVOICE_FISCAL_STATUS")
             {
-                FINA.B2G.B2GReceive.Clients.ReceiveClient.SentInvoiceGetFiscalStatus(o.SupplierId, o.FinaDocumentIdentifier, o.BuyerBusinessUnitId);
+                FINA.B2G.B2GReceive.Clients.ReceiveClient.SentInvoiceGetFiscalStatus(o.SupplierId, o.FinaDocumentIdentifier, o.SupplierBusinessUnitId);
                 return;
             }
 

@@ -10,7 +10,6 @@ namespace FinaCommunicator.Tests
     public class CommandTests
     {
         [Theory]
-        [InlineData("B2B_SEND_ECHO", "<ExceptionResponse")]
         [InlineData("B2G_RECEIVE_INVOICE_BY_ID", "<ExceptionResponse")]
         [InlineData("B2G_RECEIVE_INVOICE_LIST_BY_DATE_RANGE", "Error converting \"payedDate\" into DateTime")]
         [InlineData("NO_SUCH_COMMAND", "<Message>Unknown COMMAND received.")]

@@ -469,12 +469,9 @@ namespace Zalnotec.Handlers
 
                                                 CreditNoteType creditNoteMissing = null;
 
-                                                // Four shapes are tried in turn: the V1 invoice, the
-                                                // V0 invoice, the V1 credit note, then the V0 credit
-                                                // note. A result counts as a match only when it has
-                                                // an ID. A V0 result is converted to the V1 type by
-                                                // a JSON round-trip, so this relies on both versions
-                                                // sharing property names.
+                                                // The invoice, then the credit note, is read (each a
+                                                // second time, through a JSON copy, when the first read
+                                                // has no ID). A result counts only when it has an ID.
                                                 try
                                                 {
                                                     invoiceMissing = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(doc);
@@ -482,7 +479,7 @@ namespace Zalnotec.Handlers
                                                     {
                                                         invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
                                                         var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissing0, Newtonsoft.Json.Formatting.Indented);
-                                                        // The JSON copy is taken even when the V0 invoice
+                                                        // The JSON copy is taken even when the second read
                                                         // also lacks an ID. In that case the credit-note
                                                         // attempts still run, because the check below looks
                                                         // at ID again.

@@ -206,7 +206,7 @@ namespace Zalnotec.Handlers
                 }
                 else if (provider == eInvoiceProvidersEnum.ePoslovanje)
                 {
-                    var sendToPt = await ePoslovanjeHandler.PostIzvjestavanjeEvidentirajDokument(ublDocument, vrstaERacuna.Útrző);
+                    var sendToPt = await ePoslovanjeHandler.PostIzvjestavanjeEvidentirajDokument(ublDocument, vrstaERacuna.IR);
 
                     if (sendToPt != null)
                     {

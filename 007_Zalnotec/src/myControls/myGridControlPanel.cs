@@ -583,8 +583,7 @@ namespace Zalnotec.myControls {
                             AppStringGlobal.uidControlText + " " + _mxGridControl.mxUID + "\n\n" + AppStringGlobal.uidCopiedToClipboard,
                             AppStringGlobal.generalInfoTitle,
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    // This uses the WPF clipboard class from a WinForms handler, and any failure,
-                    // including an empty UID, is swallowed by the catch.
+                    // Any failure, including an empty UID, is swallowed by the catch.
                     System.Windows.Forms.Clipboard.SetText(_mxGridControl.mxUID);
                 }
             } catch { }

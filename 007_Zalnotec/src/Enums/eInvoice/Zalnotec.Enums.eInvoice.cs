@@ -64,8 +64,5 @@ namespace Zalnotec.Enums.eInvoice
 
 		[Description("Financijska agencija (FINA)")]
 		FINA = 30,
-
-		[Description("Preskoci")]
-		SKIP = -1,
 	}
 }

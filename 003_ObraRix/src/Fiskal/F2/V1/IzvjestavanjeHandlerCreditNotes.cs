@@ -686,7 +686,7 @@ namespace ObraRix.Fiskal.F2.V1
                                     identifikatorRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.ID.Value
                                 };
 
-                                // The account Name must exist, but an empty value is not written.
+                                // A missing or empty account Name is not written.
                                 if (!string.IsNullOrEmpty(paymentMeans.PayeeFinancialAccount.Name?.Value))
                                     pr.nazivRacunaZaPlacanje = paymentMeans.PayeeFinancialAccount.Name.Value;
 

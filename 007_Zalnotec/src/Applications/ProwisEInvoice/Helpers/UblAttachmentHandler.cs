@@ -28,12 +28,10 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                 if (ublDocumentType == UblDocumentTypeEnum.Invoice)
                 {
                     InvoiceType xObjectInvoice = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xXml);
-                    // A null result or missing ID from the V1 model is taken as a failed parse, so
-                    // the document is read again with the V0 model.
+                    // A null result or missing ID is taken as a failed parse, so the document is
+                    // read again and copied through a JSON round trip.
                     if (xObjectInvoice is null || xObjectInvoice.ID is null)
                     {
-                        // The V0 object is copied into the V1 type by a JSON round trip, which
-                        // only carries over properties whose names match.
                         xObjectInvoice = JsonConvert.DeserializeObject<InvoiceType>(JsonConvert.SerializeObject(xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(xXml), Newtonsoft.Json.Formatting.Indented));
                     }
                     if (xObjectInvoice != null && xObjectInvoice.AdditionalDocumentReference != null && xObjectInvoice.AdditionalDocumentReference.Count() > 0)

@@ -3,10 +3,12 @@ using System.Text;
 using System.Xml;
 using Fina.UBLSignerXAdES;
 using ObraRix.Common.Enums;
+using Zalnotec.Enums.Modules;
 using Zalnotec.Externals.FinaCommunicator.Enums;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Send;
 using Zalnotec.Externals.FinaCommunicator.Settings;
+using Zalnotec.Handlers;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.Settings.Global;
 using B2BSend = global::FinaCommunicator.FINA.B2B.B2BSend;
@@ -235,7 +237,7 @@ namespace Zalnotec.Externals.FinaCommunicator.Handlers
         /// <summary>
         /// Runs the call of the handler's channel with the client certificate in a file of its own
         /// (FinaCommunicator's clients read it from a path), which is deleted afterwards. Any
-        /// failure, an unset channel included, is reported through onError.
+        /// failure, an unset channel included, is logged and reported through onError.
         /// </summary>
         private async Task Call(Action onError, Func<string, Task> b2b, Func<string, Task> b2g)
         {
@@ -256,8 +258,9 @@ namespace Zalnotec.Externals.FinaCommunicator.Handlers
                     throw new InvalidOperationException("The FINA channel of the access point is not set.");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, ex);
                 onError();
             }
             finally

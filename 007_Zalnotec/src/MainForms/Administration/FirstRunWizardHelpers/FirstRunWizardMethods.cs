@@ -1783,7 +1783,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
         }
         /// <summary>
         /// Adds one access point for the chosen provider, with its settings and its permissions.
-        /// SKIP and unknown providers write nothing and return true.
+        /// None and unknown providers write nothing and return true.
         /// </summary>
         public async Task<bool> CreateERacunInitialData(eRacunPostavke eraPostavke)
         {
@@ -1816,9 +1816,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         EPTONew.OvlastenjeZaFiskalizacijskeUsluge = eraPostavke.merAuthorizationFiscalization;
                         EPTONew.EraPristupnaTocka_Id = EPTNew.Id;
 
-                        // A production flag of true gives 1, otherwise 0. The description is PROD
-                        // only when 1 equals the PROD enum value, and TEST otherwise.
-                        EPTPNew.OkolinaIdentifikator = eraPostavke.isMerProductionEnvironment ? 1 : 0;
+                        EPTPNew.OkolinaIdentifikator = eraPostavke.isMerProductionEnvironment ? (int)EnvironmentEnum.PRODUCTION : (int)EnvironmentEnum.DEMO;
                         EPTPNew.OkolinaIdentifikatorOpis = (EPTPNew.OkolinaIdentifikator == (int)EnvironmentEnum.PROD) ? EnvironmentEnum.PROD.ToString() : EnvironmentEnum.TEST.ToString();
                         EPTPNew.KorisnickoIme = eraPostavke.merUsername;
                         EPTPNew.Lozinka = eraPostavke.merPassword;
@@ -1868,7 +1866,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         EPTONew.OvlastenjeZaFiskalizacijskeUsluge = eraPostavke.ePoslovanjeAuthorizationFiscalization;
                         EPTONew.EraPristupnaTocka_Id = EPTNew.Id;
 
-                        EPTPNew.OkolinaIdentifikator = eraPostavke.isEposlovanjeProductionEnvironment ? 1 : 0;
+                        EPTPNew.OkolinaIdentifikator = eraPostavke.isEposlovanjeProductionEnvironment ? (int)EnvironmentEnum.PRODUCTION : (int)EnvironmentEnum.DEMO;
                         EPTPNew.OkolinaIdentifikatorOpis = (EPTPNew.OkolinaIdentifikator == (int)EnvironmentEnum.PROD) ? EnvironmentEnum.PROD.ToString() : EnvironmentEnum.TEST.ToString();
                         EPTPNew.KorisnickoIme = eraPostavke.ePoslovanjeUsername;
                         EPTPNew.Lozinka = eraPostavke.ePoslovanjePassword;
@@ -1917,7 +1915,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         EPTONew.OvlastenjeZaFiskalizacijskeUsluge = eraPostavke.finaAuthorizationFiscalization;
                         EPTONew.EraPristupnaTocka_Id = EPTNew.Id;
 
-                        EPTPNew.OkolinaIdentifikator = eraPostavke.isFinaProductionEnvironment ? 1 : 0;
+                        EPTPNew.OkolinaIdentifikator = eraPostavke.isFinaProductionEnvironment ? (int)EnvironmentEnum.PRODUCTION : (int)EnvironmentEnum.DEMO;
                         EPTPNew.OkolinaIdentifikatorOpis = (EPTPNew.OkolinaIdentifikator == (int)EnvironmentEnum.PROD) ? EnvironmentEnum.PROD.ToString() : EnvironmentEnum.TEST.ToString();
                         // FINA uses certificates instead of user name, password and API key. Those
                         // three fields stay null.

@@ -15,8 +15,5 @@ namespace ObraRix.Fiskal.F2.V1.Models.eIzvjestavanje {
     
     /// <remarks/>
     IR,
-    
-    /// <remarks/>
-    Útrző,
   }
 }
