@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
@@ -19,6 +20,11 @@ namespace Zalnotec.Handlers
         public static event EventHandler<bool> ExchangeListSyncState;
 
         /// <summary>
+        /// Opens the database the handler reads and writes: the program's own, or one a test hands in.
+        /// </summary>
+        internal Func<ZalnotecDataContext> OpenDatabase = () => new ZalnotecDataContext();
+
+        /// <summary>
         /// Makes sure the exchange-rate banks hold HNB under its internal code, adding it with the
         /// middle rate as default when missing. True when HNB is there and active, false when it was
         /// switched off, null when the database could not be read or written.
@@ -27,7 +33,7 @@ namespace Zalnotec.Handlers
         {
             try
             {
-                using (ZalnotecDataContext db = new ZalnotecDataContext())
+                using (ZalnotecDataContext db = OpenDatabase())
                 {
                     TecajnaListaZaglavljeBanka hnb = await db.TecajnaListaZaglavljeBanka.FirstOrDefaultAsync(x => x.Sifra == HNBApiRoutes.HNBInternaSifraBanke);
                     if (hnb == null)
@@ -62,7 +68,7 @@ namespace Zalnotec.Handlers
             ExchangeListSyncState?.Invoke(this, true);
             try
             {
-                using (ZalnotecDataContext db = new ZalnotecDataContext())
+                using (ZalnotecDataContext db = OpenDatabase())
                 {
                     TecajnaListaZaglavljeBanka hnb = await db.TecajnaListaZaglavljeBanka.FirstOrDefaultAsync(x => x.Sifra == HNBApiRoutes.HNBInternaSifraBanke && x.Aktivan);
                     if (hnb == null)
@@ -70,6 +76,8 @@ namespace Zalnotec.Handlers
 
                     DateTime? newest = await db.TecajnaListaMaster.Where(x => x.TecListaBanka_Id == hnb.Id).MaxAsync(x => (DateTime?)x.Datum);
                     HNBApi api = new HNBApi(30);
+                    // HNB writes its rates with a decimal comma, whatever the program's language.
+                    CultureInfo hnbCulture = CultureInfo.GetCultureInfo("hr-HR");
                     for (DateTime datum = newest?.Date.AddDays(1) ?? DateTime.Today; datum <= DateTime.Today; datum = datum.AddDays(1))
                     {
                         List<ExchangeRateResponse> tecajnaLista = await api.GetExchangeRatesByDate(datum);
@@ -99,9 +107,9 @@ namespace Zalnotec.Handlers
                                 Valuta = valuta,
                                 IznosObracun = 1M,
                                 Aktivan = true,
-                                ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj),
-                                KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj),
-                                SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj),
+                                ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, hnbCulture),
+                                KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, hnbCulture),
+                                SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, hnbCulture),
                                 Napomena = "",
                                 Faktor = 1M
                             });

@@ -2,13 +2,13 @@ namespace Zalnotec.REST.HNBExchangeRates.V3
 {
     /// <summary>
     /// Here Root is an absolute address, so these routes are complete URLs and need no base URL
-    /// prepended.
+    /// prepended. The environment variable ZALNOTEC_HNB_SERVER, when set, replaces the host (e.g. a local stand-in).
     /// </summary>
     public static class HNBApiRoutes
     {
-        private static readonly string Root = "https://api.hnb.hr";
+        private static string Root => Environment.GetEnvironmentVariable("ZALNOTEC_HNB_SERVER") ?? "https://api.hnb.hr";
         private static readonly string Version = "v3";
-        private static readonly string Base = $"{Root}/tecajn-eur/{Version}";
+        private static string Base => $"{Root}/tecajn-eur/{Version}";
 
         /// <summary>
         /// A fixed internal code and name used for the central bank as an exchange-rate source.
