@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -306,9 +307,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                                         {
                                             tecajnaListaStavka.IznosObracun = 1M;
                                             tecajnaListaStavka.Aktivan = true;
-                                            tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj);
-                                            tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj);
-                                            tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj);
+                                            tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
+                                            tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
+                                            tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
                                             tecajnaListaStavka.Napomena = "";
                                             tecajnaListaStavka.Faktor = 1M;
                                             tecajnaListaStavka.TecajnaListaMaster_ID = tecajnaListaMaster.Id;
@@ -374,9 +375,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                         tecajnaListaStavka.Valuta_Id = valuta.Id;
                         tecajnaListaStavka.IznosObracun = 1M;
                         tecajnaListaStavka.Aktivan = true;
-                        tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj);
-                        tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj);
-                        tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj);
+                        tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
+                        tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
+                        tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
                         tecajnaListaStavka.Napomena = "";
                         tecajnaListaStavka.Faktor = 1M;
                         tecajnaListaStavka.TecajnaListaMaster_ID = masterId;
