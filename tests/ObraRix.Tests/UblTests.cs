@@ -47,10 +47,12 @@ namespace ObraRix.Tests
                     InvoiceTypeCode = typeCode, DocumentCurrencyCode = "EUR", TaxPointDate = new DateTime(2026, 1, 15), Delivery_ActualDeliveryDate = new DateTime(2026, 1, 15),
                     PaymentMeans_PaymentMeansCode = "30", PaymentMeans_PaymentID = "HR00 " + number, PaymentMeans_PayeeFinancialAccount_ID = "HR1210010051863000160",
                     AccountingSupplierParty_SellerContact_ID = Providers.Supplier, AccountingSupplierParty_SellerContact_Name = "Operater",
+                    AccountingCustomerParty_Party_PartyIdentification_ID = Providers.Customer,
                 },
                 posiljatelj = new RacunZaSlanjeSender
                 {
-                    AccountingSupplierParty_Party_EndpointID = Providers.Supplier, AccountingSupplierParty_Party_PartyName_Name = "Dobavljač",
+                    AccountingSupplierParty_Party_EndpointID = Providers.Supplier, AccountingSupplierParty_Party_PartyIdentification_ID = Providers.Supplier,
+                    AccountingSupplierParty_Party_PartyName_Name = "Dobavljač",
                     AccountingSupplierParty_Party_PostalAddress_StreetName = "Ilica 1", AccountingSupplierParty_Party_PostalAddress_CityName = "Zagreb",
                     AccountingSupplierParty_Party_PostalAddress_PostalZone = "10000", AccountingSupplierParty_Party_PostalAddress_Country_IdentificationCode = "HR",
                     AccountingSupplierParty_Party_PartyTaxScheme_CompanyID = "HR" + Providers.Supplier, AccountingSupplierParty_Party_PartyTaxScheme_TaxScheme_ID = "VAT",
@@ -92,7 +94,7 @@ namespace ObraRix.Tests
             Assert.Equal("Kupac d.o.o.", invoice.AccountingCustomerParty.Party.PartyLegalEntity[0].RegistrationName.Value);
             Assert.Single(xml.GetElementsByTagName("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2"));
 
-            var result = new UblValidationHandler().ValidateUblXml(xml, false);
+            var result = new UblValidationHandler().ValidateUblXml(xml, true);
             Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
         }
 
@@ -110,7 +112,7 @@ namespace ObraRix.Tests
             Assert.Equal(Providers.Customer, creditNote.AccountingCustomerParty.Party.EndpointID.Value);
             Assert.Empty(xml.GetElementsByTagName("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2"));
 
-            var result = new UblValidationHandler().ValidateUblXml(xml, false);
+            var result = new UblValidationHandler().ValidateUblXml(xml, true);
             Assert.True(result.isValid, result.exception?.Message + string.Join("; ", result.errors ?? new List<string>()));
         }
 

@@ -29,11 +29,11 @@ namespace Zalnotec.Tests
                 ProfileID = "P1", ID = number, IssueDate = new DateTime(2026, 1, 15), IssueTime = new DateTime(2026, 1, 15, 10, 30, 0), DueDate = new DateTime(2026, 2, 14),
                 InvoiceTypeCode = "380", DocumentCurrencyCode = "EUR", TaxPointDate = new DateTime(2026, 1, 15), Delivery_ActualDeliveryDate = new DateTime(2026, 1, 15),
                 PaymentMeans_PaymentMeansCode = "30", PaymentMeans_PaymentID = "HR00 1", PaymentMeans_PayeeFinancialAccount_ID = "HR1210010051863000160",
-                AccountingSupplierParty_SellerContact_ID = Supplier, AccountingSupplierParty_SellerContact_Name = "Operater",
+                AccountingSupplierParty_SellerContact_ID = Supplier, AccountingSupplierParty_SellerContact_Name = "Operater", AccountingCustomerParty_Party_PartyIdentification_ID = Customer,
             },
             posiljatelj = new RacunZaSlanjeSender
             {
-                AccountingSupplierParty_Party_EndpointID = Supplier, AccountingSupplierParty_Party_PartyName_Name = "Dobavljač", AccountingSupplierParty_Party_PostalAddress_StreetName = "Ilica 1",
+                AccountingSupplierParty_Party_EndpointID = Supplier, AccountingSupplierParty_Party_PartyIdentification_ID = Supplier, AccountingSupplierParty_Party_PartyName_Name = "Dobavljač", AccountingSupplierParty_Party_PostalAddress_StreetName = "Ilica 1",
                 AccountingSupplierParty_Party_PostalAddress_CityName = "Zagreb", AccountingSupplierParty_Party_PostalAddress_PostalZone = "10000", AccountingSupplierParty_Party_PostalAddress_Country_IdentificationCode = "HR",
                 AccountingSupplierParty_Party_PartyTaxScheme_CompanyID = "HR" + Supplier, AccountingSupplierParty_Party_PartyTaxScheme_TaxScheme_ID = "VAT",
                 AccountingSupplierParty_Party_PartyLegalEntity_RegistrationName = "Dobavljač d.o.o.", AccountingSupplierParty_Party_Contact_ElectronicMail = "racuni@dobavljac.hr",
@@ -68,8 +68,7 @@ namespace Zalnotec.Tests
         /// <summary>
         /// As frmProwisEracunSlanje sends: the UBL from 003, 006's check, the buyer's AMS check and the send on the MeR client
         /// DigitalizacijaHandler builds from the access point's demo settings. SendUblDocument itself stops first without the
-        /// e-invoice database (SQL Server), before any provider is contacted. The form checks with the Croatian rules too, which
-        /// 003's documents do not meet yet (BR-HR-01/02 want PartyIdentification schemeID 0201), so this checks EN 16931 only.
+        /// e-invoice database (SQL Server), before any provider is contacted. The check runs with the Croatian rules, as the form's.
         /// </summary>
         [Fact]
         public async Task Invoice_IsBuiltValidatedCheckedAndSentToMeR()
@@ -83,7 +82,7 @@ namespace Zalnotec.Tests
             var rights = new EraPristupnaTockaOvlasti { OvlastenjeZaSlanjeUblDokumenata = true };
 
             XmlDocument xml = new InvoiceHandler().GenerateEInvoice(Racun("R-7/1/1"), SignOptionEnum.EmbedIfNeeded);
-            var validation = new UblValidationHandler().ValidateUblXml(xml, false);
+            var validation = new UblValidationHandler().ValidateUblXml(xml, true);
             Assert.True(validation.isValid, string.Join("; ", validation.errors ?? new List<string>()));
 
             var handler = new DigitalizacijaHandler();

@@ -50,6 +50,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 if (odobrenje.zaglavlje.PET_Indikator == 1 || odobrenje.zaglavlje.OslobodjenPDV_Indikator == 7 || odobrenje.zaglavlje.OslobodjenPDV_Indikator == 9 || odobrenje.zaglavlje.OslobodjenPDV_Indikator == 4 || odobrenje.zaglavlje.OslobodjenPDV_Indikator == 0)
                 {
 
+                    hrFisk.HRInvoiceTypeCode = Documents.V1.OASIS.UBL.v21.HRFISK20InvoiceTypeCodeContentCode.T_HEADER;
                     hrFisk.HRTaxTotal = new Documents.V1.OASIS.UBL.v21.HRTaxTotalType();
                     hrFisk.HRTaxTotal.TaxAmount = new Documents.V1.OASIS.UBL.v21.TaxAmountType();
                     hrFisk.HRTaxTotal.TaxAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode;
@@ -357,6 +358,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 {
                     var identification = new Documents.V1.OASIS.UBL.v21.PartyIdentificationType();
                     identification.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                    identification.ID.schemeID = "0201";
                     identification.ID.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyIdentification_ID.Trim();
                     eParty.PartyIdentification = new Documents.V1.OASIS.UBL.v21.PartyIdentificationType[] { identification };
                 }
@@ -484,6 +486,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 {
                     var identification = new Documents.V1.OASIS.UBL.v21.PartyIdentificationType();
                     identification.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                    identification.ID.schemeID = "0201";
                     identification.ID.Value = odobrenje.zaglavlje.AccountingCustomerParty_Party_PartyIdentification_ID.Trim();
                     cParty.PartyIdentification = new Documents.V1.OASIS.UBL.v21.PartyIdentificationType[] { identification };
                 }

@@ -47,6 +47,7 @@ namespace ObraRix.Ubl.Evvaren.V1 {
 
         // HRTaxTotal - PET, PPMV or exemption indicator 7, 9, 4 or 0
         if (racun.zaglavlje.PET_Indikator == 1 || racun.zaglavlje.PPMV == "D" || racun.zaglavlje.OslobodjenPDV_Indikator == 7 || racun.zaglavlje.OslobodjenPDV_Indikator == 9 || racun.zaglavlje.OslobodjenPDV_Indikator == 4 || racun.zaglavlje.OslobodjenPDV_Indikator == 0) {
+          hrFisk20Data.HRInvoiceTypeCode = HRFISK20InvoiceTypeCodeContentCode.T_HEADER;
           hrFisk20Data.HRTaxTotal = new HRTaxTotalType() {
             TaxAmount = new TaxAmountType() {
               currencyID = racun.zaglavlje.DocumentCurrencyCode,
@@ -451,6 +452,7 @@ namespace ObraRix.Ubl.Evvaren.V1 {
             {
               ID = new IDType()
               {
+                schemeID = "0201",
                 Value = racun.posiljatelj.AccountingSupplierParty_Party_PartyIdentification_ID.Trim()
               }
             }
@@ -606,6 +608,7 @@ namespace ObraRix.Ubl.Evvaren.V1 {
             {
               ID = new IDType()
               {
+                schemeID = "0201",
                 Value = racun.zaglavlje.AccountingCustomerParty_Party_PartyIdentification_ID.Trim()
               }
             }

@@ -338,7 +338,7 @@ namespace Validators.UBL.V21.Rules
         /// Passes when there are no HR tax subtotals or the type code is T_HEADER. Only subtotals
         /// under a different type code fail.
         /// </summary>
-        [InvoiceRule(Code = "BR-HR-18", RuleType = RuleTypes.Xml, Notice = "Ako postoji element HR Specifikacija za podatke specifične za Hrvatsku, potrebno je unijeti informacije o porezu.")]
+        [InvoiceRule(Code = "BR-HR-19", RuleType = RuleTypes.Xml, Notice = "Ako postoji element HR Specifikacija za podatke specifične za Hrvatsku, potrebno je unijeti informacije o porezu.")]
         internal static bool BR_HR_19(InvoiceType inv)
         {
             var hr = inv.HRFISK20Data;
@@ -363,7 +363,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Credit note form. It passes without HRFISK20Data, without subtotals, or with T_HEADER.
         /// </summary>
-        [CreditNoteRule(Code = "BR-HR-18", RuleType = RuleTypes.Xml, Notice = "Ako postoji element HR Specifikacija za podatke specifične za Hrvatsku, potrebno je unijeti informacije o porezu.")]
+        [CreditNoteRule(Code = "BR-HR-19", RuleType = RuleTypes.Xml, Notice = "Ako postoji element HR Specifikacija za podatke specifične za Hrvatsku, potrebno je unijeti informacije o porezu.")]
         internal static bool BR_HR_19(CreditNoteType inv)
         {
             var hr = inv.HRFISK20Data;
@@ -386,22 +386,22 @@ namespace Validators.UBL.V21.Rules
 
         [InvoiceRule(Code = "BR-HR-17", RuleType = RuleTypes.Xml, Notice = "Ako se koristi oslobođenje od PDV-a, Kategorija poreza na dodanu vrijednost mora biti Ne oporezuje se (E)")]
         internal static bool BR_HR_17(InvoiceType inv)
-            => inv.InvoiceLine?.Any(line =>
+            => inv.InvoiceLine?.All(line =>
             {
                 var item = line.Item;
-                if (item == null) return false;
+                if (item == null) return true;
                 var categories = item.ClassifiedTaxCategory;
-                if (categories == null) return false;
+                if (categories == null) return true;
 
-                return categories.Any(tc =>
+                return categories.All(tc =>
                 {
                     var categoryId = tc.ID?.Value;
                     var categoryName = tc.Name?.Value;
 
-                    // Categories other than E and O never satisfy this rule.
+                    // Categories other than E and O use no exemption.
                     if (categoryId != KategorijaPdv.E.ToString() && 
                     categoryId != KategorijaPdv.O.ToString())
-                        return false;
+                        return true;
 
                     // A Name that is present but not in the list for its ID fails just like a
                     // wrong ID.
@@ -409,31 +409,31 @@ namespace Validators.UBL.V21.Rules
                            !string.IsNullOrWhiteSpace(categoryName) &&
                            names.Contains(categoryName);
                 });
-            }) == true;
+            }) != false;
 
         [CreditNoteRule(Code = "BR-HR-17", RuleType = RuleTypes.Xml, Notice = "Ako se koristi oslobođenje od PDV-a, Kategorija poreza na dodanu vrijednost mora biti Ne oporezuje se (E)")]
         internal static bool BR_HR_17(CreditNoteType inv)
-           => inv.CreditNoteLine?.Any(line =>
+           => inv.CreditNoteLine?.All(line =>
             {
                 var item = line.Item;
-                if (item == null) return false;
+                if (item == null) return true;
                 var categories = item.ClassifiedTaxCategory;
-                if (categories == null) return false;
+                if (categories == null) return true;
 
-                return categories.Any(tc =>
+                return categories.All(tc =>
                 {
                     var categoryId = tc.ID?.Value;
                     var categoryName = tc.Name?.Value;
 
                     if (categoryId != KategorijaPdv.E.ToString() &&
                     categoryId != KategorijaPdv.O.ToString())
-                        return false;
+                        return true;
 
                     return RuleHelper.HrPdvCategories.TryGetValue(categoryId, out var names) &&
                            !string.IsNullOrWhiteSpace(categoryName) &&
                            names.Contains(categoryName);
                 });
-            }) == true;
+            }) != false;
 
         /// <summary>
         /// Checks line tax categories against the title category.
@@ -442,7 +442,7 @@ namespace Validators.UBL.V21.Rules
         internal static bool BR_HR_22(InvoiceType inv)
         {
             var invoiceLines = inv.InvoiceLine;
-            var naslov_kategorija = inv.HRFISK20Data.NaslovKategorija.ToString();
+            var naslov_kategorija = inv.HRFISK20Data?.NaslovKategorija.ToString();
 
             // No lines means nothing to check, so the document passes.
             if (invoiceLines == null || invoiceLines.Count() == 0)
@@ -480,8 +480,8 @@ namespace Validators.UBL.V21.Rules
             }
             else
             {
-                // For every other title category, every line must have at least one E or O
-                // category with a listed name. One failing line fails the document.
+                // For every other title category, every line must have at least one category
+                // with a name listed for its ID. One failing line fails the document.
                 return invoiceLines.All(line =>
                 {
                     var item = line.Item;
@@ -493,10 +493,6 @@ namespace Validators.UBL.V21.Rules
                     {
                         var categoryId = tc.ID?.Value;
                         var categoryName = tc.Name?.Value;
-
-                        if (categoryId != KategorijaPdv.E.ToString() &&
-                            categoryId != KategorijaPdv.O.ToString())
-                            return false;
 
                         return RuleHelper.HrPdvCategories.TryGetValue(categoryId, out var names) &&
                                !string.IsNullOrWhiteSpace(categoryName) &&
@@ -510,7 +506,7 @@ namespace Validators.UBL.V21.Rules
         internal static bool BR_HR_22(CreditNoteType inv)
         {
             var invoiceLines = inv.CreditNoteLine;
-            var naslov_kategorija = inv.HRFISK20Data.NaslovKategorija.ToString();
+            var naslov_kategorija = inv.HRFISK20Data?.NaslovKategorija.ToString();
 
             if (invoiceLines == null || invoiceLines.Count() == 0)
                 return true;
@@ -543,8 +539,8 @@ namespace Validators.UBL.V21.Rules
             }
             else
             {
-                // Every credit note line must carry at least one E or O category with a listed
-                // name.
+                // Every credit note line must carry at least one category with a name listed
+                // for its ID.
                 return invoiceLines.All(line =>
                 {
                     var item = line.Item;
@@ -556,10 +552,6 @@ namespace Validators.UBL.V21.Rules
                     {
                         var categoryId = tc.ID?.Value;
                         var categoryName = tc.Name?.Value;
-
-                        if (categoryId != KategorijaPdv.E.ToString() &&
-                            categoryId != KategorijaPdv.O.ToString())
-                            return false;
 
                         return RuleHelper.HrPdvCategories.TryGetValue(categoryId, out var names) &&
                                !string.IsNullOrWhiteSpace(categoryName) &&

@@ -208,7 +208,7 @@ namespace Validators.UBL.V21.Rules
             new XmlRule(
                 Pravila.BR_41,
                 "Svaka i-UBL: Avansna faktura MORA sadržavati opis namjene avans u šifri za Business Process polju iz profila poslovnog procesa prema zahtjevima primatelja.",
-                inv => inv.InvoicePeriod is not null && inv.InvoicePeriod.Any(p => p.Description?.Value == InvoicePeriodCodes._322),
+                inv => inv.InvoicePeriod is not null && inv.InvoicePeriod.Any(p => p.Description?.Any(d => d.Value == InvoicePeriodCodes._322) == true),
                 "//ram:BillingSpecifiedPeriod"),
 
             #endregion

@@ -636,9 +636,17 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
     public XmlElement[] SignatureInformation { get; set; }
   }
 
+  /// <summary>The members an invoice and a credit note share, for rules written once for both.</summary>
+  public interface IInvoiceOrCreditNote {
+    AllowanceChargeType[] AllowanceCharge { get; }
+    SupplierPartyType AccountingSupplierParty { get; }
+    CustomerPartyType AccountingCustomerParty { get; }
+    PartyType TaxRepresentativeParty { get; }
+  }
+
   [XmlType(Namespace = Ns.Invoice)]
   [XmlRoot("Invoice", Namespace = Ns.Invoice, IsNullable = false)]
-  public class InvoiceType {
+  public class InvoiceType : IInvoiceOrCreditNote {
     [XmlIgnore]
     public HRFISK20DataType HRFISK20Data => UBLExtensions?.Select(e => e.ExtensionContent?.Item).OfType<HRFISK20DataType>().FirstOrDefault();
     [XmlArray(Namespace = Ns.Ext), XmlArrayItem("UBLExtension", IsNullable = false)]
@@ -703,7 +711,7 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
 
   [XmlType(Namespace = Ns.CreditNote)]
   [XmlRoot("CreditNote", Namespace = Ns.CreditNote, IsNullable = false)]
-  public class CreditNoteType {
+  public class CreditNoteType : IInvoiceOrCreditNote {
     [XmlIgnore]
     public HRFISK20DataType HRFISK20Data => UBLExtensions?.Select(e => e.ExtensionContent?.Item).OfType<HRFISK20DataType>().FirstOrDefault();
     [XmlArray(Namespace = Ns.Ext), XmlArrayItem("UBLExtension", IsNullable = false)]
@@ -771,8 +779,10 @@ namespace ObraRix.Ubl.Documents.V1.OASIS.UBL.v21 {
     [XmlElement(Namespace = Ns.HrExtac)]
     public string HRInvoiceTypeCode { get; set; }
 
+    // A code the rules read as text even when the element is absent (then "").
     [XmlElement(Namespace = Ns.HrExtac)]
-    public string NaslovKategorija { get; set; }
+    public int? NaslovKategorija { get; set; }
+    public bool ShouldSerializeNaslovKategorija() => NaslovKategorija.HasValue;
   }
 
   public static class HRFISK20InvoiceTypeCodeContentCode {
