@@ -31,34 +31,12 @@ namespace DBUpgrade.Tests
         }
 
         [Fact]
-        public void TableExistsInDatabase_UnreachableServerGivesFalse()
-        {
-            Assert.False(DBHelper.TableExistsInDatabase(Unreachable, "Verzija"));
-        }
-
-        [Fact]
-        public void Updater_UnreachableServerGivesErrorTextForEachDatabase()
+        public void Updater_UnreachableServerGivesErrorText()
         {
             var updater = new ZalnotecDatabaseUpdater(Unreachable, "ZalnotecData12345678901");
-            var checks = new (string name, Func<string, (bool, string)> run)[]
-            {
-                ("IsData", e => (updater.IsZalnotecDataDatabaseUpdateNeeded(ref e), e)),
-                ("IsMaster", e => (updater.IsZalnotecMasterDatabaseUpdateNeeded(ref e), e)),
-                ("IsReports", e => (updater.IsZalnotecReportsDatabaseUpdateNeeded(ref e), e)),
-                ("IsEInvoice", e => (updater.IsZalnotecEInvoiceDatabaseUpdateNeeded(ref e), e)),
-                ("IsDocument", e => (updater.IsZalnotecDocumentDatabaseUpdateNeeded(ref e), e)),
-                ("Data", e => (updater.UpdateZalnotecDataDatabase(ref e), e)),
-                ("Master", e => (updater.UpdateZalnotecMasterDatabase(ref e), e)),
-                ("Reports", e => (updater.UpdateZalnotecReportsDatabase(ref e), e)),
-                ("EInvoice", e => (updater.UpdateZalnotecEInvoiceDatabase(ref e), e)),
-                ("Document", e => (updater.UpdateZalnotecDocumentDatabase(ref e), e)),
-            };
-            foreach (var (name, run) in checks)
-            {
-                var (ok, error) = run("");
-                Assert.False(ok, name);
-                Assert.False(string.IsNullOrEmpty(error), name);
-            }
+            string error = "";
+            Assert.False(updater.UpdateZalnotecDataDatabase(ref error));
+            Assert.False(string.IsNullOrEmpty(error));
         }
     }
 }

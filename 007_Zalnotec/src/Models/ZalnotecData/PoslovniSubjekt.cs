@@ -91,6 +91,7 @@ public partial class PoslovniSubjekt
     /// <summary>
     /// The tax place is optional. PoslovniSubjekt is its inverse collection.
     /// </summary>
+    [Column("PoreznoMjesto_Id")]
     public int? PoreznoMjestoID { get; set; }
 
     [Required]

@@ -128,16 +128,19 @@ public class EraSent
 	[Required]
 	[StringLength(255)]
 	[Unicode(false)]
+	[Column("EvvarenPPSSKL")]
 	public string ProwisPPSSKL { get; set; }
 
 	[Required]
 	[StringLength(255)]
 	[Unicode(false)]
+	[Column("EvvarenPPSVRK")]
 	public string ProwisPPSVRK { get; set; }
 
 	[Required]
 	[StringLength(255)]
 	[Unicode(false)]
+	[Column("EvvarenPPKBRD")]
 	public string ProwisPPKBRD { get; set; }
 
 	[StringLength(255)]

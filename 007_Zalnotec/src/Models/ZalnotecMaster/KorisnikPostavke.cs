@@ -48,12 +48,15 @@ namespace Zalnotec.Models.ZalnotecMaster
         /// <summary>
         /// Unlike the other theme codes, this one is a nullable number.
         /// </summary>
+        [Column("SifraTemeZalnotecSolutions")]
         public int? SifraTemeNorriNex { get; set; }
         [StringLength(255)]
         [Unicode(false)]
+        [Column("ZadnjaTvrtkaZalnotecSolutions")]
         public string ZadnjaTvrtkaNorriNex { get; set; }
         [StringLength(255)]
         [Unicode(false)]
+        [Column("JezikZalnotecSolutions")]
         public string JezikNorriNex { get; set; }
         /// <summary>
         /// SID is the only required setting; a row can't be saved without it.

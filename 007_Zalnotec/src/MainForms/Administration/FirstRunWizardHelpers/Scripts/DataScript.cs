@@ -17,8 +17,8 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         }
 
         /// <summary>
-        /// Runs against the data database that query2 has just created and adds its version table,
-        /// from which the updater brings the schema up to date.
+        /// Runs against the data database that query2 has just created and adds its version table and
+        /// its base schema (DataScript.3.cs), which the updater then brings up to date.
         /// </summary>
         internal static string query(string OIB)
         {
@@ -31,7 +31,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 
 					ALTER TABLE [dbo].[SystemVerzija] ADD  CONSTRAINT [DF_SystemVerzija_ID]  DEFAULT ('verzija') FOR [ID]
 					ALTER TABLE [dbo].[SystemVerzija] ADD  CONSTRAINT [DF_SystemVerzija_DatabaseVersion]  DEFAULT ((0)) FOR [DatabaseVersion]
-					";
+					" + BaseSchema;
         }
     }
 }
