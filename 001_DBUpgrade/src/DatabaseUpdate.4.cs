@@ -249,7 +249,8 @@ namespace DBUpgrade
             // V20_21 carries the step's second statement apart.
             if (db_version == 19)
                 yield return V20_21.query2;
-            if (db_version == 388)
+            // The last step closes with the data model's columns that no step adds.
+            if (db_version == DatabaseActiveVersions.ZalnotecDataDatabaseVersion - 1)
                 yield return ModelColumns.query;
         }
     }

@@ -4,7 +4,7 @@ namespace DBUpgrade.ZalnotecDataQueries
     /// The columns that the program's data model maps on tables the steps create, and that no step
     /// here adds: added after the last step, each only where it is missing.
     /// </summary>
-    internal class ModelColumns
+    public class ModelColumns
     {
         public const string query = @"
 IF COL_LENGTH('dbo.FinObracunKamataZaglavlje', 'VrstaObracuna') IS NULL ALTER TABLE [dbo].[FinObracunKamataZaglavlje] ADD [VrstaObracuna] varchar(350) NULL

@@ -3,12 +3,13 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
     partial class DataScript
     {
         /// <summary>
-        /// The data database's base schema, which query runs after the version table: each table of the
-        /// data model (Models/ZalnotecData) that the upgrade steps (DBUpgrade.ZalnotecDataQueries) do not
-        /// create, as the steps expect to find it: the model's columns and keys, less the columns the
-        /// steps add, plus what steps 20, 58 and 59 drop (two TecajnaLista columns, a check and two
-        /// indexes on Drzava; step 58 alters PozivniBroj and Naziv first, so those depend on neither).
-        /// Foreign keys and indexes otherwise come from the steps.
+        /// The data database's base schema, which query runs after the version table: the version
+        /// table's other model column, and each table of the data model (Models/ZalnotecData) that the
+        /// upgrade steps (DBUpgrade.ZalnotecDataQueries) do not create, as the steps expect to find it:
+        /// the model's columns and keys, less the columns the steps add, plus what steps 20, 58 and 59
+        /// drop (two TecajnaLista columns, a check and two indexes on Drzava; step 58 alters PozivniBroj
+        /// and Naziv first, so those depend on neither). Foreign keys and indexes otherwise come from the
+        /// steps. Derived from the model and the steps by a tool kept outside the repository.
         /// </summary>
         const string BaseSchema = @"ALTER TABLE [dbo].[SystemVerzija] ADD [Dtup00X] varchar(max) NULL
 
