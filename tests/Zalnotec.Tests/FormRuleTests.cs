@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Diagnostics;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Storage;
 using Xunit;
 using Zalnotec.Applications.Catalogs.Common;
 using Zalnotec.Applications.EmployeeRecords;
@@ -69,12 +74,9 @@ namespace Zalnotec.Tests
                 Ctl<mxDateEdit>(form, "mxdtpDatumPocetkaRada").EditValue = new DateTime(2024, 1, 1);
                 Ctl<mxLookUpEdit>(form, "mxlueUgovorTip").EditValue = 2;
                 Ctl<mxTextEdit>(form, "mxtbRadnoMjestoNaziv").Text = "Savjetnik";
-                Assert.Contains(AppStringValidations.generalNameNeeded, Validate(form));
 
-                Ctl<mxTextEdit>(form, "mxtbNaziv").Text = "Ugovor o djelu";
-                Assert.Equal(string.Empty, Validate(form));
-
-                // No SQL Server here: SaveChanges fails, and EF reports the context holding what the form added.
+                // No SQL Server here: each context gets NoRowConnection, so the same-name check finds no contract and
+                // SaveChanges fails, and EF reports the context holding what the form added.
                 KadDjelatnikFizickaOsobaUgovor added = null;
                 var subscriptions = new List<IDisposable>();
                 string connection = ConnectionStrings.Zalnotec.DataMainConnection;
@@ -83,11 +85,18 @@ namespace Zalnotec.Tests
                 {
                     if (listener.Name == DbLoggerCategory.Name)
                         subscriptions.Add(listener.Subscribe(new Observer<KeyValuePair<string, object>>(e =>
-                            added = (e.Value as DbContextErrorEventData)?.Context.ChangeTracker.Entries<KadDjelatnikFizickaOsobaUgovor>().SingleOrDefault()?.Entity ?? added)));
+                        {
+                            if (e.Value is ContextInitializedEventData c && c.Context.Database.IsSqlServer())
+                                typeof(RelationalConnection).GetField("_connection", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c.Context.GetService<IRelationalConnection>(), new NoRowConnection());
+                            added = (e.Value as DbContextErrorEventData)?.Context.ChangeTracker.Entries<KadDjelatnikFizickaOsobaUgovor>().SingleOrDefault()?.Entity ?? added;
+                        })));
                 })));
                 try
                 {
-                    Assert.ThrowsAny<Exception>(() => form.GetType().GetMethod("SaveData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { false }));
+                    Assert.Contains(AppStringValidations.generalNameNeeded, Validate(form));
+                    Ctl<mxTextEdit>(form, "mxtbNaziv").Text = "Ugovor o djelu";
+                    Assert.Equal(string.Empty, Validate(form));
+                    Assert.ThrowsAny<Exception>(() => form.GetType().GetMethod("SaveData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { false, false }));
                 }
                 finally
                 {
@@ -96,6 +105,49 @@ namespace Zalnotec.Tests
                 }
                 Assert.Equal(("Ugovor o djelu", "Savjetnik", new DateTime(2024, 1, 1), 2, 7, (int?)3),
                     (added.Naziv, added.OpisRadnoMjesto, added.DatumPocetakRada, added.KadDjelatnikUgovorTip_Id, added.KadDjelatnik_Id, added.KadDjelatnikFizickaOsobaUgovor_Id));
+            }
+        }
+
+        /// <summary>
+        /// Answers every query with one row holding 0 and refuses the transaction SaveChanges opens first.
+        /// </summary>
+        sealed class NoRowConnection : DbConnection
+        {
+            ConnectionState state;
+            public override string ConnectionString { get; set; }
+            public override string Database => "";
+            public override string DataSource => "";
+            public override string ServerVersion => "";
+            public override ConnectionState State => state;
+            public override void ChangeDatabase(string databaseName) { }
+            public override void Open() => state = ConnectionState.Open;
+            public override void Close() => state = ConnectionState.Closed;
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
+            protected override DbCommand CreateDbCommand() => new Command();
+
+            sealed class Command : DbCommand
+            {
+                readonly SqlCommand parameters = new SqlCommand();
+                public override string CommandText { get; set; }
+                public override int CommandTimeout { get; set; }
+                public override CommandType CommandType { get; set; }
+                public override UpdateRowSource UpdatedRowSource { get; set; }
+                public override bool DesignTimeVisible { get; set; }
+                protected override DbConnection DbConnection { get; set; }
+                protected override DbTransaction DbTransaction { get; set; }
+                protected override DbParameterCollection DbParameterCollection => parameters.Parameters;
+                protected override DbParameter CreateDbParameter() => parameters.CreateParameter();
+                public override void Cancel() { }
+                public override void Prepare() { }
+                public override int ExecuteNonQuery() => 0;
+                public override object ExecuteScalar() => 0;
+                protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+                {
+                    var table = new DataTable();
+                    table.Columns.Add("Count", typeof(int));
+                    table.Rows.Add(0);
+                    return table.CreateDataReader();
+                }
             }
         }
 

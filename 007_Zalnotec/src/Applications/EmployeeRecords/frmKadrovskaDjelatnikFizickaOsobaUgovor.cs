@@ -229,18 +229,20 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;
+                        mxbtnAddAnex.Enabled = false;
                     }
                     else
                     {
                         mxbtnEdit.Enabled = true;
                         mxbtnDelete.Enabled = true;
+                        mxbtnAddAnex.Enabled = true;
                     }
 
-                    // Read-only mode or a missing write right overrides the step above, so Add and
-                    // Delete stay disabled even when rows exist.
+                    // Read-only mode or a missing write right overrides the step above, so Add, annex
+                    // and Delete stay disabled even when rows exist.
                     if (userRights.isProgramInReadOnlyMode == true || userRights.isWriteAllowed == false)
                     {
-                        mxbtnAdd.Enabled = mxbtnDelete.Enabled = false;
+                        mxbtnAdd.Enabled = mxbtnAddAnex.Enabled = mxbtnDelete.Enabled = false;
                     }
                 }
             }

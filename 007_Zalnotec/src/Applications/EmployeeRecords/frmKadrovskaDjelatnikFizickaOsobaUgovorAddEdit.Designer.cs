@@ -241,6 +241,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnAddUgovorTip.mxUID = null;
             this.mxbtnAddUgovorTip.Name = "mxbtnAddUgovorTip";
             this.mxbtnAddUgovorTip.TabStop = false;
+            this.mxbtnAddUgovorTip.Click += new System.EventHandler(this.mxbtnAddUgovorTip_Click);
             // 
             // mxbtnUgovorTips
             // 
@@ -253,6 +254,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnUgovorTips.mxUID = null;
             this.mxbtnUgovorTips.Name = "mxbtnUgovorTips";
             this.mxbtnUgovorTips.TabStop = false;
+            this.mxbtnUgovorTips.Click += new System.EventHandler(this.mxbtnUgovorTips_Click);
             // 
             // mxLabelControl5
             // 
@@ -374,6 +376,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.barButtonItem4,
             this.barButtonItem5});
             this.barManGrid.MaxItemId = 9;
+            this.barManGrid.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barManGrid_ItemClick);
             // 
             // barDockControl1
             // 
@@ -484,6 +487,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnClearDatumPocetkaRada.mxUID = null;
             this.mxbtnClearDatumPocetkaRada.Name = "mxbtnClearDatumPocetkaRada";
             this.mxbtnClearDatumPocetkaRada.TabStop = false;
+            this.mxbtnClearDatumPocetkaRada.Click += new System.EventHandler(this.mxbtnClearDatumPocetkaRada_Click);
             // 
             // mxdtpDatumKrajaRada
             // 
@@ -513,6 +517,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxbtnClearDatumKrajaRada.mxUID = null;
             this.mxbtnClearDatumKrajaRada.Name = "mxbtnClearDatumKrajaRada";
             this.mxbtnClearDatumKrajaRada.TabStop = false;
+            this.mxbtnClearDatumKrajaRada.Click += new System.EventHandler(this.mxbtnClearDatumKrajaRada_Click);
             // 
             // mxtlpAttachments
             // 
@@ -575,6 +580,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxgvMain.OptionsView.ShowAutoFilterRow = true;
             this.mxgvMain.OptionsView.ShowFooter = true;
             this.mxgvMain.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
+            this.mxgvMain.DoubleClick += new System.EventHandler(this.mxgvMain_DoubleClick);
+            this.mxgvMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mxgvMain_MouseUp);
             // 
             // colId
             // 
@@ -672,6 +679,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("ribtnPreview.Buttons"))), resources.GetString("ribtnPreview.Buttons1"), ((int)(resources.GetObject("ribtnPreview.Buttons2"))), ((bool)(resources.GetObject("ribtnPreview.Buttons3"))), ((bool)(resources.GetObject("ribtnPreview.Buttons4"))), ((bool)(resources.GetObject("ribtnPreview.Buttons5"))), editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, resources.GetString("ribtnPreview.Buttons6"), resources.GetObject("ribtnPreview.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("ribtnPreview.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("ribtnPreview.Buttons9"))))});
             this.ribtnPreview.Name = "ribtnPreview";
             this.ribtnPreview.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ribtnPreview.Click += new System.EventHandler(this.ribtnPreview_Click);
             // 
             // colBtnDownload
             // 
@@ -692,6 +700,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("ribtnDownload.Buttons"))), resources.GetString("ribtnDownload.Buttons1"), ((int)(resources.GetObject("ribtnDownload.Buttons2"))), ((bool)(resources.GetObject("ribtnDownload.Buttons3"))), ((bool)(resources.GetObject("ribtnDownload.Buttons4"))), ((bool)(resources.GetObject("ribtnDownload.Buttons5"))), editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, resources.GetString("ribtnDownload.Buttons6"), resources.GetObject("ribtnDownload.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("ribtnDownload.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("ribtnDownload.Buttons9"))))});
             this.ribtnDownload.Name = "ribtnDownload";
             this.ribtnDownload.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ribtnDownload.Click += new System.EventHandler(this.ribtnDownload_Click);
             // 
             // colBtnDelete
             // 
@@ -712,6 +721,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("ribtnDelete.Buttons"))), resources.GetString("ribtnDelete.Buttons1"), ((int)(resources.GetObject("ribtnDelete.Buttons2"))), ((bool)(resources.GetObject("ribtnDelete.Buttons3"))), ((bool)(resources.GetObject("ribtnDelete.Buttons4"))), ((bool)(resources.GetObject("ribtnDelete.Buttons5"))), editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject9, serializableAppearanceObject10, serializableAppearanceObject11, serializableAppearanceObject12, resources.GetString("ribtnDelete.Buttons6"), resources.GetObject("ribtnDelete.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("ribtnDelete.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("ribtnDelete.Buttons9"))))});
             this.ribtnDelete.Name = "ribtnDelete";
             this.ribtnDelete.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.ribtnDelete.Click += new System.EventHandler(this.ribtnDelete_Click);
             // 
             // myGridControlPanel1
             // 
@@ -740,6 +750,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             resources.ApplyResources(this.mxbtnAdd, "mxbtnAdd");
             this.mxbtnAdd.mxUID = null;
             this.mxbtnAdd.Name = "mxbtnAdd";
+            this.mxbtnAdd.Click += new System.EventHandler(this.mxbtnAdd_Click);
             // 
             // mxbtnConfirmAndNew
             // 

@@ -1,4 +1,10 @@
+using DevExpress.Utils;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using Zalnotec.Applications.Catalogs.EmployeeRecords;
+using Zalnotec.Enums.Modules;
 using Zalnotec.Helpers;
 using Zalnotec.Handlers;
 using Zalnotec.mxControls;
@@ -9,7 +15,9 @@ using System.ComponentModel;
 using System.Text;
 using Microsoft.EntityFrameworkCore;
 using Zalnotec.Localization;
+using Zalnotec.MainForms.Misc;
 using Zalnotec.Models.ZalnotecData;
+using Zalnotec.Models.ZalnotecData.DTO;
 using Validations = Zalnotec.Localization.Validations.AppStringValidations;
 
 namespace Zalnotec.Applications.EmployeeRecords
@@ -127,6 +135,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     mxmemoNapomena.Text = selDjelatnikFizickaOsobaUgovor.Napomena?.Trim() ?? string.Empty;
                     mxtsIsActive.IsOn = selDjelatnikFizickaOsobaUgovor.IsAktivan;
                     mxtbNaziv.Focus();
+                    //attachments
+                    await LoadAttachmentList();
                 }
                 else
                 {
@@ -171,6 +181,26 @@ namespace Zalnotec.Applications.EmployeeRecords
                 sMessage.AppendLine(Validations.documentTypeIsMandatory);
             }
 
+            // Names are compared trimmed and upper-cased among this person's contracts; an edited
+            // contract leaves out its own row.
+            int duningCnt = 0;
+            using (var db = new ZalnotecDataContext())
+            {
+                if (!isEdit)
+                {
+                    duningCnt = db.KadDjelatnikFizickaOsobaUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.KadDjelatnik_Id == kadDjelatnikId);
+                }
+                else
+                {
+                    duningCnt = db.KadDjelatnikFizickaOsobaUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Id != selDjelatnikFizickaOsobaUgovor.Id && x.KadDjelatnik_Id == kadDjelatnikId);
+                }
+            }
+
+            if (duningCnt > 0)
+            {
+                sMessage.AppendLine(Validations.sameNameExists);
+            }
+
             if (sMessage.ToString().Length > 0)
             {
                 return Validations.generalFixErrorMessage + Environment.NewLine + sMessage.ToString();
@@ -183,16 +213,18 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         /// <summary>
         /// A new contract is added under this person (and under parentId for an annex); an edited
-        /// one is read again by Id and updated. Edit always closes; add closes unless save-and-new.
+        /// one is read again by Id and updated. Edit always closes; add closes unless save-and-new
+        /// or an attachment is to follow, which switches the form to editing the saved contract.
+        /// Returns true when the contract stays open for further work, as mxbtnAdd_Click expects.
         /// </summary>
-        private void SaveData(bool isSaveAndNew)
+        private bool SaveData(bool isSaveAndNew, bool isAttachmentNeeded)
         {
             var message = ValidateData();
 
             if (message != string.Empty)
             {
                 XtraMessageBox.Show(LookAndFeel, this, message, Validations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             KadDjelatnikFizickaOsobaUgovor item;
@@ -223,14 +255,21 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             OnDataUpdatedDjelatnikFizickaOsobaUgovor(item);
 
+            // The document then gets the new contract's Id, and a later confirm updates this row.
+            if (!isEdit && isAttachmentNeeded)
+            {
+                selDjelatnikFizickaOsobaUgovor = item;
+                isEdit = true;
+                return true;
+            }
+
             if (!isEdit && isSaveAndNew)
             {
                 ClearControls();
+                return true;
             }
-            else
-            {
-                Close();
-            }
+            Close();
+            return isEdit;
         }
 
         /// <summary>
@@ -292,12 +331,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private void mxbtnConfirm_Click(object sender, EventArgs e)
         {
-            SaveData(false);
+            SaveData(false, false);
         }
 
         private void mxbtnConfirmAndNew_Click(object sender, EventArgs e)
         {
-            SaveData(true);
+            SaveData(true, false);
         }
 
         private void mxbtnCancel_Click(object sender, EventArgs e)
@@ -305,9 +344,339 @@ namespace Zalnotec.Applications.EmployeeRecords
             Close();
         }
 
+        private void mxbtnClearDatumPocetkaRada_Click(object sender, EventArgs e)
+        {
+            mxdtpDatumPocetkaRada.EditValue = null;
+        }
+
+        private void mxbtnClearDatumKrajaRada_Click(object sender, EventArgs e)
+        {
+            mxdtpDatumKrajaRada.EditValue = null;
+        }
+
+        private void mxbtnAddUgovorTip_Click(object sender, EventArgs e)
+        {
+            frmKadrovskaDjelatnikUgovorTipAddEdit frmKadDjelatnikUgovorTip = new frmKadrovskaDjelatnikUgovorTipAddEdit(null);
+            frmKadDjelatnikUgovorTip.DataUpdatedDjelatnikUgovorTip += frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip;
+            frmKadDjelatnikUgovorTip.ShowDialog();
+        }
+
+        private void mxbtnUgovorTips_Click(object sender, EventArgs e)
+        {
+            frmKadrovskaDjelatnikUgovorTip frmKadDjelatnikUgovorTip = new frmKadrovskaDjelatnikUgovorTip(false, true);
+            frmKadDjelatnikUgovorTip.DataSelectedDjelatnikUgovorTip += frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip;
+            frmKadDjelatnikUgovorTip.ShowDialog();
+        }
+
+        /// <summary>
+        /// A type that is not of this kind (contract or annex) is refused; otherwise the list is
+        /// reloaded with the type selected.
+        /// </summary>
+        private async void frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip(object sender, KadDjelatnikUgovorTip e)
+        {
+            if (((List<KadDjelatnikUgovorTip>)mxlueUgovorTip.Properties.DataSource).Count() > 0)
+            {
+                int? selectedUgovorTipId = ((List<KadDjelatnikUgovorTip>)mxlueUgovorTip.Properties.DataSource).Where(x => x.Id == e.Id)
+                    .OrderBy(x => x.Id).Select(x => x.Id).DefaultIfEmpty(0).FirstOrDefault();
+
+                if (selectedUgovorTipId == 0 || selectedUgovorTipId == null)
+                {
+                    XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.notAllowedCurrentSelection,
+                        AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+            await this.lookUpEditHandler.GetKadrovskaDjelatnikUgovorTip(this.mxlueUgovorTip, e.Id, isEdit, isUgovor);
+        }
+
+        /// <summary>
+        /// Lists the documents attached to this contract; called only in edit mode.
+        /// </summary>
+        private async Task<bool?> LoadAttachmentList()
+        {
+            using (var db = new ZalnotecDataContext())
+            {
+                List<KadDokumentDto> data = await db.KadDjelatnikDokument.Where(x => x.KadDjelatnikFizickaOsobaUgovor_Id == selDjelatnikFizickaOsobaUgovor.Id)
+                    .Select(x => new KadDokumentDto
+                    {
+                        Id = x.Id,
+                        Referenca = x.Referenca,
+                        DocumentBaza_Id = x.DocumentBaza_Id,
+                        Naziv = x.Naziv,
+                        Napomena = x.Napomena,
+                        DatumUnosa = x.DatumUnosa,
+                        DatumDokumenta = x.DatumDokumenta,
+                        VrijediOd = x.VrijediOd,
+                        VrijediDo = x.VrijediDo,
+                        DatumIzlucivanja = x.DatumIzlucivanja,
+                        KadDjelatnik_Id = x.KadDjelatnik_Id
+                    }).ToListAsync();
+                mxgMain.DataSource = data;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Renames one attachment through a modal text dialog; a null row or a cancelled dialog
+        /// changes nothing.
+        /// </summary>
+        private async void EditDocumentName(KadDokumentDto row)
+        {
+            if (row != null)
+            {
+                frmChangeText frm = new frmChangeText(row.Naziv);
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    using (var db = new ZalnotecDataContext())
+                    {
+                        KadDjelatnikDokument? doc = db.KadDjelatnikDokument.Where(x => x.Id == row.Id).FirstOrDefault();
+                        if (doc != null)
+                        {
+                            doc.Naziv = frm.NewText.Trim();
+                            db.SaveChanges();
+                            OnDataUpdatedDokument(doc);
+                            await LoadAttachmentList();
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A document can only be linked to a saved contract, so a new contract is saved first;
+        /// any error or cancellation in the batch writes no document row.
+        /// </summary>
+        private async void mxbtnAdd_Click(object sender, EventArgs e)
+        {
+            if (!isEdit)
+            {
+                isEdit = SaveData(false, true);
+
+                if (!isEdit)
+                {
+                    return;
+                }
+            }
+
+            var r = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(true);
+            if (r == null || r.Count == 0)
+            {
+                XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.databaseSaveError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (r.Any(x => x.IsGeneralError))
+            {
+                var generalErrors = new StringBuilder();
+                foreach (var response in r.Where(x => x.IsGeneralError))
+                {
+                    generalErrors.AppendLine(response.GeneralErrorDescription);
+                }
+
+                XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.databaseSaveError + Environment.NewLine + generalErrors.ToString(), AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (r.Any(x => x.IsValidationError))
+            {
+                var validationErrors = new StringBuilder();
+                foreach (var response in r.Where(x => x.IsValidationError))
+                {
+                    validationErrors.AppendLine(response.ValidationErrorDescription);
+                }
+
+                XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.databaseSaveError + Environment.NewLine + validationErrors.ToString(), AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (r.Any(x => x.IsOperationCancelled))
+            {
+                return;
+            }
+
+            using (var db = new ZalnotecDataContext())
+            {
+                foreach (var response in r)
+                {
+                    KadDjelatnikDokument d = new KadDjelatnikDokument();
+                    d.Referenca = response.Reference;
+                    d.DocumentBaza_Id = Convert.ToInt32(response.DatabaseId);
+                    d.Naziv = response.OriginalFileNameWithoutExtension;
+                    d.DatumUnosa = DateTime.Now;
+                    d.KadDjelatnik_Id = kadDjelatnikId;
+                    d.KadDjelatnikFizickaOsobaUgovor_Id = selDjelatnikFizickaOsobaUgovor?.Id;
+                    db.KadDjelatnikDokument.Add(d);
+                    // Each document is saved on its own, so it has its Id when the event is raised.
+                    db.SaveChanges();
+                    OnDataUpdatedDokument(d);
+                }
+            }
+
+            await LoadAttachmentList();
+        }
+
+        private async void ribtnDelete_Click(object sender, EventArgs e)
+        {
+            KadDokumentDto header = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            if (header != null)
+            {
+                try
+                {
+                    if (XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                    {
+                        using (var db = new ZalnotecDataContext())
+                        {
+                            var itemToDelete = db.KadDjelatnikDokument.Where(x => x.Id == header.Id).FirstOrDefault();
+                            if (itemToDelete != null)
+                            {
+                                // The row is removed before the stored file, so a reference
+                                // failure leaves the file untouched.
+                                db.KadDjelatnikDokument.Remove(itemToDelete);
+                                db.SaveChanges();
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, "Izbrisan dokument priložen ugovoru fizičke osobe: ID: " + itemToDelete.Id, "");
+                                await docHandler.DeleteDocumentFromDocumentsDatabase(itemToDelete.Referenca, itemToDelete.DocumentBaza_Id);
+                                await LoadAttachmentList();
+                            }
+                        }
+                    }
+                }
+                catch (DbUpdateException ex)
+                {
+                    if (ex.InnerException != null && ex.InnerException.Message.ToUpper().Contains("DELETE") && ex.InnerException.Message.ToUpper().Contains("REFERENCE"))
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Validations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    else
+                    {
+                        ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex, false);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex, false);
+                }
+            }
+        }
+
+        private async void ribtnDownload_Click(object sender, EventArgs e)
+        {
+            KadDokumentDto tempDocumentRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
+
+            if (tempDocumentRow != null)
+            {
+                List<(string DocumentName, int DocumentBazaId)> selectedDownloadDocumentList = new();
+                selectedDownloadDocumentList.Add((tempDocumentRow.Referenca, tempDocumentRow.DocumentBaza_Id));
+
+                var downloadResult = await docHandler.RetrieveDocumentFromDocumentsDatabaseWithFileDialog(selectedDownloadDocumentList);
+
+                if (!downloadResult.HasValue)
+                {
+                    XtraMessageBox.Show(this.LookAndFeel, this,
+                        $"{AppStringGlobal.generalDocumentDownloadError}{Environment.NewLine}{AppStringGlobal.documentNotFound}",
+                        AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        private async void ribtnPreview_Click(object sender, EventArgs e)
+        {
+            KadDokumentDto tempDocumentRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
+
+            if (tempDocumentRow != null)
+            {
+                bool previewLoaded = await docHandler.PreviewDocumentFromDocumentsDatabase(tempDocumentRow.Referenca, tempDocumentRow.DocumentBaza_Id);
+
+                if (!previewLoaded)
+                {
+                    XtraMessageBox.Show(this.LookAndFeel, this,
+                        $"{AppStringGlobal.generalDocumentPreviewError}{Environment.NewLine}{AppStringGlobal.generalDocumentPreviewErrorReason}",
+                        AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A double-click on a document row opens its rename dialog.
+        /// </summary>
+        private void mxgvMain_DoubleClick(object sender, EventArgs e)
+        {
+            DXMouseEventArgs me = e as DXMouseEventArgs;
+            GridHitInfo info = (sender as GridView).CalcHitInfo(me.Location);
+
+            if (info.HitTest == GridHitTest.Row || info.HitTest == GridHitTest.RowCell)
+            {
+                EditDocumentName((KadDokumentDto)mxgvMain.GetFocusedRow());
+            }
+        }
+
+        private void mxgvMain_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                GridHitInfo info = mxgvMain.CalcHitInfo(e.Location);
+                if (info.InDataRow)
+                {
+                    popGridMenu.ShowPopup(Control.MousePosition);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The grid menu's items: barButtonItem1 copies the focused cell, 2 renames, 3 deletes,
+        /// 4 previews and 5 downloads the focused document.
+        /// </summary>
+        private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            KadDokumentDto selectedDokumentDto = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            object value = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+
+            if (selectedDokumentDto == null || e.Link.LinkedObject != popGridMenu)
+            {
+                return;
+            }
+
+            if (e.Item.Name == barButtonItem1.Name)
+            {
+                if (value != null && value.ToString().Length > 0)
+                {
+                    Clipboard.SetText(value.ToString());
+                }
+                else
+                {
+                    Clipboard.Clear();
+                }
+            }
+
+            if (e.Item.Name == barButtonItem2.Name)
+            {
+                EditDocumentName(selectedDokumentDto);
+            }
+
+            if (e.Item.Name == barButtonItem3.Name)
+            {
+                ribtnDelete_Click(sender, e);
+            }
+
+            if (e.Item.Name == barButtonItem4.Name)
+            {
+                ribtnPreview_Click(sender, e);
+            }
+
+            if (e.Item.Name == barButtonItem5.Name)
+            {
+                ribtnDownload_Click(sender, e);
+            }
+        }
+
         private void OnDataUpdatedDjelatnikFizickaOsobaUgovor(KadDjelatnikFizickaOsobaUgovor mUgovor)
         {
             DataUpdatedDjelatnikFizickaOsobaUgovor?.Invoke(this, mUgovor);
+        }
+
+        private void OnDataUpdatedDokument(KadDjelatnikDokument mDokument)
+        {
+            DataUpdatedDokument?.Invoke(this, mDokument);
         }
     }
 }
