@@ -31,7 +31,7 @@ namespace RepxConverter.Tests
             string input = Path.Combine(dir, "racun.repx");
             var report = new XtraReport { Name = "racun" };
             var header = new ReportHeaderBand { Name = "ReportHeader", HeightF = 100 };
-            header.Controls.Add(new XRLabel { Name = "lblNaslov", Text = "RAČUN" });
+            header.Controls.Add(new XRLabel { Name = "lblNaslov", Text = "RAČUN", Font = new DevExpress.Drawing.DXFont("Arial", 9f) });
             report.Bands.Add(header);
             report.SaveLayoutToXml(input);
 
@@ -40,7 +40,9 @@ namespace RepxConverter.Tests
             string expected = Path.Combine(dir, "xracun.repx");
             Assert.Equal(expected, output.Trim());
             var converted = XtraReport.FromFile(expected, true);
-            Assert.Equal("RAČUN", converted.AllControls<XRLabel>().Single().Text);
+            var label = converted.AllControls<XRLabel>().Single();
+            Assert.Equal("RAČUN", label.Text);
+            Assert.Equal("Arial;9;Regular", label.Font.ToString());
         }
 
         [Fact]

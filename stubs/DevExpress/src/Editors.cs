@@ -104,7 +104,7 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitToText(); Invalidate(); }
         void FitToText()
         {
-            if (AutoSizeMode == LabelAutoSizeMode.None || AutoSizeMode == LabelAutoSizeMode.Vertical || !IsHandleCreated) return;
+            if (AutoSizeMode == LabelAutoSizeMode.None || AutoSizeMode == LabelAutoSizeMode.Vertical) return;
             Size = TextRenderer.MeasureText(Text ?? "", Font);
         }
         protected override void OnPaint(PaintEventArgs e)
@@ -153,7 +153,11 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel { }
+    public class SplitGroupPanel : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
@@ -341,7 +345,7 @@ namespace DevExpress.XtraEditors
             try { inner.Text = text; } finally { updating = false; }
             base.OnTextChanged(EventArgs.Empty);
         }
-        public override string Text { get => inner.Text; set => EditValue = ParseText(value); }
+        public override string Text { get => inner?.Text ?? ""; set => EditValue = ParseText(value); }
         public override bool Focused => inner.Focused;
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
         public void SelectAll() => Box?.SelectAll();
@@ -543,6 +547,7 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
             Toggled?.Invoke(this, EventArgs.Empty);
         }
+        protected override void OnCreateControl() { base.OnCreateControl(); UpdateDisplay(); }
         internal override void UpdateDisplay() { updating = true; box.Checked = IsOn; box.Text = IsOn ? properties.OnText : properties.OffText; updating = false; }
     }
 
@@ -571,7 +576,7 @@ namespace DevExpress.XtraEditors
     {
         readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
         readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
-        public RadioGroup() { Controls.Add(panel); }
+        public RadioGroup() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); Controls.Add(panel); }
         public new RepositoryItemRadioGroup Properties => properties;
         public event EventHandler SelectedIndexChanged;
         protected override void OnEditValueChanged()

@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView grid = new DataGridView
         {
             Dock = DockStyle.Fill, VirtualMode = true, AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 24, MultiSelect = false
+            AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 24, MultiSelect = false, Visible = false
         };
         object dataSource;
         BaseView mainView;
@@ -392,6 +392,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Columns.Add(column);
             }
             if (g.ColumnCount > 0 && g.RowCount != rows.Count) g.RowCount = rows.Count;
+            g.Visible = g.ColumnCount > 0;
             ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
         }
 

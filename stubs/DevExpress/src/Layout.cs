@@ -159,10 +159,12 @@ namespace DevExpress.XtraLayout
         public Utils.Padding Padding { get; set; }
     }
 
-    public class LayoutControlItem : BaseLayoutItem
+    public class LayoutControlItem : BaseLayoutItem, ISupportInitialize
     {
         public Control Control { get; set; }
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class LayoutItems : List<BaseLayoutItem>

@@ -508,12 +508,12 @@ namespace DevExpress.XtraReports.UI
             if (t.IsEnum) return Enum.Parse(t, s);
             if (t.IsPrimitive) return Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
             if (t == typeof(Color)) return ColorTranslator.FromHtml(s);
+            if (t == typeof(Drawing.DXFont)) return Drawing.DXFont.Parse(s);
             var f = Floats(s);
             if (t == typeof(PointFloat)) return new PointFloat(f[0], f[1]);
             if (t == typeof(SizeF)) return new SizeF(f[0], f[1]);
             if (t == typeof(PaddingInfo)) return new PaddingInfo(f[0], f[1], f[2], f[3], f[4]);
-            if (t == typeof(Drawing.DXMargins)) return new Drawing.DXMargins(f[0], f[1], f[2], f[3]);
-            return Drawing.DXFont.Parse(s);
+            return new Drawing.DXMargins(f[0], f[1], f[2], f[3]);
         }
         public static XElement Write(object o, string name)
         {
