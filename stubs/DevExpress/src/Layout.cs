@@ -76,6 +76,9 @@ namespace DevExpress.Utils.Layout
                 bool isFixed = items[i].Style == TablePanelEntityStyle.Absolute || items[i].Style == TablePanelEntityStyle.AutoSize;
                 result[i] = (int)(isFixed ? sizes[i] : weights > 0 ? rest * sizes[i] / weights : 0);
             }
+            // With no relative entry, the last visible one takes what is left, as TableLayoutPanel does.
+            int last = Enumerable.Range(0, items.Count).LastOrDefault(i => items[i].Visible);
+            if (weights == 0 && items.Count > 0) result[last] += (int)rest;
             return result;
         }
 
