@@ -27,7 +27,7 @@ namespace Zalnotec.Tests
 
         static Dictionary<string, HashSet<string>> Mapped<T>(Func<DbContextOptions<T>, T> create) where T : DbContext
         {
-            using (var context = create(new DbContextOptionsBuilder<T>().UseSqlServer("Server=localhost;Database=Model;User Id=u;Password=p;").Options))
+            using (var context = DbContextModelTests.Create(create))
                 return context.Model.GetEntityTypes().GroupBy(e => e.GetTableName(), StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key,
                     g => new HashSet<string>(g.SelectMany(e => e.GetProperties()).Select(p => p.GetColumnName()), StringComparer.OrdinalIgnoreCase), StringComparer.OrdinalIgnoreCase);
         }

@@ -12,7 +12,7 @@ namespace Zalnotec.Tests
 {
     public class DbContextModelTests
     {
-        private static TContext Create<TContext>(Func<DbContextOptions<TContext>, TContext> create) where TContext : DbContext
+        internal static TContext Create<TContext>(Func<DbContextOptions<TContext>, TContext> create) where TContext : DbContext
             => create(new DbContextOptionsBuilder<TContext>().UseSqlServer("Server=localhost;Database=Model;User Id=u;Password=p;").Options);
 
         [Fact]

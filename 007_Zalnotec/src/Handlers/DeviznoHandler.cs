@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
@@ -76,8 +75,6 @@ namespace Zalnotec.Handlers
 
                     DateTime? newest = await db.TecajnaListaMaster.Where(x => x.TecListaBanka_Id == hnb.Id).MaxAsync(x => (DateTime?)x.Datum);
                     HNBApi api = new HNBApi(30);
-                    // HNB writes its rates with a decimal comma, whatever the program's language.
-                    CultureInfo hnbCulture = CultureInfo.GetCultureInfo("hr-HR");
                     for (DateTime datum = newest?.Date.AddDays(1) ?? DateTime.Today; datum <= DateTime.Today; datum = datum.AddDays(1))
                     {
                         List<ExchangeRateResponse> tecajnaLista = await api.GetExchangeRatesByDate(datum);
@@ -107,9 +104,9 @@ namespace Zalnotec.Handlers
                                 Valuta = valuta,
                                 IznosObracun = 1M,
                                 Aktivan = true,
-                                ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, hnbCulture),
-                                KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, hnbCulture),
-                                SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, hnbCulture),
+                                ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, HNBApiRoutes.HNBCultureInfo),
+                                KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, HNBApiRoutes.HNBCultureInfo),
+                                SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, HNBApiRoutes.HNBCultureInfo),
                                 Napomena = "",
                                 Faktor = 1M
                             });

@@ -77,8 +77,7 @@ namespace DevExpress.Utils.Layout
                 result[i] = (int)(isFixed ? sizes[i] : weights > 0 ? rest * sizes[i] / weights : 0);
             }
             // With no relative entry, the last visible one takes what is left, as TableLayoutPanel does.
-            int last = Enumerable.Range(0, items.Count).LastOrDefault(i => items[i].Visible);
-            if (weights == 0 && items.Count > 0) result[last] += (int)rest;
+            if (weights == 0 && items.Count > 0) result[Enumerable.Range(0, items.Count).LastOrDefault(i => items[i].Visible)] += (int)rest;
             return result;
         }
 

@@ -71,14 +71,9 @@ namespace Validators.UBL.V21.Rules
                 if (method.GetCustomAttribute<RuleAttribute>() != null || method.ReturnType != typeof(bool) || parameters.Length != 1 || parts.Contains(method.Name))
                     continue;
 
-                string message = "[" + method.Name + "]";
-                if (parameters[0].ParameterType == typeof(InvoiceType))
-                    rules.Add(new ValidationRules<InvoiceType> { Selector = (Func<InvoiceType, bool>)method.CreateDelegate(typeof(Func<InvoiceType, bool>)), ErrorMessage = message });
-                else if (parameters[0].ParameterType == typeof(InvoiceLineType))
-                {
-                    var lineRule = (Func<InvoiceLineType, bool>)method.CreateDelegate(typeof(Func<InvoiceLineType, bool>));
-                    rules.Add(new ValidationRules<InvoiceType> { Selector = inv => inv.InvoiceLine?.All(lineRule) ?? true, ErrorMessage = message });
-                }
+                Type parameter = parameters[0].ParameterType;
+                if (parameter == typeof(InvoiceType) || parameter == typeof(InvoiceLineType))
+                    AddInvoiceRule(rules, method.CreateDelegate(typeof(Func<,>).MakeGenericType(parameter, typeof(bool))), "[" + method.Name + "]");
             }
         }
 
@@ -108,24 +103,25 @@ namespace Validators.UBL.V21.Rules
                 invoiceRules.Add(new ValidationRules<InvoiceType> { Selector = inv => !rule.Predicate(inv), ErrorMessage = "[" + string.Join("/", rule.Codes) + "]: " + rule.Message });
         }
 
-        /// <summary>
-        /// A document rule is added as it is, a line rule must hold for every invoice line.
-        /// </summary>
         private static void AddDataDisplayRules(List<ValidationRules<InvoiceType>> rules)
         {
             foreach (PropertyInfo property in typeof(XmlRules).GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
             {
                 DataDisplayAttribute display = property.GetCustomAttribute<DataDisplayAttribute>();
-                if (display == null)
-                    continue;
-
-                string message = "[" + display.Code + "]: " + display.Title;
-                object rule = property.GetValue(null);
-                if (rule is Func<InvoiceType, bool> documentRule)
-                    rules.Add(new ValidationRules<InvoiceType> { Selector = documentRule, ErrorMessage = message });
-                else if (rule is Func<InvoiceLineType, bool> lineRule)
-                    rules.Add(new ValidationRules<InvoiceType> { Selector = inv => inv.InvoiceLine?.All(lineRule) ?? true, ErrorMessage = message });
+                if (display != null)
+                    AddInvoiceRule(rules, property.GetValue(null), "[" + display.Code + "]: " + display.Title);
             }
+        }
+
+        /// <summary>
+        /// A document rule is added as it is, a line rule must hold for every invoice line.
+        /// </summary>
+        private static void AddInvoiceRule(List<ValidationRules<InvoiceType>> rules, object rule, string message)
+        {
+            if (rule is Func<InvoiceType, bool> documentRule)
+                rules.Add(new ValidationRules<InvoiceType> { Selector = documentRule, ErrorMessage = message });
+            else if (rule is Func<InvoiceLineType, bool> lineRule)
+                rules.Add(new ValidationRules<InvoiceType> { Selector = inv => inv.InvoiceLine?.All(lineRule) ?? true, ErrorMessage = message });
         }
     }
 }

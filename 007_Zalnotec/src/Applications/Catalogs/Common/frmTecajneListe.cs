@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -307,9 +306,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                                         {
                                             tecajnaListaStavka.IznosObracun = 1M;
                                             tecajnaListaStavka.Aktivan = true;
-                                            tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
-                                            tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
-                                            tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
+                                            tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, HNBApiRoutes.HNBCultureInfo);
+                                            tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, HNBApiRoutes.HNBCultureInfo);
+                                            tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, HNBApiRoutes.HNBCultureInfo);
                                             tecajnaListaStavka.Napomena = "";
                                             tecajnaListaStavka.Faktor = 1M;
                                             tecajnaListaStavka.TecajnaListaMaster_ID = tecajnaListaMaster.Id;
@@ -375,9 +374,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                         tecajnaListaStavka.Valuta_Id = valuta.Id;
                         tecajnaListaStavka.IznosObracun = 1M;
                         tecajnaListaStavka.Aktivan = true;
-                        tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
-                        tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
-                        tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, CultureInfo.GetCultureInfo("hr-HR"));
+                        tecajnaListaStavka.ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, HNBApiRoutes.HNBCultureInfo);
+                        tecajnaListaStavka.KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, HNBApiRoutes.HNBCultureInfo);
+                        tecajnaListaStavka.SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, HNBApiRoutes.HNBCultureInfo);
                         tecajnaListaStavka.Napomena = "";
                         tecajnaListaStavka.Faktor = 1M;
                         tecajnaListaStavka.TecajnaListaMaster_ID = masterId;

@@ -16,6 +16,11 @@ namespace Zalnotec.REST.HNBExchangeRates.V3
         public static string HNBInternaSifraBanke = "HNB001";
         public static string HNBInternaNazivBanke = "HRVATSKA NARODNA BANKA";
 
+        /// <summary>
+        /// HNB writes its rates with a decimal comma, whatever the program's language.
+        /// </summary>
+        public static readonly System.Globalization.CultureInfo HNBCultureInfo = System.Globalization.CultureInfo.GetCultureInfo("hr-HR");
+
         public static class ExchangeRates
         {
             /// <summary>
