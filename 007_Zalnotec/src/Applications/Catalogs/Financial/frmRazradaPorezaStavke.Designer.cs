@@ -193,8 +193,6 @@ namespace Zalnotec.Applications.Catalogs.Financial
             this.mxgvMain.OptionsView.ShowAutoFilterRow = true;
             this.mxgvMain.OptionsView.ShowFooter = true;
             this.mxgvMain.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
-            this.mxgvMain.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.mxgvMain_RowStyle);
-            this.mxgvMain.DoubleClick += new System.EventHandler(this.mxgvMain_DoubleClick);
             this.mxgvMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mxgvMain_MouseUp);
             // 
             // colId

@@ -338,13 +338,6 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// </summary>
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            if (mxgvMain.GetFocusedRow() is PravilaKnjizenja_PostavkeKontiranja)
-            {
-                var frmAfterDialog = new frmRazradaPorezaStavkeAddEdit(this.selPostavkeKontiranja, this.selKjizenjePravilo, false);
-
-                frmAfterDialog.DataUpdatedPostavkeKontiranja += frmAdd_DataUpdatedPostavkeKontiranja;
-                frmAfterDialog.ShowDialog();
-            }
         }
 
         /// <summary>
@@ -486,15 +479,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         private void mxgvMain_DoubleClick(object sender, EventArgs e)
         {
-            DevExpress.Utils.DXMouseEventArgs ea = e as DevExpress.Utils.DXMouseEventArgs;
-            var info = mxgvMain.CalcHitInfo(ea.Location);
-            if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.EmptyRow || info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator)
-            {
-                if (mxgvMain.FocusedRowHandle > -1)
-                {
-                    mxbtnEdit_Click(sender, e);
-                }
-            }
+
         }
 
         /// <summary>
@@ -506,10 +491,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private void mxgvMain_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
 
         {
-            if (e.RowHandle >= 0 && !Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "Aktivan")))
-            {
-                e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
-            }
+
         }
 
         private void mxgvMain_MouseUp(object sender, MouseEventArgs e)
