@@ -525,6 +525,7 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
             CheckedChanged?.Invoke(this, EventArgs.Empty);
         }
+        protected override void OnCreateControl() { base.OnCreateControl(); UpdateDisplay(); }
         internal override void UpdateDisplay() { updating = true; box.Checked = Checked; box.Text = properties.Caption; updating = false; }
         public override string Text { get => properties.Caption; set { properties.Caption = value; box.Text = value; } }
     }
