@@ -60,6 +60,8 @@ namespace DBUpgrade
         /// </summary>
         internal static IEnumerable<string> DataStepQueries(int db_version)
         {
+            if (db_version == 330)
+                yield return ModelColumns.V331Columns;
             yield return db_version switch
             {
                 0 => "INSERT INTO [dbo].[SystemVerzija] (ID, DatabaseVersion) VALUES ('verzija', 1)",

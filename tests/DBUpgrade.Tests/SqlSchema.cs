@@ -7,8 +7,9 @@ namespace DBUpgrade.Tests
 {
     /// <summary>
     /// Test helper: replays the T-SQL DDL of the schema scripts (CREATE/ALTER/DROP TABLE, constraints,
-    /// indexes, the IF [NOT] EXISTS guards on them, INSERT column lists) on tables held in memory, and
-    /// records each statement SQL Server would refuse. Other statements are passed over.
+    /// indexes, the IF [NOT] EXISTS guards on them, INSERT column lists, the columns UPDATE sets) on
+    /// tables held in memory, and records each statement SQL Server would refuse. Other statements are
+    /// passed over.
     /// </summary>
     internal class SqlSchema
     {
@@ -103,6 +104,7 @@ namespace DBUpgrade.Tests
                 Inserts.Add(name);
                 if (Tok == "(") foreach (var c in Columns().Where(c => !table.Columns.ContainsKey(c))) Error($"no column {name}.{c}");
             }
+            else if (Accept("UPDATE")) Update();
             else i++;
         }
 
@@ -136,6 +138,29 @@ namespace DBUpgrade.Tests
             else
                 for (int depth = 0, first = i; i < t.Count && !(depth == 0 && Starts.Contains(Tok) && i > first); i++)
                     depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
+        }
+
+        /// <summary>UPDATE table (or alias, FROM table alias) SET column = expression, ...: the table and each column set.</summary>
+        void Update()
+        {
+            string name = Name(), alias = name;
+            var set = new List<string>();
+            if (Accept("SET"))
+                do
+                {
+                    set.Add(Name());
+                    for (int depth = 0; !AtEnd(depth) && !(depth == 0 && Set("FROM WHERE").Contains(Tok)); i++)
+                        depth += Tok == "(" || Tok.Equals("CASE", StringComparison.OrdinalIgnoreCase) ? 1
+                               : Tok == ")" || Tok.Equals("END", StringComparison.OrdinalIgnoreCase) ? -1 : 0;
+                } while (Accept(","));
+            if (!Tables.ContainsKey(name) && Accept("FROM"))
+                for (int depth = 0; i + 1 < t.Count && !AtEnd(depth); i++)
+                {
+                    if (depth == 0 && Unq(t[i + 1]).Equals(alias, StringComparison.OrdinalIgnoreCase) && Tables.ContainsKey(Unq(t[i]))) name = Unq(t[i]);
+                    depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
+                }
+            if (!Tables.TryGetValue(name, out var table)) Error("no table " + name);
+            else foreach (var c in set.Where(c => !c.StartsWith("@") && !table.Columns.ContainsKey(c))) Error($"no column {name}.{c}");
         }
 
         void CreateTable()

@@ -2,10 +2,21 @@ namespace DBUpgrade.ZalnotecDataQueries
 {
     /// <summary>
     /// The columns that the program's data model maps on tables the steps create, and that no step
-    /// here adds: added after the last step, each only where it is missing.
+    /// here adds: added after the last step, or before step 330 where it sets them, each only where
+    /// it is missing.
     /// </summary>
     public class ModelColumns
     {
+        /// <summary>The columns V331 (step 330) sets and reads on tables earlier steps create.</summary>
+        public const string V331Columns = @"
+IF COL_LENGTH('dbo.FinObracunKamataZaglavljePartner', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[FinObracunKamataZaglavljePartner] ADD [ValutaEURId] smallint NULL
+IF COL_LENGTH('dbo.FinObracunKamataStavke', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[FinObracunKamataStavke] ADD [ValutaEURId] smallint NULL
+IF COL_LENGTH('dbo.FinObracunKamataStavke', 'TecajEUR') IS NULL ALTER TABLE [dbo].[FinObracunKamataStavke] ADD [TecajEUR] decimal(15, 6) NULL
+IF COL_LENGTH('dbo.ProtokolTransakcijePlacanja', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[ProtokolTransakcijePlacanja] ADD [ValutaEURId] smallint NULL
+IF COL_LENGTH('dbo.TecRazlikeStavke', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[TecRazlikeStavke] ADD [ValutaEURId] smallint NULL
+IF COL_LENGTH('dbo.TecRazlikeStavke', 'TecajVrijednostEUR') IS NULL ALTER TABLE [dbo].[TecRazlikeStavke] ADD [TecajVrijednostEUR] decimal(15, 6) NULL
+";
+
         public const string query = @"
 IF COL_LENGTH('dbo.FinObracunKamataZaglavlje', 'VrstaObracuna') IS NULL ALTER TABLE [dbo].[FinObracunKamataZaglavlje] ADD [VrstaObracuna] varchar(350) NULL
 IF COL_LENGTH('dbo.Notices', 'Obradjen') IS NULL ALTER TABLE [dbo].[Notices] ADD [Obradjen] bit NULL
@@ -25,16 +36,10 @@ IF COL_LENGTH('dbo.PostavkeFinancijsko', 'DatumPdvMozeBitiVeciOdTemeljnice') IS 
 IF COL_LENGTH('dbo.PostavkeFinancijsko', 'DeviznaProtukonta') IS NULL ALTER TABLE [dbo].[PostavkeFinancijsko] ADD [DeviznaProtukonta] bit NULL
 IF COL_LENGTH('dbo.PostavkeFinancijsko', 'Euro') IS NULL ALTER TABLE [dbo].[PostavkeFinancijsko] ADD [Euro] bit NULL
 IF COL_LENGTH('dbo.KontoPozicijaPDV', 'PDVObrazac') IS NULL ALTER TABLE [dbo].[KontoPozicijaPDV] ADD [PDVObrazac] bit NULL
-IF COL_LENGTH('dbo.FinObracunKamataZaglavljePartner', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[FinObracunKamataZaglavljePartner] ADD [ValutaEURId] smallint NULL
-IF COL_LENGTH('dbo.FinObracunKamataStavke', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[FinObracunKamataStavke] ADD [ValutaEURId] smallint NULL
-IF COL_LENGTH('dbo.FinObracunKamataStavke', 'TecajEUR') IS NULL ALTER TABLE [dbo].[FinObracunKamataStavke] ADD [TecajEUR] decimal(15, 6) NULL
 IF COL_LENGTH('dbo.ProtokolDokumentStatus', 'OdKorisnikaText') IS NULL ALTER TABLE [dbo].[ProtokolDokumentStatus] ADD [OdKorisnikaText] varchar(300) NULL
 IF COL_LENGTH('dbo.ProtokolDokumentStatus', 'ZaKorisnikaText') IS NULL ALTER TABLE [dbo].[ProtokolDokumentStatus] ADD [ZaKorisnikaText] varchar(300) NULL
 IF COL_LENGTH('dbo.ProtokolTransakcijePlacanja', 'PrethodnoPlacenoUnosKorisnika') IS NULL ALTER TABLE [dbo].[ProtokolTransakcijePlacanja] ADD [PrethodnoPlacenoUnosKorisnika] bit NOT NULL DEFAULT (0)
 IF COL_LENGTH('dbo.ProtokolTransakcijePlacanja', 'SepaDatotekaNaziv') IS NULL ALTER TABLE [dbo].[ProtokolTransakcijePlacanja] ADD [SepaDatotekaNaziv] varchar(250) NULL
-IF COL_LENGTH('dbo.ProtokolTransakcijePlacanja', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[ProtokolTransakcijePlacanja] ADD [ValutaEURId] smallint NULL
-IF COL_LENGTH('dbo.TecRazlikeStavke', 'ValutaEURId') IS NULL ALTER TABLE [dbo].[TecRazlikeStavke] ADD [ValutaEURId] smallint NULL
-IF COL_LENGTH('dbo.TecRazlikeStavke', 'TecajVrijednostEUR') IS NULL ALTER TABLE [dbo].[TecRazlikeStavke] ADD [TecajVrijednostEUR] decimal(15, 6) NULL
 IF COL_LENGTH('dbo.RazradaPorezaURANaplacenaReal', 'NeoporezivoEUR') IS NULL ALTER TABLE [dbo].[RazradaPorezaURANaplacenaReal] ADD [NeoporezivoEUR] decimal(15, 2) NULL
 ";
     }

@@ -6,7 +6,8 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// The data database's base schema, which query runs after the version table: the version
         /// table's other model column, and each table of the data model (Models/ZalnotecData) that the
         /// upgrade steps (DBUpgrade.ZalnotecDataQueries) do not create, as the steps expect to find it:
-        /// the model's columns and keys, less the columns the steps add, plus what steps 20, 58 and 59
+        /// the model's columns and keys, less the columns the steps add, plus three FinKompenzacije
+        /// columns the model leaves out that step 330 sets and reads, plus what steps 20, 58 and 59
         /// drop (two TecajnaLista columns, a check and two indexes on Drzava; step 58 alters PozivniBroj
         /// and Naziv first, so those depend on neither). Foreign keys and indexes otherwise come from the
         /// steps. Derived from the model and the steps by a tool kept outside the repository.
@@ -3665,6 +3666,9 @@ CREATE TABLE [dbo].[FinKompenzacije] (
     [KnjigaUra_Id] int NULL,
     [Valuta_Id] smallint NULL,
     [ValutaEURId] smallint NULL,
+    [ValutaId] smallint NULL,
+    [TecajVrijednost] numeric(18, 6) NULL,
+    [TecajVrijednostEUR] decimal(15, 6) NULL,
     [Duguje] decimal(18, 2) NULL,
     [Potrazuje] decimal(18, 2) NULL,
     [PlacenoDuguje] decimal(18, 2) NULL,
