@@ -510,7 +510,7 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             EditValue = false;
-            box.CheckedChanged += (s, e) => { if (!updating) Checked = box.Checked; };
+            box.CheckedChanged += (s, e) => { if (!updating) { Checked = box.Checked || properties.RadioGroupIndex >= 0; UpdateDisplay(); } };
             Controls.Add(box);
         }
         public new RepositoryItemCheckEdit Properties => properties;
@@ -523,6 +523,10 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            // Check edits of one radio group index under the same parent act as radio buttons.
+            if (Checked && properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (var other in Parent.Controls.OfType<CheckEdit>().Where(c => c != this && c.properties.RadioGroupIndex == properties.RadioGroupIndex))
+                    other.Checked = false;
             CheckedChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnCreateControl() { base.OnCreateControl(); UpdateDisplay(); }
