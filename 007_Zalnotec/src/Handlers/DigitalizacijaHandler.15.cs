@@ -188,9 +188,8 @@ namespace Zalnotec.Handlers
                                     return response;
                                 }
 
-                                // Only the first item is ever examined, because both outcomes of
-                                // the channel check return. An empty collection falls through to
-                                // the systemError result after the loop.
+                                // The first B2B item decides the result; items on other channels
+                                // are skipped. If no item is B2B, the call ends after the loop.
                                 foreach (ObraRix.Providers.MeR.V1.Models.FiscalizationStatusOutboxResponse item in
                                     mer.fiscalizationOutboxResponses)
                                 {
@@ -244,16 +243,16 @@ namespace Zalnotec.Handlers
                                     else
                                     {
                                         response.IsSuccess = false;
-                                        // The first item is not B2B. No further items are checked,
-                                        // even if a later one is B2B.
+                                        // This item is not B2B. The next items are still checked.
                                         response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.wrongFiscalTypeSelected;
-                                        return response;
+                                        continue;
                                     }
                                 }
 
-                                // Reached only when the item collection is empty.
+                                // Reached when no item is B2B. An empty collection gives
+                                // systemError, otherwise wrongFiscalTypeSelected is kept.
                                 response.IsSuccess = false;
-                                response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
+                                response.Error ??= Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
                                 return response;
                             }
                             else
@@ -295,8 +294,8 @@ namespace Zalnotec.Handlers
                                     return response;
                                 }
 
-                                // As with the outbox, only the first item decides the result, and
-                                // an empty collection ends in systemError.
+                                // As with the outbox, the first B2B item decides the result, and
+                                // items on other channels are skipped.
                                 foreach (ObraRix.Providers.MeR.V1.Models.FiscalizationStatusInboxResponse item in mer.fiscalizationInboxResponses)
                                 {
                                     if (item.ChannelTypeExp == ObraRix.Providers.MeR.V1.Enums.MerChannelTypeEnum.B2B)
@@ -338,12 +337,12 @@ namespace Zalnotec.Handlers
                                     {
                                         response.IsSuccess = false;
                                         response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.wrongFiscalTypeSelected;
-                                        return response;
+                                        continue;
                                     }
                                 }
 
                                 response.IsSuccess = false;
-                                response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
+                                response.Error ??= Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
                                 return response;
                             }
                             else
@@ -706,29 +705,29 @@ namespace Zalnotec.Handlers
                                     return response;
                                 }
 
-                                // Only the first item decides the result. An empty collection
-                                // leads to systemError.
+                                // The first POREZNA_PP item decides the result. Items on other
+                                // channels are skipped.
                                 foreach (ObraRix.Providers.MeR.V1.Models.FiscalizationStatusOutboxResponse item in
                                     mer.fiscalizationOutboxResponses)
                                 {
                                     // Payment reporting is read from the POREZNA_PP channel, while
-                                    // fiscalization reads B2B. If the first item has the other
-                                    // channel, the call fails with wrongFiscalTypeSelected.
+                                    // fiscalization reads B2B. If no item has this channel, the
+                                    // call fails with wrongFiscalTypeSelected.
                                     if (item.ChannelTypeExp == ObraRix.Providers.MeR.V1.Enums.MerChannelTypeEnum.POREZNA_PP)
                                     {
                                         var notChecked = new List<ObraRix.Providers.MeR.V1.Models.FiscalizationStatusOutboxResponse.FiscalizationMessage>();
                                         foreach (ObraRix.Providers.MeR.V1.Models.FiscalizationStatusOutboxResponse.FiscalizationMessage merInner in item.messages)
                                         {
-                                            // The first successful message wins. Unlike the
-                                            // fiscalization method, this path does not reset Error
-                                            // to null, but Error has not been set on any earlier
-                                            // path in this call.
+                                            // The first successful message wins. As in the
+                                            // fiscalization method, Error is reset to null, since
+                                            // a skipped earlier item may have set it.
                                             if (merInner.StatusExp == ObraRix.Providers.MeR.V1.Enums.MerStatusFiskalizacijaEnum.Uspjesna)
                                             {
                                                 response.EncodedFiscalMessage = merInner.encodedXml;
                                                 response.FiscalizationTime = merInner.dateOfFiscalization;
                                                 response.RequestId = merInner.fiscalizationRequestId;
                                                 response.IsSuccess = true;
+                                                response.Error = null;
                                                 return response;
                                             }
                                             else if (merInner.StatusExp == ObraRix.Providers.MeR.V1.Enums.MerStatusFiskalizacijaEnum.ObradaUTijeku)
@@ -754,13 +753,14 @@ namespace Zalnotec.Handlers
                                     {
                                         response.IsSuccess = false;
                                         response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.wrongFiscalTypeSelected;
-                                        return response;
+                                        continue;
                                     }
                                 }
 
-                                // Reached only when the item collection is empty.
+                                // Reached when no item is POREZNA_PP. An empty collection gives
+                                // systemError, otherwise wrongFiscalTypeSelected is kept.
                                 response.IsSuccess = false;
-                                response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
+                                response.Error ??= Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
                                 return response;
                             }
                             else
@@ -803,8 +803,8 @@ namespace Zalnotec.Handlers
 
                                 foreach (ObraRix.Providers.MeR.V1.Models.FiscalizationStatusInboxResponse item in mer.fiscalizationInboxResponses)
                                 {
-                                    // The POREZNA_PP channel again. Any other channel on the first
-                                    // item is rejected.
+                                    // The POREZNA_PP channel again. Items on other channels are
+                                    // skipped.
                                     if (item.ChannelTypeExp == ObraRix.Providers.MeR.V1.Enums.MerChannelTypeEnum.POREZNA_PP)
                                     {
                                         var notChecked = new List<ObraRix.Providers.MeR.V1.Models.FiscalizationStatusInboxResponse.FiscalizationMessage>();
@@ -816,6 +816,7 @@ namespace Zalnotec.Handlers
                                                 response.FiscalizationTime = merInner.dateOfFiscalization;
                                                 response.RequestId = merInner.fiscalizationRequestId;
                                                 response.IsSuccess = true;
+                                                response.Error = null;
                                                 return response;
                                             }
                                             else if (merInner.StatusExp == ObraRix.Providers.MeR.V1.Enums.MerStatusFiskalizacijaEnum.ObradaUTijeku)
@@ -841,12 +842,12 @@ namespace Zalnotec.Handlers
                                     {
                                         response.IsSuccess = false;
                                         response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.wrongFiscalTypeSelected;
-                                        return response;
+                                        continue;
                                     }
                                 }
 
                                 response.IsSuccess = false;
-                                response.Error = Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
+                                response.Error ??= Zalnotec.Localization.ProwisEInvoice.AppStringProwisEInvoice.systemError;
                                 return response;
                             }
                             else
