@@ -208,7 +208,9 @@ namespace Zalnotec.Handlers
                             }
                         }
                     }
-                    return null;
+                    response.IsSuccess = false;
+                    response.ErrorMessages = new List<string>() { AppStringProwisEInvoice.generalSendInvoiceDocumentError };
+                    return response;
                 }
                 else if (provider == eInvoiceProvidersEnum.ePoslovanje)
                 {
@@ -279,7 +281,9 @@ namespace Zalnotec.Handlers
                             }
                         }
                     }
-                    return null;
+                    response.IsSuccess = false;
+                    response.ErrorMessages = new List<string>() { AppStringProwisEInvoice.generalSendInvoiceDocumentError };
+                    return response;
                 }
                 else if (provider == eInvoiceProvidersEnum.FINA)
                 {
