@@ -488,6 +488,7 @@ namespace Zalnotec.Handlers
 
                                                     if (invoiceMissing == null || invoiceMissing.ID == null)
                                                     {
+                                                        invoiceMissing = null;
                                                         creditNoteMissing = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(doc);
                                                         if (creditNoteMissing == null || creditNoteMissing.ID == null)
                                                         {
@@ -944,6 +945,7 @@ namespace Zalnotec.Handlers
 
                                                     if (invoiceMissing == null || invoiceMissing.ID == null)
                                                     {
+                                                        invoiceMissing = null;
                                                         creditNoteMissing = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(doc);
                                                         if (creditNoteMissing == null || creditNoteMissing.ID == null)
                                                         {
