@@ -154,9 +154,9 @@ namespace Zalnotec.Handlers
                 if (exception != null)
                 {
                     logEntry.LogDescription = "EXCEPTION: " + exception.Message;
-                    if (exception.InnerException != null)
+                    if (exception.InnerException != null || exception.StackTrace != null)
                     {
-                        logEntry.LogExtras = "INNER EXCEPTION: " + exception.InnerException.Message + "\n\nSTACK TRACE: " + exception.StackTrace;
+                        logEntry.LogExtras = "INNER EXCEPTION: " + exception.InnerException?.Message + "\n\nSTACK TRACE: " + exception.StackTrace;
                         if (logEntry.LogExtras.Length > 8000)
                         {
                             logEntry.LogExtras = logEntry.LogExtras.Substring(0, 8000);
@@ -212,9 +212,9 @@ namespace Zalnotec.Handlers
                     logEntry.LogDescription = "EXCEPTION: " + exception.Message;
                     if (String.IsNullOrEmpty(extras))
                     {
-                        if (exception.InnerException != null)
+                        if (exception.InnerException != null || exception.StackTrace != null)
                         {
-                            logEntry.LogExtras = "INNER EXCEPTION: " + exception.InnerException.Message + "\n\nSTACK TRACE: " + exception.StackTrace;
+                            logEntry.LogExtras = "INNER EXCEPTION: " + exception.InnerException?.Message + "\n\nSTACK TRACE: " + exception.StackTrace;
                             if (logEntry.LogExtras.Length > 8000)
                             {
                                 logEntry.LogExtras = logEntry.LogExtras.Substring(0, 8000);
