@@ -90,6 +90,14 @@ namespace Zalnotec.Handlers
             }
             catch
             {
+                if (listAttachments != null)
+                {
+                    foreach (var singleMimePart in listAttachments)
+                    {
+                        singleMimePart.Dispose();
+                    }
+                }
+                mimeMessage?.Dispose();
                 return false;
             }
             try
@@ -139,6 +147,10 @@ namespace Zalnotec.Handlers
             {
                 LogHandler.ErrorLog(ModuleEnum.API, ex, "MailHandler - SendMailAsync()");
                 return false;
+            }
+            finally
+            {
+                mimeMessage.Dispose();
             }
         }
     }
