@@ -11,8 +11,9 @@ namespace Zalnotec.Handlers {
             foreach (var item in lista) {
                 var selectedValue = selector(item);
                 // Leading zeros are trimmed before parsing, so "007" passes; "0" trims to an empty
-                // string, which TryParse rejects.
-                if (selectedValue == null || !int.TryParse(selectedValue.ToString().TrimStart('0'), out _)) {
+                // string, which is parsed as zero.
+                var text = selectedValue?.ToString().TrimStart('0');
+                if (selectedValue == null || !int.TryParse(text.Length == 0 ? "0" : text, out _)) {
                     return false;
                 }
             }
