@@ -170,7 +170,7 @@ namespace Zalnotec.Handlers
 
                                     reportParameterInfo.DisplayMember = "Description";
                                     reportParameterInfo.ValueMember = "Value";
-                                    reportParameterInfo.type = typeof(int);
+                                    reportParameterInfo.type = param.Type;
 
                                     reportParameterInfo.StaticDataSource = settings.LookUpValues;
                                 }
