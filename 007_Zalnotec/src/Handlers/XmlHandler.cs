@@ -141,7 +141,7 @@ namespace Zalnotec.Handlers
                 }
                 // Whitespace is preserved so the indentation produced above survives reloading.
                 var doc = new XmlDocument { PreserveWhitespace = true };
-                doc.LoadXml(xDoc.ToString());
+                doc.LoadXml(xDoc.Declaration != null ? xDoc.Declaration + Environment.NewLine + xDoc.ToString() : xDoc.ToString());
                 return doc;
             }
             catch
