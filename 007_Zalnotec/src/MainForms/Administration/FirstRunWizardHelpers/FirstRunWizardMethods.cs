@@ -222,10 +222,16 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         }
                         catch (Exception ex)
                         {
-                            // A failed create script is written to the log but does not stop the
-                            // method. The updater below still runs, and the result is still
-                            // reported as a success.
+                            // A failed create script is written to the log and stops the method.
+                            // The updater below does not run, and the result is reported as
+                            // unsuccessful.
                             sbException.AppendLine($"[{ex.Source}] {ex.Message}");
+                            result = new DatabaseCreateResult()
+                            {
+                                errorLog = sbException.ToString(),
+                                isSuccess = false
+                            };
+                            return result;
                         }
                         try
                         {
@@ -245,8 +251,8 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         {
                             sbException.AppendLine($"[{ex.Source}] {ex.Message}");
                         }
-                        // Errors from the inner steps are only collected in the log here.
-                        // isSuccess is false only when something escapes to the outer catch.
+                        // Errors from the other inner steps are only collected in the log here.
+                        // isSuccess is false when a create script fails or something escapes to the outer catch.
                         result = new DatabaseCreateResult()
                         {
                             errorLog = sbException.ToString(),
