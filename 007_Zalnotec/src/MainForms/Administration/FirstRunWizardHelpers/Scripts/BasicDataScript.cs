@@ -20,7 +20,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
             SET IDENTITY_INSERT [dbo].[KnjigaVrsta] ON
             INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (1, 138, N'Knjiga URA za primljena dobra i usluge', 1, 0, 1, 1)
             INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (2, 188, N'Knjiga URA za dane predujmove', 1, 0, 1, 0)
-            INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (3, 3, N'Knjiga URA za uvoz robe', 0, 1, 1, 0)
+            INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (3, 3, N'Knjiga URA za uvoz robe', 1, 0, 1, 0)
             INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (4, 215, N'Knjiga IRA ', 0, 1, 1, 1)
             INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (6, 90, N'Knjiga IRA za primljene predujmove', 0, 1, 1, 0)
 
