@@ -167,7 +167,7 @@ public partial class ucEposlovanjeSettings : XtraUserControl
         return true;
     }
 
-    private void mxbtnConfirm_Click(object sender, EventArgs e)
+    private async void mxbtnConfirm_Click(object sender, EventArgs e)
     {
         // All three rows are written inside one transaction and committed together at the end.
         if (!isCallerFirstRunWizard)
@@ -224,15 +224,21 @@ public partial class ucEposlovanjeSettings : XtraUserControl
                                 {
                                     if (XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.apiKeyMissingSystemDetectionAndRetreiveQuestion, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                                     {
+                                        // The button stays disabled while the keys are awaited, so a
+                                        // second click cannot start another save of the same rows.
+                                        mxbtnConfirm.Enabled = false;
+
                                         if (cond1)
                                         {
-                                            mxbtnGetKey_Click(sender, e);
+                                            await GetApiKey();
                                         }
 
                                         if (cond2)
                                         {
-                                            mxbtnGetDemoKey_Click(sender, e);
+                                            await GetDemoApiKey();
                                         }
+
+                                        mxbtnConfirm.Enabled = true;
                                     }
                                 }
                             }
