@@ -127,18 +127,18 @@ namespace Zalnotec.MainForms.Administration
         {
             frmAdminCenterUserRightsManagement frm = new frmAdminCenterUserRightsManagement(korisnik);
             frm.ShowDialog();
-            // The flag is overwritten by whichever rights dialog ran last. It is not combined with
-            // the earlier value.
-            isCurentUsersRightsRefreshNeeded = frm.isCurrentUserRefreshNeeded;
+            // The flag is combined with the earlier value, so a change reported by either rights
+            // dialog is kept.
+            isCurentUsersRightsRefreshNeeded |= frm.isCurrentUserRefreshNeeded;
         }
 
         private void mxbtnUserRightsSpecial_Click(object sender, EventArgs e)
         {
             frmAdminCenterUserRightsSpecial frm = new frmAdminCenterUserRightsSpecial(korisnik); 
             frm.ShowDialog();
-            // The flag is overwritten by whichever rights dialog ran last. It is not combined with
-            // the earlier value.
-            isCurentUsersRightsRefreshNeeded = frm.isCurrentUserRefreshNeeded;
+            // The flag is combined with the earlier value, so a change reported by either rights
+            // dialog is kept.
+            isCurentUsersRightsRefreshNeeded |= frm.isCurrentUserRefreshNeeded;
         }
 
         private void mxbtnUpgradeChannel_Click(object sender, EventArgs e)
