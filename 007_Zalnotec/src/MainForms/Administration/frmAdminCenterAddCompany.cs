@@ -790,8 +790,8 @@ namespace Zalnotec.MainForms.Administration
                 }
 
                 // Outside the wizard, an OIB already present in the master database blocks saving.
-                // This also applies in edit mode, where the company's own OIB is already present.
-                if (isFirstRunWizard == false)
+                // Edit mode is skipped, since the company's own OIB is already present there.
+                if (isFirstRunWizard == false && isEdit == false)
                 {
                     using (ZalnotecMasterContext dbMaster = new())
                     {
