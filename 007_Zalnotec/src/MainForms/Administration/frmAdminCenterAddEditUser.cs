@@ -138,6 +138,14 @@ namespace Zalnotec.MainForms.Administration
                 {
                     using (ZalnotecMasterContext db = new ZalnotecMasterContext())
                     {
+                        string noviOib = korisnik.Id;
+                        if (db.Korisnik.Any(x => x.Id == noviOib))
+                        {
+                            XtraMessageBox.Show(this.LookAndFeel, this,
+                                Localization.Validations.AppStringValidations.generalFixErrorMessage + "\n\n " + Localization.Validations.AppStringValidations.userWithOibAlreadyExists,
+                                Localization.Validations.AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         db.Add(korisnik);
                         db.Add(korisnikPostavke);
                         db.SaveChanges();
