@@ -3,6 +3,7 @@ namespace Zalnotec.MainForms.Administration
     using DevExpress.XtraEditors;
     using System;
     using System.Linq;
+    using Microsoft.EntityFrameworkCore;
     using Zalnotec.Helpers;
     using Zalnotec.Models.ZalnotecMaster;
 
@@ -72,7 +73,7 @@ namespace Zalnotec.MainForms.Administration
 
                 // Link rows are taken whatever their Aktivan flag, so an inactive link still
                 // counts as assigned and keeps its application out of the available list.
-                var selectedApps = zalnotecMasterContext.Tvrtka_Aplikacija.Where(x => x.Tvrtka_id == selCompany.Id).ToList();
+                var selectedApps = zalnotecMasterContext.Tvrtka_Aplikacija.Include(x => x.Aplikacija).Where(x => x.Tvrtka_id == selCompany.Id).ToList();
 
                 foreach (var avaliableAplication in aviliablApps)
                 {
