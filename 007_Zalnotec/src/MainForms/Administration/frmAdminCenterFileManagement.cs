@@ -78,10 +78,9 @@ public partial class frmAdminCenterFileManagement : XtraForm
     {
         string str = mxrbHttps.Checked ? "https://" : "http://";
         string result = string.Empty;
-        // The port box is masked to digits but allows blank input; Convert.ToInt32 of an empty
-        // Text throws here, so a blank port fails the whole click handler rather than falling
-        // through to the no-port branch.
-        if (Convert.ToInt32(mxntbUrlPort.Text) > 0)
+        // The port box is masked to digits but allows blank input; a blank port falls through
+        // to the no-port branch.
+        if (int.TryParse(mxntbUrlPort.Text, out int urlPort) && urlPort > 0)
         {
             if (mxtbUrlAddress.Text.Trim().EndsWith("/"))
             {
@@ -276,10 +275,19 @@ public partial class frmAdminCenterFileManagement : XtraForm
         settings.ZalnotecMasterServerPort = (!string.IsNullOrEmpty(mxntbFileSqlPort.Text) ? new int?(Convert.ToInt32(mxntbFileSqlPort.Text)) : ((int?)0));
         settings.ZalnotecMasterServerUseEncryption = mxchkFileSqlEncryption.Checked;
         settings.ZalnotecMasterServerTrustedConnection = mxchkFileSqlTrustedConnection.Checked;
-        FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
-        // Unlike the ping handler, this has no try/catch. An exception thrown here escapes the
-        // async void handler and leaves the button and path box disabled.
-        FileApiCheckDRW fileApiCheckDRW = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).CheckDRWAsync(settings);
+        // As in the ping handler, a failed request restores the button and path box.
+        FileApiCheckDRW fileApiCheckDRW;
+        try
+        {
+            FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
+            fileApiCheckDRW = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).CheckDRWAsync(settings);
+        }
+        catch
+        {
+            mxbtnTestRW.Enabled = true;
+            mxtbServerLocalFilePath.Enabled = true;
+            return;
+        }
         if (fileApiCheckDRW != null)
         {
             if (fileApiCheckDRW.isAccess)
@@ -338,8 +346,18 @@ public partial class frmAdminCenterFileManagement : XtraForm
         settings.ZalnotecMasterServerPort = (!string.IsNullOrEmpty(mxntbFileSqlPort.Text) ? new int?(Convert.ToInt32(mxntbFileSqlPort.Text)) : ((int?)0));
         settings.ZalnotecMasterServerUseEncryption = mxchkFileSqlEncryption.Checked;
         settings.ZalnotecMasterServerTrustedConnection = mxchkFileSqlTrustedConnection.Checked;
-        FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
-        FileApiCheckSQL fileApiCheckSQL = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).CheckSQLAsync(settings);
+        FileApiCheckSQL fileApiCheckSQL;
+        try
+        {
+            FileApiSettings.fileBaseUrl = CreateBaseUrlForApi();
+            fileApiCheckSQL = await new FileManagementApi(addBasicAuthUserPassHeader: false, 15).CheckSQLAsync(settings);
+        }
+        catch
+        {
+            mxbtnTestSql.Enabled = true;
+            mxpanSql.Visible = false;
+            return;
+        }
         if (fileApiCheckSQL != null)
         {
             // A null isSqlDatabaseAccessible counts as a failure.
