@@ -21,6 +21,7 @@ namespace Zalnotec.MainForms.Administration
     {
         private Korisnik korisnik;
         private ZalnotecDataContext dbr;
+        private bool suppressBulkCheck;
 
         private readonly Korisnik currentLoggedUser;
         public frmAdminCenterUserRightsManagement(Korisnik currentLoggedUser)
@@ -150,7 +151,7 @@ namespace Zalnotec.MainForms.Administration
 
         private void mxchkPrava_CheckedChanged(object sender, EventArgs e)
         {
-            if (gMain.DataSource != null)
+            if (gMain.DataSource != null && !suppressBulkCheck)
             {
                 List<Prava_Razina_Objekt> listToChange = gMain.DataSource as List<Prava_Razina_Objekt>;
                 if (sender == mxchkPristup)
@@ -416,9 +417,11 @@ namespace Zalnotec.MainForms.Administration
             
             dbr.SaveChanges();
             mxbtnSaveChanges.Visible = EntityHandler.ContextHasUnsavedChanges(dbr);
+            suppressBulkCheck = true;
             mxchkPristup.Checked = false;
             mxchkRead.Checked = false;
             mxchkWrite.Checked = false;
+            suppressBulkCheck = false;
         }
 
         private void mxbtnClose_Click(object sender, EventArgs e)
