@@ -252,12 +252,21 @@ namespace Zalnotec.MainForms.Login
                             }
                         }
                     }
+                    else
+                    {
+                        SplashScreenManager.CloseForm(false);
+                    }
                 }
                 else
                 {
                     SplashScreenManager.CloseForm(false);
                     GlobalSettings.currentUpgradeAvaliabilityStatus = new ZalnotecUpgradeResult();
                 }
+            }
+            else
+            {
+                SplashScreenManager.CloseForm(false);
+                GlobalSettings.currentUpgradeAvaliabilityStatus = new ZalnotecUpgradeResult();
             }
         }
         private void frmLogin_Shown(object sender, EventArgs e)
