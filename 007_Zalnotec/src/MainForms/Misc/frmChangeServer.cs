@@ -64,7 +64,7 @@ public partial class frmChangeServer : XtraForm
         bool isEncrypted = this.mxchkSqlConnectionEncrypted.Checked;
         SqlConnectionStringBuilder connectionBuilder = new SqlConnectionStringBuilder
         {
-            DataSource = this.mxtbServer.Text.Trim(),
+            DataSource = int.TryParse(this.mxtbPort.Text.Trim(), out int port) && port > 0 ? this.mxtbServer.Text.Trim() + "," + port : this.mxtbServer.Text.Trim(),
             InitialCatalog = "master",
             UserID = this.mxtbUsername.Text.Trim(),
             Password = this.mxtbPassword.Text.Trim(),
