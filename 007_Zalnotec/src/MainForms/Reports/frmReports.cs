@@ -337,7 +337,7 @@ namespace Zalnotec.MainForms.Reports
 
             // DistinctBy keeps only the first row for each Sifra. The rows are ordered by Title,
             // so the alphabetically first title wins.
-            this.mxgReports.DataSource = reports.DistinctBy(p => p.Sifra);
+            this.mxgReports.DataSource = reports.DistinctBy(p => p.Sifra).ToList();
 
             return reports != null ? true : false;
 
@@ -368,6 +368,11 @@ namespace Zalnotec.MainForms.Reports
                 string base64FileFullPath = Zalnotec.Extensions.Extensions.Base64DecodeFileToFS(report.Base64, tempFolder, tempReportFileName);
                 if (string.IsNullOrEmpty(base64FileFullPath))
                 {
+                    this.Enabled = true;
+                    if (ssm.IsSplashFormVisible)
+                    {
+                        ssm.CloseWaitForm();
+                    }
                     XtraMessageBox.Show(base.LookAndFeel, this, AppStringGlobal.reportParameterGenerationError + "\n" + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
@@ -453,6 +458,7 @@ namespace Zalnotec.MainForms.Reports
                 {
                     ssm.CloseWaitForm();
                 }
+                ReportHandler.ResetParametersFromDatabase -= ReportHandler_ResetParametersFromDatabase;
                 ReportHandler.ResetParametersFromDatabase += ReportHandler_ResetParametersFromDatabase;
                 uControls.ucReportParameters uc = ReportHandler.LoadReport(reportFilePath, report.Title.Trim(), ConnectionStrings.Zalnotec.DataMainConnection, report.CodeApp + report.CodeModule + report.CodeNr, false, "", report);
                 // The panel is cleared before the result is checked, so a failed load leaves it
@@ -496,7 +502,7 @@ namespace Zalnotec.MainForms.Reports
             if (!isLoaded) return;
             // Both lookups must hold a value before a reload, because the category value is cast
             // to ReportCodeEnum and the language value is turned into a string.
-            if (mxlueCategory.EditValue != null)
+            if (mxlueCategory.EditValue != null && mxlueLanguage.EditValue != null)
             {
                 ReportCodeEnum reportCode = (ReportCodeEnum)mxlueCategory.EditValue;
                 bool result = await GetReportList(reportCode, mxlueLanguage.EditValue.ToString());
