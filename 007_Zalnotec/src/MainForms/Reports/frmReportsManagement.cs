@@ -230,7 +230,7 @@ namespace Zalnotec.MainForms.Reports
 
                 // Rows are reduced to the first one for each Sifra value. Two reports that share a
                 // Sifra but differ in other fields will show as one row.
-                mxgReports.DataSource = listReports.DistinctBy(x => x.Sifra);
+                mxgReports.DataSource = listReports.DistinctBy(x => x.Sifra).ToList();
                 return listReports != null ? true : false;
             }
         }
@@ -432,7 +432,7 @@ namespace Zalnotec.MainForms.Reports
                 return;
             }
 
-            if (mxlueCategory.EditValue != null)
+            if (mxlueCategory.EditValue != null && mxlueLanguage.EditValue != null)
             {
                 ReportCodeEnum categoryCode = (ReportCodeEnum)mxlueCategory.EditValue;
                 if (await GetReportList(categoryCode, mxlueLanguage.EditValue.ToString()) != null)
