@@ -34,9 +34,10 @@ namespace Zalnotec.MainForms.Scanner
         private string workingDirectory = string.Empty;
         /// <summary>
         /// The GUID is fixed when the form is created, so every page and merged document from this
-        /// window lands in one folder.
+        /// window lands in one folder. The name starts with this program's process id, so the
+        /// startup cleanup of another running copy of the program leaves the folder alone.
         /// </summary>
-        private string dirGuid = Guid.NewGuid().ToString();
+        private string dirGuid = $"{Process.GetCurrentProcess().Id}_{Guid.NewGuid()}";
         private List<ScannerFile> scannerFiles = new List<ScannerFile>();
 
         #endregion
@@ -62,13 +63,14 @@ namespace Zalnotec.MainForms.Scanner
             string tempPath = Path.Combine(Path.GetTempPath(), scannerFolder);
             if (!Directory.Exists(tempPath)) { Directory.CreateDirectory(tempPath); }
 
-            // At startup, every folder left under the shared scanner temp folder is deleted. Any
+            // At startup, every folder left under the shared scanner temp folder is deleted, except
+            // the folders of scanner windows still open in another running copy of the program. Any
             // failure is ignored so the form still opens, and files that could not be removed stay
             // behind.
             try
             {
                 List<string> directories = Directory.GetDirectories(tempPath, "*", SearchOption.TopDirectoryOnly).ToList();
-                foreach (string di in directories) { FileSystemHandler.DeleteDirectoryWithAllContentInside(di); }
+                foreach (string di in directories) { if (IsFolderInUse(Path.GetFileName(di))) { continue; } FileSystemHandler.DeleteDirectoryWithAllContentInside(di); }
             }
             catch { }
 
@@ -85,6 +87,17 @@ namespace Zalnotec.MainForms.Scanner
 
             InitialDeviceScan();
 
+        }
+
+        /// <summary>
+        /// A folder is in use while the other running copy of the program whose process id starts
+        /// its name still runs. The scanner opens modally, so this copy holds no other window's folder.
+        /// </summary>
+        private bool IsFolderInUse(string folderName)
+        {
+            if (!int.TryParse(folderName.Split('_')[0], out int processId) || processId == Process.GetCurrentProcess().Id) { return false; }
+            try { using (Process.GetProcessById(processId)) { return true; } }
+            catch { return false; }
         }
 
         #endregion
@@ -396,6 +409,8 @@ namespace Zalnotec.MainForms.Scanner
 
             #endregion
 
+            try
+            {
             using (var scanningContext = new ScanningContext(new GdiImageContext()))
             {
 
@@ -426,6 +441,18 @@ namespace Zalnotec.MainForms.Scanner
                     this.Enabled = true;
                 }
 
+            }
+            }
+            catch (Exception ex)
+            {
+                if (this.ssm.IsSplashFormVisible)
+                {
+                    this.ssm.CloseWaitForm();
+                    this.Enabled = true;
+                }
+
+                LogHandler.ErrorLog(ModuleEnum.MAIN, ex, "frmScanner -> mxbtnSave_Click");
+                XtraMessageBox.Show(this.LookAndFeel, this, $"{AppStringGlobal.scannerGeneralError}\n{AppStringGlobal.contactSupportSoft}", AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
