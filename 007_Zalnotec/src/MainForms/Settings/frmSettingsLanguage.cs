@@ -46,9 +46,13 @@ namespace Zalnotec.MainForms.Settings
 
         private void mxbtnConfirm_Click(object sender, System.EventArgs e)
         {
-            // Null when no catalog row is selected, and the member accesses below would then
-            // throw.
+            // Null when no catalog row is selected; the form then closes without saving.
             var selectedLanguage = mxlueLanguages.GetSelectedDataRow() as GlobalLanguageCatalog; // odabrani jezik
+            if (selectedLanguage == null)
+            {
+                this.Close();
+                return;
+            }
 
             using (ZalnotecMasterContext zalnotecMasterContext = new ZalnotecMasterContext())
             {
