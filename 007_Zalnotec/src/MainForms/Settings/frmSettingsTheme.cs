@@ -49,8 +49,12 @@ namespace Zalnotec.MainForms.Settings
 
         private void mxbtnConfirm_Click(object sender, System.EventArgs e)
         {
-            // Null when no catalog row is selected, and the skin call below would then throw.
+            // Null when no catalog row is selected; nothing is applied or saved then.
             var selectedTheme = mxlueSkins.GetSelectedDataRow() as GlobalSkinCatalog; // odabrana tema
+            if (selectedTheme == null)
+            {
+                return;
+            }
 
             // The skin is applied before saving, so it stays active for this session even if no
             // preferences row exists.
