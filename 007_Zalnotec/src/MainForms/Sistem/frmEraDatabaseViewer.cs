@@ -175,6 +175,7 @@ namespace Zalnotec.MainForms.Sistem
                 {
                     XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + Zalnotec.Localization.AppStringGlobal.contactSupportSoft, Zalnotec.Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Close();
+                    return;
                 }
 
                 if (currSelection == MyOptionSelectionEnum.SENT)
