@@ -157,7 +157,7 @@ namespace Zalnotec.MainForms.Upgrade
 
                         this.state = StateManager.FrameworkUpdate;
                         frameworkUpgradeStatus = this.UpgradeFramework(netVersionNumber, wingetCommand);
-                        if (frameworkUpgradeStatus != null)
+                        if (frameworkUpgradeStatus == true)
                         {
                             this.state = StateManager.Checksum;
                             this.mxmpbMD5.Properties.Stopped = false;
@@ -400,9 +400,10 @@ namespace Zalnotec.MainForms.Upgrade
                     proc.Start();
                     string output = proc.StandardOutput.ReadToEnd();
                     proc.WaitForExit();
-                    this.mximgFrameworkUpgrade.SvgImage = this.svgImageCollection["check"];
+                    bool wingetSucceeded = proc.ExitCode == 0;
+                    this.mximgFrameworkUpgrade.SvgImage = this.svgImageCollection[wingetSucceeded ? "check" : "delete"];
                     this.mxmpbFrameworkUpgrade.Properties.Stopped = true;
-                    return true;
+                    return wingetSucceeded;
                 }
             }
             catch
