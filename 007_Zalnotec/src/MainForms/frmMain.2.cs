@@ -193,6 +193,7 @@ namespace Zalnotec.MainForms
                 // A forced logoff restarts without asking and without setting the restart flag or
                 // writing the logoff log entry.
                 Application.Restart();
+                return;
             }
             if (XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.logoffMessageQuestion, AppStringGlobal.generalWaringTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
