@@ -15,9 +15,9 @@ namespace Zalnotec.Models.Custom.DISLIC.Distributor
         public string DistributorTown { get; set; } = string.Empty;
         public string DistributorCountry { get; set; } = string.Empty;
         /// <summary>
-        /// This property has only a getter, so it always stays empty.
+        /// Distributor VAT identification; defaults to empty.
         /// </summary>
-        public string DistributorVatIdentification { get; } = string.Empty;
+        public string DistributorVatIdentification { get; set; } = string.Empty;
         public string DistributorLegalInfo { get; set; } = string.Empty;
         public string DistributorDefaultAppLanguage { get; set; } = string.Empty;
         /// <summary>
