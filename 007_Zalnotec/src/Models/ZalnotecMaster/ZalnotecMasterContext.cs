@@ -99,10 +99,9 @@ namespace Zalnotec.Models.ZalnotecMaster
                 // is mapped the same way.
                 entity.Property(e => e.Id).IsFixedLength(true);
 
-                // The database default applies only when EF omits the column on insert. Because
-                // the default is true, an explicit false may be skipped as the CLR default, and
-                // the row is then stored as true.
-                entity.Property(e => e.Aktivan).HasDefaultValue(true);
+                // The database default is true; EF always sends the value, so a user saved as
+                // inactive is stored as inactive.
+                entity.Property(e => e.Aktivan).HasDefaultValue(true).ValueGeneratedNever();
 
             });
 
@@ -165,7 +164,7 @@ namespace Zalnotec.Models.ZalnotecMaster
                 entity.HasKey(e => e.Id)
                     .HasName("PK_SystemDataGridColumnsOrder_1");
 
-                entity.Property(e => e.Visible).HasDefaultValue(true);
+                entity.Property(e => e.Visible).HasDefaultValue(true).ValueGeneratedNever();
             });
 
             modelBuilder.Entity<SystemTableGridColumns>(entity =>
@@ -203,7 +202,7 @@ namespace Zalnotec.Models.ZalnotecMaster
 
                 entity.Property(e => e.Id).IsFixedLength(true);
 
-                entity.Property(e => e.Aktivan).HasDefaultValue(true);
+                entity.Property(e => e.Aktivan).HasDefaultValue(true).ValueGeneratedNever();
 
                 entity.Property(e => e.OIB).IsFixedLength(true);
 
