@@ -44,7 +44,8 @@ namespace Zalnotec.mxControls
     {
 
       // Starting at "0" keeps the numeric mask from beginning on empty text.
-      this.Text = "0";
+      if (string.IsNullOrEmpty(this.Text))
+        this.Text = "0";
       this.Properties.EditFormat.FormatType = FormatType.Numeric;
       this.Properties.EditFormat.FormatString = "n";
       this.Properties.DisplayFormat.FormatType = FormatType.Numeric;
