@@ -45,9 +45,10 @@ namespace Zalnotec.mxControls
 
         protected override void OnCreateControl()
         {
-            // Resets the value to "0" every time the handle is created, so any text set before
-            // this point is overwritten.
-            this.Text = "0";
+            // Sets the value to "0" when no text has been set yet, so text set before
+            // this point is kept.
+            if (string.IsNullOrEmpty(this.Text))
+                this.Text = "0";
             Properties.EditFormat.FormatType = FormatType.Numeric;
             Properties.EditFormat.FormatString = "d";
             Properties.DisplayFormat.FormatType = FormatType.Numeric;
