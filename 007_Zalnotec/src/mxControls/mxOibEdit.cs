@@ -97,13 +97,14 @@ namespace Zalnotec.mxControls
         }
 
         /// <summary>
-        /// The base implementation is not called, so TextChanged subscribers are not notified by
-        /// this override; each keystroke only clears the error text.
+        /// The base implementation is called, so TextChanged subscribers are notified; each
+        /// keystroke also clears the error text.
         /// </summary>
         protected override void OnTextChanged(System.EventArgs e)
         {
             // basically, to clear error messages when user is typing
             ClearErrorText();
+            base.OnTextChanged(e);
         }
 
         protected override void RaiseInvalidValue(InvalidValueExceptionEventArgs e)
