@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.EntityFrameworkCore;
 using Zalnotec.Models.ZalnotecMaster;
 
 namespace Zalnotec.MainForms.Administration
@@ -56,7 +57,7 @@ namespace Zalnotec.MainForms.Administration
                     return;
 
                 //get all connecetd companyUsers with selected company
-                List<Tvrtka_Korisnik> listConnectedCompanyUsers = db.Tvrtka_Korisnik.Where(x => x.Tvrtka_id == selCompany.Id).ToList();
+                List<Tvrtka_Korisnik> listConnectedCompanyUsers = db.Tvrtka_Korisnik.Include(x => x.Korisnik).Where(x => x.Tvrtka_id == selCompany.Id).ToList();
 
                 foreach (Korisnik avaliableUser in allAvaliableUsers)
                 {
