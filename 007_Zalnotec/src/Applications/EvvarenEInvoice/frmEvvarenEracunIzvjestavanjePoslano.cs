@@ -168,6 +168,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
             {
                 XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Close();
+                return;
             }
 
             EraSentDto header = (EraSentDto)mxgvMain.GetFocusedRow();
