@@ -234,6 +234,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
                     this.Close();
+                    return;
                 }
 
                 var rowToRefresh = mxgvMain.GetFocusedRow() as EraSentDto;
