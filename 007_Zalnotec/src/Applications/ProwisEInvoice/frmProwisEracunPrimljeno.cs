@@ -283,6 +283,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 {
                     XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
+                    return;
                 }
                 ApplySettings();
                 // When a row is focused, it is passed to LoadData, so that overload can keep the
