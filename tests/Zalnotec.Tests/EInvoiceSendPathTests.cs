@@ -142,7 +142,8 @@ namespace Zalnotec.Tests
 
         /// <summary>
         /// The fiscal answers MeR hands on, as DigitalizacijaHandler reads them: the sent invoice's fiscalization (stored decoded as
-        /// FiskaliziranXml) and, after the buyer's rejection, its e-reporting status on the inbox, each an F2 answer to its request.
+        /// FiskaliziranXml) and, after the buyer's rejection, its e-reporting status on the inbox, each an F2 answer to its request;
+        /// the buyer's inbox still reads the invoice's fiscalization, listed after the rejection's channel.
         /// </summary>
         [Fact]
         public async Task MeR_FiscalAnswers_NameTheirRequests_AndTheRejectionIsConfirmed()
@@ -167,6 +168,11 @@ namespace Zalnotec.Tests
                 var rejectAnswer = F2Answer<eIzvjestavanje.Envelope, eIzvjestavanje.EvidentirajOdbijanjeOdgovor>(answer.Base64DecodeString(), e => e.Body.Any);
                 Assert.Equal((rejected.rejectResponse.fiscalizationRequestId, true), (rejectAnswer.Odgovor.idZahtjeva, rejectAnswer.Odgovor.prihvacenZahtjev));
             }
+
+            // The inbox now lists the rejection's channel before the invoice's B2B channel; the fiscalization is still read.
+            var received = await Call<MerHandler, PtFiscalizationStatusResponse>(handler, "GetFiscalizationStatus", buyer, eInvoiceProvidersEnum.MeR, EnvironmentEnum.TEST, Customer, Pt,
+                Settings("customer", "secret2"), Rights, id, eInvoiceCommunicationChannelDirectionEnum.INCOMING);
+            Assert.Equal((true, null, fiscalized.RequestId), (received.IsSuccess, received.Error, received.RequestId));
         }
 
         /// <summary>
