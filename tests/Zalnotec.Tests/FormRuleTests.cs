@@ -178,6 +178,37 @@ namespace Zalnotec.Tests
         }
 
         [Fact]
+        public void Administration_FileApi_BlankPortBuildsTheAddressWithoutAPort()
+        {
+            using (var form = new frmAdminCenterFileManagement(false, false))
+            {
+                Ctl<mxTextEdit>(form, "mxtbUrlAddress").Text = "files.example.hr/";
+                Ctl<mxNumericEdit>(form, "mxntbUrlPort").Text = "";
+                Assert.Equal("http://files.example.hr/", form.GetType().GetMethod("CreateBaseUrlForApi", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+            }
+        }
+
+        [Fact]
+        public void Administration_UserRights_SavingKeepsTheRightsTheBulkBoxGranted()
+        {
+            using (var form = new frmAdminCenterUserRightsManagement(null))
+            using (var db = new ZalnotecDataContext(new DbContextOptionsBuilder<ZalnotecDataContext>().UseInMemoryDatabase("UserRights").Options))
+            {
+                db.Prava_Razina_Objekt.AddRange(new Prava_Razina_Objekt { Razina_id = 2, Objekt_id = "FIN001" }, new Prava_Razina_Objekt { Razina_id = 2, Objekt_id = "FIN002" });
+                db.SaveChanges();
+                var rows = db.Prava_Razina_Objekt.ToList();
+                form.GetType().GetField("dbr", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, db);
+                Ctl<DevExpress.XtraGrid.GridControl>(form, "gMain").DataSource = rows;
+
+                Ctl<mxCheckEdit>(form, "mxchkPristup").Checked = true;
+                form.GetType().GetMethod("mxbtnSaveChanges_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                Assert.All(rows, r => Assert.True(r.Pristup));
+                Assert.False(db.ChangeTracker.HasChanges());
+            }
+        }
+
+        [Fact]
         public void Administration_EInvoiceStep_ProviderNeedsItsOwnAccessData()
         {
             using (var form = new frmAdminCenterAddEditElectronicInvoice(false, true, null, null))
