@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.EntityFrameworkCore.Infrastructure;
@@ -18,6 +19,7 @@ using Zalnotec.Enums.eInvoice;
 using Zalnotec.Localization.Validations;
 using Zalnotec.DB.Connections;
 using Zalnotec.MainForms.Administration;
+using Zalnotec.MainForms.Settings;
 using Zalnotec.Models.ZalnotecData;
 using Zalnotec.mxControls;
 
@@ -158,6 +160,20 @@ namespace Zalnotec.Tests
             public void OnNext(T value) => next(value);
             public void OnError(Exception error) { }
             public void OnCompleted() { }
+        }
+
+        [Fact]
+        public void Settings_LanguageAndTheme_ConfirmWithNoCatalogRowSelectedChangesNothing()
+        {
+            // No catalog row is selected, as when the stored code is missing from the catalog.
+            using (var language = new frmSettingsLanguage())
+            using (var theme = new frmSettingsTheme())
+            {
+                foreach (var form in new Form[] { language, theme })
+                    form.GetType().GetMethod("mxbtnConfirm_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.False(language.isRefreshNeeded);
+                Assert.False(theme.isRefreshNeeded);
+            }
         }
 
         [Fact]
