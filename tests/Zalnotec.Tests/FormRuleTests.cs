@@ -177,6 +177,21 @@ namespace Zalnotec.Tests
         }
 
         [Fact]
+        public void NumberEditors_KeepAValueSetBeforeTheirHandleIsCreated()
+        {
+            using (var amount = new mxDecimalEdit())
+            using (var days = new mxIntegerEdit())
+            {
+                amount.EditValue = 1234.5m;
+                days.EditValue = 7;
+                amount.CreateControl();
+                days.CreateControl();
+                Assert.Equal(1234.5m, amount.EditValue);
+                Assert.Equal(7, days.EditValue);
+            }
+        }
+
+        [Fact]
         public void ProwisEInvoice_RejectReason_CountsOnlyWithCodeAndText()
         {
             using (var form = new frmProwisEracunRejectReason())
