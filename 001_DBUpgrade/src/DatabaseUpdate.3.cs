@@ -26,8 +26,8 @@ namespace DBUpgrade
                         // Opened here and closed at the end of this block. The next block opens
                         // the connection again if it is still closed.
                         command.Connection.Open();
-                        // The IF NOT EXISTS guards only the CREATE TABLE. The default constraints,
-                        // the UPDATE and the INSERT in the same batch always run.
+                        // The IF NOT EXISTS guards the CREATE TABLE, the default constraints,
+                        // the UPDATE and the INSERT, so they run only when the table is missing.
                         command.CommandText = @"
                                     USE [ZalnotecMaster]
                                     /****** Object:  Table [dbo].[SystemVerzija]    Script Date: 11/08/2017 12:30:48 ******/
@@ -40,6 +40,7 @@ namespace DBUpgrade
                                        FROM INFORMATION_SCHEMA.TABLES 
                                        WHERE TABLE_TYPE='BASE TABLE' 
                                        AND TABLE_NAME='SystemVerzija') 
+                                    BEGIN
                                     CREATE TABLE [dbo].[SystemVerzija](
 	                                    [ID] [varchar](50) NOT NULL,
 	                                    [DatabaseVersion] [int] NOT NULL
@@ -53,6 +54,7 @@ namespace DBUpgrade
 
                                     INSERT INTO SystemVerzija (ID, DatabaseVersion)
                                     VALUES ('verzija',0); 
+                                    END
 
 ";
                         command.ExecuteNonQuery();
@@ -62,8 +64,9 @@ namespace DBUpgrade
                         var verificationCodeBase64 = DBHelper.GetBase64DateNow();
 
                         // The version is written as a quoted string into an int column, and SQL
-                        // Server converts it implicitly.
-                        command.CommandText = "UPDATE SystemVerzija SET DatabaseVersion = '" + db_version.ToString() + "' WHERE ID = 'verzija' ";
+                        // Server converts it implicitly. A higher stored version is kept.
+                        command.CommandText = "UPDATE SystemVerzija SET DatabaseVersion = '" + db_version.ToString() + "' WHERE ID = 'verzija' AND DatabaseVersion <= @version ";
+                        command.Parameters.AddWithValue("@version", db_version);
                         command.ExecuteNonQuery();
 
                         command.Connection.Close();
