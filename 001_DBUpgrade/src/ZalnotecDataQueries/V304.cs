@@ -66,7 +66,7 @@ join
 		where
 		u.IznosRacun<0 and
 		U.Aktivan= 1  and l.Aktivan= 1 and p.Aktivan= 1 and coalesce(TemTecajnihRazlika,0)=0 
-		group by U.id, U.KnjigaIrabroj,IznosRacun,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,zatvoreniiznosDev,zatvoreniiznosDevstorno,L.oznaka,
+		group by U.id, U.KnjigaIrabroj,IznosRacun,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,L.oznaka,
 		U.RazradjenPorez, U.PripremljenZaKnjizenje,Datumdokumenta,IznosDevizni
 
 		union all
@@ -107,7 +107,7 @@ join
 		inner join Partner P on(P.Id= coalesce(U.Partner_Id, 0))
 		left join(select distinct(KnjigaIra_Id) from Dnevnik where aktivan  = 1 and TecRazlikaStavkaId is null and coalesce(KnjigaIra_Id,0)<>0 )d on(coalesce(d.KnjigaIra_Id,0)=U.ID )
 		left join(select p.KnjigaIra_Id, p.StornoKnjigaIraId, zatvoreniiznosknstorno, zatvoreniiznoskn, zatvoreniiznosdev, zatvoreniiznosdevstorno
-		from SaldakontiVeze p where KnjigaIra_id is null and StornoKnjigaIraId is null) s
+		from SaldakontiVeze p where p.knjigaura_id is null and p.StornoKnjigauRAId is null and p.stornouplataid is null) s
 		on(coalesce(s.KnjigaIra_id,0)=U.id or coalesce(S.StornoKnjigaIraId,0) =U.Id )
 	
 		
@@ -180,7 +180,7 @@ join
 		where
 		u.IznosRacun<0 and
 		U.Aktivan= 1  and l.Aktivan= 1 and p.Aktivan= 1 and coalesce(TemTecajnihRazlika,0)=0 
-		group by U.id, U.Knjigaurabroj,IznosRacun,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,zatvoreniiznosDev,zatvoreniiznosDevstorno,L.oznaka,
+		group by U.id, U.Knjigaurabroj,IznosRacun,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,L.oznaka,
 		U.RazradjenPorez, U.PripremljenZaKnjizenje,DatumNastanka,IznosDevizni
 
 		union all
@@ -219,7 +219,7 @@ join
 		inner join  Valuta L on(L.Id= coalesce(U.Valuta_Id, 0))
 		inner join Partner P on(P.Id= coalesce(U.Partner_Id, 0))
 		left join(select distinct(KnjigaUra_Id) from Dnevnik where aktivan  = 1 and TecRazlikaStavkaId is null and coalesce(KnjigaUra_Id,0)<>0 )d on(coalesce(d.KnjigaUra_Id,0)=U.ID )
-		left join(select p.Knjigaura_Id, p.StornoKnjigaURAId, zatvoreniiznosknstorno, zatvoreniiznoskn, zatvoreniiznosdev, zatvoreniiznosdevstorno from SaldakontiVeze p where Knjigaura_id is null and StornoKnjigaUraId is null) s
+		left join(select p.Knjigaura_Id, p.StornoKnjigaURAId, zatvoreniiznosknstorno, zatvoreniiznoskn, zatvoreniiznosdev, zatvoreniiznosdevstorno from SaldakontiVeze p where p.knjigaira_id is null and p.StornoKnjigaIRAId is null and p.stornouplataid is null) s
 		   on(coalesce(s.Knjigaura_id,0)=U.id or coalesce(S.StornoKnjigaUraId,0) =U.Id )
 	
 		
