@@ -127,6 +127,7 @@ namespace DBUpgrade.ZalnotecDataQueries
         --ProtokolTransakcijePlacanja 
         UPDATE ProtokolTransakcijePlacanja SET IznosEUR = COALESCE((Iznos / 7.53450),0)
         UPDATE ProtokolTransakcijePlacanja SET ValutaEURId =  Valuta_Id
+        UPDATE ProtokolTransakcijePlacanja SET ValutaEURId =  @ValutaEUR WHERE Valuta_Id = @ValutaHRK
 
         --PutniNaloziAkontacije 
         UPDATE PutniNaloziAkontacije SET IznosEUR = COALESCE((Iznos / 7.53450),0)
@@ -253,7 +254,7 @@ Update BlagajnaUplatniceIsplatnice SET TecajVrijednostEUR			= CASE WHEN COALESCE
 Update Dnevnik SET TecajVrijednostEUR								= CASE WHEN COALESCE(TecajVrijednost,0) <> 0 THEN COALESCE(Round(@TecajKon /  TecajVrijednost ,6) ,0) ELSE 0 END
 Update DnevnikRadna SET  TecajVrijednostEUR							= CASE WHEN COALESCE(TecajVrijednost,0) <> 0 THEN COALESCE(Round(@TecajKon / TecajVrijednost ,6),0)  ELSE 0 END
 Update FinKompenzacije SET TecajVrijednostEUR						= CASE WHEN COALESCE(TecajVrijednost,0) <> 0 THEN COALESCE(Round(@TecajKon / TecajVrijednost ,6),0) ELSE 0 END
-Update FinObracunKamataStavke SET  TecajEUR							= CASE WHEN COALESCE(Tecaj,0)			<> 0 THEN COALESCE(Round( @TecajKon / Tecaj / @TecajKon,6) ,0) ELSE 0 END
+Update FinObracunKamataStavke SET  TecajEUR							= CASE WHEN COALESCE(Tecaj,0)			<> 0 THEN COALESCE(Round( @TecajKon / Tecaj ,6) ,0) ELSE 0 END
 Update KnjigaIra SET  TecajVrijednostEUR							= CASE WHEN COALESCE(TecajVrijednost,0) <> 0 THEN COALESCE(Round( @TecajKon / TecajVrijednost ,6),0)  ELSE 0 END
 Update KnjigaUra SET TecajVrijednostEUR								= CASE WHEN COALESCE(TecajVrijednost,0) <> 0 THEN COALESCE(Round( @TecajKon / TecajVrijednost ,6) ,0) ELSE 0 END
 Update Protokol SET  TecajVrijednostEUR								= CASE WHEN COALESCE(TecajVrijednost,0) <> 0 THEN COALESCE(Round( @TecajKon / TecajVrijednost ,6) ,0) ELSE 0 END
