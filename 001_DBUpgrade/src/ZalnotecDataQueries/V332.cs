@@ -66,7 +66,7 @@ join
 		where 
 		u.IznosRacunEUR<0   and
 		U.Aktivan=1  and  l.Aktivan=1 and p.Aktivan=1 and coalesce(TemTecajnihRazlika,0)=0 
-		group by U.id, U.KnjigaIRAbroj,IznosRacunEUR,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,zatvoreniiznosDev,zatvoreniiznosDevstorno,L.oznaka,
+		group by U.id, U.KnjigaIRAbroj,IznosRacunEUR,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,L.oznaka,
 		U.RazradjenPorez, U.PripremljenZaKnjizenje,Datumdokumenta,IznosDevizni,Konto_Id,p.id	
 	
 		) Q
