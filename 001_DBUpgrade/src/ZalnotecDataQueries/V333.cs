@@ -65,7 +65,7 @@ join
 		where 
 		u.IznosRacunEUR<0   and
 		U.Aktivan=1  and  l.Aktivan=1 and p.Aktivan=1 and coalesce(TemTecajnihRazlika,0)=0 
-		group by U.id, U.Knjigaurabroj,IznosRacunEUR,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,zatvoreniiznosDev,zatvoreniiznosDevstorno,L.oznaka,
+		group by U.id, U.Knjigaurabroj,IznosRacunEUR,P.Naziv, DokumentBroj, V.sifra, t.TemeljnicaBroj, T.godina,L.oznaka,
 		U.RazradjenPorez, U.PripremljenZaKnjizenje,DatumNastanka,IznosDevizni,Konto_Id
 			
 		) Q
