@@ -118,10 +118,9 @@ namespace DBUpgrade
                 89 => V90.query,
                 90 => V91.query,
                 91 => V92.query,
-                // V93 adds V89's Protokol columns again; V98 and V99 add a column with ADD COLUMN, which
-                // T-SQL refuses (V369 adds V98's column, V100 keeps V99's setting in PostavkeFinancijsko).
-                // Each would stop the upgrade of every database, so steps 92, 97 and 98 only advance the
-                // version.
+                // V93 adds V89's Protokol columns again and V98 the column V369 adds, so each would stop
+                // the upgrade of every database; V100 keeps V99's setting in PostavkeFinancijsko. So
+                // steps 92, 97 and 98 only advance the version.
                 93 => V94.query,
                 94 => V95.query,
                 95 => V96.query,

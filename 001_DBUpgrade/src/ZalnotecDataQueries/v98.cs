@@ -8,6 +8,6 @@ namespace DBUpgrade.ZalnotecDataQueries
         /// <summary>
         /// Nullable, so existing rows keep NULL.
         /// </summary>
-        public const string query = @"ALTER TABLE BlagajnaStavke ADD COLUMN ArhivskaGodina_Id int null";
+        public const string query = @"ALTER TABLE BlagajnaStavke ADD ArhivskaGodina_Id int null";
     }
 }
