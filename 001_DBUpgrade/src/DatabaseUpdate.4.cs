@@ -119,12 +119,12 @@ namespace DBUpgrade
                 90 => V91.query,
                 91 => V92.query,
                 // V93 adds V89's Protokol columns again and V98 the column V369 adds, so each would stop
-                // the upgrade of every database; V100 keeps V99's setting in PostavkeFinancijsko. So
-                // steps 92, 97 and 98 only advance the version.
+                // the upgrade of every database. So steps 92 and 97 only advance the version.
                 93 => V94.query,
                 94 => V95.query,
                 95 => V96.query,
                 96 => V97.query,
+                98 => V99.query,
                 99 => V100.query,
                 100 => V101.query,
                 101 => V102.query,

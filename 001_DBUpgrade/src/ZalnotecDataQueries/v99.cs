@@ -8,6 +8,6 @@ namespace DBUpgrade.ZalnotecDataQueries
         /// <summary>
         /// Nullable, so existing rows keep NULL.
         /// </summary>
-        public const string query = @"ALTER TABLE PostavkeAplikacija ADD COLUMN ZakljucenjePoreznogPeriodaDanUMjesecu int null";
+        public const string query = @"ALTER TABLE PostavkeAplikacija ADD ZakljucenjePoreznogPeriodaDanUMjesecu int null";
     }
 }
