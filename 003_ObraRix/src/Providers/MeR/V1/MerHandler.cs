@@ -786,9 +786,9 @@ namespace ObraRix.Providers.MeR.V1
 
             try
             {
-                // The request model has no ElectronicId assignment in this method; the
-                // electronicId argument is not written to the body.
+                // The electronicId argument identifies the invoice and is written to the body.
                 MBAI.BodyRequestMarkPaid bodyRequest = new MBAI.BodyRequestMarkPaid();
+                bodyRequest.ElectronicId = electronicId;
                 bodyRequest.SoftwareId = ApiSettings.SOFTWARE_ID;
                 bodyRequest.Username = ApiSettings.MER_USERNAME;
                 bodyRequest.Password = ApiSettings.MER_PASSWORD;
