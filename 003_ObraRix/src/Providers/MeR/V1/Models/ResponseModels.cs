@@ -290,7 +290,7 @@ namespace ObraRix.Providers.MeR.V1.Models
 
         /// <summary>
         /// A defined value maps directly. A defined-check on a value that is not a member returns
-        /// Successful. When InboundFiscalizationStatus is null, Enum.IsDefined throws, so the
+        /// Waiting. When InboundFiscalizationStatus is null, Enum.IsDefined throws, so the
         /// result is Waiting.
         /// </summary>
         public MerStatusFiskalizacijaEnum InboundFiscalizationStatusExp
@@ -305,7 +305,7 @@ namespace ObraRix.Providers.MeR.V1.Models
                     }
                     else
                     {
-                        return MerStatusFiskalizacijaEnum.Successful;
+                        return MerStatusFiskalizacijaEnum.Waiting;
                     }
                 }
                 catch (Exception)
@@ -368,7 +368,7 @@ namespace ObraRix.Providers.MeR.V1.Models
         }
 
         /// <summary>
-        /// A value that is not a member returns Successful. A null value makes Enum.IsDefined
+        /// A value that is not a member returns Waiting. A null value makes Enum.IsDefined
         /// throw, which gives Waiting.
         /// </summary>
         public MerStatusFiskalizacijaEnum OutboundFiscalizationStatusExp
@@ -383,7 +383,7 @@ namespace ObraRix.Providers.MeR.V1.Models
                     }
                     else
                     {
-                        return MerStatusFiskalizacijaEnum.Successful;
+                        return MerStatusFiskalizacijaEnum.Waiting;
                     }
                 }
                 catch (Exception)
