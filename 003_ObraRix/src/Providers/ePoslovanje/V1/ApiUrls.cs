@@ -23,29 +23,28 @@ namespace ObraRix.Providers.ePoslovanje.V1
         internal static string PostFiscalizationRequest(string invoiceIdentifier) { return ApiSettings.SERVER + "/api/v2/ereporting/fiscalize/" + System.Uri.EscapeDataString(invoiceIdentifier.ToString()); }
 
         /// <summary>
-        /// These fields are set once, when ApiUrls is first touched, and they keep the host chosen
-        /// at that moment. Set ApiSettings.ENVIRONMENT before the first use, because a later change
-        /// does not reach them.
+        /// These addresses are built on each use from the current host, so a change of
+        /// ApiSettings.ENVIRONMENT reaches them the same way as the id-based addresses.
         /// </summary>
-        internal static string PostDocument = ApiSettings.SERVER + "/api/v2/document/send";
-        internal static string GetDocumentIncoming = ApiSettings.SERVER + "/api/v2/document/incoming";
-        internal static string GetDocumentOutgoing = ApiSettings.SERVER + "/api/v2/document/outgoing";
-        internal static string PostValidateDocument = ApiSettings.SERVER + "/api/v2/document/validate";
+        internal static string PostDocument { get { return ApiSettings.SERVER + "/api/v2/document/send"; } }
+        internal static string GetDocumentIncoming { get { return ApiSettings.SERVER + "/api/v2/document/incoming"; } }
+        internal static string GetDocumentOutgoing { get { return ApiSettings.SERVER + "/api/v2/document/outgoing"; } }
+        internal static string PostValidateDocument { get { return ApiSettings.SERVER + "/api/v2/document/validate"; } }
         /// <summary>
         /// This is the only fixed address here that ends with a trailing slash.
         /// </summary>
-        internal static string PostIzvjestavanjeEvidentirajDokument = ApiSettings.SERVER + "/api/v2/ereporting/reportdocument/";
-        internal static string PostIzvjestavanjeOznaciKaoNaplacen = ApiSettings.SERVER + "/api/v2/ereporting/paid";
-        internal static string PostIzvjestavanjeOznaciKaoOdbijen = ApiSettings.SERVER + "/api/v2/ereporting/rejected";
-        internal static string GetIzvjestavanjeRequests = ApiSettings.SERVER + "/api/v2/ereporting/requests";
-        internal static string GetBankAccounts = ApiSettings.SERVER + "/api/v2/banking/accounts";
-        internal static string GetBankTransactions = ApiSettings.SERVER + "/api/v2/banking/transactions";
-        internal static string GetAccountBalance = ApiSettings.SERVER + "/api/v2/account/balance";
-        internal static string PostRequestForAccountApiKey = ApiSettings.SERVER + "/api/v2/account/apikey";
-        internal static string PostPrepaidAmountToAnotherAccount = ApiSettings.SERVER + "/api/v2/account/transferprepaidfunds";
-        internal static string GetServiceStatus = ApiSettings.SERVER + "/api/v2/ping";
-        internal static string PostAmsIdentificationVerification = ApiSettings.SERVER + "/api/v2/ams/check";
-        internal static string GetF2Settings = ApiSettings.SERVER + "/api/v2/account/f2settings";
-        internal static string PutF2Settings = ApiSettings.SERVER + "/api/v2/account/updatef2settings";
+        internal static string PostIzvjestavanjeEvidentirajDokument { get { return ApiSettings.SERVER + "/api/v2/ereporting/reportdocument/"; } }
+        internal static string PostIzvjestavanjeOznaciKaoNaplacen { get { return ApiSettings.SERVER + "/api/v2/ereporting/paid"; } }
+        internal static string PostIzvjestavanjeOznaciKaoOdbijen { get { return ApiSettings.SERVER + "/api/v2/ereporting/rejected"; } }
+        internal static string GetIzvjestavanjeRequests { get { return ApiSettings.SERVER + "/api/v2/ereporting/requests"; } }
+        internal static string GetBankAccounts { get { return ApiSettings.SERVER + "/api/v2/banking/accounts"; } }
+        internal static string GetBankTransactions { get { return ApiSettings.SERVER + "/api/v2/banking/transactions"; } }
+        internal static string GetAccountBalance { get { return ApiSettings.SERVER + "/api/v2/account/balance"; } }
+        internal static string PostRequestForAccountApiKey { get { return ApiSettings.SERVER + "/api/v2/account/apikey"; } }
+        internal static string PostPrepaidAmountToAnotherAccount { get { return ApiSettings.SERVER + "/api/v2/account/transferprepaidfunds"; } }
+        internal static string GetServiceStatus { get { return ApiSettings.SERVER + "/api/v2/ping"; } }
+        internal static string PostAmsIdentificationVerification { get { return ApiSettings.SERVER + "/api/v2/ams/check"; } }
+        internal static string GetF2Settings { get { return ApiSettings.SERVER + "/api/v2/account/f2settings"; } }
+        internal static string PutF2Settings { get { return ApiSettings.SERVER + "/api/v2/account/updatef2settings"; } }
     }
 }
