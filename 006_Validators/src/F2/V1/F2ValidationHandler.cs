@@ -55,16 +55,23 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
-                TipDokumenta.EvidentirajERacunZahtjev.ToString(),
-                GlobalHelper.eFiskalizacijaURI
-            );
+            bool foundSpecificNode;
+            try
+            {
+                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                    TipDokumenta.EvidentirajERacunZahtjev.ToString(),
+                    GlobalHelper.eFiskalizacijaURI
+                );
+            }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
             if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajERacunZahtjev.ToString());
 
             // Only this element is deserialized, so surrounding SOAP content never reaches the
             // serializer. Reading it with IgnoreWhitespace drops whitespace between elements,
             // which is what makes the line-1 positions below usable.
-            string wantedNode = xmlReaderInputXML.ReadOuterXml();
+            string wantedNode;
+            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajERacunZahtjev xmlDoc;
 
