@@ -815,32 +815,32 @@ namespace Validators.UBL.V21.Rules
 
             foreach (var line in inv.CreditNoteLine)
             {
-                // A line with no classified categories ends the check with a pass for the whole
-                // document, so later lines are never examined.
-                if (line.Item.ClassifiedTaxCategory == null)
-                    return true;
+                // A line with no item or no classified categories is skipped, and the remaining
+                // lines are still examined.
+                if (line.Item?.ClassifiedTaxCategory == null)
+                    continue;
                 
                 foreach (var ctc in line.Item.ClassifiedTaxCategory)
                 {
-                    // Categories with ID O are skipped. Any other VAT-scheme category, including
-                    // one with a missing ID, goes on to the rate check.
-                    if (ctc.ID?.Value?.Trim().Equals(Kategorija.O.ToString(),
+                    // Only categories with ID S go on to the rate check. Any other category,
+                    // including one with a missing ID, is skipped.
+                    if (!(ctc.ID?.Value?.Trim().Equals(Kategorija.S.ToString(),
                             System.StringComparison
-                                .OrdinalIgnoreCase) ?? false)
+                                .OrdinalIgnoreCase) ?? false))
                         continue;
                     // Only categories under the VAT scheme are considered. A missing scheme is
                     // skipped.
                     if (!(ctc.TaxScheme?.ID?.Value?.Trim().Equals("VAT",
                             System.StringComparison.OrdinalIgnoreCase) ?? false))
                         continue;
-                    // A missing Percent counts as zero and passes. Any rate above zero makes the
-                    // rule fail immediately. For example, 25 fails, while 0 or an absent rate
-                    // passes.
-                    if ((ctc.Percent?.Value ?? decimal.Zero) > decimal.Zero)
+                    // A missing Percent counts as zero. Any rate not above zero makes the rule
+                    // fail immediately. For example, 25 passes, while 0 or an absent rate
+                    // fails.
+                    if ((ctc.Percent?.Value ?? decimal.Zero) <= decimal.Zero)
                         return false;
                 }
             }
-            // No considered category had a positive rate.
+            // No considered category had a rate of zero or less.
             return true;
         }
         #endregion BR-S-03
