@@ -36,24 +36,24 @@ namespace Validators.UBL.V21.Rules
             // A null CompanyID passes. Otherwise its first two characters must be in
             // RuleHelper.countryISOCodes. "!= false" lets a missing party or a missing
             // PartyTaxScheme list pass, and each of the three parties is checked on its own.
-            return inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts => ts.CompanyID?.Value == null || RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2))) != false
-                && inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts => ts.CompanyID?.Value == null || RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2))) != false
-                && inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.All(ts => ts.CompanyID?.Value == null || RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2))) != false;
+            return inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts => ts.CompanyID?.Value == null || (ts.CompanyID.Value.Length >= 2 && RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2)))) != false
+                && inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts => ts.CompanyID?.Value == null || (ts.CompanyID.Value.Length >= 2 && RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2)))) != false
+                && inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.All(ts => ts.CompanyID?.Value == null || (ts.CompanyID.Value.Length >= 2 && RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2)))) != false;
         }
 
         public static bool SellerVatIdSchemeIdDoesNotExistWithAccountingVatSupplier(PartyTaxSchemeType ts)
         {
-            return ts.CompanyID?.Value == null || RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2));
+            return ts.CompanyID?.Value == null || (ts.CompanyID.Value.Length >= 2 && RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2)));
         }
 
         public static bool BuyerVatIdRefToUblTechnicallySTheVatIdDoesNotExistWithAccountingVatCustomer(PartyTaxSchemeType ts)
         {
-            return ts.CompanyID?.Value == null || RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2));
+            return ts.CompanyID?.Value == null || (ts.CompanyID.Value.Length >= 2 && RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2)));
         }
 
         public static bool BuyerVatIdSchemeIdDoesNotExistWithAccountingVatCustomer(PartyTaxSchemeType ts)
         {
-            return ts.CompanyID?.Value == null || RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2));
+            return ts.CompanyID?.Value == null || (ts.CompanyID.Value.Length >= 2 && RuleHelper.countryISOCodes.Contains(ts.CompanyID?.Value?.Substring(0, 2)));
         }
 
         public static bool AccountingCustomerPartyHasToBeFilledOutOnTheRootInvoiceLevelCommentActuallyInTheChapterAboveWithoutHavingasubsectionmarkBuyerPartyData(InvoiceType inv)
