@@ -173,7 +173,7 @@ namespace Validators.UBL.V21.Rules
         /// are null-checked.
         /// </summary>
         public static bool TC030_NEPRISUSTVO_DATUMA_ISPORUKE_U_RACUNU(UblDocuments.V1.OASIS.UBL.v21.DeliveryType d) =>
-            !(d.ActualDeliveryDate?.Value == null && d.ActualDeliveryDate?.Value == DateTime.MinValue);
+            !(d.ActualDeliveryDate?.Value == null || d.ActualDeliveryDate?.Value == DateTime.MinValue);
 
         /// <summary>
         /// != false lets a null party or scheme list count as "all CompanyIDs null", so an invoice
