@@ -441,7 +441,7 @@ namespace Validators.UBL.V21.Rules
         /// </summary>
         public static Rule<InvoiceType> AI_BIH_20 =>
             Rule<InvoiceType>.Create(
-                inv => !(inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.Any(
+                inv => !((inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.Any(
                         ts => ts.CompanyID?.Value != null) == true
                     ||
                         inv.TaxRepresentativeParty?.PartyTaxScheme?.Any(
@@ -450,7 +450,7 @@ namespace Validators.UBL.V21.Rules
                             ts => ts.CompanyID?.Value != null) != true
                         &&
                         inv.AccountingCustomerParty?.Party?.PartyLegalEntity?.Any(
-                            le => le.CompanyID?.Value != null) != true),
+                            le => le.CompanyID?.Value != null) != true)),
                 _ => "OBVEZAN UNOS JEDNOG OD SLJEDECIH IDENTIFIKACIJSKIH BROJEVA KUPCA:PDV BroJ KUPCA (BT-48) ILI JEDINSTVENI BROJ KUPCA (BT-47) ZA KUPCE KOJI NISU POREZNI OBVEZNICI",
                 _ => "AI-BIH-20");
 
