@@ -233,7 +233,7 @@ namespace Validators.UBL.V21.Rules
             // Passes for every category except O, compared after trimming and ignoring case. A
             // category O subtotal must carry a TaxableAmount. A subtotal whose category ID is null
             // also needs a TaxableAmount, because null == false is false.
-            return subtotal.TaxCategory?.ID?.Value.Trim().Equals(KategorijaPdv.O.ToString(), StringComparison.OrdinalIgnoreCase) == false || subtotal.TaxableAmount?.Value != null;
+            return subtotal.TaxCategory?.ID?.Value?.Trim().Equals(KategorijaPdv.O.ToString(), StringComparison.OrdinalIgnoreCase) == false || subtotal.TaxableAmount?.Value != null;
         }
         public static bool CheckAllowanceChargeHasIdentificator(PartyTaxSchemeType pts)
         {
@@ -269,7 +269,7 @@ namespace Validators.UBL.V21.Rules
         public static bool CheckExemptHasNotAmount(TaxSubtotalType subtotal)
         {
             // Same test as CheckExemptHasTaxableAmount. Any category other than O passes.
-            return subtotal.TaxCategory?.ID?.Value.Trim().Equals(KategorijaPdv.O.ToString(), StringComparison.OrdinalIgnoreCase) == false || subtotal.TaxableAmount?.Value != null;
+            return subtotal.TaxCategory?.ID?.Value?.Trim().Equals(KategorijaPdv.O.ToString(), StringComparison.OrdinalIgnoreCase) == false || subtotal.TaxableAmount?.Value != null;
         }
 
         public static bool CheckPartyTaxSchemeHasCompanyId(PartyTaxSchemeType pts)
