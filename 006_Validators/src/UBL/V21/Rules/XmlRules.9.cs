@@ -160,20 +160,23 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// Each CompanyID counts only when its first two characters are in
         /// RuleHelper.countryISOCodes; a null CompanyID or a missing party passes. A CompanyID
-        /// shorter than two characters makes Substring throw instead of returning false.
+        /// shorter than two characters does not count.
         /// </summary>
         internal static bool CreditNoteVatIdentifiersHaveKnownCountry(CreditNoteType inv)
         {
             return (inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(
                         ts => ts.CompanyID?.Value == null ||
+                              ts.CompanyID.Value.Length >= 2 &&
                               RuleHelper.countryISOCodes.Contains(
                                   ts.CompanyID?.Value?.Substring(0, 2))) ?? true) &&
                    (inv.TaxRepresentativeParty?.PartyTaxScheme?.All(
                         ts => ts.CompanyID?.Value == null ||
+                              ts.CompanyID.Value.Length >= 2 &&
                               RuleHelper.countryISOCodes.Contains(
                                   ts.CompanyID?.Value?.Substring(0, 2))) ?? true) &&
                    (inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.All(
                         ts => ts.CompanyID?.Value == null ||
+                              ts.CompanyID.Value.Length >= 2 &&
                               RuleHelper.countryISOCodes.Contains(
                                   ts.CompanyID?.Value?.Substring(0, 2))) ?? true);
         }
