@@ -495,11 +495,15 @@ namespace Validators.UBL.V21
 
             string fullName = reader.Name; // sa namespaceom
 
-            // EndsWith matches the signature element under any prefix. Skip moves past its whole
-            // subtree, and it counts as filled.
+            // EndsWith matches the signature element under any prefix. Its whole subtree is read
+            // up to its end tag, and it counts as filled.
             if (fullName.EndsWith("UBLDocumentSignatures"))
             {
-                reader.Skip();
+                if (!reader.IsEmptyElement)
+                {
+                    int signatureDepth = reader.Depth;
+                    while (reader.Read() && reader.Depth > signatureDepth) { }
+                }
                 return true;
             }
 
@@ -516,8 +520,14 @@ namespace Validators.UBL.V21
                 }
                 else
                 {
-                    // This reads the text and moves the reader past IssueTime's end tag.
-                    string time = reader.ReadElementContentAsString();
+                    // This reads the text and leaves the reader on IssueTime's end tag.
+                    string time = "";
+                    int timeDepth = reader.Depth;
+                    while (reader.Read() && reader.Depth > timeDepth)
+                    {
+                        if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA)
+                            time += reader.Value;
+                    }
 
                     if (string.IsNullOrWhiteSpace(time))
                     {
