@@ -70,8 +70,12 @@ public partial class frmGrupePartneraPartneriBulkAddEdit : XtraForm
             // dohvaćanje partnera vezanih na grupu
             using ZalnotecDataContext db = new();
             // Without read rights this returns before either grid is bound, so both grids keep
-            // whatever DataSource they had and the buttons stay as they were.
-            if (!userRights.isReadAllowed) return false;
+            // whatever DataSource they had and the Add and Remove buttons are disabled.
+            if (!userRights.isReadAllowed)
+            {
+                mxbtnAdd.Enabled = mxbtnRemove.Enabled = false;
+                return false;
+            }
 
             var pgp = await db.PartnerGrupa_Partner
                 .Where(x => x.GrupaPartnera_Id == selPartnerGrupa.Id)
@@ -118,7 +122,7 @@ public partial class frmGrupePartneraPartneriBulkAddEdit : XtraForm
 
             mxgAvaliable.DataSource = mypartneri.OrderByDescending(x => x.Aktivan).ThenBy(x => x.Naziv).ToList();
 
-            // The Add and Remove buttons are only ever disabled here, never re-enabled by this
+            // The Add and Remove buttons are only ever disabled, never re-enabled by this
             // form.
             if (userRights.isProgramInReadOnlyMode || userRights.isWriteAllowed == false)
             {
