@@ -45,7 +45,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             // Rights are checked on Shown rather than in the constructor; without write rights or
             // in read-only mode Confirm is disabled. Confirm-and-new is governed only by isEdit,
-            // so Ctrl+Enter still reaches SaveData.
+            // so SaveData checks the rights again before saving.
             this.userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
 
             if (!this.userRights.isWriteAllowed || this.userRights.isProgramInReadOnlyMode)
@@ -154,11 +154,15 @@ namespace Zalnotec.Applications.Catalogs.Common
         }
 
         /// <summary>
-        /// Validation runs first and stops the save on any error. Subscribers are notified only
+        /// Nothing is saved without write rights or in read-only mode; validation then runs and
+        /// stops the save on any error. Subscribers are notified only
         /// after SaveData succeeds, and in both the add and edit paths.
         /// </summary>
         private void SaveData(bool isSaveAndNew)
         {
+            if (!this.userRights.isWriteAllowed || this.userRights.isProgramInReadOnlyMode)
+                return;
+
             string validool = ValidateData();
 
             if (validool != String.Empty)
