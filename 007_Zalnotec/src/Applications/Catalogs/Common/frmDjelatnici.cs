@@ -32,13 +32,13 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     // For a standalone window the form takes 80% of the working area. Example: on
-                    // a 1920x1040 area at 0,0 it is 1536x832, placed at Left 480, Top 260. Any
+                    // a 1920x1040 area at 0,0 it is 1536x832, centred at Left 192, Top 104. Any
                     // failure here keeps the designer size.
                     var screen = Screen.FromControl(this);
                     Width = Convert.ToInt32(screen.WorkingArea.Width * 0.80);
                     Height = Convert.ToInt32(screen.WorkingArea.Height * 0.80);
-                    Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
-                    Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
+                    Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
+                    Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }
                 catch
                 {
