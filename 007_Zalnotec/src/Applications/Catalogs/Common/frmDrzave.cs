@@ -507,7 +507,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             mxtlpMain.Location = new System.Drawing.Point(0, 0);
             mxtlpMain.mxUID = null;
             mxtlpMain.Name = "mxtlpMain";
-            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F) });
             mxtlpMain.Size = new System.Drawing.Size(820, 604);
             mxtlpMain.TabIndex = 8;
             mxtlpMain.UseSkinIndents = true;
