@@ -65,14 +65,14 @@ namespace Zalnotec.Applications.Catalogs.Common
 
             // Save-and-new is offered only when adding, because editing always closes after
             // saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
         }
 
         private void frmDrzaveAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+Enter always requests save-and-new. In edit mode SaveData ignores that flag and
             // closes the form.
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
                 SaveData(isSaveAndNew: true);
         }
         
@@ -235,14 +235,14 @@ namespace Zalnotec.Applications.Catalogs.Common
             else
             {
                 // Domestic is not stored on the record. A country with neither EU nor OSTALO set
-                // is shown as domestic, so switching domestic off restores the saved flags and
-                // turns it back on if neither flag is set.
+                // is shown as domestic, so switching domestic off restores the saved flags, and
+                // when the form loads it is turned back on if neither flag is set.
                 if (selDrzava != null)
                 {
                     mxtsEU.IsOn = selDrzava.EU;
                     mxtsOstalo.IsOn = (selDrzava.OSTALO ? true : false);
 
-                    if (!mxtsOstalo.IsOn && !mxtsEU.IsOn)
+                    if (sender != mxtsTuzemstvo && !mxtsOstalo.IsOn && !mxtsEU.IsOn)
                         mxtsTuzemstvo.IsOn = true;
                 }
                 mxtsEU.Enabled = mxlblEU.Enabled = true;
