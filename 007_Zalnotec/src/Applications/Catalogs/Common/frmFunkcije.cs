@@ -74,12 +74,12 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     var screen = Screen.FromControl(this);
                     // The popup takes 80% of the screen's working area. On a 1920x1080 area at 0,0
-                    // that gives 1536x864, with Top 270 and Left 480. If sizing throws, the
+                    // that gives 1536x864, with Top 108 and Left 192. If sizing throws, the
                     // designer size is kept.
                     Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
                     Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
-                    Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
-                    Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
+                    Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
+                    Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }
                 catch { }
                 mxbtnAcceptSelection.Visible = true;
