@@ -35,8 +35,8 @@ namespace Zalnotec.Applications.Catalogs.Common
         private async void frmGrupePartneraPartneriAddEdit_Shown(object sender, EventArgs e)
         {
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
-            // Only the confirm button is disabled here; Ctrl+Enter and the save-and-new button
-            // still reach SaveData.
+            // Only the confirm button is disabled here; SaveData itself refuses to write without
+            // rights, which also covers Ctrl+Enter and the save-and-new button.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
                 mxbtnConfirm.Enabled = false;
@@ -96,6 +96,8 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private async void SaveData(bool isSaveAndNew)
         {
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode) return;
+
             string _strPorukaValidacija = ValidateData();
             if (_strPorukaValidacija != string.Empty)
             {
