@@ -43,8 +43,8 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             // Setup user rights
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
-            // Read-only mode disables confirm even when write is allowed; Ctrl+Enter and the
-            // save-and-new button still reach SaveData.
+            // Read-only mode disables confirm even when write is allowed; SaveData repeats this
+            // check for Ctrl+Enter and the save-and-new button.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
                 mxbtnConfirm.Enabled = false;
@@ -142,8 +142,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     // Edit: counts rows with the typed name whose stored name differs from the
-                    // name being edited, in any country.
-                    count = db.Mjesto.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Naziv.ToUpper().Trim() != selMjesto.Naziv.ToUpper().Trim());
+                    // name being edited, within the chosen country.
+                    count = db.Mjesto.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Naziv.ToUpper().Trim() != selMjesto.Naziv.ToUpper().Trim() && x.Drzava_Id == selDr.Id);
                     // Edit: counts rows with the typed name in the chosen country, only when that
                     // country differs from the edited city's own country.
                     count2 = db.Mjesto.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Drzava_Id == selDr.Id && x.Drzava_Id != selMjesto.Drzava_Id);
@@ -181,11 +181,16 @@ namespace Zalnotec.Applications.Catalogs.Common
         }
 
         /// <summary>
-        /// Validates first, then inserts or updates in a fresh context, raises DataUpdatedMjesto,
+        /// Checks write rights, validates, then inserts or updates in a fresh context, raises DataUpdatedMjesto,
         /// and either clears for the next entry or closes.
         /// </summary>
         private void SaveData(bool isSaveAndNew)
         {
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+            {
+                return;
+            }
+
             string strValidate = ValidateData();
             if (strValidate != string.Empty)
             {
