@@ -45,8 +45,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // 1536×832. Any failure leaves the designer size.
                     this.Width = Convert.ToInt32(myScreen.WorkingArea.Width * 0.8);
                     this.Height = Convert.ToInt32(myScreen.WorkingArea.Height * 0.8);
-                    this.Top = (myScreen.WorkingArea.Top + myScreen.WorkingArea.Height) / 4;
-                    this.Left = (myScreen.WorkingArea.Left + myScreen.WorkingArea.Width) / 4;
+                    this.Top = myScreen.WorkingArea.Top + (myScreen.WorkingArea.Height - this.Height) / 2;
+                    this.Left = myScreen.WorkingArea.Left + (myScreen.WorkingArea.Width - this.Width) / 2;
                 }
                 catch { }
                 // The accept button appears only in standalone selection mode. It is never shown
