@@ -48,9 +48,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // 1080 area.
                     this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
                     this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
-                    // With a working area at 0,0 of 1920 x 1080, Top becomes 270 and Left 480.
-                    this.Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
-                    this.Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
+                    // With a working area at 0,0 of 1920 x 1080, Top becomes 108 and Left 192.
+                    this.Top = currentScreen.WorkingArea.Top + (currentScreen.WorkingArea.Height - this.Height) / 2;
+                    this.Left = currentScreen.WorkingArea.Left + (currentScreen.WorkingArea.Width - this.Width) / 2;
                 }
                 catch { }
                 // The selection button is offered only to a form opened outside the MDI parent
