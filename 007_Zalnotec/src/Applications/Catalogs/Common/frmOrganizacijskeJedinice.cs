@@ -79,13 +79,13 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     // The window is sized to 80% of the screen's working area. For a 1920×1040
-                    // area at origin it is 1536×832, placed at Left 480 and Top 260. Any failure
+                    // area at origin it is 1536×832, placed at Left 192 and Top 104. Any failure
                     // leaves the designer size unchanged.
                     Screen sc = Screen.FromControl(this);
                     this.Width = Convert.ToInt32(sc.WorkingArea.Width * 0.8);
                     this.Height = Convert.ToInt32(sc.WorkingArea.Height * 0.8);
-                    this.Top = (sc.WorkingArea.Top + sc.WorkingArea.Height) / 4;
-                    this.Left = (sc.WorkingArea.Left + sc.WorkingArea.Width) / 4;
+                    this.Top = sc.WorkingArea.Top + sc.WorkingArea.Height / 10;
+                    this.Left = sc.WorkingArea.Left + sc.WorkingArea.Width / 10;
                 }
                 catch { /*Do nothing*/ }
 
