@@ -34,8 +34,8 @@ namespace Zalnotec.Applications.Catalogs.Common
         private async void frmOrganizacijskaJedinicaAddEdit_Shown(object sender, EventArgs e)
         {
             // A user without write rights, or a program in read-only mode, gets a disabled Confirm
-            // button. Ctrl+Enter and Confirm-and-new still call SaveData, because the KeyDown
-            // handler checks no rights.
+            // button. Confirm-and-new is disabled as well, and the KeyDown handler checks the
+            // same rights before Ctrl+Enter calls SaveData.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
             if (userRights.isWriteAllowed == false || userRights.isProgramInReadOnlyMode == true)
             {
@@ -62,7 +62,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 mxtsAktivna.IsOn = true;
             }
             // Save-and-new applies only to adding. Editing always closes the dialog after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed == true && userRights.isProgramInReadOnlyMode == false;
         }
 
         private void frmOrganizacijskeJediniceAddEdit_KeyDown(object sender, KeyEventArgs e)
@@ -71,6 +71,10 @@ namespace Zalnotec.Applications.Catalogs.Common
             // control and saves as save-and-new.
             if (e.KeyData == (Keys.Control | Keys.Enter))
             {
+                if (userRights.isWriteAllowed == false || userRights.isProgramInReadOnlyMode == true)
+                {
+                    return;
+                }
                 SaveData(true);
             }
         }
