@@ -182,6 +182,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                         // editor values onto it, so any other columns keep their stored values.
                         // FirstOrDefault gives null if the row is gone.
                         poGrPa = db.PartnerGrupa_Partner.Where(x => x.Id == selPartnerGrupa_Partner.Id).FirstOrDefault();
+                        if (poGrPa == null)
+                        {
+                            this.Close();
+                            return;
+                        }
 
                         poGrPa.GrupaPartnera_Id = Convert.ToInt16(this.mxlueGrupa.EditValue);
                         poGrPa.Aktivan = this.mxtsAktivna.IsOn;
