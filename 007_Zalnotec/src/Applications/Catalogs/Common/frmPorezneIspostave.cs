@@ -46,7 +46,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             InitializeComponent();
             mxgMain.mxUID = "9c0c1de3-d558-4eab-b228-53d3f16cf86a";
             // Outside MDI the form sizes itself to 80% of the screen's working area. Example: a
-            // 1920x1080 area at 0,0 gives 1536x864, placed at Left 480 and Top 270. Sizing
+            // 1920x1080 area at 0,0 gives 1536x864, placed at Left 192 and Top 108. Sizing
             // failures are ignored and the designer size stays.
             if (!isMdiChild)
             {
@@ -55,8 +55,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     var screen = Screen.FromControl(this);
                     this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
                     this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
-                    this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
-                    this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
+                    this.Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - this.Height) / 2;
+                    this.Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - this.Width) / 2;
                 }
                 catch { }
 
