@@ -163,9 +163,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                 }
             }
 
-            // When editing a rate whose end date is cleared, the overlap loop below is skipped.
-            // Only the open-period count is checked, and only if the stored rate had an end date,
-            // meaning the edit would open a closed period.
+            // When editing a rate whose end date is cleared, the open-period count is also checked,
+            // but only if the stored rate had an end date, meaning the edit would open a closed
+            // period.
             if (selPoreznaStopa != null && string.IsNullOrEmpty(mxdeDatumKraj.Text))
             {
                 if (selPoreznaStopa.DatumKraj != null)
@@ -177,7 +177,6 @@ namespace Zalnotec.Applications.Catalogs.Common
                     }
                 }
             }
-            else
             {
                 using ZalnotecDataContext dbx = new ZalnotecDataContext();
                 List<PoreznaStopa> list = new List<PoreznaStopa>();
@@ -204,9 +203,13 @@ namespace Zalnotec.Applications.Catalogs.Common
                         DateTime endDate = Convert.ToDateTime(mxdeDatumKraj.EditValue);
 
                         // An empty end date converts to DateTime.MinValue, so an open-ended new
-                        // rate only fails this branch if its start falls inside an existing closed
-                        // period.
+                        // rate is treated as running past any existing closed period.
                         if (endDate >= x.DatumStart && endDate <= x.DatumKraj)
+                        {
+                            dateEndOverlap = true;
+                            break;
+                        }
+                        else if (startDate <= x.DatumStart && (endDate >= x.DatumKraj || endDate == DateTime.MinValue))
                         {
                             dateEndOverlap = true;
                             break;
