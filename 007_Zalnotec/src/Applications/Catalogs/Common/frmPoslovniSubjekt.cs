@@ -43,13 +43,13 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // A dialog window is sized to 80% of the monitor's working area. For example,
                     // a 1920x1040 working area at origin 0,0 gives a window of 1536x832, placed at
-                    // Left 480 and Top 260. Any failure keeps the designer size.
+                    // Left 192 and Top 104. Any failure keeps the designer size.
                     Screen monitor = Screen.FromControl(this);
                     Width = Convert.ToInt32(monitor.WorkingArea.Width * 0.8);
                     Height = Convert.ToInt32(monitor.WorkingArea.Height * 0.8);
 
-                    Top = (monitor.WorkingArea.Top + monitor.WorkingArea.Height) / 4;
-                    Left = (monitor.WorkingArea.Left + monitor.WorkingArea.Width) / 4;
+                    Top = monitor.WorkingArea.Top + (monitor.WorkingArea.Height - Height) / 2;
+                    Left = monitor.WorkingArea.Left + (monitor.WorkingArea.Width - Width) / 2;
                 }
                 catch { }
             }
