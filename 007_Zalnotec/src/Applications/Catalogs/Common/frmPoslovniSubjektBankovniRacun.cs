@@ -34,8 +34,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // gives 1536x864.
                     Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
                     Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
-                    Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
-                    Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
+                    Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
+                    Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }
                 catch
                 {
