@@ -159,6 +159,10 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // Without read rights the grid is left as it was, and the caller sees false.
                     if (!userRights.isReadAllowed)
                     {
+                        if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed)
+                        {
+                            mxbtnAdd.Enabled = mxbtnDelete.Enabled = false;
+                        }
                         return false;
                     }
                     // The view state is captured before rebinding and restored after it, so a
