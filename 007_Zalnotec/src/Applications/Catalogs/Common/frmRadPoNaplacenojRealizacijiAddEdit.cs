@@ -110,9 +110,9 @@ namespace Zalnotec.Applications.Catalogs.Common;
                 if (dbContext.PoslSubjektGodinaNaplacReal.Count() > 0)
                 {
                     minYear = dbContext.PoslSubjektGodinaNaplacReal.Max(x => x.Godina);
-                    // The ! assumes the latest year has at least one closed range. If every row
-                    // for that year has a null "to" month, the .Value call throws.
-                    minMonth = dbContext.PoslSubjektGodinaNaplacReal.Where(x => x.Godina == minYear).Max(c => c.DoMjeseca)!.Value;
+                    // If every row for the latest year has a null "to" month, minMonth is 0 and
+                    // no suggestion is applied.
+                    minMonth = dbContext.PoslSubjektGodinaNaplacReal.Where(x => x.Godina == minYear).Max(c => c.DoMjeseca) ?? 0;
 
                     // A guard so that the values are only applied when both are positive.
                     if ((minYear > 0) && (minMonth > 0))
@@ -170,8 +170,8 @@ namespace Zalnotec.Applications.Catalogs.Common;
             }
             #endregion
 
-            //year and month from are needed for the period checks
-            if ((String.IsNullOrEmpty(mxneGodina.Text.Trim()) == true) || (String.IsNullOrEmpty(mxcmbOdMjeseca.Text.Trim()) == true))
+            //a valid year and month from are needed for the period checks
+            if (sbMessage.Length > 0)
             {
                 return AppStringValidations.generalFixErrorMessage + Environment.NewLine + sbMessage.ToString();
             }
@@ -252,10 +252,11 @@ namespace Zalnotec.Applications.Catalogs.Common;
                             DateTime dbItemEndDate = new DateTime(item.Godina, Convert.ToInt32(item.DoMjeseca), DateTime.DaysInMonth(item.Godina, Convert.ToInt32(item.DoMjeseca)));
 
                             DateTime fromDateNewItem = new DateTime(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbOdMjeseca.Text), 1);
-                            // Both ends are built from the entered year, so the new range always
+                            // Both ends are built from the entered year, so a closed new range
                             // lies within a single year. The end is the last day of the "to"
-                            // month; for example, year 2024 with month 2 gives 29 Feb 2024.
-                            DateTime endDateNewItem = new DateTime(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbDoMjeseca.Text), DateTime.DaysInMonth(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbDoMjeseca.Text)));
+                            // month; for example, year 2024 with month 2 gives 29 Feb 2024. An
+                            // empty "to" month uses the max possible date.
+                            DateTime endDateNewItem = String.IsNullOrEmpty(mxcmbDoMjeseca.Text) ? new DateTime(3000, 12, 31) : new DateTime(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbDoMjeseca.Text), DateTime.DaysInMonth(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbDoMjeseca.Text)));
 
                             // A new end that falls inside a closed stored range counts as overlap.
                             // The loop stops at the first clash, so at most one overlap message is
@@ -268,8 +269,8 @@ namespace Zalnotec.Applications.Catalogs.Common;
                             }
 
                             // This runs only when the end check did not match. A new range that
-                            // fully encloses a stored one matches neither check.
-                            if ((fromDateNewItem >= dbItemStartDate) && (fromDateNewItem <= dbItemEndDate))
+                            // fully encloses a stored one also matches this check.
+                            if (((fromDateNewItem >= dbItemStartDate) && (fromDateNewItem <= dbItemEndDate)) || ((fromDateNewItem <= dbItemStartDate) && (endDateNewItem >= dbItemEndDate)))
                             {
                                 isOverlapOtherStartPeriod = true;
 
@@ -286,12 +287,19 @@ namespace Zalnotec.Applications.Catalogs.Common;
 
                             DateTime fromDateNewItem = new DateTime(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbOdMjeseca.Text), 1);                           
 
-                            // Only the new start is compared against an open range. A new range
-                            // that begins earlier and ends inside the open one does not match this
-                            // check.
+                            // The new start is compared against an open range. A closed new range
+                            // that begins earlier and ends inside the open one is caught by the
+                            // end check below.
                             if ((fromDateNewItem >= dbItemStartDate) && (fromDateNewItem <= dbItemEndDate))
                             {
                                 isOverlapOtherStartPeriod = true;
+
+                                break;
+                            }
+
+                            if ((String.IsNullOrEmpty(mxcmbDoMjeseca.Text) == false) && (new DateTime(Convert.ToInt32(mxneGodina.Text), Convert.ToInt32(mxcmbDoMjeseca.Text), 1) >= dbItemStartDate))
+                            {
+                                isOverlapOtherEndPeriod = true;
 
                                 break;
                             }
