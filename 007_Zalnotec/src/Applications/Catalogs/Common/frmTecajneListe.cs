@@ -437,6 +437,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         {
                             // Item rows are removed and saved before the header, because they
                             // refer to it.
+                            using var transaction = db.Database.BeginTransaction();
                             List<TecajnaLista> delStavke = (from tl in db.TecajnaLista where tl.TecajnaListaMaster_ID == delItem.Id select tl).ToList();
                             if (delStavke != null)
                             {
@@ -445,6 +446,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                             }
                             db.TecajnaListaMaster.Remove(delItem);
                             db.SaveChanges();
+                            transaction.Commit();
 
                             LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana tečajna lista: ID: {delItem.Id} -> Broj tečajne liste: {delItem.BrojTecajneListe}");
 
