@@ -230,7 +230,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             resources.ApplyResources(mxtlpMain, "mxtlpMain");
             mxtlpMain.mxUID = null;
             mxtlpMain.Name = "mxtlpMain";
-            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F) });
             ((DevExpress.Utils.Layout.XtraLayoutPanelBase)mxtlpMain).UseSkinIndents = true;
             // 
             // mxpanGrid
