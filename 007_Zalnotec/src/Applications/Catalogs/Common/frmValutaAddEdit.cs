@@ -30,7 +30,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         private void frmValuteAddEdit_Shown(object sender, EventArgs e)
         {
             // Rights are read when the form is shown; without write rights, or in read-only mode,
-            // Confirm is disabled, while Ctrl+Enter and Confirm-and-new still call SaveData.
+            // Confirm is disabled and Ctrl+Enter does not save, while Confirm-and-new still calls SaveData.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(
                 GlobalSettings.currentUserRightsLevel, "XMK001");
 
@@ -66,7 +66,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             // Ctrl+Enter saves and keeps the dialog open for the next entry; KeyPreview on the
             // form lets this work from any control.
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
             {
                 SaveData(true);
             }
@@ -209,8 +209,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     if (selValutaKnjizenja != null && newValuta.ValutaKnjizenja)
                     {
                         // No is the default button, so pressing Enter keeps the existing booking
-                        // currency; the new row is still saved with its own booking flag, and both
-                        // rows then carry it.
+                        // currency; the new row is then saved without the booking flag.
                         if (DevExpress.XtraEditors.XtraMessageBox.Show(
                               lookAndFeel: this.LookAndFeel,
                               owner: this,
@@ -221,6 +220,10 @@ namespace Zalnotec.Applications.Catalogs.Common
                               defaultButton: MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
                             selValutaKnjizenja.ValutaKnjizenja = false;
+                        }
+                        else
+                        {
+                            newValuta.ValutaKnjizenja = false;
                         }
                     }
 
@@ -286,6 +289,10 @@ namespace Zalnotec.Applications.Catalogs.Common
                               defaultButton: MessageBoxDefaultButton.Button2) == DialogResult.Yes))
                         {
                             selValutaKnjizenja.ValutaKnjizenja = false;
+                        }
+                        else if (selValutaKnjizenja.Id != updValuta.Id)
+                        {
+                            updValuta.ValutaKnjizenja = false;
                         }
                     }
 
