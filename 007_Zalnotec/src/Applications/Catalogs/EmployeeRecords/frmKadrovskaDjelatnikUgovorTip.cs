@@ -42,12 +42,12 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 try
                 {
                     // The form takes 80% of the working area. For example, a 1920x1040 area gives
-                    // 1536x832, with Left = 1920/4 = 480 and Top = 1040/4 = 260.
+                    // 1536x832, centred with Left = (1920-1536)/2 = 192 and Top = (1040-832)/2 = 104.
                     System.Drawing.Rectangle bounds = Screen.FromControl(this).WorkingArea;
                     Width = Convert.ToInt32(bounds.Width * 0.8);
                     Height = Convert.ToInt32(bounds.Height * 0.8);
-                    Top = (bounds.Top + bounds.Height) / 4;
-                    Left = (bounds.Left + bounds.Width) / 4;
+                    Top = bounds.Top + (bounds.Height - Height) / 2;
+                    Left = bounds.Left + (bounds.Width - Width) / 2;
                 }
                 catch { }
                 mxbtnAcceptSelection.Visible = isSelectionModeEnabled;
