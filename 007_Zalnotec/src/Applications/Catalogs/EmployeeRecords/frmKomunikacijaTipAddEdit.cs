@@ -39,8 +39,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
         private void frmKomunikacijaTipAddEdit_Shown(object sender, EventArgs e)
         {
             // Rights are checked on Shown rather than in the constructor; without write rights, or
-            // in read-only mode, confirm is disabled, yet confirm-and-new is still set only by
-            // isEdit below.
+            // in read-only mode, confirm is disabled, and confirm-and-new below follows it.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMR001");
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
@@ -63,7 +62,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 this.mxtbNaziv.Focus();
             }
             // Save-and-new makes sense only when adding, since editing always closes after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
         private void frmKomunikacijaTipAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
