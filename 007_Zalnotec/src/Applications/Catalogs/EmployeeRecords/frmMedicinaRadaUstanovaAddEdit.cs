@@ -83,9 +83,9 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 				}
 
 				// Runs after the country and place fields are set, so in edit mode the place list
-				// is loaded for the saved country. With no argument it takes the no-country
+				// is loaded for the saved country. With no country chosen it takes the no-country
 				// branch, which clears the place value and disables the place controls.
-				await this.HandleMjestoByDrzava();
+				await this.HandleMjestoByDrzava(this.mxlueDrzava.EditValue == null ? (int?)null : Convert.ToInt32(this.mxlueDrzava.EditValue));
 
 				// Save-and-new applies only when adding.
 				this.mxbtnConfirmAndNew.Enabled = !this.isEdit;
