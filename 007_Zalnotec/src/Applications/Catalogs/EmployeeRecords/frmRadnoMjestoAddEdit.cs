@@ -50,8 +50,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
         private async void frmRadnoMjestoAddEdit_Shown(object sender, EventArgs e)
         {
             // Rights are checked on Shown rather than in the constructor; without write access, or
-            // in read-only mode, only Confirm is disabled, so Save & New stays available for new
-            // records.
+            // in read-only mode, Confirm is disabled here and Save & New below.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
@@ -92,7 +91,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             }
 
             // Save & New is only for new records, because an edit always closes after one save.
-            this.mxbtnConfirmAndNew.Enabled = !this.isEdit; // Disable or enable button for save and create new values
+            this.mxbtnConfirmAndNew.Enabled = !this.isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode; // Disable or enable button for save and create new values
         }
 
         private void frmRadnoMjestoAddEdit_KeyDown(object sender, KeyEventArgs e)
