@@ -754,7 +754,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             mxtlpMain.Name = "mxtlpMain";
             mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
                 new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F),
-                new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F)});
+                new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
             mxtlpMain.UseSkinIndents = true;
             // 
             // barDockControlRight
