@@ -157,7 +157,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             resources.ApplyResources(mxtlpMain, "mxtlpMain");
             mxtlpMain.mxUID = null;
             ((System.Windows.Forms.Control)mxtlpMain).Name = "mxtlpMain";
-            ((DevExpress.Utils.Base.XtraCollection<DevExpress.Utils.Layout.TablePanelRow>)mxtlpMain.Rows).AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            ((DevExpress.Utils.Base.XtraCollection<DevExpress.Utils.Layout.TablePanelRow>)mxtlpMain.Rows).AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F) });
             ((DevExpress.Utils.Layout.XtraLayoutPanelBase)mxtlpMain).UseSkinIndents = true;
             // 
             // mxpanGrid
