@@ -45,7 +45,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             // userRights holds a default instance.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
 
-            // Only the confirm button is disabled, and the form stays open for viewing.
+            // The save buttons are disabled, and the form stays open for viewing.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
                 mxbtnConfirm.Enabled = false;
 
@@ -66,14 +66,14 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 isEdit = false;
             }
             // Save-and-new only makes sense when adding, so it is disabled for edits.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
         }
 
         private void frmStraniJezikPisanjeAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview lets the form see Ctrl+Enter before the focused editor does. It saves as
             // save-and-new, which keeps the dialog open when adding. Edits close either way.
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
                 SaveData(true);
         }
 
