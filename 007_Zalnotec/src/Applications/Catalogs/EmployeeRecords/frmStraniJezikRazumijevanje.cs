@@ -30,12 +30,12 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
             try
             {
                 // The popup opens at 80% of the working area. For a 1920x1040 area at the origin
-                // this gives 1536x832, with Top 260 and Left 480.
+                // this gives 1536x832, with Top 104 and Left 192.
                 Screen scrn = Screen.FromControl(this);
                 Width = System.Convert.ToInt32(scrn.WorkingArea.Width * 0.8);
                 Height = System.Convert.ToInt32(scrn.WorkingArea.Height * 0.8);
-                Top = (scrn.WorkingArea.Top + scrn.WorkingArea.Height) / 4;
-                Left = (scrn.WorkingArea.Left + scrn.WorkingArea.Width) / 4;
+                Top = scrn.WorkingArea.Top + scrn.WorkingArea.Height / 10;
+                Left = scrn.WorkingArea.Left + scrn.WorkingArea.Width / 10;
             }
             catch { }
             mxbtnAcceptSelection.Visible = true;
