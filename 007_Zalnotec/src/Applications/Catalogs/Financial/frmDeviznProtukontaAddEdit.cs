@@ -47,6 +47,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             if (userRights.isWriteAllowed == false || userRights.isProgramInReadOnlyMode == true)
             {
                 mxbtnConfirm.Enabled = false;
+                mxbtnConfirmAndNew.Enabled = false;
             }
 
             bool isKontaLoaded = await lookUpEditHandler.GetKontniPlan(mxlueKonta, -1);
@@ -205,6 +206,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message.ToString());
+                XtraMessageBox.Show(this.LookAndFeel, this, ex.Message, AppStringValidations.generalValidation, buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Error);
             }
 
         }
