@@ -80,7 +80,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
             }
             else if (e.KeyCode == Keys.Delete)
             {
-                mxbtnDelete_Click(sender, e);
+                if (!userRights.isProgramInReadOnlyMode && userRights.isWriteAllowed)
+                {
+                    mxbtnDelete_Click(sender, e);
+                }
             }
             else if (e.KeyCode == Keys.Enter)
             {
