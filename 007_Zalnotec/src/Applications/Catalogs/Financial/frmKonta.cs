@@ -229,6 +229,7 @@ public partial class frmKonta : XtraForm
    }
    private async void mxbtnDelete_Click(object sender, EventArgs e)
    {
+      if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode) return;
       try
       {
          var mKontniPlan = (KontniPlan)mxgvMain.GetFocusedRow();
