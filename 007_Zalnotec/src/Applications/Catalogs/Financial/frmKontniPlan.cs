@@ -32,12 +32,12 @@ public partial class frmKontniPlan : XtraForm
             try
             {
                 var currentscreen = Screen.FromControl(this);
-                // Example: a 1920x1040 working area at (0,0) gives a 1536x832 form at Top 260,
-                // Left 480.
+                // Example: a 1920x1040 working area at (0,0) gives a 1536x832 form at Top 104,
+                // Left 192.
                 this.Width = Convert.ToInt32(currentscreen.WorkingArea.Width * 0.80);
                 this.Height = Convert.ToInt32(currentscreen.WorkingArea.Height * 0.80);
-                this.Top = (currentscreen.WorkingArea.Top + currentscreen.WorkingArea.Height) / 4;
-                this.Left = (currentscreen.WorkingArea.Left + currentscreen.WorkingArea.Width) / 4;
+                this.Top = currentscreen.WorkingArea.Top + (currentscreen.WorkingArea.Height - this.Height) / 2;
+                this.Left = currentscreen.WorkingArea.Left + (currentscreen.WorkingArea.Width - this.Width) / 2;
             }
             catch { }
             // The accept button shows only when the form is a picker. The Enter and Escape keys
@@ -100,7 +100,7 @@ public partial class frmKontniPlan : XtraForm
         {
             mxbtnRefresh_Click(sender, e);
         }
-        else if (e.KeyCode == Keys.Delete)
+        else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
         {
             mxbtnDelete_Click(sender, e);
         }
