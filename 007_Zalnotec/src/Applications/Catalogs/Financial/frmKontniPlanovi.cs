@@ -121,7 +121,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // KeyPreview is on, so these shortcuts reach the form even while the grid has focus.
             if (e.KeyCode == Keys.Insert)
             {
-                this.mxbtnAdd_Click(sender, e);
+                if (this.mxbtnAdd.Enabled) { this.mxbtnAdd_Click(sender, e); }
                 return;
             }
             if (e.KeyCode == Keys.F2)
@@ -136,7 +136,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             }
             if (e.KeyCode == Keys.Delete)
             {
-                this.mxbtnDelete_Click(sender, e);
+                if (this.mxbtnDelete.Enabled) { this.mxbtnDelete_Click(sender, e); }
                 return;
             }
 
