@@ -135,6 +135,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // The record is reloaded in this context by Id so only the edited fields are
                     // written; if it was deleted meanwhile, FirstOrDefault returns null.
                     updatedData = db.KontniPlanMaster.Where(x => x.Id == selKontniPlanMaster.Id).FirstOrDefault();
+                    if (updatedData == null)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     updatedData.Naziv = mxtbNaziv.Text.Trim();
                     updatedData.UPrimjeni = mxtsUPrimjeni.IsOn;
                     updatedData.Aktivan = mxtsAktivan.IsOn;
