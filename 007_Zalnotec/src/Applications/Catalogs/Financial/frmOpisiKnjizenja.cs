@@ -134,7 +134,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         private void frmOpisiKnjizenja_KeyDown(object? sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Enter && !isMdiChild)
+            {
+                mxbtnAcceptSelection_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
                 mxbtnAdd_Click(sender, e);
             }
@@ -146,7 +150,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
@@ -364,6 +368,15 @@ namespace Zalnotec.Applications.Catalogs.Financial
             mxgvMain.ActiveFilterString = string.Empty;
 
             await LoadData(null);
+        }
+
+        private void mxbtnAcceptSelection_Click(object? sender, EventArgs e)
+        {
+            if (mxgvMain.GetFocusedRow() is KnjizenjeOpis knjizenjeOpis)
+            {
+                OnDataSelectedKnjizenjeOpis(knjizenjeOpis);
+                this.Close();
+            }
         }
 
         private void mxgvMain_DoubleClick(object sender, EventArgs e)
@@ -645,6 +658,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             this.mxbtnAcceptSelection.Size = new System.Drawing.Size(130, 50);
             this.mxbtnAcceptSelection.TabIndex = 6;
             this.mxbtnAcceptSelection.Text = "Prihvati (ENTER)";
+            this.mxbtnAcceptSelection.Click += new EventHandler(this.mxbtnAcceptSelection_Click);
             // 
             // mxbtnAdd
             // 
