@@ -27,7 +27,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private void frmPdvKoeficijentAddEdit_Shown(object sender, EventArgs e)
         {
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMF001");
-            // Only the confirm button is disabled; the keyboard shortcut still reaches SaveData.
+            // Confirm is disabled here and confirm-and-new below; the keyboard shortcut checks the same rights itself.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode){ mxbtnConfirm.Enabled = false; }
             if (selFinPDVKoeficijent != null)
             {
@@ -48,14 +48,14 @@ namespace Zalnotec.Applications.Catalogs.Financial
             }
             // Save-and-new is only offered when adding, because an edit always closes after
             // saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
         private void frmPdvKoeficijentAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
             {
                 // Ctrl+Enter calls SaveData(true) directly, bypassing the disabled buttons, so it
-                // also works in edit mode and without write rights; in edit mode the flag is
+                // also works in edit mode when write rights allow it; in edit mode the flag is
                 // ignored and the form closes.
                 SaveData(true);
             }
