@@ -116,7 +116,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
             else if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
                 //Brisanje
-                mxbtnDelete_Click(sender, e);
+                if (mxbtnDelete.Enabled)
+                {
+                    mxbtnDelete_Click(sender, e);
+                }
                 return;
             }
         }
