@@ -96,8 +96,13 @@ namespace Zalnotec.Applications.Catalogs.Financial
             DateTime? pocetakPoreznogPerioda = mxdePocetakPoreznogPerioda.EditValue as DateTime?;
             DateTime? zavrsetakPoreznogPerioda = mxdeZavrsetakPoreznogPerioda.EditValue as DateTime?;
 
-            // The end date is optional, so the reversed-range check runs only when one is given.
-            if (zavrsetakPoreznogPerioda!=null && pocetakPoreznogPerioda.Value > zavrsetakPoreznogPerioda.Value)
+            // The start date is required. The end date is optional, so the reversed-range check
+            // runs only when one is given.
+            if (!pocetakPoreznogPerioda.HasValue)
+            {
+                sb.AppendLine(AppStringValidations.generalDateStartNeeded);
+            }
+            else if (zavrsetakPoreznogPerioda!=null && pocetakPoreznogPerioda.Value > zavrsetakPoreznogPerioda.Value)
             {
                 sb.AppendLine(AppStringValidations.invalidPorezniPeriod);
             }
@@ -137,7 +142,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 // Both bounds are inclusive, so an end date equal to another period's start or end
                 // counts as a conflict. An existing entry with no DoDatuma never matches, because
                 // a lifted comparison with null is false.
-                if (zavrsetakPoreznogPerioda.HasValue && zavrsetakPoreznogPerioda.Value >= entry.OdDatuma && zavrsetakPoreznogPerioda.Value <= entry.DoDatuma)
+                // A new period that fully encloses an existing one is also reported as an end
+                // conflict.
+                if (zavrsetakPoreznogPerioda.HasValue && ((zavrsetakPoreznogPerioda.Value >= entry.OdDatuma && zavrsetakPoreznogPerioda.Value <= entry.DoDatuma) || (pocetakPoreznogPerioda.HasValue && pocetakPoreznogPerioda.Value < entry.OdDatuma && zavrsetakPoreznogPerioda.Value > entry.DoDatuma)))
                 {
                     periodEndConflict = true;
                     // The loop stops at the first hit, so at most one of the two conflict messages
@@ -145,7 +152,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     break;
                 }
 
-                if (pocetakPoreznogPerioda.Value >= entry.OdDatuma && pocetakPoreznogPerioda.Value <= entry.DoDatuma)
+                if (pocetakPoreznogPerioda.HasValue && pocetakPoreznogPerioda.Value >= entry.OdDatuma && pocetakPoreznogPerioda.Value <= entry.DoDatuma)
                 {
                     periodStartConflict = true;
                     break;
