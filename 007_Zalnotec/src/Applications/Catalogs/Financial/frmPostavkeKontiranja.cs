@@ -42,9 +42,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     this.Width = Convert.ToInt32(monitor.WorkingArea.Width * 0.80);
                     this.Height = Convert.ToInt32(monitor.WorkingArea.Height * 0.80);
                     // Example: on a working area of 1920x1040 at origin 0,0 the window is 1536x832
-                    // and sits at Left 480, Top 260.
-                    this.Top = (int)((monitor.WorkingArea.Top + monitor.WorkingArea.Height) / 4);
-                    this.Left = (int)((monitor.WorkingArea.Left + monitor.WorkingArea.Width) / 4);
+                    // and sits at Left 192, Top 104.
+                    this.Top = monitor.WorkingArea.Top + (monitor.WorkingArea.Height - this.Height) / 2;
+                    this.Left = monitor.WorkingArea.Left + (monitor.WorkingArea.Width - this.Width) / 2;
                 }
                 catch { }
                 this.mxbtnAcceptSelection.Visible = true;
