@@ -102,7 +102,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
             switch (e.KeyCode)
             {
                 case Keys.Insert:
-                    mxbtnAdd_Click(sender, e);
+                    if (mxbtnAdd.Enabled)
+                        mxbtnAdd_Click(sender, e);
                     break;
                 case Keys.F2:
                     mxbtnEdit_Click(sender, e);
@@ -111,7 +112,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     mxbtnRefresh_Click(sender, e);
                     break;
                 case Keys.Delete:
-                    mxbtnDelete_Click(sender, e);
+                    if (mxbtnDelete.Enabled)
+                        mxbtnDelete_Click(sender, e);
                     break;
                 case Keys.Enter:
                     // Enter and Escape act only when the form is opened as a picker. As an MDI
