@@ -200,6 +200,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // colDatumZavrsetka
             // 
             this.colDatumZavrsetka.Caption = "Datum završetka";
+            this.colDatumZavrsetka.FieldName = "DatumZavrsetka";
             this.colDatumZavrsetka.Name = "colDatumZavrsetka";
             this.colDatumZavrsetka.Visible = true;
             this.colDatumZavrsetka.VisibleIndex = 6;
