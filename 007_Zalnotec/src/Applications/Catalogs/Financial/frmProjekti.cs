@@ -96,7 +96,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// </summary>
         private void frmProjekti_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
                 mxbtnAdd_Click(sender, e);
             }
@@ -108,7 +108,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
             {
                 mxbtnDelete_Click(sender, e);
             }
