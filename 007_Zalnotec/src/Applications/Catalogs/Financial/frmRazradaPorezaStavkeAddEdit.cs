@@ -45,7 +45,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
             this.userRights =
                 GlobalSettings.userAccessControl.CheckUserRights(
                     GlobalSettings.currentUserRightsLevel, "XMF001");
-            // Only the Confirm button reacts to missing write rights or read-only mode.
+            // The Confirm button is disabled on missing write rights or read-only mode, and
+            // SaveData refuses to save in that case.
             if (this.userRights.isWriteAllowed == false || this.userRights.isProgramInReadOnlyMode == true)
             {
                 mxbtnConfirm.Enabled = false;
@@ -82,6 +83,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
         }
         private void SaveData(bool isSaveAndNew)
         {
+            if (this.userRights.isWriteAllowed == false || this.userRights.isProgramInReadOnlyMode == true)
+                return;
             if (ValidateData() != string.Empty)
             {
                 XtraMessageBox.Show(this.LookAndFeel,
