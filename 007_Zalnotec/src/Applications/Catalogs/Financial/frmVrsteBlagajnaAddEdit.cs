@@ -54,8 +54,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
         {
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMF001");
 
-            // Read-only mode or missing write rights only disable Confirm; Confirm-and-new and
-            // Ctrl+Enter are not gated here.
+            // Read-only mode or missing write rights disable Confirm; Confirm-and-new and
+            // Ctrl+Enter follow its state.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
                 mxbtnConfirm.Enabled = false;
 
@@ -83,15 +83,15 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
             // Save-and-new is offered only for new records, because an edit always closes the form
             // after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmVrsteBlagajnaAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+Enter runs save-and-new even while editing, where the button is disabled;
-            // SaveData ignores the flag in edit mode and closes the form. It also bypasses the
-            // write-rights check that only disables the buttons.
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            // SaveData ignores the flag in edit mode and closes the form. It is blocked when
+            // Confirm is disabled for missing write rights.
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
                 SaveData(true);
         }
 
