@@ -87,7 +87,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         private void frmVrsteTemeljenica_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
             {
                 this.mxbtnAdd_Click(sender, e);
             }
@@ -99,7 +99,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 this.mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
             {
                 this.mxbtnDelete_Click(sender, e);
             }
