@@ -106,7 +106,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         /// </summary>
         private void frmKorisniciHijerarhija_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
                 this.mxbtnAdd_Click(sender, e);
             }
@@ -118,7 +118,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             {
                 this.mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
             {
                 this.mxbtnDelete_Click(sender, e);
             }
