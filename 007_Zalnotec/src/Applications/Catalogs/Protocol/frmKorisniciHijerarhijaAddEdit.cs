@@ -81,7 +81,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
 
             // Save-and-add-another only makes sense for new entries. The designer starts this
             // button disabled, so it is enabled only here.
-            mxbtnConfirmAndNew.Enabled = isEdit ? false : true;
+            mxbtnConfirmAndNew.Enabled = isEdit ? false : this.mxbtnConfirm.Enabled;
         }
 
         /// <summary>
