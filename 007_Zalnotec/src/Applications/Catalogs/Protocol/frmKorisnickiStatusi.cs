@@ -109,7 +109,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         private void frmKorisnickiStatusi_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so these keys reach the form even while a grid cell has focus.
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && this.mxbtnAdd.Enabled)
             {
                 this.mxbtnAdd_Click(sender, e);
                 return;
@@ -119,7 +119,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 this.mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled)
             {
                 this.mxbtnDelete_Click(sender, e);
                 return;
@@ -442,9 +442,13 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             }
             catch (Exception ex)
             {
-                // A failed save is written only to the console. No dialog is shown and the grid is
-                // not reloaded.
+                // A failed save restores the toggle from the row and shows an error dialog. The grid
+                // is not reloaded.
+                isUpdating = true;
+                this.mxtsMozeOdobritiStatus.EditValue = row.KorisnikMozeOdobritiStatus == true;
+                isUpdating = false;
                 Console.WriteLine("Error updating status: " + ex.Message);
+                ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex, false);
             }
         }
 
