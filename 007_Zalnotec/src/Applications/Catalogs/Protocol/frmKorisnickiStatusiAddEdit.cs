@@ -87,6 +87,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             // AcceptButton, and KeyPreview lets the form see the key before the grid does.
             if (e.KeyData == (Keys.Control | Keys.Enter))
             {
+                if (userRights.isWriteAllowed == false || this.userRights.isProgramInReadOnlyMode == true) return;
                 SaveData(true);
             }
         }
@@ -214,9 +215,9 @@ namespace Zalnotec.Applications.Catalogs.Protocol
 
                     if (isSaveAndNew)
                     {
-                        // Only the grid selection is cleared. selProtokolStatusKorisnik is not
-                        // updated with the rows just saved, so selecting the same statuses again
-                        // in this session inserts them a second time.
+                        // The grid selection is cleared and the rows just saved are added to a new
+                        // copy of selProtokolStatusKorisnik, so they are not inserted again.
+                        selProtokolStatusKorisnik = selProtokolStatusKorisnik.Concat(emptyprotokolStatusStavkeList).ToList();
                         this.ClearControls();
                     }
                     else
@@ -227,9 +228,10 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             }
             catch (Exception ex)
             {
-                // A failed save is only written to the console. The form stays open and no event
-                // is raised.
+                // A failed save is written to the console and shown to the user. The form stays
+                // open and no event is raised.
                 Console.WriteLine(ex.Message.ToString());
+                XtraMessageBox.Show(LookAndFeel, this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
