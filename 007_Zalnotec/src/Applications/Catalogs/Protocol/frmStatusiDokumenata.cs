@@ -96,7 +96,7 @@ public partial class frmStatusiDokumenata : XtraForm
 
     private void frmStatusiDokumenata_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyCode == Keys.Insert)
+        if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
         {
             mxbtnAdd_Click(sender, e);
         }
@@ -108,7 +108,7 @@ public partial class frmStatusiDokumenata : XtraForm
         {
             mxbtnRefresh_Click(sender, e);
         }
-        else if (e.KeyCode == Keys.Delete)
+        else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
         {
             mxbtnDelete_Click(sender, e);
         }
