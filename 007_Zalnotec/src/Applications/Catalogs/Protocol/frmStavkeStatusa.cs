@@ -502,14 +502,17 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         }
         private async void mxbtnPremjestiGore_Click(object sender, EventArgs e)
         {
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
             await PremjestanjeStatusa(true);
         }
         private async void mxbtnPremjestiDolje_Click(object sender, EventArgs e)
         {
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
             await PremjestanjeStatusa(false);
         }
         private async void mxbtnPrenumeriranje_Click(object sender, EventArgs e)
         {
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
             if (await PrenumeriranjeRednihBrojeva())
             { 
                 XtraMessageBox.Show(LookAndFeel, 
