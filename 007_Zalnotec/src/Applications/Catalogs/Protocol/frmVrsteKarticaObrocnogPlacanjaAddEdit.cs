@@ -70,7 +70,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
 
             // Save-and-new only makes sense when adding, because an edit always closes the form
             // after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
         }
 
         #endregion
@@ -79,7 +79,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         {
             // Ctrl+Enter saves with "and new" requested. In edit mode that flag is ignored and the
             // form closes. Plain Enter is handled by AcceptButton.
-            if (e.KeyData == (Keys.Enter | Keys.Control))
+            if (e.KeyData == (Keys.Enter | Keys.Control) && mxbtnConfirm.Enabled)
             {
                 SaveData(true);
             }
