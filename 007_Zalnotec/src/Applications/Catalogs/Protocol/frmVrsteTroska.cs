@@ -181,7 +181,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 mxbtnRefresh_Click(sender, e);
             }
             // Delete
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
             {
                 mxbtnDelete_Click(sender, e);
             }
