@@ -160,7 +160,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
@@ -207,7 +207,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                             x
                             .KadDjelatnikOsnovno
                             .Where(z => z.KadDjelatnik_Id == x.Id && z.PovijestDatumDo == null)
-                            .OrderByDescending(e => e.Id).FirstOrDefault()
+                            .OrderByDescending(e => e.Id).FirstOrDefault(),
+                            KadDjelatnikTipInfo =
+                            x
+                            .KadDjelatnikOsnovno
+                            .Where(z => z.KadDjelatnik_Id == x.Id && z.PovijestDatumDo == null)
+                            .OrderByDescending(e => e.Id).Select(z => z.KadDjelatnikTip).FirstOrDefault()
                         }
                         )
                         .AsNoTracking()
@@ -222,7 +227,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                         returnList.Add(new KadDjelatnikGeneral()
                         {
                             kadDjelatnik = e.KadDjelatnik,
-                            kadDjelatnikOsnovno = e.KadDjelatnikInfo
+                            kadDjelatnikOsnovno = e.KadDjelatnikInfo,
+                            kadDjelatnikTip = e.KadDjelatnikTipInfo
                         });
 
                     }
@@ -336,11 +342,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         // The count is done on KadDjelatnik_Id across all versions, not only the
                         // current one.
-                        howMuchRecords = db.KadDjelatnikOsnovno.Count(x => x.KadDjelatnik_Id == djelatnikGeneral.kadDjelatnikOsnovno.KadDjelatnik_Id);
+                        howMuchRecords = db.KadDjelatnikOsnovno.Count(x => x.KadDjelatnik_Id == djelatnikGeneral.kadDjelatnik.Id);
                     }
                     if (howMuchRecords > 1)
                     {
-                        frmKadrovskaDjelatniciHistory frmHistory = new frmKadrovskaDjelatniciHistory(djelatnikGeneral.kadDjelatnikOsnovno,
+                        // Without a current row the history form gets the employee's Id alone.
+                        frmKadrovskaDjelatniciHistory frmHistory = new frmKadrovskaDjelatniciHistory(djelatnikGeneral.kadDjelatnikOsnovno ?? new KadDjelatnikOsnovno { KadDjelatnik_Id = djelatnikGeneral.kadDjelatnik.Id },
                             false, false);
                         frmHistory.DataSelectedRefreshDjelatnik += frmHistory_DataSelectedRefreshDjelatnik;
                         frmHistory.ShowDialog();
@@ -515,7 +522,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikBiljeska frm = new frmKadrovskaDjelatnikBiljeska(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -531,7 +538,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikDijete frm = new frmKadrovskaDjelatnikDijete(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -547,14 +554,14 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 // Contracts for natural persons are allowed only for type "F", and regular
                 // contracts only for type "D" (see the Contracts handler).
-                if (djelatnik.kadDjelatnikOsnovno.KadDjelatnikTip.Oznaka != "F")
+                if (djelatnik.kadDjelatnikTip?.Oznaka != "F")
                 {
                     XtraMessageBox.Show(this.LookAndFeel, this, AppStringEmployeeRecords.allowedOnlyForPhysicalPersons, AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 frmKadrovskaDjelatnikFizickaOsobaUgovor frm = new frmKadrovskaDjelatnikFizickaOsobaUgovor(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -570,7 +577,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikStraniJezik frm = new frmKadrovskaDjelatnikStraniJezik(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -586,7 +593,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikObrazovanje frm = new frmKadrovskaDjelatnikObrazovanje(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -602,7 +609,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikKontakt frm = new frmKadrovskaDjelatnikKontakt(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -618,7 +625,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikVoziloDozvola frm = new frmKadrovskaDjelatnikVoziloDozvola(false, false,
                 djelatnik.kadDjelatnik.Id,
-                djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -634,7 +641,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikPeriodRada frm = new frmKadrovskaDjelatnikPeriodRada(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -651,7 +658,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 //otvaranje forme za informacije o HZZ evidencijama
                 frmKadrovskaDjelatnikEvidencijaPrijava frm = new frmKadrovskaDjelatnikEvidencijaPrijava(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -668,7 +675,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 //otvaranje forme za pregled uzdrzavanih clanova
                 frmKadrovskaDjelatnikUzdrzavaniClan frm = new frmKadrovskaDjelatnikUzdrzavaniClan(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -684,7 +691,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 frmKadrovskaDjelatnikPrethodniRad frm = new frmKadrovskaDjelatnikPrethodniRad(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -701,7 +708,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 //otvaranje forme za pregled lijecnickih pregleda
                 frmKadrovskaDjelatnikLijecnickiPregled frm = new frmKadrovskaDjelatnikLijecnickiPregled(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -718,7 +725,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 //otvaranje forme za pregled dokumenata
                 frmKadrovskaDjelatnikDokument frm = new frmKadrovskaDjelatnikDokument(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -734,7 +741,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 // Only employees whose type is "D" may open contracts. Other types get an info
                 // message.
-                if (djelatnik.kadDjelatnikOsnovno.KadDjelatnikTip.Oznaka != "D")
+                if (djelatnik.kadDjelatnikTip?.Oznaka != "D")
                 {
                     XtraMessageBox.Show(this.LookAndFeel, this, AppStringEmployeeRecords.allowedOnlyForEmployees, AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -742,7 +749,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                 frmKadrovskaDjelatnikUgovor frm = new frmKadrovskaDjelatnikUgovor(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
@@ -759,7 +766,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 //otvaranje forme za pregled GOD -a
                 frmKadrovskaDjelatnikGodisnjiEvidencija frm = new frmKadrovskaDjelatnikGodisnjiEvidencija(false, false,
                     djelatnik.kadDjelatnik.Id,
-                    djelatnik.kadDjelatnikOsnovno.Ime + " " + djelatnik.kadDjelatnikOsnovno.Prezime);
+                    djelatnik.kadDjelatnikOsnovno?.Ime + " " + djelatnik.kadDjelatnikOsnovno?.Prezime);
                 frm.ShowDialog();
             }
             else
