@@ -58,7 +58,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                         {
                             // Both sides are upper-cased and trimmed, so case and surrounding
                             // spaces do not hide a duplicate.
-                            oibExists = ctx.KadDjelatnikOsnovno.Any(x => x.Oib.ToUpper().Trim() == mxtbOib.Text.ToUpper().Trim() && x.Oib != selKadDjelatnikOsnovno.Oib && selKadDjelatnikOsnovno.PovijestDatumDo != null);
+                            oibExists = ctx.KadDjelatnikOsnovno.Any(x => x.Oib.ToUpper().Trim() == mxtbOib.Text.ToUpper().Trim() && x.Oib != selKadDjelatnikOsnovno.Oib && x.PovijestDatumDo == null);
                         }
                         else
                         {
