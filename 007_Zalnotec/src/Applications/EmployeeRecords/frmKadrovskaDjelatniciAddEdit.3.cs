@@ -82,12 +82,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                         selKadDjelatnikOsnovno.AdresaKucniBrojDodatak = mxtbAdresaKucniBrojDodatak.Text;
                         selKadDjelatnikOsnovno.Drzavljanstvo_Id = mxlueDrzavljanstvo.EditValue == null ? null : (int)mxlueDrzavljanstvo.EditValue;
                         selKadDjelatnikOsnovno.AdresaDrzavaStanovanja_Id = mxlueDrzavaStanovanja.EditValue == null ?null : Convert.ToInt16(mxlueDrzavaStanovanja.EditValue);
-                        // The value is converted to Int16 before widening to Int32, so an id
-                        // outside the short range throws OverflowException and the save is rolled
-                        // back. For example, 40000 fails even though it would fit in an int.
-                        selKadDjelatnikOsnovno.AdresaMjestoStanovanja_Id = mxlueMjestoStanovanja.EditValue == null ? null : Convert.ToInt32(Convert.ToInt16(mxlueMjestoStanovanja.EditValue));
+                        // The value is converted directly to Int32, so any id that fits in an
+                        // int is stored. For example, 40000 is accepted.
+                        selKadDjelatnikOsnovno.AdresaMjestoStanovanja_Id = mxlueMjestoStanovanja.EditValue == null ? null : Convert.ToInt32(mxlueMjestoStanovanja.EditValue);
                         selKadDjelatnikOsnovno.AdresaDrzavaMjestoRada_Id = mxlueDrzavaRada.EditValue == null ?null: Convert.ToInt16(mxlueDrzavaRada.EditValue);
-                        selKadDjelatnikOsnovno.AdresaMjestoRada_Id = mxlueMjestoRada.EditValue == null? null: Convert.ToInt32(Convert.ToInt16(mxlueMjestoRada.EditValue));
+                        selKadDjelatnikOsnovno.AdresaMjestoRada_Id = mxlueMjestoRada.EditValue == null? null: Convert.ToInt32(mxlueMjestoRada.EditValue);
                         selKadDjelatnikOsnovno.OrganizacijskaJedinica_Id = mxlueOrganizacijskaJedinica.EditValue == null ?null : Convert.ToInt16(mxlueOrganizacijskaJedinica.EditValue);
                         selKadDjelatnikOsnovno.MjestoTroska_Id = mxlueMjestoTroskaRada.EditValue == null ?null:Convert.ToInt16(mxlueMjestoTroskaRada.EditValue);
                         selKadDjelatnikOsnovno.MaticniBrojOsiguranikaHzzo = mxnudMaticniBrojHzzo.Text;
@@ -251,9 +250,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                         selKadDjelatnikOsnovno.AdresaKucniBrojDodatak = mxtbAdresaKucniBrojDodatak.Text;
                         selKadDjelatnikOsnovno.Drzavljanstvo_Id = mxlueDrzavljanstvo.EditValue == null ? null : (int)mxlueDrzavljanstvo.EditValue;
                         selKadDjelatnikOsnovno.AdresaDrzavaStanovanja_Id = mxlueDrzavaStanovanja.EditValue == null ? null : Convert.ToInt16(mxlueDrzavaStanovanja.EditValue);
-                        selKadDjelatnikOsnovno.AdresaMjestoStanovanja_Id = mxlueMjestoStanovanja.EditValue == null ? null : Convert.ToInt32(Convert.ToInt16(mxlueMjestoStanovanja.EditValue));
+                        selKadDjelatnikOsnovno.AdresaMjestoStanovanja_Id = mxlueMjestoStanovanja.EditValue == null ? null : Convert.ToInt32(mxlueMjestoStanovanja.EditValue);
                         selKadDjelatnikOsnovno.AdresaDrzavaMjestoRada_Id = mxlueDrzavaRada.EditValue == null ? null : Convert.ToInt16(mxlueDrzavaRada.EditValue);
-                        selKadDjelatnikOsnovno.AdresaMjestoRada_Id = mxlueMjestoRada.EditValue == null ? null : Convert.ToInt32(Convert.ToInt16(mxlueMjestoRada.EditValue));
+                        selKadDjelatnikOsnovno.AdresaMjestoRada_Id = mxlueMjestoRada.EditValue == null ? null : Convert.ToInt32(mxlueMjestoRada.EditValue);
                         selKadDjelatnikOsnovno.OrganizacijskaJedinica_Id = mxlueOrganizacijskaJedinica.EditValue == null ? null : Convert.ToInt16(mxlueOrganizacijskaJedinica.EditValue);
                         selKadDjelatnikOsnovno.MjestoTroska_Id = mxlueMjestoTroskaRada.EditValue == null ? null : Convert.ToInt16(mxlueMjestoTroskaRada.EditValue);
                         selKadDjelatnikOsnovno.MaticniBrojOsiguranikaHzzo = mxnudMaticniBrojHzzo.Text;
