@@ -207,9 +207,9 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 if (isEdit)
                 {
-                    // In edit mode this enables the history button even if the rights check above
+                    // In edit mode this enables the history button unless the rights check above
                     // disabled it.
-                    mxbtnConfirmAndHistory.Enabled = isEdit;
+                    mxbtnConfirmAndHistory.Enabled = isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
                     mxlueVrstaDjelatnika.Focus();
 
                     using (ZalnotecDataContext vdc = new ZalnotecDataContext())
@@ -283,7 +283,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The history button is for edit mode only, and "confirm and new" is for add
                     // mode only. The shortcut handler relies on these Enabled states.
                     mxbtnConfirmAndHistory.Enabled = isEdit;
-                    mxbtnConfirmAndNew.Enabled = !isEdit;
+                    mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
                 }
 
                 // These run after both the add and edit branches. With a null argument they
