@@ -88,7 +88,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
@@ -215,8 +215,12 @@ namespace Zalnotec.Applications.EmployeeRecords
             KadDjelatnikOsnovno djelatnik = mxgvMain.GetFocusedRow() as KadDjelatnikOsnovno;
             if (djelatnik != null)
             {
-                // The employee stays locked for as long as the modal editor is open and is
-                // unlocked once it closes.
+                // Another user's lock stops the edit. Otherwise the employee stays locked for as
+                // long as the modal editor is open and is unlocked once it closes.
+                if (!await lockHandler.KadrovskaLockManager(kadDjelatnikInfo.KadDjelatnik_Id, LockActionEnum.CheckIsUnlocked))
+                {
+                    return;
+                }
                 await lockHandler.KadrovskaLockManager(kadDjelatnikInfo.KadDjelatnik_Id, LockActionEnum.Lock);
                 frmKadrovskaDjelatniciAddEdit frm = new frmKadrovskaDjelatniciAddEdit(djelatnik); 
                 frm.DataUpdatedDjelatnik += frm_DataUpdatedDjelatnik;
