@@ -68,12 +68,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     Screen sc = Screen.FromControl(this);
                     // In a popup, the window takes 80% of the screen's working area. For example,
-                    // on a 1920x1040 working area at 0,0 the size is 1536x832, with Left 480 and
-                    // Top 260. A failure here keeps the designer size.
+                    // on a 1920x1040 working area at 0,0 the size is 1536x832, centred with Left 192
+                    // and Top 104. A failure here keeps the designer size.
                     Width = Convert.ToInt32(sc.WorkingArea.Width * 0.8);
                     Height = Convert.ToInt32(sc.WorkingArea.Height * 0.8);
-                    Top = (sc.WorkingArea.Top + sc.WorkingArea.Height) / 4;
-                    Left = (sc.WorkingArea.Left + sc.WorkingArea.Width) / 4;
+                    Top = sc.WorkingArea.Top + (sc.WorkingArea.Height - Height) / 2;
+                    Left = sc.WorkingArea.Left + (sc.WorkingArea.Width - Width) / 2;
                 }
                 catch { }
 
@@ -135,7 +135,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
