@@ -53,11 +53,11 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 Screen scr = Screen.FromControl(this);
                 // The form takes 85% of the working area. For example, a 1920x1040 area at 0,0
-                // gives 1632x884, with Top 260 and Left 480.
+                // gives 1632x884, with Top 78 and Left 144.
                 this.Width = Convert.ToInt32(scr.WorkingArea.Width * .85);
                 this.Height = Convert.ToInt32(scr.WorkingArea.Height * .85);
-                this.Top = (scr.WorkingArea.Top + scr.WorkingArea.Height) / 4;
-                this.Left = (scr.WorkingArea.Left + scr.WorkingArea.Width) / 4;
+                this.Top = scr.WorkingArea.Top + (scr.WorkingArea.Height - this.Height) / 2;
+                this.Left = scr.WorkingArea.Left + (scr.WorkingArea.Width - this.Width) / 2;
             }
             catch { }//u slučaju da se nešto desi sa konfiguracijom screen-a apliakcija može nastaviti normalno sa svog defaultnom veličinom
 
@@ -73,11 +73,11 @@ namespace Zalnotec.Applications.EmployeeRecords
             sccMain.SplitterPosition = (int)(sccMain.Width / 2f);
 
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
-            // Without write rights, or in read-only mode, only Confirm is disabled. Ctrl+Enter,
-            // Insert and the grid actions still call their handlers.
+            // Without write rights, or in read-only mode, Confirm and Add are disabled, and
+            // Ctrl+Enter, Insert and the grid delete action do nothing.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
-                mxbtnConfirm.Enabled = false;
+                mxbtnConfirm.Enabled = mxbtnAdd.Enabled = false;
             }
             #region edit record
             if (selBiljeska != null)
@@ -113,9 +113,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                 mxdtpDatum.EditValue = DateTime.Now;
             }
             #endregion
-            // Confirm-and-new is offered only when adding. The edit path of SaveData always closes
-            // the form.
-            mxbtnConfirmAndNew.Enabled = isEdit == false;
+            // Confirm-and-new is offered only when adding, and only with write rights. The edit
+            // path of SaveData always closes the form.
+            mxbtnConfirmAndNew.Enabled = isEdit == false && mxbtnConfirm.Enabled;
         }
 
         private async void frmKadrovskaDjelatnikBiljeskaAddEdit_FormClosed(object sender, FormClosedEventArgs e)
@@ -135,6 +135,8 @@ namespace Zalnotec.Applications.EmployeeRecords
         }
         private void frmKadrovskaDjelatnikBiljeskaAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+                return;
             //Ctrl+Enter Potvrdi
             if (e.KeyData == (Keys.Control | Keys.Enter))
             {
@@ -417,6 +419,8 @@ namespace Zalnotec.Applications.EmployeeRecords
         }
         private async void ribtnDelete_Click(object sender, EventArgs e)
         {
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+                return;
             var header = (KadDokumentDto)mxgvMain.GetFocusedRow();
             if (header != null)
             {
