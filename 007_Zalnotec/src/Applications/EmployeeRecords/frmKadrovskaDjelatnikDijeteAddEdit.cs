@@ -99,13 +99,13 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             // Postavljanje zabrane na odabir dodavanja i nastavka dodavanja
             if (this.isEdit == true) { this.mxbtnConfirmAndNew.Enabled = false; }
-            else if (this.isEdit == false) { this.mxbtnConfirmAndNew.Enabled = true; }
+            else if (this.isEdit == false) { this.mxbtnConfirmAndNew.Enabled = this.mxbtnConfirm.Enabled; }
 
         }
 
         private void frmKadrovskaDjelatnikDijeteAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.Control)
+            if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.Control && this.mxbtnConfirm.Enabled)
             {
                 // Ctrl+Enter acts as "confirm and new". KeyPreview is set, so the form gets the
                 // key even while a text box has focus. In edit mode the flag has no effect because
