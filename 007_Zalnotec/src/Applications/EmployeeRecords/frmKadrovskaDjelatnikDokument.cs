@@ -481,6 +481,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void riBtnDelete_Click(object sender, EventArgs e)
         {
+            //Write Allowed
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed)
+            {
+                return;
+            }
+
             var header = (KadDokumentDto)mxgvMain.GetFocusedRow();
 
             if (header != null)
