@@ -153,8 +153,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                 return;
             }
 
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
+                e.Handled = true;
                 mxbtnDelete_Click(sender, e);
                 return;
             }
