@@ -530,7 +530,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.mxtlpAttachments.Name = "mxtlpAttachments";
             this.mxtlpAttachments.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 49F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F)});
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
             this.mxtlpAttachments.SetColumn(this.mxpanGrid, 0);
             this.mxpanGrid.Controls.Add(this.mxgMain);
             this.mxpanGrid.Controls.Add(this.myGridControlPanel1);
