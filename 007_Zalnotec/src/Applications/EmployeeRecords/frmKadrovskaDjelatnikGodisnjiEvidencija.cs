@@ -37,12 +37,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                 try
                 {
                     // A popup takes 80% of the screen's working area. For a 1920x1040 area at 0,0
-                    // that gives 1536x832 with Top 260 and Left 480.
+                    // that gives 1536x832 with Top 104 and Left 192, centred in the area.
                     var wa = Screen.FromControl(this).WorkingArea;
                     Width = Convert.ToInt32(wa.Width * 0.8);
                     Height = Convert.ToInt32(wa.Height * 0.8);
-                    Top = (wa.Top + wa.Height) / 4;
-                    Left = (wa.Left + wa.Width) / 4;
+                    Top = wa.Top + (wa.Height - Height) / 2;
+                    Left = wa.Left + (wa.Width - Width) / 2;
                 }
                 catch { }
                 // The accept button is shown only for popups opened in selection mode. Its handler
@@ -108,7 +108,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
