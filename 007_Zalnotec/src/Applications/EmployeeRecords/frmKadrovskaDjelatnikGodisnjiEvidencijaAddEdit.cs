@@ -51,7 +51,8 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void frmKadrovskaDjelatnikGodisnjiEvidencijaAddEdit_Shown(object sender, EventArgs e)
         {
-            // Without write rights, or in read-only mode, only the Confirm button is disabled.
+            // Without write rights, or in read-only mode, the Confirm button is disabled, and
+            // save-and-new and Ctrl+Enter follow it.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
 
             if (userRights.isWriteAllowed == false || userRights.isProgramInReadOnlyMode)
@@ -93,12 +94,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             // Save-and-new makes sense only when adding, because an edit always closes after
             // saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmKadrovskaDjelatnikGodisnjiEvidencijaAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
             {
                 // Ctrl+Enter means save and start a new record. KeyPreview lets the form see the
                 // keystroke before the focused editor does.
@@ -223,6 +224,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                         // start date. Settings for that employee and year must exist before a
                         // record can be added.
                         evidPostavke = await GetPostavkeByKorisnikAndGodina(kadDjelatnikId, ((DateTime)mxdtpDatumOd.EditValue).Year);
+                        if (evidPostavke.GoDjelatnikPostavke == null)
+                        {
+                            XtraMessageBox.Show(this.LookAndFeel, this, AppStringEmployeeRecords.settingsForSelectedYearNotFound, Zalnotec.Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         mEvidencijaGo.DatumDo = Convert.ToDateTime(mxdtpDatumDo.EditValue);
                         mEvidencijaGo.DatumOd = Convert.ToDateTime(mxdtpDatumOd.EditValue);
@@ -356,8 +362,13 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void mxdtpDatumOd_Leave(object sender, EventArgs e)
         {
-            // Casts the start date straight to DateTime, so the start date must hold a value
-            // whenever this runs, including the call from Shown.
+            // Casts the start date straight to DateTime once it holds a value. An empty start
+            // date only resets the settings-year label.
+            if (mxdtpDatumOd.EditValue == null)
+            {
+                mxlblPostavkeGodina.Text = GlobalSettings.mxNullValue;
+                return;
+            }
             evidPostavke = await GetPostavkeByKorisnikAndGodina(kadDjelatnikId, ((DateTime)mxdtpDatumOd.EditValue).Year);
             if (evidPostavke.Godina == null)
             {
