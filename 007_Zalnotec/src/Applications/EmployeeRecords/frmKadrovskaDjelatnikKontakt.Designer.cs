@@ -79,7 +79,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             mxtlpMain.Controls.Add(mxpanControls);
             mxtlpMain.mxUID = null;
             mxtlpMain.Name = "mxtlpMain";
-            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F) });
             mxtlpMain.UseSkinIndents = true;
             // 
             // mxpanGrid
