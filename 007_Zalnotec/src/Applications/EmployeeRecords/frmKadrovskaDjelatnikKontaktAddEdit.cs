@@ -94,7 +94,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 				}
 			}
 			// Save-and-new exists only for new entries; editing closes the form after one save.
-			mxbtnConfirmAndNew.Enabled = !isEdit;
+			mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
 
 		}
 
@@ -102,7 +102,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 		{
 			// Ctrl+Enter saves and keeps the form open for a new entry; in edit mode SaveData
 			// closes it anyway.
-			if (e.KeyData == (Keys.Enter | Keys.Control)) //* ENTER CLICK
+			if (e.KeyData == (Keys.Enter | Keys.Control) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode) //* ENTER CLICK
 			{
 				SaveData(true);
 			}
