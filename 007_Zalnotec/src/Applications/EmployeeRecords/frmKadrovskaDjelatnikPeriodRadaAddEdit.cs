@@ -82,7 +82,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             // Save-and-new is offered only when adding; in edit mode SaveData always closes the
             // form after saving.
-            mxbtnConfirmAndNew.Enabled = isEdit == false;
+            mxbtnConfirmAndNew.Enabled = isEdit == false && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
         }
 
         private void frmKadrovskaDjelatnikPeriodRadaAddEdit_KeyDown(object sender, KeyEventArgs e)
@@ -151,9 +151,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                 else
                     numberOfActivePeriods = context.KadDjelatnikPeriodRada.Count(x => x.KadDjelatnik_Id == kadDjelatnikId && x.DatumKrajaRadnogOdnosa.HasValue == false && x.Id != selPeriodRada.Id);
                 
-                // Any other open period stops validation of overlaps here, so overlap messages
-                // never appear together with the multiple-active message.
-                if(numberOfActivePeriods > 0)
+                // For an open new period, any other open period stops validation of overlaps here,
+                // so overlap messages never appear together with the multiple-active message.
+                if(numberOfActivePeriods > 0 && mxdtpDatumKraja.EditValue == null)
                 {
                     sb.AppendLine(AppStringValidations.multipleWorkPeriodsActive);
                 }
@@ -194,18 +194,30 @@ namespace Zalnotec.Applications.EmployeeRecords
                                 isOverlapping = true;
                                 break;
                             }
+                            if (noviStart < period.DatumPocetkaRadnogOdnosa.Date && noviEnd > period.DatumKrajaRadnogOdnosa.GetValueOrDefault())
+                            {
+                                isOverlapping = true;
+                                break;
+                            }
                         }
                         else
                         {
                             DateTime maxDate = new DateTime(3000, 12, 31);
                             DateTime newDate = Convert.ToDateTime(mxdtpDatumPocetka.EditValue).Date;
                             // An existing open period blocks any new start on or after its own
-                            // start; with the count check above, this branch is reached only when
-                            // editing that same period is excluded, because one open period
-                            // already fails validation earlier.
+                            // start; with the count check above, an open new period reaches this
+                            // branch only when no other open period exists, while a closed new
+                            // period is checked against the open one here.
                             if (newDate >= period.DatumPocetkaRadnogOdnosa && newDate <= maxDate)
                             {
                                 isOverlapping = true;
+                                break;
+                            }
+                            // A closed new period that starts earlier may not end on or after the
+                            // open period's start.
+                            if (mxdtpDatumKraja.EditValue != null && Convert.ToDateTime(mxdtpDatumKraja.EditValue).Date >= period.DatumPocetkaRadnogOdnosa)
+                            {
+                                anyOverlapEnd = true;
                                 break;
                             }
                         }
