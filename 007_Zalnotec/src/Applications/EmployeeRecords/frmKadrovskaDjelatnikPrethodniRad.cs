@@ -61,11 +61,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     Screen screen = Screen.FromControl(this);
                     // The form takes 80% of the working area. For a 1920x1040 area at 0,0 this
-                    // gives 1536x832, with Left = 1920/4 = 480 and Top = 1040/4 = 260.
+                    // gives 1536x832, centred with Left = (1920-1536)/2 = 192 and Top = (1040-832)/2 = 104.
                     Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
                     Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
-                    Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
-                    Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
+                    Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
+                    Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }
                 catch
                 {
@@ -136,7 +136,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
