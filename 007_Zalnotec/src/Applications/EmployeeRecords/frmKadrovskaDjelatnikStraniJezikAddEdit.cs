@@ -48,8 +48,8 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void frmKadrovskaDjelatnikStraniJezikAddEdit_Shown(object sender, EventArgs e)
         {
-            // Without write rights, or when the program is read-only, only the confirm button is
-            // disabled. Ctrl+Enter and the save-and-new button still reach SaveData.
+            // Without write rights, or when the program is read-only, the confirm button is
+            // disabled here. Ctrl+Enter and the save-and-new button are blocked further below.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode) { mxbtnConfirm.Enabled = false; }
 
@@ -85,7 +85,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             // Save-and-new only makes sense for new entries. In edit mode SaveData always closes
             // the form, so the button stays disabled, and the designer starts it disabled too.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
         }
 
         private void frmKadrovskaDjelatnikStraniJezikAddEdit_KeyDown(object sender, KeyEventArgs e)
@@ -93,7 +93,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             // Ctrl+Enter needs KeyPreview, which the designer sets, so the form sees the key
             // before the focused editor. A plain Enter goes to AcceptButton, which is the confirm
             // button.
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
             {
                 SaveData(true);
             }
