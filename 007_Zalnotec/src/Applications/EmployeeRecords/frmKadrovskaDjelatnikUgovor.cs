@@ -136,7 +136,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
@@ -462,6 +462,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
                     mUgovor = await db.KadDjelatnikUgovor.Where(x => x.Id == ugovor.Id).FirstOrDefaultAsync();
+                    if (mUgovor == null)
+                    {
+                        await lockHandler.KadrovskaLockManager(kadDjelatnikId, LockActionEnum.Unlock);
+                        return;
+                    }
 
                     // The flag passed to the edit form comes from the contract's type, so root
                     // contracts and annexes open in their matching mode.
