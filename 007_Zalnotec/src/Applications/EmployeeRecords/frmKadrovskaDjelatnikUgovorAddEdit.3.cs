@@ -241,9 +241,13 @@ namespace Zalnotec.Applications.EmployeeRecords
         private void mxbtnAddUgovorTip_Click(object sender, EventArgs e)
         {
             frmKadrovskaDjelatnikUgovorTipAddEdit frmKadDjelatnikUgovorTip = new frmKadrovskaDjelatnikUgovorTipAddEdit(null);
-            // The add dialog and the selection list both feed the same handler. New and picked
-            // types go through one Id check and one reload path.
-            frmKadDjelatnikUgovorTip.DataUpdatedDjelatnikUgovorTip += frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip;
+            // A newly added type is not yet in the loaded list, so the list is reloaded first and
+            // the new type then goes through the same Id check as a picked type.
+            frmKadDjelatnikUgovorTip.DataUpdatedDjelatnikUgovorTip += async (s, ugovorTip) =>
+            {
+                await this.lookUpEditHandler.GetKadrovskaDjelatnikUgovorTip(this.mxlueUgovorTip, -1, isEdit, isUgovor);
+                frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip(s, ugovorTip);
+            };
             frmKadDjelatnikUgovorTip.ShowDialog();
         }
 
