@@ -184,12 +184,12 @@ namespace Zalnotec.Applications.EmployeeRecords
             sccMain.SplitterPosition = (int)(sccMain.Width / 2f);
 
             // Rights are checked under the code "XKD001". Read-only access, or the program's
-            // read-only mode, disables only Confirm. Editing the fields and the attachment actions
-            // stay available.
+            // read-only mode, disables Confirm and adding or deleting attachments. Editing the
+            // fields and the other attachment actions stay available.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
-                mxbtnConfirm.Enabled = false;
+                mxbtnConfirm.Enabled = mxbtnAdd.Enabled = false;
             }
 
 
@@ -220,9 +220,10 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.errorReadingData, AppStringGlobal.generalErrorTitle,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        // Close() does not stop this method. Execution continues into the edit or
-                        // new branch below on a form that is already closing.
+                        // Close() does not stop this method, so it returns here rather than
+                        // continue into the edit or new branch below on a closing form.
                         Close();
+                        return;
                     };
                 }
                 else
@@ -314,7 +315,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 }
                 // Confirm-and-new is offered only when adding, because after an edit there is no
                 // new record to continue with.
-                mxbtnConfirmAndNew.Enabled = !isEdit;
+                mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
 
             }
         }
@@ -330,12 +331,12 @@ namespace Zalnotec.Applications.EmployeeRecords
         {
             // Ctrl+Enter saves without a button click. The call arguments match neither Confirm
             // nor Confirm-and-new, so check SaveData's parameters before changing them.
-            if (e.KeyData == (Keys.Enter | Keys.Control))
+            if (e.KeyData == (Keys.Enter | Keys.Control) && mxbtnConfirm.Enabled)
             {
                 SaveData(true, false);
             }
             // Insert triggers the add-attachment action from anywhere in the form.
-            if (e.KeyData == Keys.Insert)
+            if (e.KeyData == Keys.Insert && mxbtnAdd.Enabled)
             {
                 mxbtnAdd_Click(sender, e);
             }
