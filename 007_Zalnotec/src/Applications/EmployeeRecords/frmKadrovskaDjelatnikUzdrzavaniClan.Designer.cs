@@ -70,7 +70,7 @@ partial class frmKadrovskaDjelatnikUzdrzavaniClan
         this.mxtlpMain.Name = "mxtlpMain";
         this.mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F)});
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F)});
         this.mxtlpMain.UseSkinIndents = true;
         // 
         // mxpanGrid
