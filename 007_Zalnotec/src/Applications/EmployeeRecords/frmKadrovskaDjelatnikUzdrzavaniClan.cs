@@ -47,12 +47,12 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
             {
                 var rezolucija = Screen.FromControl(this);
                 // The window takes 80% of the screen's working area. On a 1920x1080 area at the
-                // origin that is 1536x864, placed at left 480 and top 270. If this fails, the
+                // origin that is 1536x864, centred at left 192 and top 108. If this fails, the
                 // designer size is kept.
                 Width = Convert.ToInt32(rezolucija.WorkingArea.Width * 0.8);
                 Height = Convert.ToInt32(rezolucija.WorkingArea.Height * 0.8);
-                Top = (rezolucija.WorkingArea.Top + rezolucija.WorkingArea.Height) / 4;
-                Left = (rezolucija.WorkingArea.Left + rezolucija.WorkingArea.Width) / 4;
+                Top = rezolucija.WorkingArea.Top + (rezolucija.WorkingArea.Height - Height) / 2;
+                Left = rezolucija.WorkingArea.Left + (rezolucija.WorkingArea.Width - Width) / 2;
             }
             catch
             {
@@ -129,7 +129,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
             return;
         }
 
-        if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+        if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
         {
             mxbtnDelete_Click(sender, e);
             return;
