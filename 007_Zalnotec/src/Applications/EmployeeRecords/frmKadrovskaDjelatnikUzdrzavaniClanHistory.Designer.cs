@@ -62,7 +62,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             mxtlpMain.Location = new System.Drawing.Point(0, 0);
             mxtlpMain.mxUID = null;
             mxtlpMain.Name = "mxtlpMain";
-            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            mxtlpMain.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 65F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F) });
             mxtlpMain.Size = new System.Drawing.Size(1054, 569);
             mxtlpMain.TabIndex = 13;
             mxtlpMain.UseSkinIndents = true;
