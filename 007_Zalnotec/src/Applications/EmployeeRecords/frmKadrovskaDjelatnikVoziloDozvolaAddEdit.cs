@@ -83,16 +83,15 @@ public partial class frmKadrovskaDjelatnikVoziloDozvolaAddEdit : XtraForm
             }
         }
         // Save-and-new is allowed only when adding. The designer disables it, and it is enabled
-        // here only after the rights check. The rights check disables only the plain confirm
-        // button.
-        mxbtnConfirmAndNew.Enabled = !isEdit;
+        // here only after the rights check. It stays disabled without write rights.
+        mxbtnConfirmAndNew.Enabled = !isEdit && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
     }
 
     private void frmKadrovskaDjelatnikVoziloDozvolaAddEdit_KeyDown(object sender, KeyEventArgs e)
     {
-        // Ctrl+Enter always calls SaveData(true), even while editing or when the confirm buttons
-        // are disabled. KeyPreview lets the form see the key before the focused editor does.
-        if ((Keys)e.KeyData == (Keys.Control | Keys.Enter))
+        // Ctrl+Enter calls SaveData(true), even while editing, but only with write rights.
+        // KeyPreview lets the form see the key before the focused editor does.
+        if ((Keys)e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
         {
             this.SaveData(true);
         }
@@ -146,16 +145,16 @@ public partial class frmKadrovskaDjelatnikVoziloDozvolaAddEdit : XtraForm
                 int count = 0;
                 if (!isEdit)
                 {
-                    // The duplicate check ignores case and surrounding spaces and is not limited
+                    // The duplicate check ignores case and surrounding spaces and is limited
                     // to this employee. For example, " b " with type 3 clashes with an existing
-                    // "B" of type 3 on any employee's record.
-                    count = vDb.KadDjelatnikVoziloDozvola.Count(x => x.Kategorija.Trim().ToUpper() == mxtbKategorijaNaziv.Text.Trim().ToUpper() && x.DozvolaVoziloTip_Id == Convert.ToInt32(mxlueTipDozvole.EditValue));
+                    // "B" of type 3 on this employee's record.
+                    count = vDb.KadDjelatnikVoziloDozvola.Count(x => x.Kategorija.Trim().ToUpper() == mxtbKategorijaNaziv.Text.Trim().ToUpper() && x.DozvolaVoziloTip_Id == Convert.ToInt32(mxlueTipDozvole.EditValue) && x.KadDjelatnik_Id == kadDjelatnikId);
                 }
                 else
                 {
                     // When editing, the record's own row is excluded so that saving it unchanged
                     // is not reported as its own duplicate.
-                    count = vDb.KadDjelatnikVoziloDozvola.Count(x => x.Kategorija.Trim().ToUpper() == mxtbKategorijaNaziv.Text.Trim().ToUpper() && x.DozvolaVoziloTip_Id == Convert.ToInt32(mxlueTipDozvole.EditValue) && x.Id != selDozvola.Id);
+                    count = vDb.KadDjelatnikVoziloDozvola.Count(x => x.Kategorija.Trim().ToUpper() == mxtbKategorijaNaziv.Text.Trim().ToUpper() && x.DozvolaVoziloTip_Id == Convert.ToInt32(mxlueTipDozvole.EditValue) && x.Id != selDozvola.Id && x.KadDjelatnik_Id == selDozvola.KadDjelatnik_Id);
                 }
 
                 if (count > 0)
