@@ -252,7 +252,7 @@ partial class frmEvvarenEracunIzvjestavanjePoslano
         mxpanGrid.Controls.Add(myGridControlPanel1);
         mxpanGrid.mxUID = null;
         mxpanGrid.Name = "mxpanGrid";
-        mxtlpMain.SetRow(mxpanGrid, 3);
+        mxtlpMain.SetRow(mxpanGrid, 2);
         ttControler.SetTitle(mxpanGrid, resources.GetString("mxpanGrid.Title"));
         ttControler.SetToolTip(mxpanGrid, resources.GetString("mxpanGrid.ToolTip"));
         ttControler.SetToolTipIconType(mxpanGrid, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("mxpanGrid.ToolTipIconType"))));
