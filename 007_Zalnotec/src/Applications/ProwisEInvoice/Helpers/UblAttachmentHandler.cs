@@ -44,11 +44,10 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                             if (item != null && item.Attachment != null)
                             {
                                 UblAttachment xAttachment = new UblAttachment();
-                                if (item.Attachment != null)
+                                if (item.Attachment != null && item.Attachment.EmbeddedDocumentBinaryObject != null)
                                 {
-                                    // EmbeddedDocumentBinaryObject is read without a null test, so
-                                    // a reference whose attachment lacks it throws and the method
-                                    // returns null.
+                                    // A reference whose attachment lacks EmbeddedDocumentBinaryObject
+                                    // is skipped.
                                     if (!string.IsNullOrEmpty(item.Attachment.EmbeddedDocumentBinaryObject.filename))
                                     {
                                         xAttachment.Name = I.ToString() + "_" + item.Attachment.EmbeddedDocumentBinaryObject.filename;
@@ -102,7 +101,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                             if (item != null)
                             {
                                 UblAttachment xAttachment = new UblAttachment();
-                                if (item.Attachment != null)
+                                if (item.Attachment != null && item.Attachment.EmbeddedDocumentBinaryObject != null)
                                 {
                                     if (!string.IsNullOrEmpty(item.Attachment.EmbeddedDocumentBinaryObject.filename))
                                     {
