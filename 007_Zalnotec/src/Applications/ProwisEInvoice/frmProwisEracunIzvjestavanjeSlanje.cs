@@ -136,6 +136,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     if (await LoadPristupneTockes(null) == false)
                     {
                         this.Close();
+                        return;
                     }
 
                     mxgMain.ToolTipController = ttController;
@@ -183,6 +184,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         if (await LoadPristupneTockes(odabranaPristupnaTocka) == false)
                         {
                             this.Close();
+                            return;
                         }
                     }
                     else
@@ -190,6 +192,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         if (await LoadPristupneTockes(null) == false)
                         {
                             this.Close();
+                            return;
                         }
                     }
                 }
@@ -198,6 +201,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     if (await LoadPristupneTockes(null) == false)
                     {
                         this.Close();
+                        return;
                     }
                 }
 
@@ -887,13 +891,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                         isSendAborted = false;
 
-                        rowHandleBreak = mxgvMain.GetRowHandle(i);
+                        rowHandleBreak = mxgvMain.GetVisibleRowHandle(i);
 
                         break;
                     }
                     #endregion
 
-                    int currentSelectedRowHandle = mxgvMain.GetRowHandle(i);
+                    int currentSelectedRowHandle = mxgvMain.GetVisibleRowHandle(i);
                     if (currentSelectedRowHandle >= 0)
                     {
                         RacunZaSlanjeGrid selectedRow = (RacunZaSlanjeGrid)mxgvMain.GetRow(currentSelectedRowHandle);
