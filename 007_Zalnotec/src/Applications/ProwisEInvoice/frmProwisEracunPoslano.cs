@@ -346,6 +346,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 {
                     if (userRights.isReadAllowed == false)
                     {
+                        UiHandler.Unblock(this);
+                        SplashScreenManager.CloseForm(false, true);
                         return false;
                     }
 
@@ -1033,6 +1035,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                             if (fiscalStatusResponse.documentStatusResponse != null)
                             {
+                                SplashScreenManager.CloseForm(false, true);
+
                                 if (fiscalStatusResponse.documentStatusResponse.eReportingRequests == null)
                                 {
                                     XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.fiscalCheckFailed + Environment.NewLine + AppStringProwisEInvoice.fiscalizationDataNotAvaliableOnPt, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1144,6 +1148,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.unknownPt, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
                             }
+                        }
+                        else
+                        {
+                            SplashScreenManager.CloseForm(false, true);
+                            XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.unknownPt, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
 
