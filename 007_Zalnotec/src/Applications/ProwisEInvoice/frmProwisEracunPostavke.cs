@@ -226,6 +226,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     else
                     {
                         postavkeKorisnik = new PostavkeKorisnik();
+                        postavkeKorisnik.ID = GlobalSettings.currentUser.Id;
                         postavkeKorisnik.ProwisRobnoServer = mxtbProwisSqlServer.Text;
                         postavkeKorisnik.ProwisRobnoUserName = mxtbProwisSqlServerUsername.Text;
                         postavkeKorisnik.ProwisRobnoPass = mxtbProwisSqlServerPassword.Text;
@@ -305,11 +306,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
         /// </summary>
         private async void mxConfirmUserSettings_Click(object sender, EventArgs e)
         {
+            if (!int.TryParse(mxtbInboxDaysRefresh.Text, out int inboxDays) || !int.TryParse(mxtbOutboxDaysRefresh.Text, out int outboxDays))
+            {
+                XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.settingsSaveFailed, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bool prowisDbRemoteAccessSaveResult = await SaveProwisSettings(GlobalSettings.currentUser.Id);
             Dictionary<string, object> userSettings = new()
             {
-                { "EInvoiceProwisRefreshInboxStatusDaysFromToday", Convert.ToInt32(mxtbInboxDaysRefresh.Text) },
-                { "EInvoiceProwisRefreshOutboxStatusDaysFromToday", Convert.ToInt32(mxtbOutboxDaysRefresh.Text) },
+                { "EInvoiceProwisRefreshInboxStatusDaysFromToday", inboxDays },
+                { "EInvoiceProwisRefreshOutboxStatusDaysFromToday", outboxDays },
                 { "EInvoiceProwisAllowUserToAddRemoveAttachmentsOnOutgoingInvoice", mxtsAllowAttachementsEdit.IsOn },
                 { "EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice", mxtsAllowExtrasWhenLiquidatingReceivedFiles.IsOn },
             };
