@@ -62,10 +62,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                 using (var dbInvoice = new ZalnotecInvoicesContext())
                 {
-                    // Checked after the screen is blocked and the splash is shown; returning here
-                    // leaves both in place.
+                    // Checked after the screen is blocked and the splash is shown; both are
+                    // released before returning here.
                     if (!this.userRights.isReadAllowed)
                     {
+                        UiHandler.Unblock(this);
+
+                        SplashScreenManager.CloseForm(false, true);
+
                         return false;
                     }
 
@@ -257,8 +261,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
             {
                 // Extra information is saved only when the global setting allows it. In bulk mode
                 // the shared extras are copied into a new record per document without a dialog; a
-                // null extras skips that. In bulk mode with extras this returns true at once, so
-                // the liquidation below does not run for that document.
+                // null extras skips that. The liquidation below then runs for that document.
                 if (GlobalSettings.EInvoiceProwisAllowUserToAddExtraInformationsWhenLiquidatingReceivedInvoice && document != null)
                 {
                     if (isBulkLiquidation)
@@ -274,7 +277,6 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 extra.Napomena = extras.Napomena;
                                 dbInvoice.Add(extra);
                                 dbInvoice.SaveChanges();
-                                return true;
                             }
                         }
                     }
