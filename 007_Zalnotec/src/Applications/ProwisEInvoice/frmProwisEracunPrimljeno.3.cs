@@ -151,6 +151,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         }
                         else
                         {
+                            Handlers.UiHandler.Unblock(this);
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
                             return false;
                         }
                     }
