@@ -132,6 +132,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         string curr_razlog_odbijanja = header.RazlogOdbijanja;
                         DateTime? curr_vrijeme_odbijanja = header.VrijemeOdbijanja;
                         string curr_tip_odbijanja = header.TipOdbijanja;
+                        bool reported = false;
 
                         try
                         {
@@ -147,7 +148,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             // The database row is changed only after the report succeeds. On
                             // failure the in-memory row is restored below and the stored invoice
                             // stays untouched.
-                            if (await ReportDocumentRejection(header))
+                            if (reported = await ReportDocumentRejection(header))
                             {
                                 using (var dbInvoice = new ZalnotecInvoicesContext())
                                 {
@@ -189,6 +190,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         catch (Exception ex)
                         {
                             LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, ex, "ribtnRejectInvoice_Click - MeR");
+                            if (!reported)
+                            {
+                                header.PoslovniStatus_Id = (int)curr_status;
+                                header.PoslovniStatusOpis = curr_poslovni_status_opis;
+                                header.RazlogOdbijanja = curr_razlog_odbijanja;
+                                header.VrijemeOdbijanja = curr_vrijeme_odbijanja;
+                                header.TipOdbijanja = curr_tip_odbijanja;
+                            }
                             XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.errorChangingStatus, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
