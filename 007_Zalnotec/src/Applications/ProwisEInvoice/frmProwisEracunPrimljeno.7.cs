@@ -300,6 +300,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
             }
             catch (Exception ex)
             {
+                UiHandler.Unblock(this);
+                SplashScreenManager.CloseForm(false, true);
                 LogHandler.ErrorLog(ModuleEnum.PROWIS_ERACUN, ex, "bbtnChangeDocumentStatus_ItemClick");
                 XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.errorChangingStatus, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
