@@ -118,11 +118,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									// LoadXml sits outside the try block, so malformed signed XML
-									// throws out of this async void handler and ends the whole
-									// export. The UI is then left blocked and the splash screen
-									// stays open.
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									// Malformed signed XML skips the row, like a row without
+									// signed XML.
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -140,18 +145,18 @@ namespace Zalnotec.Applications.ProwisEInvoice
 												oib = AppStringProwisEInvoice.unknown;
 											}
 
-											if (!Directory.Exists(Path.Combine(putanja, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
-											}
-
 											try
 											{
+												if (!Directory.Exists(Path.Combine(putanja, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
+												}
+
 												if (File.Exists(Path.Combine(putanja, currDate, oib, attName)))
 												{
 													// The prefix is the running count of files written
@@ -196,7 +201,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -209,18 +221,18 @@ namespace Zalnotec.Applications.ProwisEInvoice
 										{
 											var attName = attachment.Name.ReplaceNonAlfanumericCharactersWithMinus();
 
-											if (!Directory.Exists(Path.Combine(putanja, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
-											}
-
 											try
 											{
+												if (!Directory.Exists(Path.Combine(putanja, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
+												}
+
 												if (File.Exists(Path.Combine(putanja, currDate, oib, attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
@@ -255,7 +267,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -273,20 +292,20 @@ namespace Zalnotec.Applications.ProwisEInvoice
 												oib = AppStringProwisEInvoice.unknown;
 											}
 
-											// Layouts P3 and P4 put the partner folder first and
-											// the date below it, the reverse of P1, P2, P6 and P7.
-											if (!Directory.Exists(Path.Combine(putanja, oib)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, oib));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, oib, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, oib, currDate));
-											}
-
 											try
 											{
+												// Layouts P3 and P4 put the partner folder first and
+												// the date below it, the reverse of P1, P2, P6 and P7.
+												if (!Directory.Exists(Path.Combine(putanja, oib)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, oib));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, oib, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, oib, currDate));
+												}
+
 												if (File.Exists(Path.Combine(putanja, oib, currDate, attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
@@ -321,7 +340,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -334,18 +360,18 @@ namespace Zalnotec.Applications.ProwisEInvoice
 										{
 											var attName = attachment.Name.ReplaceNonAlfanumericCharactersWithMinus();
 
-											if (!Directory.Exists(Path.Combine(putanja, oib)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, oib));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, oib, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, oib, currDate));
-											}
-
 											try
 											{
+												if (!Directory.Exists(Path.Combine(putanja, oib)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, oib));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, oib, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, oib, currDate));
+												}
+
 												if (File.Exists(Path.Combine(putanja, oib, currDate, attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
@@ -380,7 +406,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -405,16 +438,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
 												oib = AppStringProwisEInvoice.unknown;
 											}
 
-											// Layout P5 writes every file flat into the date
-											// folder. The partner and year go into the file name
-											// instead of a subfolder.
-											if (!Directory.Exists(Path.Combine(putanja, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate));
-											}
-
 											try
 											{
+												// Layout P5 writes every file flat into the date
+												// folder. The partner and year go into the file name
+												// instead of a subfolder.
+												if (!Directory.Exists(Path.Combine(putanja, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate));
+												}
+
 												if (File.Exists(Path.Combine(putanja, currDate, attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
@@ -449,7 +482,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -467,27 +507,26 @@ namespace Zalnotec.Applications.ProwisEInvoice
 												oib = AppStringProwisEInvoice.unknown;
 											}
 
-											if (!Directory.Exists(Path.Combine(putanja, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
-											}
-
-											// Layouts P6 and P7 add a third level named after the
-											// internal document number, cleaned the same way as
-											// attachment names.
-											if (!Directory.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus())))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus()));
-											}
-
-
 											try
 											{
+												if (!Directory.Exists(Path.Combine(putanja, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
+												}
+
+												// Layouts P6 and P7 add a third level named after the
+												// internal document number, cleaned the same way as
+												// attachment names.
+												if (!Directory.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus())))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus()));
+												}
+
 												if (File.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus(), attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
@@ -522,7 +561,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								if (documentType != UblDocumentTypeEnum.Undefinied)
 								{
 									var xmldoc = new XmlDocument();
-									xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									try
+									{
+										xmldoc.LoadXml(receivedInvoice.XmlPotpisani);
+									}
+									catch
+									{
+										continue;
+									}
 
 									var clsAttachment = new UblAttachmentHandler();
 
@@ -536,24 +582,23 @@ namespace Zalnotec.Applications.ProwisEInvoice
 											var attName = attachment.Name.ReplaceNonAlfanumericCharactersWithMinus();
 
 
-											if (!Directory.Exists(Path.Combine(putanja, currDate)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
-											}
-
-											if (!Directory.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus())))
-											{
-												Directory.CreateDirectory(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus()));
-											}
-
-
 											try
 											{
+												if (!Directory.Exists(Path.Combine(putanja, currDate)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
+												}
+
+												if (!Directory.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus())))
+												{
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus()));
+												}
+
 												if (File.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus(), attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
