@@ -351,7 +351,7 @@ namespace Zalnotec.BelveRen
                     }
                     else if (typeOfLevel == AccLevels.Gost)
                     {
-                        return true;
+                        return false;
                     }
 
                     return false;
