@@ -62,7 +62,8 @@ namespace Zalnotec.Extensions
             try
             {
                 var imageBytes = Convert.FromBase64String(encodedImageText);
-                using (var ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
+                // The stream stays open because the image keeps reading from it while in use.
+                var ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
                 {
                     // Passing true checks the image data here, so bytes that are not an image end
                     // in the catch and return null.
@@ -124,12 +125,17 @@ namespace Zalnotec.Extensions
             try
             {
                 // The copy is saved using the format taken from the source image, so the output
-                // keeps the picture's own format rather than the copy's in-memory one.
+                // keeps the picture's own format rather than the copy's in-memory one, or PNG
+                // when the picture itself was created in memory.
                 using (Bitmap bmp = new Bitmap(pictureEdit.Image))
                 {
                     using (MemoryStream ms = new MemoryStream())
                     {
                         ImageFormat defaultImageFormat = pictureEdit.Image.RawFormat ?? ImageFormat.Png;
+                        if (defaultImageFormat.Guid == ImageFormat.MemoryBmp.Guid)
+                        {
+                            defaultImageFormat = ImageFormat.Png;
+                        }
                         bmp.Save(ms, defaultImageFormat);
                         return ms.ToArray();
                     }
@@ -154,7 +160,8 @@ namespace Zalnotec.Extensions
                 return null;
             }
 
-            using (MemoryStream ms = new MemoryStream(byteArray))
+            // The stream stays open because the image keeps reading from it while in use.
+            MemoryStream ms = new MemoryStream(byteArray);
             {
                 return Image.FromStream(ms);
             }
