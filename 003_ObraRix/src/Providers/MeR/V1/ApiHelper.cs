@@ -34,9 +34,8 @@ namespace ObraRix.Providers.MeR.V1
     }
 
     /// <summary>
-    /// The string fields are built once, when this class is first touched, from SERVER as it is at
-    /// that moment. ENVIRONMENT must be set before any URL is read, or these will keep pointing at
-    /// the earlier host.
+    /// The addresses are built on each read from the current SERVER, so a change of ENVIRONMENT
+    /// reaches all of them.
     /// </summary>
     internal static class ApiUrls
     {
@@ -44,29 +43,28 @@ namespace ObraRix.Providers.MeR.V1
         /// The exchange endpoints below are under /apis/v2, while fiscalization and identifier
         /// checks use /api.
         /// </summary>
-        internal static string GetServiceStatus = $"{ApiSettings.SERVER}/apis/v2/ping";
+        internal static string GetServiceStatus => $"{ApiSettings.SERVER}/apis/v2/ping";
         /// <summary>
-        /// Unlike the fields, this reads SERVER on each call. The id is escaped so that '/' or '?'
-        /// in it stay inside a single path segment.
+        /// The id is escaped so that '/' or '?' in it stay inside a single path segment.
         /// </summary>
         internal static string NotifyImport(string electronicId) => ApiSettings.SERVER + $"/apis/v2/notifyimport/{Uri.EscapeDataString(electronicId.ToString())}";
-        internal static string Send = $"{ApiSettings.SERVER}/apis/v2/send";
-        internal static string QueryInbox = $"{ApiSettings.SERVER}/apis/v2/queryInbox";
-        internal static string QueryOutbox = $"{ApiSettings.SERVER}/apis/v2/queryOutbox";
-        internal static string Receive = $"{ApiSettings.SERVER}/apis/v2/receive";
-        internal static string UpdateDokumentProcessStatus = $"{ApiSettings.SERVER}/apis/v2/UpdateDokumentProcessStatus";
-        internal static string QueryDocumentProcessStatusInbox = $"{ApiSettings.SERVER}/apis/v2/queryDocumentProcessStatusInbox";
-        internal static string QueryDocumentProcessStatusOutbox = $"{ApiSettings.SERVER}/apis/v2/queryDocumentProcessStatusOutbox";
+        internal static string Send => $"{ApiSettings.SERVER}/apis/v2/send";
+        internal static string QueryInbox => $"{ApiSettings.SERVER}/apis/v2/queryInbox";
+        internal static string QueryOutbox => $"{ApiSettings.SERVER}/apis/v2/queryOutbox";
+        internal static string Receive => $"{ApiSettings.SERVER}/apis/v2/receive";
+        internal static string UpdateDokumentProcessStatus => $"{ApiSettings.SERVER}/apis/v2/UpdateDokumentProcessStatus";
+        internal static string QueryDocumentProcessStatusInbox => $"{ApiSettings.SERVER}/apis/v2/queryDocumentProcessStatusInbox";
+        internal static string QueryDocumentProcessStatusOutbox => $"{ApiSettings.SERVER}/apis/v2/queryDocumentProcessStatusOutbox";
 
-        internal static string MarkPaid = $"{ApiSettings.SERVER}/api/fiscalization/markPaid";
-        internal static string MarkPaidWithoutElectronicId = $"{ApiSettings.SERVER}/api/fiscalization/markPaidWithoutElectronicID";
-        internal static string Reject = $"{ApiSettings.SERVER}/api/fiscalization/reject";
-        internal static string RejectWithoutElectronicId = $"{ApiSettings.SERVER}/api/fiscalization/rejectWithoutElectronicID";
-        internal static string Report = $"{ApiSettings.SERVER}/api/fiscalization/eReporting";
-        internal static string CheckIdentifier = $"{ApiSettings.SERVER}/api/mps/check";
-        internal static string GetFiscalizationStatusInbox = $"{ApiSettings.SERVER}/api/fiscalization/statusInbox";
-        internal static string GetFiscalizationStatusOutbox = $"{ApiSettings.SERVER}/api/fiscalization/statusOutbox";
-        internal static string SearchByKpdCode = $"{ApiSettings.SERVER}/api/fiscalization/GetKpdData";
-        internal static string QueryAs4ExchangeErrorDetails = $"{ApiSettings.SERVER}/apis/as4details/queryexchangeErrorDetails";
+        internal static string MarkPaid => $"{ApiSettings.SERVER}/api/fiscalization/markPaid";
+        internal static string MarkPaidWithoutElectronicId => $"{ApiSettings.SERVER}/api/fiscalization/markPaidWithoutElectronicID";
+        internal static string Reject => $"{ApiSettings.SERVER}/api/fiscalization/reject";
+        internal static string RejectWithoutElectronicId => $"{ApiSettings.SERVER}/api/fiscalization/rejectWithoutElectronicID";
+        internal static string Report => $"{ApiSettings.SERVER}/api/fiscalization/eReporting";
+        internal static string CheckIdentifier => $"{ApiSettings.SERVER}/api/mps/check";
+        internal static string GetFiscalizationStatusInbox => $"{ApiSettings.SERVER}/api/fiscalization/statusInbox";
+        internal static string GetFiscalizationStatusOutbox => $"{ApiSettings.SERVER}/api/fiscalization/statusOutbox";
+        internal static string SearchByKpdCode => $"{ApiSettings.SERVER}/api/fiscalization/GetKpdData";
+        internal static string QueryAs4ExchangeErrorDetails => $"{ApiSettings.SERVER}/apis/as4details/queryexchangeErrorDetails";
     }
 }
