@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1;
@@ -43,6 +44,25 @@ namespace ObraRix.Tests
             Assert.Null(sent.sendResponse);
             Assert.Equal(400, sent.errorResponse.status);
             Assert.Contains("Username", sent.errorResponse.errors.Keys);
+        }
+
+        [Fact]
+        public async Task Mer_HostChangedAfterFirstUse_SendGoesToTheNewHost()
+        {
+            _ = Providers.Server;
+            await new MerHandler(EnvironmentEnum.TEST, "supplier", "secret", Providers.Supplier, null, "SW-1").Send(Providers.Invoice("R-5/1/1"));
+            using (var live = new ProviderServer.ProviderServer())
+            {
+                live.AddMerAccount("live", "secret3", Providers.Supplier);
+                Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", live.BaseUrl);
+                try
+                {
+                    var sent = await new MerHandler(EnvironmentEnum.PRODUCTION, "live", "secret3", Providers.Supplier, null, "SW-1").Send(Providers.Invoice("R-5/1/2"));
+                    Assert.Null(sent.errorResponse);
+                    Assert.Equal(MerStatusEnum.Sent, sent.sendResponse.StatusExp);
+                }
+                finally { Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", Providers.Server.BaseUrl); }
+            }
         }
     }
 }

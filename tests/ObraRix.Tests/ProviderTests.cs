@@ -12,7 +12,7 @@ using Xunit;
 namespace ObraRix.Tests
 {
     /// <summary>
-    /// One stand-in for the whole run: the handlers' URLs are fixed when first read.
+    /// One stand-in for the whole run.
     /// </summary>
     internal static class Providers
     {
@@ -71,6 +71,25 @@ namespace ObraRix.Tests
             Assert.False(sent.isResponseException);
             Assert.Null(sent.documentSendResponse);
             Assert.Equal("Unauthorized", sent.errorResponse.error);
+        }
+
+        [Fact]
+        public async Task EPoslovanje_HostChangedAfterFirstUse_SendGoesToTheNewHost()
+        {
+            _ = Providers.Server;
+            await new ePoslovanjeHandler(EnvironmentEnum.Demo, "KEY-SUPPLIER", "SOFTWARE-ID-PLACEHOLDER").PostDocument(Providers.Invoice("R-6/1/1"));
+            using (var live = new ProviderServer.ProviderServer())
+            {
+                live.AddEPoslovanjeAccount("KEY-LIVE", Providers.Supplier);
+                Environment.SetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER", live.BaseUrl);
+                try
+                {
+                    var sent = await new ePoslovanjeHandler(EnvironmentEnum.Production, "KEY-LIVE", "SOFTWARE-ID-PLACEHOLDER").PostDocument(Providers.Invoice("R-6/1/2"));
+                    Assert.Null(sent.errorResponse);
+                    Assert.NotNull(sent.documentSendResponse);
+                }
+                finally { Environment.SetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER", Providers.Server.BaseUrl); }
+            }
         }
     }
 }
