@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1;
 using ObraRix.Providers.MeR.V1.Enums;
+using ObraRix.Providers.MeR.V1.Models;
 using Xunit;
 
 namespace ObraRix.Tests
@@ -63,6 +64,13 @@ namespace ObraRix.Tests
                 }
                 finally { Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", Providers.Server.BaseUrl); }
             }
+        }
+
+        [Fact]
+        public void Mer_UnknownFiscalizationStatus_IsWaiting()
+        {
+            Assert.Equal(MerStatusFiskalizacijaEnum.Waiting, new QueryDocumentProcessStatusInboxResponse { InboundFiscalizationStatus = 3 }.InboundFiscalizationStatusExp);
+            Assert.Equal(MerStatusFiskalizacijaEnum.Waiting, new QueryDocumentProcessStatusOutboxResponse { OutboundFiscalizationStatus = 3 }.OutboundFiscalizationStatusExp);
         }
     }
 }
