@@ -622,7 +622,7 @@ namespace Validators.UBL.V21.Rules
             // an ID other than AE after trimming, compared case-insensitively. For example,
             // subtotals [AE, S] pass and [AE, AE] fail. An empty subtotal list fails, because Any
             // over nothing is false.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.AE.ToString(),
+            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.AE.ToString(),
                                                       System.StringComparison
                                                           .OrdinalIgnoreCase));
         }
@@ -669,7 +669,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when at least one subtotal in the first TaxTotal has no category ID, or has
             // an ID other than E. It fails only when every subtotal is E, or when the subtotal
             // list is empty.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.E
+            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.E
                 .ToString(),
                 System.StringComparison
                     .OrdinalIgnoreCase));
@@ -714,7 +714,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when at least one subtotal in the first TaxTotal has no category ID, or has
             // an ID other than Z. It fails only when every subtotal is Z, or when the subtotal
             // list is empty.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.Z
+            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.Z
                 .ToString(),
                 System.StringComparison
                     .OrdinalIgnoreCase));
@@ -759,7 +759,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when at least one subtotal in the first TaxTotal has no category ID, or has
             // an ID other than O. It fails only when every subtotal is O, or when the subtotal
             // list is empty.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID == null ||!tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.O
+            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null ||!tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.O
                 .ToString(),
                 System.StringComparison
                     .OrdinalIgnoreCase));
