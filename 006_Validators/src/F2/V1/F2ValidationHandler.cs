@@ -117,13 +117,20 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
-                TipDokumenta.EvidentirajNaplatuZahtjev.ToString(),
-                GlobalHelper.eIzvjestavanjeURI
-            );
+            bool foundSpecificNode;
+            try
+            {
+                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                    TipDokumenta.EvidentirajNaplatuZahtjev.ToString(),
+                    GlobalHelper.eIzvjestavanjeURI
+                );
+            }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
             if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajNaplatuZahtjev.ToString());
 
-            string wantedNode = xmlReaderInputXML.ReadOuterXml();
+            string wantedNode;
+            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajNaplatuZahtjev xmlDoc;
 
@@ -164,13 +171,20 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
-                TipDokumenta.EvidentirajOdbijanjeZahtjev.ToString(),
-                GlobalHelper.eIzvjestavanjeURI
-            );
+            bool foundSpecificNode;
+            try
+            {
+                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                    TipDokumenta.EvidentirajOdbijanjeZahtjev.ToString(),
+                    GlobalHelper.eIzvjestavanjeURI
+                );
+            }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
             if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajOdbijanjeZahtjev.ToString());
 
-            string wantedNode = xmlReaderInputXML.ReadOuterXml();
+            string wantedNode;
+            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajOdbijanjeZahtjev xmlDoc;
 
@@ -212,13 +226,20 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
-                TipDokumenta.EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev.ToString(),
-                GlobalHelper.eIzvjestavanjeURI
-            );
+            bool foundSpecificNode;
+            try
+            {
+                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                    TipDokumenta.EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev.ToString(),
+                    GlobalHelper.eIzvjestavanjeURI
+                );
+            }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
             if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev.ToString());
 
-            string wantedNode = xmlReaderInputXML.ReadOuterXml();
+            string wantedNode;
+            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev xmlDoc;
 
