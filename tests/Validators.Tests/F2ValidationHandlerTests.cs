@@ -49,5 +49,22 @@ namespace Validators.Tests
             Assert.False(broken.isValid);
             Assert.Contains(broken.errors, e => e.Contains(error));
         }
+
+        [Fact]
+        public void TruncatedMessageGivesLoadError()
+        {
+            var handler = new F2ValidationHandler();
+
+            foreach (object[] row in Messages)
+            {
+                string xml = ((string)row[0]).Substring(0, ((string)row[0]).Length / 2);
+                foreach (var result in new[] { handler.ValidateEvidencijaERacuna(xml), handler.ValidateEvidencijaNaplateERacuna(xml),
+                    handler.ValidateEvidencijaOdbijanjeERacuna(xml), handler.ValidateEvidencijaIsporukeZaKojuNijeIzdanERacun(xml) })
+                {
+                    Assert.False(result.isValid);
+                    Assert.StartsWith("Greška pri učitavanju dokumenta (", Assert.Single(result.errors));
+                }
+            }
+        }
     }
 }
