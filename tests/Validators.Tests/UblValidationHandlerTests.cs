@@ -33,6 +33,7 @@ namespace Validators.Tests
         [Theory]
         [InlineData("<cbc:IssueTime>10:00:00</cbc:IssueTime>", "<cbc:IssueTime>10:00:00Z</cbc:IssueTime>", "[HR-BR-2]")]
         [InlineData("<cbc:ProfileID>P1</cbc:ProfileID>", "<cbc:ProfileID />", "[HR-BR-33]")]
+        [InlineData("<cbc:DueDate>2026-02-15</cbc:DueDate>", "<cbc:DueDate />", "[HR-BR-33]")]
         [InlineData("<cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>", "<cbc:DocumentCurrencyCode>USD</cbc:DocumentCurrencyCode>", "[BR-HR-04]")]
         public void BrokenRuleFailsWithItsCode(string valid, string broken, string code)
         {
