@@ -336,7 +336,11 @@ namespace Validators.UBL.V21
 
                     if (fullName.EndsWith("UBLDocumentSignatures"))
                     {
-                        reader.Skip();
+                        if (!reader.IsEmptyElement)
+                        {
+                            int signatureDepth = reader.Depth;
+                            while (reader.Read() && reader.Depth > signatureDepth) { }
+                        }
                         return true;
                     }
 
