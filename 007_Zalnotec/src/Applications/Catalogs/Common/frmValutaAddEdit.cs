@@ -30,7 +30,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         private void frmValuteAddEdit_Shown(object sender, EventArgs e)
         {
             // Rights are read when the form is shown; without write rights, or in read-only mode,
-            // Confirm is disabled and Ctrl+Enter does not save, while Confirm-and-new still calls SaveData.
+            // Confirm is disabled, and so are Ctrl+Enter and Confirm-and-new.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(
                 GlobalSettings.currentUserRightsLevel, "XMK001");
 
@@ -59,7 +59,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
 
             // Confirm-and-new is for adding only, so it is disabled in edit mode.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmValutaAddEdit_KeyDown(object sender, KeyEventArgs e)
