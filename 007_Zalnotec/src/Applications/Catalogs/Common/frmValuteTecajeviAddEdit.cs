@@ -63,12 +63,12 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
 
             // Save-and-new is offered only when adding; editing always closes after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmValuteTecajeviAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
                 SaveData(isSaveAndNew: true);
         }
 
