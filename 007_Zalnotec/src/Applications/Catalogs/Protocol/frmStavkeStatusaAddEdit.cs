@@ -54,12 +54,12 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             }
 
             // Save-and-new is offered only when adding; editing always closes after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmStavkeStatusaAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
                 SaveData(isSaveAndNew: true);
         }
 
