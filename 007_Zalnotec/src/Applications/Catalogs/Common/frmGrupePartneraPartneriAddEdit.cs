@@ -142,6 +142,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The row is reloaded by Id in a fresh context so only the changed fields are
                     // written; FirstOrDefault yields null if the row no longer exists.
                     _mPartnerGrupa_Partner = _mydb.PartnerGrupa_Partner.Where(x => x.Id == selPartnerGrupa_Partner.Id).FirstOrDefault();
+                    if (_mPartnerGrupa_Partner == null)
+                    {
+                        this.Close();
+                        return;
+                    }
 
                     _mPartnerGrupa_Partner.Partner_Id = Convert.ToInt16(mxluePartner.EditValue);
                     _mPartnerGrupa_Partner.Aktivan = mxtsAktivna.IsOn;
