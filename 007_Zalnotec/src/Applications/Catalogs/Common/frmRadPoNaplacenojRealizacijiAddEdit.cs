@@ -207,8 +207,8 @@ namespace Zalnotec.Applications.Catalogs.Common;
             }
 
             // In edit mode an empty "to" month means the user wants this range to be open-ended.
-            // In that case the overlap checks below are skipped, and only the open-range count is
-            // checked.
+            // In that case the open-range count is also checked, and the overlap checks below treat
+            // the range as running to the max possible date.
             if ((selPoslSubjektGodinaNaplacReal != null) && (String.IsNullOrEmpty(mxcmbDoMjeseca.Text) == true))
             {
                 // The extra count applies only when a closed record is being turned into an open
@@ -225,7 +225,6 @@ namespace Zalnotec.Applications.Catalogs.Common;
                     }
                 }
             }
-            else
             {
                 using (ZalnotecDataContext dbContext = new ZalnotecDataContext())
                 {
