@@ -223,9 +223,10 @@ namespace Zalnotec.Applications.Catalogs.Common
                     else
                     {
                         // An existing open-ended period is treated as running to 3000-12-31, so
-                        // any start on or after that period's start counts as an overlap.
+                        // any start or end on or after that period's start counts as an overlap.
                         DateTime dateTo = new DateTime(3000, 12, 31);
                         DateTime startDate = Convert.ToDateTime(mxdeDatumStart.EditValue);
+                        DateTime endDate = Convert.ToDateTime(mxdeDatumKraj.EditValue);
 
                         // pocetni datum se ne smije poklapati sa bilo kojim drugim pocetnim datumom nulta-nepoznat vec postojeceg razdoblja
 #pragma warning disable CS8631
@@ -233,6 +234,11 @@ namespace Zalnotec.Applications.Catalogs.Common
 #pragma warning restore CS8631
                         {
                             dateStartOverlap = true;
+                            break;
+                        }
+                        else if (endDate >= x.DatumStart)
+                        {
+                            dateEndOverlap = true;
                             break;
                         }
                     }
