@@ -166,7 +166,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         private void frmVrsteTroska_KeyDown(object sender, KeyEventArgs e)
         {
             // Add
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
                 mxbtnAdd_Click(sender, e);
             }
