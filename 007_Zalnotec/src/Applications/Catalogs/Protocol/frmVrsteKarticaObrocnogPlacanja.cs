@@ -113,7 +113,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         /// </summary>
         private void frmVrsteKarticaObrocnogPlacanja_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
                 mxbtnAdd_Click(sender, e);
             }
