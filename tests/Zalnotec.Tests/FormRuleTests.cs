@@ -257,5 +257,20 @@ namespace Zalnotec.Tests
                 Assert.Contains(AppStringValidations.pathToFileNeeded, Validate(form));
             }
         }
+
+        [Fact]
+        public void Catalogs_AddEdit_CtrlEnterWithoutWriteRightsReachesNoDatabase()
+        {
+            // As Shown leaves these dialogs for a user without write rights; a save would reach the (unset) database.
+            foreach (Form form in new Form[] { new frmDrzaveAddEdit(null), new frmValutaAddEdit(null), new frmMjestaAddEdit(null), new frmFunkcijeAddEdit(null) })
+                using (form)
+                {
+                    form.GetType().GetField("userRights", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new Zalnotec.Models.Custom.BelveRen.UserRights { isReadAllowed = true });
+                    Ctl<mxSimpleButton>(form, "mxbtnConfirm").Enabled = false;
+                    if (form is frmFunkcijeAddEdit) Ctl<mxTextEdit>(form, "mxtbNaziv").Text = "Referent";
+                    MethodInfo keyDown = form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Single(m => m.Name.EndsWith("_KeyDown"));
+                    Assert.Null(Record.Exception(() => keyDown.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Control | Keys.Enter) })));
+                }
+        }
     }
 }
