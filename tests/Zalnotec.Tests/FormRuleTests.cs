@@ -272,5 +272,21 @@ namespace Zalnotec.Tests
                     Assert.Null(Record.Exception(() => keyDown.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Control | Keys.Enter) })));
                 }
         }
+
+        [Fact]
+        public void Catalogs_Country_DomesticCanBeSwitchedOffForADomesticCountry()
+        {
+            using (var form = new frmDrzaveAddEdit(new Drzava { Naziv = "Hrvatska" }))
+            {
+                var domestic = Ctl<mxToggleSwitch>(form, "mxtsTuzemstvo");
+                // Shown runs the handler itself: a country with neither EU nor other set is shown as domestic.
+                form.GetType().GetMethod("mxtsTuzemstvo_Toggled", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.True(domestic.IsOn);
+
+                domestic.IsOn = false;
+                Assert.False(domestic.IsOn);
+                Assert.True(Ctl<mxToggleSwitch>(form, "mxtsEU").Enabled);
+            }
+        }
     }
 }
