@@ -288,5 +288,17 @@ namespace Zalnotec.Tests
                 Assert.True(Ctl<mxToggleSwitch>(form, "mxtsEU").Enabled);
             }
         }
+
+        [Fact]
+        public void Catalogs_PartnerGroupBulk_WithoutReadRightsAddAndRemoveAreOff()
+        {
+            using (var form = new Zalnotec.Applications.Catalogs.Common.Grupe_partnera.frmGrupePartneraPartneriBulkAddEdit(new PartnerGrupa { Naziv = "Kupci" }))
+            {
+                var loaded = (System.Threading.Tasks.Task<bool>)form.GetType().GetMethod("LoadData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.False(loaded.Result);
+                Assert.False(Ctl<Control>(form, "mxbtnAdd").Enabled);
+                Assert.False(Ctl<Control>(form, "mxbtnRemove").Enabled);
+            }
+        }
     }
 }
