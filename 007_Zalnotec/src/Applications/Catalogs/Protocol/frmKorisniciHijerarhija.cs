@@ -492,16 +492,19 @@ namespace Zalnotec.Applications.Catalogs.Protocol
 
         private async void mxbtnPremjestiGore_Click(object sender, EventArgs e)
         {
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
             await PremjestanjeStatusa();
         }
 
         private async void mxbtnPremjestiDolje_Click(object sender, EventArgs e)
         {
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
             await PremjestanjeStatusa(false);
         }
 
         private async void mxbtnPrenumeriranje_Click(object sender, EventArgs e)
         {
+            if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
             if (await PrenumeriranjeRednihBrojeva())
             {
                 XtraMessageBox.Show(this.LookAndFeel, this, AppStringValidations.renumberingCompleted, AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
