@@ -499,16 +499,19 @@ public partial class frmStatusiDokumenata : XtraForm
 
     private async void mxbtnPremjestiGore_Click(object sender, EventArgs e)
     {
+        if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
         await PremjestanjeStatusa();
     }
 
     private async void mxbtnPremjestiDolje_Click(object sender, EventArgs e)
     {
+        if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
         await PremjestanjeStatusa(false);
     }
 
     private async void mxbtnPrenumeriranje_Click(object sender, EventArgs e)
     {
+        if (userRights.isProgramInReadOnlyMode || !userRights.isWriteAllowed) return;
         bool result = await PrenumeriranjeRednihBrojeva();
         if (result == true)
         {
