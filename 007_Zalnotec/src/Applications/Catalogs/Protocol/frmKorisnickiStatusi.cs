@@ -186,7 +186,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 // non-empty list re-enable the buttons.
                 if (userRights.isProgramInReadOnlyMode == true || userRights.isWriteAllowed == false)
                 {
-                    this.mxbtnAdd.Enabled = this.mxbtnDelete.Enabled = false;
+                    this.mxbtnAdd.Enabled = this.mxbtnDelete.Enabled = this.mxtsMozeOdobritiStatus.Enabled = false;
                 }
                 #endregion
 
