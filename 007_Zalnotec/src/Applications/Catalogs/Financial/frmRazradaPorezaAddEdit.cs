@@ -73,13 +73,14 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 ClearControls();
             }
 
-            // Save-and-new is offered only when adding; editing always closes after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            // Save-and-new is offered only when adding and saving is allowed; editing always
+            // closes after saving.
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmRazradaPorezaAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
                 SaveData(isSaveAndNew: true);
         }
 
