@@ -66,7 +66,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// </summary>
         private void frmValute_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Insert)
+            if (e.KeyCode == Keys.Insert && !userRights.isProgramInReadOnlyMode && userRights.isWriteAllowed)
             {
                 mxbtnAdd_Click(sender, e);
             }
