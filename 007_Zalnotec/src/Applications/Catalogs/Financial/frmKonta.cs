@@ -211,6 +211,7 @@ public partial class frmKonta : XtraForm
 
    private void mxbtnAdd_Click(object sender, EventArgs e)
    {
+      if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode) return;
       var frmAdd = new frmKontaAddEdit(null, kontniPlanMaster);
       // The list reloads only when the add form raises its update event. Closing the dialog
       // without saving leaves the grid unchanged.
