@@ -88,7 +88,7 @@ public partial class frmKontniPlan : XtraForm
 
     private void frmKontniPlan_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyCode == Keys.Insert)
+        if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
         {
             mxbtnAdd_Click(sender, e);
         }
