@@ -95,7 +95,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private void frmPorezniPeriod_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //Ovim omogućavamo prečac za određenu akciju u zavisnosti od pritisnute tipke na tastaturi
-            if (e.KeyCode == System.Windows.Forms.Keys.Insert)
+            if (e.KeyCode == System.Windows.Forms.Keys.Insert && mxbtnAdd.Enabled)
             {
                 //Dodaj
                 mxbtnAdd_Click(sender, e);
