@@ -188,8 +188,13 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 {
                     // The row is reloaded by Id in a fresh context, so only the three edited
                     // fields change and the passed-in object is not modified. If the row was
-                    // deleted meanwhile, FirstOrDefault returns null and the next line throws.
+                    // deleted meanwhile, FirstOrDefault returns null and the save stops with a message.
                     editDjelatnikTip = context.KadDjelatnikTip.Where(x => x.Id == selDjelatnikTip.Id).FirstOrDefault();
+                    if (editDjelatnikTip == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     editDjelatnikTip.Naziv = mxtbNaziv.Text.Trim();
                     editDjelatnikTip.Oznaka = mxtbOznaka.Text.Trim();
                     editDjelatnikTip.IsAktivan = mxtsAktivna.IsOn;
