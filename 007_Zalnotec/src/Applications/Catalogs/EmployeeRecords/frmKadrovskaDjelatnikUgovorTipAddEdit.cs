@@ -217,6 +217,11 @@ public partial class frmKadrovskaDjelatnikUgovorTipAddEdit : XtraForm
                 // Loads a fresh tracked copy so that SaveChanges writes only these fields. The
                 // caller's selDjelatnikUgovorTip instance is left unchanged.
                 editedDjelatnikUgovorTip = context.KadDjelatnikUgovorTip.Where(x => x.Id == selDjelatnikUgovorTip!.Id).FirstOrDefault();
+                if (editedDjelatnikUgovorTip == null)
+                {
+                    XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    return;
+                }
                 editedDjelatnikUgovorTip.Naziv = mxtbOznaka.Text.Trim();
                 editedDjelatnikUgovorTip.Napomena = mxmemoNapomena.Text?.Trim();
                 editedDjelatnikUgovorTip.IsAktivan = mxtsAktivna.IsOn;
