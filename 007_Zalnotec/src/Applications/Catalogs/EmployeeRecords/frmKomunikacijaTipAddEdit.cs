@@ -151,6 +151,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // modified; callers receive this reloaded instance through the event, not
                     // selTip.
                     ND = ctx.KomunikacijaTip.Where(x => x.Id == selTip.Id).FirstOrDefault();
+                    if (ND == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     ND.Naziv = this.mxtbNaziv.Text.Trim();
                     ND.Opis = this.mxmemoOpis.Text;
                     ND.Napomena = this.mxmemoNapomena.Text;
