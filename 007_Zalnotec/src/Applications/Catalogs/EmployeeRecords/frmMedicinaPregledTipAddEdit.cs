@@ -116,6 +116,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 else
                 {
                     m = db.MedicinaRadaPregledTip.Where(x => x.Id == selMedicinaRadaPregledTip.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
