@@ -218,6 +218,10 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 				using(var context = new ZalnotecDataContext()) {
 					//Find and set edit values
 					mUstanova = context.MedicinaRadaUstanova.Where(x => x.Id == this.selUstanova.Id).FirstOrDefault();
+					if(mUstanova == null) {
+						XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+						return;
+					}
 
 					//Data
 					mUstanova.Naziv = this.mxtbNaziv.Text.Trim();
