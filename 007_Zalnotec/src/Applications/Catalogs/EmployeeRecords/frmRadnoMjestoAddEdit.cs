@@ -201,6 +201,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // The row is reloaded in this context so only its tracked fields are written;
                     // FirstOrDefault returns null if the row was deleted after the dialog opened.
                     radnoMjesto = db.RadnoMjesto.Where(x => x.Id == this.selRadnoMjesto.Id).FirstOrDefault();
+                    if (radnoMjesto == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     //ignore .changed .active and .deleted state
                     radnoMjesto.Naziv = mxtbNaziv.Text.Trim();
                     radnoMjesto.Opis = mxtbOpis.Text.Trim();
