@@ -113,6 +113,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 else
                 {
                     m = db.StraniJezik.Where(x => x.Id == selStraniJezik.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
