@@ -198,6 +198,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 {
                     //update all fielad with selected or entered                       
                     jezikGovor = context.StraniJezikGovor.Where(x => x.Id == selStraniJezikGovor.Id).FirstOrDefault();
+                    if (jezikGovor == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        return;
+                    }
 
                     jezikGovor.Naziv = mxtbNaziv.Text.Trim();
                     jezikGovor.Oznaka = mxtbOznaka.Text.Trim();
