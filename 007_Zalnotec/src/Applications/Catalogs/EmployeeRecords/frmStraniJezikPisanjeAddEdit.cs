@@ -173,6 +173,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // The row is reloaded in this context so SaveChanges sees the edits as
                     // changes. The instance passed in by the caller is left unmodified.
                     mStraniJezikPisanje = dbContext.StraniJezikPisanje.Where(x => x.Id == selStraniJezikPisanje.Id).FirstOrDefault();
+                    if (mStraniJezikPisanje == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     mStraniJezikPisanje.Naziv = mxtbNaziv.Text.Trim();
                     mStraniJezikPisanje.Oznaka = mxtbOznaka.Text.Trim();
