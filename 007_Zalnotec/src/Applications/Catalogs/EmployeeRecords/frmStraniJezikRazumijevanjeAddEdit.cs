@@ -118,6 +118,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 else
                 {
                     m = db.StraniJezikRazumijevanje.Where(x => x.Id == selStraniJezikRazumijevanje.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
