@@ -205,6 +205,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                         // The row is loaded again in a fresh context, so the assignments below
                         // change a tracked entity and SaveChanges writes only what differs.
                         dbr = db.FinProjekti.Where(x => x.Id == selFinProjekti.Id).FirstOrDefault();
+                        if (dbr == null)
+                        {
+                            XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         dbr.Sifra = mxtbSifra.Text.Trim();
                         dbr.OznakaUgovora = mxtbOznaka.Text.Trim();
