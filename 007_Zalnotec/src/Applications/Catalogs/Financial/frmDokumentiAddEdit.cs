@@ -161,6 +161,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 else
                 {
                     m = db.Dokument.Where(x => x.Id == selDokument.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
