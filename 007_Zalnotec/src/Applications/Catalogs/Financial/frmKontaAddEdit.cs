@@ -249,6 +249,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // The row is re-read by Id in a fresh context, so only this tracked entity is
                     // written. The instance the caller passed in is not modified.
                     selDbKontniPlan = context.KontniPlan.Where(x => x.Id == selKontniPlan.Id).FirstOrDefault();
+                    if (selDbKontniPlan == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     selDbKontniPlan.KontniPlanMaster_Id = selKontniPlanMaster.Id;
                     selDbKontniPlan.Konto = mxtbKonto.Text.Trim();
                     selDbKontniPlan.Naziv = mxmeNaziv.Text.Trim();
