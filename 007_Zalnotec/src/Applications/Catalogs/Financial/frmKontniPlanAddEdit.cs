@@ -222,6 +222,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // are tracked and written by SaveChanges; selKontniPlan itself is not
                     // modified.
                     kontniPlan = db.KontniPlan.Where(x => x.Id == selKontniPlan.Id).FirstOrDefault();
+                    if (kontniPlan == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     kontniPlan.Konto = mxtbKonto.Text.Trim();
                     kontniPlan.Naziv = mxmeNaziv.Text.Trim();
                     kontniPlan.EngNaziv = mxmeEngNaziv.Text.Trim();
