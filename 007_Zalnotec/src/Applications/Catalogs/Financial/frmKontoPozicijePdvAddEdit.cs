@@ -122,6 +122,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 else
                 {
                     m = db.KontoPozicijaPDV.Where(x => x.ID == selKontoPozicijaPDV.ID).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
