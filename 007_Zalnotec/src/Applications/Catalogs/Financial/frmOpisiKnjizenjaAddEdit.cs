@@ -107,6 +107,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 else
                 {
                     m = db.KnjizenjeOpis.Where(x => x.Id == selKnjizenjeOpis.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
