@@ -112,8 +112,13 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 using (ZalnotecDataContext context = new ZalnotecDataContext())
                 {
                     // FirstOrDefault returns null if the row was deleted since the dialog opened,
-                    // and the next line then throws before anything is saved.
+                    // and the save then stops with a message before anything is saved.
                     mFinPDVKoeficijent = context.FinPDVKoeficijent.Where(x => x.Id == selFinPDVKoeficijent.Id).FirstOrDefault();
+                    if (mFinPDVKoeficijent == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     mFinPDVKoeficijent.Godina = mxseGodina.EditValue == null ? (int?)null : Convert.ToInt32(mxseGodina.EditValue);
                     mFinPDVKoeficijent.Stopa = mxseStopa.EditValue == null ? (decimal?)null : Convert.ToDecimal(mxseStopa.EditValue);
                     mFinPDVKoeficijent.Aktivan = mxtsAktivan.IsOn;
