@@ -256,6 +256,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // The row is loaded through this context so that the property changes are
                     // tracked and SaveChanges writes an update.
                     mZakljucenjePoreznogPerioda = mc.ZakljucenjePoreznogPerioda.Where(x => x.Id == selZakljucenjePoreznogPerioda.Id).FirstOrDefault();
+                    if (mZakljucenjePoreznogPerioda == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     mZakljucenjePoreznogPerioda.OdDatuma = Convert.ToDateTime(mxdePocetakPoreznogPerioda.EditValue);
                     mZakljucenjePoreznogPerioda.DoDatuma = mxdeZavrsetakPoreznogPerioda.EditValue != null ? Convert.ToDateTime(mxdeZavrsetakPoreznogPerioda.EditValue) : null;
