@@ -156,6 +156,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                         // flag from the form change; the instance passed to the constructor is
                         // never modified. If no row has that Id, FirstOrDefault gives null.
                         vKnjizenjePravilo = dbContext.KnjizenjePravilo.Where(x => x.Id == selKnjizenjePravilo.Id).FirstOrDefault();
+                        if (vKnjizenjePravilo == null)
+                        {
+                            XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         vKnjizenjePravilo.Naziv = mxtbNaziv.Text.Trim();
                         vKnjizenjePravilo.Aktivan = mxtsActive.IsOn;
                         dbContext.SaveChanges();
