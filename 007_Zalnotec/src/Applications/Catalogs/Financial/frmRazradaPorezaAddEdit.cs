@@ -152,6 +152,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 else
                 {
                     m = db.PravilaKnjizenja_PostavkeKontiranja.Where(x => x.Id == selPravilaKnjizenjaPostavkeKontiranja.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
