@@ -177,8 +177,13 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     // Reloads the row in a fresh context so that only this tracked entity is
                     // saved; if the row was deleted meanwhile, FirstOrDefault yields null and the
-                    // next line throws.
+                    // save stops with a message.
                     mBlagajna = dbContext.Blagajna.Where(x => x.Id == selBlagajna.Id).FirstOrDefault();
+                    if (mBlagajna == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     mBlagajna.Sifra = mxtbSifra.Text;
                     mBlagajna.Naziv = mxtbNaziv.Text;
