@@ -182,8 +182,13 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 using (var context = new Zalnotec.Models.ZalnotecData.ZalnotecDataContext())
                 {
                     // FirstOrDefault returns null if the row was deleted since the dialog opened,
-                    // and the assignments below would then throw.
+                    // and the save then stops with a message.
                     nalogVrsta = context.NalogVrsta.Where(x => x.Id == selNalogVrsta.Id).FirstOrDefault();
+                    if (nalogVrsta == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     nalogVrsta.Sifra = mxtbSifra.Text.Trim();
                     nalogVrsta.Naziv = mxtbNaziv.Text.Trim();
