@@ -300,5 +300,56 @@ namespace Zalnotec.Tests
                 Assert.False(Ctl<Control>(form, "mxbtnRemove").Enabled);
             }
         }
+
+        [Fact]
+        public void Catalogs_WithoutWriteRights_AddDialogsOfferNoSaveAndNew()
+        {
+            // Made without its constructor, which reads the database; with no user set it grants no write rights.
+            var rights = Zalnotec.Settings.Global.GlobalSettings.userAccessControl;
+            Zalnotec.Settings.Global.GlobalSettings.userAccessControl = (Zalnotec.BelveRen.URightsControlClass)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Zalnotec.BelveRen.URightsControlClass));
+            try
+            {
+                foreach (Form form in new Form[] {
+                    new Zalnotec.Applications.Catalogs.EmployeeRecords.frmKomunikacijaTipAddEdit(null), new Zalnotec.Applications.Catalogs.EmployeeRecords.frmStraniJezikPisanjeAddEdit(null),
+                    new Zalnotec.Applications.Catalogs.EmployeeRecords.frmStraniJezikAddEdit(null), new Zalnotec.Applications.Catalogs.EmployeeRecords.frmStraniJezikRazumijevanjeAddEdit(null),
+                    new Zalnotec.Applications.Catalogs.EmployeeRecords.frmMedicinaPregledTipAddEdit(null, null), new Zalnotec.Applications.Catalogs.Financial.frmPdvKoeficijentAddEdit(null),
+                    new Zalnotec.Applications.Catalogs.Financial.frmOpisiKnjizenjaAddEdit(null) })
+                    using (form)
+                    {
+                        form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Single(m => m.Name.EndsWith("_Shown")).Invoke(form, new object[] { form, EventArgs.Empty });
+                        Assert.False(Ctl<mxSimpleButton>(form, "mxbtnConfirm").Enabled, form.Name);
+                        Assert.False(Ctl<mxSimpleButton>(form, "mxbtnConfirmAndNew").Enabled, form.Name);
+                    }
+            }
+            finally
+            {
+                Zalnotec.Settings.Global.GlobalSettings.userAccessControl = rights;
+            }
+        }
+
+        [Fact]
+        public void Catalogs_PostingDescriptionPicker_AcceptHandsBackTheFocusedRow()
+        {
+            using (var form = new Zalnotec.Applications.Catalogs.Financial.frmOpisiKnjizenja(false))
+            {
+                var row = new KnjizenjeOpis { Id = 4, Opis = "Uplata", Aktivan = true };
+                KnjizenjeOpis chosen = null;
+                form.DataSelectedKnjizenjeOpis += (s, e) => chosen = e;
+                Ctl<mxGridControl>(form, "mxgMain").DataSource = new List<KnjizenjeOpis> { row };
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ctl<mxSimpleButton>(form, "mxbtnAcceptSelection"), new object[] { EventArgs.Empty });
+                Assert.Same(row, chosen);
+            }
+        }
+
+        [Fact]
+        public void Catalogs_ProjectList_ShowsTheEndDate()
+        {
+            using (var form = new Zalnotec.Applications.Catalogs.Financial.frmProjekti(true))
+            {
+                Ctl<mxGridControl>(form, "mxgMain").DataSource = new List<FinProjekti> { new FinProjekti { Id = 1, DatumZavrsetka = new DateTime(2025, 6, 30) } };
+                var view = Ctl<DevExpress.XtraGrid.Views.Grid.GridView>(form, "mxgvMain");
+                Assert.Equal(new DateTime(2025, 6, 30), view.GetRowCellValue(0, Ctl<DevExpress.XtraGrid.Columns.GridColumn>(form, "colDatumZavrsetka")));
+            }
+        }
     }
 }
