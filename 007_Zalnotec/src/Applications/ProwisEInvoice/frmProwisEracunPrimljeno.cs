@@ -213,12 +213,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 return;
             }
 
-            // On failure the error is shown and Close is called, but the method does not return.
-            // The rest of this handler still runs on a form that is closing.
-            if (await LoadBazePodatakas() == false) //svejedno učitava
+            // On failure the error is shown, Close is called and the handler returns.
+            if (await LoadBazePodatakas() == false) //ne učitava
             {
                 XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
+                return;
             }
             //Setup
             mxgMain.ToolTipController = ttController;
@@ -279,7 +279,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 // user's choice survives the reload instead of falling back to the current or
                 // first database.
                 var eraDbase = mxlueEraDatabase.GetSelectedDataRow() as EracuniDatabase;
-                if (await LoadBazePodatakas(eraDbase) == false) //svejedno učitava
+                if (await LoadBazePodatakas(eraDbase) == false) //ne učitava
                 {
                     XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
