@@ -160,6 +160,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         this.Close();
+                        return;
                     }
 
                     mxgMain.ToolTipController = ttControler;
