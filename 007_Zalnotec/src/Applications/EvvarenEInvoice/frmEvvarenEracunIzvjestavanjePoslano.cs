@@ -116,9 +116,8 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                 if (!await LoadBazePodatakas(null))
                 {
                     XtraMessageBox.Show(LookAndFeel, this, Localization.ProwisEInvoice.AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + Localization.AppStringGlobal.contactSupportSoft, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // Close() does not return from this method, so the code below still runs after
-                    // the form starts closing.
                     this.Close();
+                    return;
                 }
                 mxgMain.ToolTipController = ttControler;
 
