@@ -128,6 +128,7 @@ namespace Zalnotec.MainForms.Sistem
             {
                 XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.dbOrPtError + Environment.NewLine + Zalnotec.Localization.AppStringGlobal.contactSupportSoft, Zalnotec.Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Close();
+                return;
             }
 
             // A short pause after Shown before the first data load starts.
