@@ -1059,7 +1059,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                 // stop ability
                 this.mxbtnAbortSend.Visible = true;
-                // RowCount and GetRowHandle follow the view order, so filtered-out rows are
+                // RowCount and GetVisibleRowHandle follow the view order, so filtered-out rows are
                 // skipped and group rows get negative handles.
                 for (int i = 0; i < this.mxgvMain.RowCount; i++)
                 {
@@ -1072,11 +1072,11 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         this.SetControlsState(true);
                         SplashScreenManager.CloseForm(false);
                         this.isSendAborted = false;
-                        rowHandleBreak = this.mxgvMain.GetRowHandle(i);
+                        rowHandleBreak = this.mxgvMain.GetVisibleRowHandle(i);
                         break;
                     }
                     // not "group" row
-                    int currentRowHandle = this.mxgvMain.GetRowHandle(i);
+                    int currentRowHandle = this.mxgvMain.GetVisibleRowHandle(i);
                     if (currentRowHandle >= 0)
                     {
                         RacunZaSlanjeGrid row = (RacunZaSlanjeGrid)this.mxgvMain.GetRow(currentRowHandle);
