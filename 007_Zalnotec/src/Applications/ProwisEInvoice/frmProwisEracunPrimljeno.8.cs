@@ -257,22 +257,22 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             partnerIdentifier = AppStringProwisEInvoice.unknown;
                                         }
 
-                                        // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate)))
-                                        {
-                                            // The date folder comes first, then the partner folder
-                                            // inside it:
-                                            // outputFolder\yyyy-MM-dd\partner\number.xml.
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
-                                        }
-                                        // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier)))
-                                        {
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier));
-                                        }
                                         // Spremanje xml-a u zadanu datoteku
                                         try
                                         {
+                                            // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate)))
+                                            {
+                                                // The date folder comes first, then the partner folder
+                                                // inside it:
+                                                // outputFolder\yyyy-MM-dd\partner\number.xml.
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
+                                            }
+                                            // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier)))
+                                            {
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier));
+                                            }
                                             // Provjera postoji li dokument u datoteci (nalatnije je provjera kad smo ga stvarali da dodajemo češki brojač)
                                             if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber)))
                                             {
@@ -305,22 +305,22 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         // Zamjena slova koja nisu slova ili brojki u -
                                         string rtInternalDocumentNumber = row.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus() + ".xml";
 
-                                        // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate)))
-                                        {
-                                            // Layout:
-                                            // outputFolder\yyyy-MM-dd\partnerName\number.xml.
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
-                                        }
-                                        // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier)))
-                                        {
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier));
-                                        }
-
                                         // Spremanje xml-a u zadanu datoteku
                                         try
                                         {
+                                            // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate)))
+                                            {
+                                                // Layout:
+                                                // outputFolder\yyyy-MM-dd\partnerName\number.xml.
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
+                                            }
+                                            // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier)))
+                                            {
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier));
+                                            }
+
                                             // Provjera postoji li dokument u datoteci (nalatnije je provjera kad smo ga stvarali da dodajemo češki brojač)
                                             if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber)))
                                             {
@@ -359,22 +359,22 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         // Dohvaćanje podatka o trenutnom datumu stvaranja datoteka (jedan od načina kako se može dobiti ista datoteka)
                                         string currentExportDate = DateTime.Now.ToString("yyyy-MM-dd");
 
-                                        // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, partnerIdentifier)))
-                                        {
-                                            // The order is reversed from X1. Partner comes first,
-                                            // then date:
-                                            // outputFolder\partner\yyyy-MM-dd\number.xml.
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerIdentifier));
-                                        }
-                                        // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate)))
-                                        {
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate));
-                                        }
                                         // Spremanje xml-a u zadanu datoteku
                                         try
                                         {
+                                            // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, partnerIdentifier)))
+                                            {
+                                                // The order is reversed from X1. Partner comes first,
+                                                // then date:
+                                                // outputFolder\partner\yyyy-MM-dd\number.xml.
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerIdentifier));
+                                            }
+                                            // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate)))
+                                            {
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate));
+                                            }
                                             // Provjera postoji li dokument u datoteci (nalatnije je provjera kad smo ga stvarali da dodajemo češki brojač)
                                             if (File.Exists(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate, rtInternalDocumentNumber)))
                                             {
@@ -404,21 +404,21 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         // Zamjena slova koja nisu slova ili brojki u -
                                         string rtInternalDocumentNumber = row.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus() + ".xml";
 
-                                        // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, partnerName)))
-                                        {
-                                            // Layout:
-                                            // outputFolder\partnerName\yyyy-MM-dd\number.xml.
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerName));
-                                        }
-                                        // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, partnerName, currentExportDate)))
-                                        {
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerName, currentExportDate));
-                                        }
                                         // Spremanje xml-a u zadanu datoteku
                                         try
                                         {
+                                            // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, partnerName)))
+                                            {
+                                                // Layout:
+                                                // outputFolder\partnerName\yyyy-MM-dd\number.xml.
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerName));
+                                            }
+                                            // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, partnerName, currentExportDate)))
+                                            {
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, partnerName, currentExportDate));
+                                            }
                                             // Provjera postoji li dokument u datoteci (nalatnije je provjera kad smo ga stvarali da dodajemo češki brojač)
                                             if (File.Exists(Path.Combine(outputFolderPath, partnerName, currentExportDate, rtInternalDocumentNumber)))
                                             {
@@ -451,17 +451,17 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         // Zamjena slova koja nisu slova ili brojki u -
                                         string xmlName = ToPathSegment(partnerIdentifier) + "_" + row.DatumDokumenta.ToString("yyyy") + "_" + row.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus() + ".xml";
 
-                                        // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
-                                        if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate)))
-                                        {
-                                            // Only the date folder is created, because this layout
-                                            // puts every file directly inside it.
-                                            Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
-                                        }
-
                                         // Spremanje xml-a u zadanu datoteku
                                         try
                                         {
+                                            // Provjeravamo ako je dohvaćeni direktorij već stvoren, ako nije stvaramo ga
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate)))
+                                            {
+                                                // Only the date folder is created, because this layout
+                                                // puts every file directly inside it.
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
+                                            }
+
                                             // Provjera postoji li dokument u datoteci (nalatnije je provjera kad smo ga stvarali da dodajemo češki brojač)
                                             if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, xmlName)))
                                             {
