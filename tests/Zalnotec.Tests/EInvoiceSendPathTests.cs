@@ -15,6 +15,7 @@ using ObraRix.Ubl.Evvaren.V1.Enums;
 using ObraRix.Ubl.Evvaren.V1.Models.eRacun;
 using Validators.UBL.V21;
 using Xunit;
+using Zalnotec.Applications.ProwisEInvoice.Helpers;
 using Zalnotec.Enums.eInvoice;
 using Zalnotec.Extensions;
 using Zalnotec.Handlers;
@@ -194,6 +195,26 @@ namespace Zalnotec.Tests
             Assert.Equal((".pdf", "%PDF-", "%%EOF"), (visualization.VisualizationExtension, pdf.Substring(0, 5), pdf.TrimEnd().Substring(pdf.TrimEnd().Length - 5)));
             foreach (string text in new[] { "R-9/1/1", "Dobavljac d.o.o., OIB " + Supplier, "Kupac d.o.o., OIB " + Customer, "PayableAmount: 125.00 EUR" })
                 Assert.Contains(text, pdf);
+        }
+
+        /// <summary>
+        /// The attachments of a received invoice and credit note, as the received list shows and exports them: a reference held only
+        /// as an external link is left out, and the embedded PDF beside it is still read.
+        /// </summary>
+        [Fact]
+        public void ReceivedDocument_EmbeddedAttachment_IsReadBesideAnExternalReference()
+        {
+            foreach (var (root, type) in new[] { ("Invoice", UblDocumentTypeEnum.INVOICE), ("CreditNote", UblDocumentTypeEnum.CREDIT_NOTE) })
+            {
+                var xml = new XmlDocument();
+                xml.LoadXml($"<{root} xmlns='urn:oasis:names:specification:ubl:schema:xsd:{root}-2' xmlns:cac='urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2' "
+                    + "xmlns:cbc='urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2'><cbc:ID>R-10/1/1</cbc:ID>"
+                    + "<cac:AdditionalDocumentReference><cbc:ID>1</cbc:ID><cac:Attachment><cac:ExternalReference><cbc:URI>https://dobavljac.hr/specifikacija.pdf</cbc:URI></cac:ExternalReference></cac:Attachment></cac:AdditionalDocumentReference>"
+                    + $"<cac:AdditionalDocumentReference><cbc:ID>2</cbc:ID><cac:Attachment><cbc:EmbeddedDocumentBinaryObject mimeCode='application/pdf' filename='racun.pdf'>JVBERi0=</cbc:EmbeddedDocumentBinaryObject></cac:Attachment></cac:AdditionalDocumentReference></{root}>");
+
+                var attachment = Assert.Single(new UblAttachmentHandler().LoadAttachments(xml, type));
+                Assert.Equal(("1_racun.pdf", ".pdf", "%PDF-"), (attachment.Name, attachment.Extension, Encoding.ASCII.GetString(attachment.Payload)));
+            }
         }
     }
 }
