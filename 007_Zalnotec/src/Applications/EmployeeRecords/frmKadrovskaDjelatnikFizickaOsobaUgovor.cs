@@ -153,7 +153,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     mxbtnRefresh_Click(sender, e);
                 }
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                 {
@@ -335,6 +335,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     KadDjelatnikFizickaOsobaUgovor x = await db.KadDjelatnikFizickaOsobaUgovor.Where(x => x.Id == ugovor.Id).FirstOrDefaultAsync();
                     mUgovor = x;
+                    if (mUgovor == null)
+                    {
+                        await lockHandler.KadrovskaLockManager(kadDjelatnikId, LockActionEnum.Unlock);
+                        return;
+                    }
                     isUgovor = await db.KadDjelatnikUgovorTip.Where(x => x.Id == mUgovor.KadDjelatnikUgovorTip_Id).Select(x => x.IsUgovor).FirstOrDefaultAsync();
                 }
 
