@@ -109,7 +109,7 @@ namespace Zalnotec.Applications.EmployeeRecords {
         return;
       }
 
-      if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled) {
+      if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase)) {
         mxbtnDelete_Click(sender, e);
         return;
       }
