@@ -116,7 +116,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
