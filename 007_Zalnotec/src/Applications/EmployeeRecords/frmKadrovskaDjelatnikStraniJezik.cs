@@ -113,7 +113,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == System.Windows.Forms.Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == System.Windows.Forms.Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
