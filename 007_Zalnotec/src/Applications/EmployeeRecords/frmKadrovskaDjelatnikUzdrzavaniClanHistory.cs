@@ -97,7 +97,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled == true)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled == true && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
@@ -214,9 +214,13 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             if (uzdrzavaniClan != null)
             {
-                // The employee is locked for the life of the modal edit dialog and unlocked once
-                // it closes. The lock is keyed on the employee of the entry this window was opened
-                // for, not on the focused row.
+                // Another user's lock stops the edit. Otherwise the employee is locked for the
+                // life of the modal edit dialog and unlocked once it closes. The lock is keyed on
+                // the employee of the entry this window was opened for, not on the focused row.
+                if (await lockHandler.KadrovskaLockManager(selUzdrzavaniClan.KadDjelatnik_Id, LockActionEnum.CheckIsUnlocked) == false)
+                {
+                    return;
+                }
                 await lockHandler.KadrovskaLockManager(selUzdrzavaniClan.KadDjelatnik_Id, LockActionEnum.Lock);
 
                 frmKadrovskaDjelatnikUzdrzavaniClanAddEdit frm = new frmKadrovskaDjelatnikUzdrzavaniClanAddEdit(uzdrzavaniClan, selUzdrzavaniClan.KadDjelatnik_Id);
