@@ -115,7 +115,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 mxbtnRefresh_Click(sender, e);
                 return;
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
