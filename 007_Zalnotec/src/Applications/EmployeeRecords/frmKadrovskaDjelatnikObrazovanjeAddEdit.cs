@@ -62,13 +62,14 @@ namespace Zalnotec.Applications.EmployeeRecords
                 ClearControls();
             }
 
-            // Save-and-new is offered only when adding; editing always closes after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            // Save-and-new is offered only when adding, and like Ctrl+Enter only while Confirm is
+            // enabled; editing always closes after saving.
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmKadrovskaDjelatnikObrazovanjeAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
                 SaveData(isSaveAndNew: true);
         }
 
