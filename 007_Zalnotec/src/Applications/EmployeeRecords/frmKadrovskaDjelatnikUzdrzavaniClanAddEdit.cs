@@ -54,13 +54,14 @@ namespace Zalnotec.Applications.EmployeeRecords
                 ClearControls();
             }
 
-            // Save-and-new is offered only when adding; editing always closes after saving.
-            mxbtnConfirmAndNew.Enabled = !isEdit;
+            // Save-and-new is offered only when adding, and like Ctrl+Enter only while Confirm is
+            // enabled; editing always closes after saving.
+            mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
         private void frmKadrovskaDjelatnikUzdrzavaniClanAddEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == (Keys.Control | Keys.Enter))
+            if (e.KeyData == (Keys.Control | Keys.Enter) && mxbtnConfirm.Enabled)
                 SaveData(isSaveAndNew: true);
         }
 
