@@ -389,6 +389,8 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void ribtnDelete_Click(object sender, EventArgs e)
         {
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+                return;
             // GetFocusedRow returns null when no row is focused, and in that case nothing happens.
             KadDokumentDto header = (KadDokumentDto)mxgvMain.GetFocusedRow();
             if (header != null)
