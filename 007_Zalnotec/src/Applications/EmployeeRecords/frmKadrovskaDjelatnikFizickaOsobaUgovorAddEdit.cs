@@ -96,10 +96,11 @@ namespace Zalnotec.Applications.EmployeeRecords
             // with the field.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
 
-            // Read-only program mode blocks confirming even when the user has write rights.
+            // Read-only program mode blocks confirming and adding attachments even when the user
+            // has write rights.
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
             {
-                mxbtnConfirm.Enabled = false;
+                mxbtnConfirm.Enabled = mxbtnAdd.Enabled = false;
             }
 
             // The contract types are filtered by isUgovor: contract types for a contract, annex
@@ -142,8 +143,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     ClearControls();
                 }
-                // Confirm-and-new is offered only when adding.
-                mxbtnConfirmAndNew.Enabled = !isEdit;
+                // Confirm-and-new is offered only when adding, and only with write rights.
+                mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
             }
         }
 
@@ -357,7 +358,13 @@ namespace Zalnotec.Applications.EmployeeRecords
         private void mxbtnAddUgovorTip_Click(object sender, EventArgs e)
         {
             frmKadrovskaDjelatnikUgovorTipAddEdit frmKadDjelatnikUgovorTip = new frmKadrovskaDjelatnikUgovorTipAddEdit(null);
-            frmKadDjelatnikUgovorTip.DataUpdatedDjelatnikUgovorTip += frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip;
+            // A newly added type is not yet in the loaded list, so the list is reloaded first and
+            // the new type then goes through the same check as a picked type.
+            frmKadDjelatnikUgovorTip.DataUpdatedDjelatnikUgovorTip += async (s, ugovorTip) =>
+            {
+                await this.lookUpEditHandler.GetKadrovskaDjelatnikUgovorTip(this.mxlueUgovorTip, -1, isEdit, isUgovor);
+                frmKadrovskaDjelatnikUgovorTip_DataUpdatedDjelatnikUgovorTip(s, ugovorTip);
+            };
             frmKadDjelatnikUgovorTip.ShowDialog();
         }
 
@@ -517,6 +524,8 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void ribtnDelete_Click(object sender, EventArgs e)
         {
+            if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
+                return;
             KadDokumentDto header = (KadDokumentDto)mxgvMain.GetFocusedRow();
             if (header != null)
             {
