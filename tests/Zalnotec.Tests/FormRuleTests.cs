@@ -351,5 +351,43 @@ namespace Zalnotec.Tests
                 Assert.Equal(new DateTime(2025, 6, 30), view.GetRowCellValue(0, Ctl<DevExpress.XtraGrid.Columns.GridColumn>(form, "colDatumZavrsetka")));
             }
         }
+
+        [Fact]
+        public void EmployeeRecords_Employees_ContractsCheckTheTypeLoadedWithTheList()
+        {
+            // The list's rows come from a no-tracking query whose context is gone when a button is pressed.
+            var options = new DbContextOptionsBuilder<ZalnotecDataContext>().UseInMemoryDatabase("Employees");
+            options.UseLazyLoadingProxies();
+            using (var db = new ZalnotecDataContext(options.Options))
+            {
+                db.KadDjelatnikTip.Add(new KadDjelatnikTip { Id = 1, Oznaka = "D", Naziv = "Djelatnik" });
+                db.KadDjelatnik.Add(new KadDjelatnik { Id = 5, IsAktivan = true });
+                db.KadDjelatnikOsnovno.Add(new KadDjelatnikOsnovno { Id = 9, KadDjelatnik_Id = 5, KadDjelatnikTip_Id = 1, Ime = "Ana", Prezime = "Horvat" });
+                db.SaveChanges();
+            }
+            Models.ZalnotecData.Custom.KadDjelatnikGeneral row;
+            using (var db = new ZalnotecDataContext(options.Options))
+                row = db.KadDjelatnik.Select(x => new Models.ZalnotecData.Custom.KadDjelatnikGeneral { kadDjelatnik = x, kadDjelatnikOsnovno = x.KadDjelatnikOsnovno.FirstOrDefault(), kadDjelatnikTip = x.KadDjelatnikOsnovno.Select(z => z.KadDjelatnikTip).FirstOrDefault() }).AsNoTracking().Single();
+
+            using (var form = new frmKadrovskaDjelatnici(false, false))
+            using (var timer = new Timer { Interval = 200 })
+            {
+                Ctl<DevExpress.XtraGrid.GridControl>(form, "mxgMain").DataSource = new List<Models.ZalnotecData.Custom.KadDjelatnikGeneral> { row };
+                var shown = new List<string>();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        shown.AddRange(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(box)).OfType<string>());
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                // An employee of type "D" may not open natural-person contracts: the form says so.
+                form.GetType().GetMethod("bbtnOstaloUgovoriFizickeOsobe_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                Assert.Contains(Localization.EmployeeRecords.AppStringEmployeeRecords.allowedOnlyForPhysicalPersons, shown);
+            }
+        }
+
     }
 }
