@@ -389,5 +389,15 @@ namespace Zalnotec.Tests
             }
         }
 
+        [Fact]
+        public void EmployeeRecords_AnnualLeave_EmptyStartDateOnlyClearsTheSettingsYear()
+        {
+            using (var form = new frmKadrovskaDjelatnikGodisnjiEvidencijaAddEdit(null, 5))
+            {
+                Ctl<mxDateEdit>(form, "mxdtpDatumOd").EditValue = null;
+                form.GetType().GetMethod("mxdtpDatumOd_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.Equal(string.Empty, Ctl<mxLabelControl>(form, "mxlblPostavkeGodina").Text);
+            }
+        }
     }
 }
