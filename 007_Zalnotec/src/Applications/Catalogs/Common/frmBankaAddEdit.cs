@@ -134,6 +134,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.Banka.Where(x => x.Id == selBanka.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
