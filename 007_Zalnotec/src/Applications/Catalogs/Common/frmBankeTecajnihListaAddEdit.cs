@@ -213,6 +213,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The row is reloaded in a new context by Id; the passed-in object is not
                     // attached, so changes to it would not be saved.
                     tecajnaListaZaglavljeBankaToEdit = db.TecajnaListaZaglavljeBanka.Where(x => x.Id == this.selTecajnaListaZaglavljeBanka.Id).FirstOrDefault();
+                    if (tecajnaListaZaglavljeBankaToEdit == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     tecajnaListaZaglavljeBankaToEdit.Banka_Id = Convert.ToInt16(this.mxlueBanke.EditValue);
                     tecajnaListaZaglavljeBankaToEdit.KupovniTecajDefault = this.mxtsKoristiKupovniTecaj.IsOn;
