@@ -266,6 +266,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The record is reloaded by the original Id in a fresh context, so the changes
                     // below are tracked and written by SaveChanges.
                     djelatnik = context.Djelatnik.Where(x => x.Id == selDjelatnik.Id).FirstOrDefault();
+                    if (djelatnik == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     djelatnik.Ime = mxtbIme.Text.Trim();
                     djelatnik.Prezime = mxtbPrezime.Text.Trim();
                     djelatnik.OrganizacijskaJedinica_Id = mxlueOrgJedinica.EditValue != null ? Convert.ToInt16(mxlueOrgJedinica.EditValue) : (short?)null;
