@@ -122,6 +122,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.DjelatnikInfo.Where(x => x.Id == selDjelatnikInfo.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
