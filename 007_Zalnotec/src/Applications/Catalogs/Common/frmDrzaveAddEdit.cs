@@ -192,6 +192,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     mDrzava = db.Drzava
                                 .Where(x => x.Id == selDrzava.Id)
                                 .FirstOrDefault();
+                    if (mDrzava == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     mDrzava.Naziv = mxtbNaziv.Text.Trim();
                     mDrzava.Kod = mxtbKod.Text.Trim();
