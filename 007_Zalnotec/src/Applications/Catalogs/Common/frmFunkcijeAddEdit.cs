@@ -103,6 +103,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.Funkcija.Where(x => x.Id == selFunkcija.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
