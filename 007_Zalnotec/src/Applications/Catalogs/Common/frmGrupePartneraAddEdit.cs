@@ -173,6 +173,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The entity is reloaded in this context so SaveChanges tracks and updates it;
                     // a row deleted elsewhere meanwhile yields null here.
                     mPartnerGrupa = context.PartnerGrupa.Where(x => x.Id == selPartnerGrupa.Id).FirstOrDefault();
+                    if (mPartnerGrupa == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     mPartnerGrupa.Naziv = mxtbNaziv.Text.Trim();
                     mPartnerGrupa.Aktivan = mxtsAktivna.IsOn;
                     context.SaveChanges();
