@@ -236,6 +236,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // Reloads the row by Id in this context so SaveChanges writes an update;
                     // FirstOrDefault gives null if the row is no longer there.
                     n = db.Mjesto.Where(x => x.Id == selMjesto.Id).FirstOrDefault();
+                    if (n == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     n.Naziv = mxtbNaziv.Text.Trim();
                     n.Drzava_Id = Convert.ToInt16(mxlueCountry.EditValue);
                     n.PozivniBroj = mxnePozivniBroj.EditValue != null ? mxnePozivniBroj.EditValue.ToString() : string.Empty;
