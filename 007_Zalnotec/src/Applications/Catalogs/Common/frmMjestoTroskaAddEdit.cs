@@ -140,6 +140,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.MjestoTroska.Where(x => x.Id == selMjestoTroska.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
