@@ -182,6 +182,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                         // The row is loaded again in a new context so only the fields edited on
                         // this form change. The institution link is never changed while editing.
                         obrazovnaUstanovaZvanje = dbContext.ObrazovnaUstanovaZvanje.Where(x => x.Id == selObrazovnaUstanovaZvanje.Id).FirstOrDefault();
+                        if (obrazovnaUstanovaZvanje == null)
+                        {
+                            XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         obrazovnaUstanovaZvanje.Naziv = mxtbNaziv.Text.Trim();
                         obrazovnaUstanovaZvanje.Napomena = mxmemoNapomena.Text.Trim();
                         obrazovnaUstanovaZvanje.IsAktivan = mxtsIsActive.IsOn;
