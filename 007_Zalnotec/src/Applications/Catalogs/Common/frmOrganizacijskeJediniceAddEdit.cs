@@ -253,6 +253,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
                     updOrgJedinica = db.OrganizacijskaJedinica.Where(x => x.Id == selOrganizacijskaJedinica.Id).FirstOrDefault();
+                    if (updOrgJedinica == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     if (mxtsAktivna.IsOn == false && mxtsOsnovno.IsOn == true)
                     {
                         XtraMessageBox.Show(this.LookAndFeel, this, AppStringValidations.orgJedinicaPrimaryMustBeActive, AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
