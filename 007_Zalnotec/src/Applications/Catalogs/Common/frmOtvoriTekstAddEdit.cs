@@ -122,6 +122,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.TekstoviStavke.Where(x => x.Id == selTekstoviStavke.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
