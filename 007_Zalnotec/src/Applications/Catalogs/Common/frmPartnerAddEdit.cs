@@ -166,6 +166,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.Partner.Where(x => x.Id == selPartner.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
