@@ -151,6 +151,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PartnerKontakt.Where(x => x.Id == selPartnerKontakt.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
