@@ -145,6 +145,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PartnerLokacija.Where(x => x.Id == selPartnerLokacija.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
