@@ -127,6 +127,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PartnerRacun.Where(x => x.Id == selPartnerRacun.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
