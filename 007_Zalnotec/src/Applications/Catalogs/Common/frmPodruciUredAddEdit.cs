@@ -109,6 +109,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PoreznaIspostava.Where(x => x.Id == selPoreznaIspostava.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
