@@ -130,6 +130,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PoreznoMjesto.Where(x => x.Id == selPoreznoMjesto.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
