@@ -137,6 +137,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // only the changed description and active flag, not the instance passed in by
                     // the caller.
                     kategorijaPoreza = context.KategorijaPoreza.Where(x => x.Id == selKategorijaPoreza!.Id).FirstOrDefault()!;
+                    if (kategorijaPoreza == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     kategorijaPoreza.Opis = mxtbOpis.Text.Trim();
                     kategorijaPoreza.Aktivan = mxtsAktivna.IsOn;
                     context.SaveChanges();
