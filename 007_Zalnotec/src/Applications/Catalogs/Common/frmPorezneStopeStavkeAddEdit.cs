@@ -353,6 +353,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 using (ZalnotecDataContext dbx = new ZalnotecDataContext())
                 {
                     updatePoreznaStopa = dbx.PoreznaStopa.Where(x => x.Id == selPoreznaStopa.Id).FirstOrDefault();
+                    if (updatePoreznaStopa == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     updatePoreznaStopa.Naziv = mxtbNaziv.Text.Trim();
                     updatePoreznaStopa.Iznos = mxseIznos.EditValue == null ? 0 : Convert.ToDecimal(mxseIznos.EditValue);
