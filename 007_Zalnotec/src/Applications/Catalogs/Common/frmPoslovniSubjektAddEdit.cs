@@ -173,6 +173,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PoslovniSubjekt.Where(x => x.Id == selPoslovniSubjekt.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
