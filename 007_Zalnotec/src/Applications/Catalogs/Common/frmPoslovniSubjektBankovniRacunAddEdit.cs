@@ -126,6 +126,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.PoslovniSubjektRacun.Where(x => x.Id == selPoslovniSubjektRacun.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
