@@ -410,8 +410,13 @@ namespace Zalnotec.Applications.Catalogs.Common;
                 using (ZalnotecDataContext dbContext = new ZalnotecDataContext())
                 {
                     // The record is read again in a fresh context so that only the edited fields
-                    // change. The ! assumes the row still exists.
+                    // change. If the row was deleted meanwhile, the save stops with a message.
                     poslSubjektGodinaNaplacRealUpdate = dbContext.PoslSubjektGodinaNaplacReal.Where(x => x.ID == this.selPoslSubjektGodinaNaplacReal!.ID).FirstOrDefault()!;
+                    if (poslSubjektGodinaNaplacRealUpdate == null)
+                    {
+                        MessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     poslSubjektGodinaNaplacRealUpdate.Godina = Convert.ToInt32(mxneGodina.EditValue);
                     poslSubjektGodinaNaplacRealUpdate.OdMjeseca = Convert.ToInt32(mxcmbOdMjeseca.EditValue);
                     poslSubjektGodinaNaplacRealUpdate.DoMjeseca = (mxcmbDoMjeseca.EditValue != null) ? Convert.ToInt32(mxcmbDoMjeseca.EditValue) : null;
