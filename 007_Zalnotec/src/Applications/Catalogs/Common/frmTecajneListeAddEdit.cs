@@ -120,6 +120,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.TecajnaListaMaster.Where(x => x.Id == selTecajnaListaMaster.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
