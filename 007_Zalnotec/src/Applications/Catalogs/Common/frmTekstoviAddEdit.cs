@@ -177,6 +177,16 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The row is reloaded by Id in a fresh context rather than attaching
                     // selTekstoviZaglavlje, so only the two edited fields change.
                     updateRow = context.TekstoviZaglavlje.Where(x => x.Id == selTekstoviZaglavlje.Id).FirstOrDefault();
+                    if (updateRow == null)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel,
+                                                                   this,
+                                                                   Localization.AppStringGlobal.databaseSaveError,
+                                                                   Localization.AppStringGlobal.generalErrorTitle,
+                                                                   MessageBoxButtons.OK,
+                                                                   MessageBoxIcon.Error);
+                        return;
+                    }
                     updateRow.KodTeksta = mxtbKod.Text.Trim();
                     updateRow.Opis = mxmeOpis.Text.Trim();
                     context.SaveChanges();
