@@ -266,6 +266,17 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // Reloads the row in this context instead of reusing selValuta, so the changes
                     // are tracked by this context and saved.
                     updValuta = db.Valuta.Where(x => x.Id == selValuta.Id).FirstOrDefault();
+                    if (updValuta == null)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(
+                               lookAndFeel: this.LookAndFeel,
+                               owner: this,
+                               text: Localization.AppStringGlobal.databaseSaveError,
+                               caption: Localization.AppStringGlobal.generalErrorTitle,
+                               buttons: System.Windows.Forms.MessageBoxButtons.OK,
+                               icon: MessageBoxIcon.Error);
+                        return;
+                    }
 
                     updValuta.Naziv = mxtbNazivValute.Text.Trim();
                     updValuta.Oznaka = mxtbOznakaValute.Text.Trim();
