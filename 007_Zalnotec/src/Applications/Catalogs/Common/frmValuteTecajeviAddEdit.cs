@@ -136,6 +136,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 else
                 {
                     m = db.TecajnaLista.Where(x => x.Id == selTecajnaLista.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
