@@ -177,6 +177,11 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // The row is reloaded by Id in a fresh context so that the change tracker
                     // writes the edited fields. The passed-in entity is not attached or modified.
                     mKorisniciHijerarhija = context.KorisniciHijerarhija.Where(x => x.Id == selKorisniciHijerarhija.Id).FirstOrDefault();
+                    if (mKorisniciHijerarhija == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     mKorisniciHijerarhija.KorisnikIme = mxtbIme.Text.Trim();
                     mKorisniciHijerarhija.KorisnikPrezime = mxtbPrezime.Text.Trim();
                     mKorisniciHijerarhija.Funkcija = mxtbFunkcija.Text.Trim();
