@@ -118,6 +118,11 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 else
                 {
                     m = db.ProtokolStatusHeader.Where(x => x.Id == selProtokolStatusHeader.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
