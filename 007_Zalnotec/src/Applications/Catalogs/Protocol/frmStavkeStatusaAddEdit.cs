@@ -123,6 +123,11 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 else
                 {
                     m = db.ProtokolStatusStavke.Where(x => x.Id == selProtokolStatusStavke.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
