@@ -152,6 +152,11 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // are written. Listeners get this reloaded instance, not
                     // selObrocnaPlacanjaKartice.
                     mObrocnaPlacanjaKartice = context.ObrocnaPlacanjaKartice.Where(x => x.Id == selObrocnaPlacanjaKartice.Id).FirstOrDefault();
+                    if (mObrocnaPlacanjaKartice == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     mObrocnaPlacanjaKartice.Naziv = mxtbNaziv.Text.Trim();
                     mObrocnaPlacanjaKartice.Aktivan = mxtsAktivan.IsOn;
                     context.SaveChanges();
