@@ -189,6 +189,11 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // The row is read again from a new context so that changes go to the stored
                     // state, not to the instance the caller passed in.
                     protokolVrsteTroska = context.ProtokolVrsteTroska.Where(x => x.Id == selProtokolVrsteTroska.Id).FirstOrDefault();
+                    if (protokolVrsteTroska == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     if (mxtsAktivan.IsOn == false && mxtsOsnovno.IsOn == true)
                     {
