@@ -290,7 +290,13 @@ namespace Zalnotec.Applications.EmployeeRecords
                 using (var db = new ZalnotecDataContext())
                 {
                     biljeska = db.KadDjelatnikBiljeska.Where(x => x.Id == selBiljeska.Id).FirstOrDefault();
-                    // FirstOrDefault returns null if the note no longer exists.
+                    // FirstOrDefault returns null if the note no longer exists; the save then stops
+                    // with a message.
+                    if (biljeska == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.databaseSaveError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
+                    }
                     biljeska.Datum = mxdtpDatum.EditValue != null ? Convert.ToDateTime(mxdtpDatum.EditValue) : DateTime.Now;
                     biljeska.Naziv = mxtbNaziv.Text.Trim();
                     biljeska.Napomena = mxmemoNapomena.Text.Trim();
