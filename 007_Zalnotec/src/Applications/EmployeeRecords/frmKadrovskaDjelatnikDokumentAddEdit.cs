@@ -125,6 +125,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 else
                 {
                     m = db.KadDjelatnikDokument.Where(x => x.Id == selKadDjelatnikDokument.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
