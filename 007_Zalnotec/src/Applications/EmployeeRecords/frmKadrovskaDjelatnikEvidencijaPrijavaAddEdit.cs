@@ -122,6 +122,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 else
                 {
                     m = db.KadDjelatnikMirovinskoEvidencijaPrijava.Where(x => x.Id == selKadDjelatnikMirovinskoEvidencijaPrijava.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
