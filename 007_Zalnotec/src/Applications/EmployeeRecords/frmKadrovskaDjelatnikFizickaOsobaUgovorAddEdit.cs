@@ -232,6 +232,11 @@ namespace Zalnotec.Applications.EmployeeRecords
             using (var db = new ZalnotecDataContext())
             {
                 item = isEdit ? db.KadDjelatnikFizickaOsobaUgovor.Where(x => x.Id == selDjelatnikFizickaOsobaUgovor.Id).FirstOrDefault() : new KadDjelatnikFizickaOsobaUgovor();
+                if (item == null)
+                {
+                    XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.databaseSaveError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
                 item.Oznaka = mxtbOznaka.Text.Trim();
                 item.Naziv = mxtbNaziv.Text.Trim();
                 item.DatumPocetakRada = Convert.ToDateTime(mxdtpDatumPocetkaRada.EditValue);
