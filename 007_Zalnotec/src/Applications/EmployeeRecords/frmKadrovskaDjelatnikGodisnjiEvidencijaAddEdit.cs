@@ -268,6 +268,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                         // Loads the stored row by Id in a fresh context so that SaveChanges writes
                         // the edited fields onto that tracked row only.
                         mEvidencijaGo = db.KadDjelatnikGoEvidencija.Where(x => x.Id == selGoEvidencija.Id).FirstOrDefault();
+                        if (mEvidencijaGo == null)
+                        {
+                            XtraMessageBox.Show(this.LookAndFeel, this, Zalnotec.Localization.AppStringGlobal.databaseSaveError, Zalnotec.Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         mEvidencijaGo.DatumDo = Convert.ToDateTime(mxdtpDatumDo.EditValue);
                         mEvidencijaGo.DatumOd = Convert.ToDateTime(mxdtpDatumOd.EditValue);
