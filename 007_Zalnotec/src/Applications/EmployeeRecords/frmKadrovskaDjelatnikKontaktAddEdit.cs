@@ -267,6 +267,11 @@ namespace Zalnotec.Applications.EmployeeRecords
 					// Loads a fresh tracked copy in this context; selKontakt itself is not
 					// changed, and the listener gets the loaded copy.
 					objKontakt = ctx.KadDjelatnikKontakt.Where(x => x.Id == selKontakt.Id).FirstOrDefault();
+					if (objKontakt == null)
+					{
+						XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						return;
+					}
 					// Punim property
 					objKontakt.KomunikacijaTip_Id = Convert.ToInt32(mxlueKomunikacijaTip.EditValue);
 					objKontakt.Kontakt = mxtbKontakt.Text.Trim();
