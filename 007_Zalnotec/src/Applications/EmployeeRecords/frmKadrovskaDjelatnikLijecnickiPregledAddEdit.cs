@@ -231,6 +231,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The record is reloaded in a fresh context, so only the fields assigned below
                     // are changed.
                     editCol = db.KadDjelatnikLijecnickiPregled.Where(x => x.Id == selLijecnickiPregled.Id).FirstOrDefault();
+                    if (editCol == null)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     editCol.VrijemePregleda = mxdtpVrijemePregleda.EditValue != null ? Convert.ToDateTime(mxdtpVrijemePregleda.EditValue) : null;
                     editCol.VrijediOd = mxdtpVrijediOd.EditValue != null ? Convert.ToDateTime(mxdtpVrijediOd.EditValue).Date : DateTime.Now.Date;
