@@ -131,6 +131,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 else
                 {
                     m = db.KadDjelatnikObrazovanje.Where(x => x.Id == selKadDjelatnikObrazovanje.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
