@@ -285,6 +285,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The record is reloaded in a fresh context so only the edited fields are
                     // changed and tracked for this save.
                     mPeriodRada = context.KadDjelatnikPeriodRada.Where(x => x.Id == selPeriodRada.Id).FirstOrDefault();
+                    if (mPeriodRada == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     mPeriodRada.DatumPocetkaRadnogOdnosa = mxdtpDatumPocetka.EditValue == null ? DateTime.Now.Date : Convert.ToDateTime(mxdtpDatumPocetka.EditValue).Date;
                     mPeriodRada.DatumKrajaRadnogOdnosa = mxdtpDatumKraja.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumKraja.EditValue).Date;
                     mPeriodRada.Napomena = mxmemoNapomena.Text.Trim();
