@@ -229,6 +229,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The row is loaded again by Id and only the edited fields are changed, so
                     // other columns keep their stored values.
                     biljeska = db.KadDjelatnikPrethodniRad.Where(x => x.Id == selPrethodniRad.Id).FirstOrDefault();
+                    if (biljeska == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     biljeska.Naziv = mxtbNaziv.Text.Trim();
                     biljeska.Napomena = mxmemoNapomena.Text.Trim();
                     biljeska.StazGodina = Convert.ToInt32(mxibStazGodina.Text);
