@@ -184,8 +184,13 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     // The row is re-read by Id in a fresh context, so the edits are tracked and
                     // written by SaveChanges. If the row is missing, FirstOrDefault returns null
-                    // and the assignments below throw.
+                    // and the save stops with a message.
                     straniJezik = db.KadDjelatnikStraniJezik.Where(x => x.Id == selStraniJezik.Id).FirstOrDefault();
+                    if (straniJezik == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     straniJezik.StraniJezik_Id = Convert.ToInt32(mxlueJezik.EditValue ?? throw new Exception(AppStringValidations.languageNeeded));
                     straniJezik.Napomena = mxmemoNapomena.Text.Trim();
