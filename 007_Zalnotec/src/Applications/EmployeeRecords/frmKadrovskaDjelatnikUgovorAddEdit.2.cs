@@ -254,6 +254,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The row is loaded in this context and tracked, so SaveChanges writes the
                     // changed properties without an explicit Update call.
                     item = db.KadDjelatnikUgovor.Where(x => x.Id == selDjelatnikUgovor.Id).FirstOrDefault();
+                    if (item == null)
+                    {
+                        XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
+                    }
                     item.Oznaka = mxtbOznaka.Text.Trim();
                     item.Naziv = mxtbNaziv.Text.Trim();
                     item.DatumIzrade = mxdtpDatumIzrade.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumIzrade.EditValue);
