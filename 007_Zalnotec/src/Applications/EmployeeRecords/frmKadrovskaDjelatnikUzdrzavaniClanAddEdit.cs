@@ -134,6 +134,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 else
                 {
                     m = db.KadDjelatnikUzdrzavaniClan.Where(x => x.Id == selKadDjelatnikUzdrzavaniClan.Id).FirstOrDefault();
+                    if (m == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SetData(m);
                 }
                 db.SaveChanges();
