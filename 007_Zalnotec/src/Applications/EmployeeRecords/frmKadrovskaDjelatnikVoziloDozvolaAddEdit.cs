@@ -232,6 +232,15 @@ public partial class frmKadrovskaDjelatnikVoziloDozvolaAddEdit : XtraForm
                 // The row is reloaded in a fresh context and changed there, so SaveChanges updates
                 // it by tracking and selDozvola itself is never modified.
                 dozvola = vDb.KadDjelatnikVoziloDozvola.Where(x => x.Id == selDozvola.Id).FirstOrDefault();
+                if (dozvola == null)
+                {
+                    XtraMessageBox.Show(LookAndFeel, this, 
+                                        Localization.AppStringGlobal.databaseSaveError, 
+                                        Localization.AppStringGlobal.generalErrorTitle,
+                                        MessageBoxButtons.OK,
+                                        MessageBoxIcon.Error);
+                    return;
+                }
                 dozvola.VrijediOd = mxdtpDatumVrijediOd.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumVrijediOd.EditValue);
                 dozvola.VrijediDo = mxdtpDatumVrijediDo.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumVrijediDo.EditValue);
                 dozvola.Kategorija = mxtbKategorijaNaziv.Text.Trim();
