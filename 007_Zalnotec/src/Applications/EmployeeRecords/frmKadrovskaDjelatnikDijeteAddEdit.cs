@@ -227,6 +227,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     // Fetch the record to be edited
                     editRecord = databaseContext.KadDjelatnikDijete.Where(x => x.Id == this.selDijete.Id).FirstOrDefault();
+                    if (editRecord == null)
+                    {
+                        XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     // Modify the record
                     editRecord.Ime = this.mxtbIme.Text.Trim();
