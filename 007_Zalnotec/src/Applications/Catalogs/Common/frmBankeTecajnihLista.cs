@@ -100,7 +100,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         /// <summary>
         /// KeyPreview is on, so these shortcuts work from any child control, and each one works
         /// only while the matching button is enabled, so rights and the empty-list state apply to
-        /// the keys too.
+        /// the keys too. Delete is left to a text editor (find panel, filter row) that has focus.
         /// </summary>
         private void frmBankeTecajnihLista_KeyDown(object sender, KeyEventArgs e)
         {
@@ -116,7 +116,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
