@@ -100,7 +100,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     mxbtnRefresh_Click(sender, e);
                 }
             }
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                 {
