@@ -113,7 +113,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 return;
             }
 
-            if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled == true)
+            if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled == true && !(ActiveControl is TextBoxBase))
             {
                 this.mxbtnDelete_Click(sender, e);
                 return;
