@@ -139,7 +139,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     mxbtnRefresh_Click(sender, e);
                 }
             }
-            else if (e.KeyCode == System.Windows.Forms.Keys.Delete)
+            else if (e.KeyCode == System.Windows.Forms.Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                 {
