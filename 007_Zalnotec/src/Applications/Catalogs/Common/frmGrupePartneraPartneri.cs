@@ -122,7 +122,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
