@@ -112,7 +112,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 this.mxbtnRefresh_Click(sender, e);
                 return;
             }
-            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled == true)
+            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled == true && !(ActiveControl is TextBoxBase))
             {
                 this.mxbtnDelete_Click(sender, e);
                 return;
