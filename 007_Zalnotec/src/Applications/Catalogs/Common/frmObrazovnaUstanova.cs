@@ -107,7 +107,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 mxbtnEdit_Click(sender, e);
             else if (e.KeyCode == Keys.F5 && mxbtnRefresh.Enabled)
                 mxbtnRefresh_Click(sender, e);
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
                 mxbtnDelete_Click(sender, e);
             else if (!isMdiChild && e.KeyCode == Keys.Enter)
                 mxbtnAcceptSelection_Click(sender, e);
