@@ -126,7 +126,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             {
                 this.mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 this.mxbtnDelete_Click(sender, e);
             }
