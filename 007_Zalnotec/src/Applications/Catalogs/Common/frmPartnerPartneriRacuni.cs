@@ -145,7 +145,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 return;
             }
 
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
