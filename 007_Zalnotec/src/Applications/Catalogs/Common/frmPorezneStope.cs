@@ -103,7 +103,7 @@ public partial class frmPorezneStope : DevExpress.XtraEditors.XtraForm
         {
             this.mxbtnRefresh_Click(sender, e);
         }
-        else if (e.KeyCode == System.Windows.Forms.Keys.Delete && this.mxbtnDelete.Enabled)
+        else if (e.KeyCode == System.Windows.Forms.Keys.Delete && this.mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
         {
             this.mxbtnDelete_Click(sender, e);
         }
