@@ -129,7 +129,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                 return;
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
 
