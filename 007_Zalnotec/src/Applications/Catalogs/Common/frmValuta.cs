@@ -174,7 +174,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
 
             // Delete
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                 {
