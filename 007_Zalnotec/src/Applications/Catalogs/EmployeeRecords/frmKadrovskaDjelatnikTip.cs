@@ -131,7 +131,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     mxbtnRefresh_Click(sender, e);
                 }
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                 {
