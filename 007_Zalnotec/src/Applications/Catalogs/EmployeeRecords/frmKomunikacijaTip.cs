@@ -122,7 +122,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
                 return;
             }
 
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled == true) {
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled == true && !(ActiveControl is TextBoxBase)) {
                 mxbtnDelete_Click(sender, e);
                 return;
             }
