@@ -133,7 +133,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             }
 
             // Delete key
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
                 return;
