@@ -92,7 +92,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled == true)
+            else if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled == true && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
