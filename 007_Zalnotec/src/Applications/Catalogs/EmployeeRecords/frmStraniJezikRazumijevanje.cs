@@ -109,7 +109,7 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
             return;
         }
 
-        if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+        if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
         {
             mxbtnDelete_Click(sender, e);
             return;
