@@ -62,7 +62,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         /// <summary>
         /// These shortcuts fire from anywhere on the form because KeyPreview is on, so the handlers
-        /// below must tolerate no focused row.
+        /// below must tolerate no focused row. Delete is left to a text editor (find panel, filter
+        /// row) that has focus.
         /// </summary>
         private void frmValute_KeyDown(object sender, KeyEventArgs e)
         {
@@ -78,7 +79,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (!userRights.isProgramInReadOnlyMode && userRights.isWriteAllowed)
                 {
