@@ -134,7 +134,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 this.mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (this.mxbtnDelete.Enabled) { this.mxbtnDelete_Click(sender, e); }
                 return;
