@@ -80,7 +80,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         {
             // KeyPreview is on, so these shortcuts reach the form from any child control. Each one
             // respects its button's Enabled state, so the rights set in LoadData also apply to the
-            // keyboard.
+            // keyboard. Delete is left to a text editor (find panel, filter row) that has focus.
             if (e.KeyCode == Keys.Insert)
             {
                 if (mxbtnAdd.Enabled)
@@ -96,7 +96,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 if (mxbtnRefresh.Enabled)
                     this.mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                     this.mxbtnDelete_Click(sender, e);
