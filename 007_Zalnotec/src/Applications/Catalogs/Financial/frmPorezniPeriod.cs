@@ -113,7 +113,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 mxbtnRefresh_Click(sender, e);
                 return;
             }
-            else if (e.KeyCode == System.Windows.Forms.Keys.Delete)
+            else if (e.KeyCode == System.Windows.Forms.Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 //Brisanje
                 if (mxbtnDelete.Enabled)
