@@ -81,7 +81,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // the same rights and empty-list rules as the buttons. F5 is always allowed.
             if (e.KeyCode == Keys.Insert) { if (this.mxbtnAdd.Enabled) { this.mxbtnAdd_Click(sender, e); } }
             else if (e.KeyCode == Keys.F5) { this.mxbtnRefresh_Click(sender, e); }
-            else if (e.KeyCode == Keys.Delete) { if (this.mxbtnDelete.Enabled) { this.mxbtnDelete_Click(sender, e); } }
+            else if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase)) { if (this.mxbtnDelete.Enabled) { this.mxbtnDelete_Click(sender, e); } }
         }
         private async Task<Boolean> LoadData(PravilaKnjizenja_PostavkeKontiranja? postavkeKontiranja, Int32? handle = null)
         {
