@@ -112,7 +112,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     mxbtnRefresh_Click(sender, e);
                     break;
                 case Keys.Delete:
-                    if (mxbtnDelete.Enabled)
+                    if (mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
                         mxbtnDelete_Click(sender, e);
                     break;
                 case Keys.Enter:
