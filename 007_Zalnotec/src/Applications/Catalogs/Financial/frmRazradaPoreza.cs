@@ -144,7 +144,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             }
 
             // Shortcut za brisanje
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 if (mxbtnDelete.Enabled)
                 {
