@@ -156,7 +156,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete) //brisanje na DEL
+            else if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase)) //brisanje na DEL
             {
                 if (mxbtnDelete.Enabled)
                     mxbtnDelete_Click(sender, e);
