@@ -99,7 +99,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 this.mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
+            else if (e.KeyCode == Keys.Delete && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode && !(ActiveControl is TextBoxBase))
             {
                 this.mxbtnDelete_Click(sender, e);
             }
