@@ -118,7 +118,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             {
                 this.mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 this.mxbtnDelete_Click(sender, e);
             }
