@@ -119,7 +119,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 this.mxbtnRefresh_Click(sender, e);
                 return;
             }
-            if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && this.mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 this.mxbtnDelete_Click(sender, e);
                 return;
