@@ -108,7 +108,7 @@ public partial class frmStatusiDokumenata : XtraForm
         {
             mxbtnRefresh_Click(sender, e);
         }
-        else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+        else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
         {
             mxbtnDelete_Click(sender, e);
         }
