@@ -100,7 +100,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         {
             // KeyPreview is on, so these keys work from anywhere on the form. Insert and Delete
             // respect the buttons' Enabled state and therefore the rights. F2 does not check
-            // Enabled, but the edit handler itself ignores a missing row.
+            // Enabled, but the edit handler itself ignores a missing row. Delete is left to a text
+            // editor (find panel, filter row) that has focus.
             if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
                 mxbtnAdd_Click(sender, e);
@@ -113,7 +114,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             {
                 mxbtnRefresh_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
