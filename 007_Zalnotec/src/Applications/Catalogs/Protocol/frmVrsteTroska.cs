@@ -181,7 +181,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 mxbtnRefresh_Click(sender, e);
             }
             // Delete
-            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled)
+            if (e.KeyCode == Keys.Delete && mxbtnDelete.Enabled && !(ActiveControl is TextBoxBase))
             {
                 mxbtnDelete_Click(sender, e);
             }
