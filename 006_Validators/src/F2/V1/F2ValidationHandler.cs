@@ -55,22 +55,20 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode;
+            string wantedNode;
             try
             {
-                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
                     TipDokumenta.EvidentirajERacunZahtjev.ToString(),
                     GlobalHelper.eFiskalizacijaURI
                 );
-            }
-            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
-            if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajERacunZahtjev.ToString());
+                if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajERacunZahtjev.ToString());
 
-            // Only this element is deserialized, so surrounding SOAP content never reaches the
-            // serializer. Reading it with IgnoreWhitespace drops whitespace between elements,
-            // which is what makes the line-1 positions below usable.
-            string wantedNode;
-            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+                // Only this element is deserialized, so surrounding SOAP content never reaches the
+                // serializer. Reading it with IgnoreWhitespace drops whitespace between elements,
+                // which is what makes the line-1 positions below usable.
+                wantedNode = xmlReaderInputXML.ReadOuterXml();
+            }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajERacunZahtjev xmlDoc;
@@ -117,19 +115,17 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode;
+            string wantedNode;
             try
             {
-                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
                     TipDokumenta.EvidentirajNaplatuZahtjev.ToString(),
                     GlobalHelper.eIzvjestavanjeURI
                 );
-            }
-            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
-            if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajNaplatuZahtjev.ToString());
+                if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajNaplatuZahtjev.ToString());
 
-            string wantedNode;
-            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+                wantedNode = xmlReaderInputXML.ReadOuterXml();
+            }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajNaplatuZahtjev xmlDoc;
@@ -171,19 +167,17 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode;
+            string wantedNode;
             try
             {
-                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
                     TipDokumenta.EvidentirajOdbijanjeZahtjev.ToString(),
                     GlobalHelper.eIzvjestavanjeURI
                 );
-            }
-            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
-            if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajOdbijanjeZahtjev.ToString());
+                if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajOdbijanjeZahtjev.ToString());
 
-            string wantedNode;
-            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+                wantedNode = xmlReaderInputXML.ReadOuterXml();
+            }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajOdbijanjeZahtjev xmlDoc;
@@ -226,19 +220,17 @@ namespace Validators.F2.V1
             try { xmlReaderInputXML = XmlReader.Create(stringReaderForInputXML, xmlReaderInputXMLSettings); }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            bool foundSpecificNode;
+            string wantedNode;
             try
             {
-                foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
+                bool foundSpecificNode = xmlReaderInputXML.ReadToFollowing(
                     TipDokumenta.EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev.ToString(),
                     GlobalHelper.eIzvjestavanjeURI
                 );
-            }
-            catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
-            if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev.ToString());
+                if (!foundSpecificNode) return new ValidationResult("Greška u xml dokumentu - nije pronađen element " + TipDokumenta.EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev.ToString());
 
-            string wantedNode;
-            try { wantedNode = xmlReaderInputXML.ReadOuterXml(); }
+                wantedNode = xmlReaderInputXML.ReadOuterXml();
+            }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
             EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev xmlDoc;
