@@ -336,11 +336,7 @@ namespace Validators.UBL.V21
 
                     if (fullName.EndsWith("UBLDocumentSignatures"))
                     {
-                        if (!reader.IsEmptyElement)
-                        {
-                            int signatureDepth = reader.Depth;
-                            while (reader.Read() && reader.Depth > signatureDepth) { }
-                        }
+                        ReadToEndTag(reader);
                         return true;
                     }
 
@@ -488,6 +484,25 @@ namespace Validators.UBL.V21
         }
 
         /// <summary>
+        /// Reads the element the reader is on up to its end tag, where the callers' loops expect
+        /// the reader (Skip would move past it), and returns the element's text.
+        /// </summary>
+        static string ReadToEndTag(XmlReader reader)
+        {
+            string text = "";
+            if (!reader.IsEmptyElement)
+            {
+                int depth = reader.Depth;
+                while (reader.Read() && reader.Depth > depth)
+                {
+                    if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA)
+                        text += reader.Value;
+                }
+            }
+            return text;
+        }
+
+        /// <summary>
         /// Returns whether the element counts as having content. Any namespace prefix stays in the
         /// reported name, as in "cbc:ID".
         /// </summary>
@@ -503,11 +518,7 @@ namespace Validators.UBL.V21
             // up to its end tag, and it counts as filled.
             if (fullName.EndsWith("UBLDocumentSignatures"))
             {
-                if (!reader.IsEmptyElement)
-                {
-                    int signatureDepth = reader.Depth;
-                    while (reader.Read() && reader.Depth > signatureDepth) { }
-                }
+                ReadToEndTag(reader);
                 return true;
             }
 
@@ -525,13 +536,7 @@ namespace Validators.UBL.V21
                 else
                 {
                     // This reads the text and leaves the reader on IssueTime's end tag.
-                    string time = "";
-                    int timeDepth = reader.Depth;
-                    while (reader.Read() && reader.Depth > timeDepth)
-                    {
-                        if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA)
-                            time += reader.Value;
-                    }
+                    string time = ReadToEndTag(reader);
 
                     if (string.IsNullOrWhiteSpace(time))
                     {
