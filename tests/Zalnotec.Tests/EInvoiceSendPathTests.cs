@@ -31,7 +31,7 @@ namespace Zalnotec.Tests
     {
         private const string Supplier = "69435151530", Customer = "12345678903";
 
-        /// <summary>One stand-in for the class: 003's MeR URLs are fixed when first read.</summary>
+        /// <summary>One stand-in for the class: ObraRix's MeR URLs are fixed when first read.</summary>
         private static readonly ProviderServer.ProviderServer Server = Start();
 
         private static ProviderServer.ProviderServer Start()
@@ -110,7 +110,7 @@ namespace Zalnotec.Tests
         };
 
         /// <summary>
-        /// As frmProwisEracunSlanje sends: the UBL from 003, 006's check, the buyer's AMS check (an OIB registered nowhere is refused) and the send on the MeR client
+        /// As frmProwisEracunSlanje sends: the UBL from ObraRix, Validators' check, the buyer's AMS check (an OIB registered nowhere is refused) and the send on the MeR client
         /// DigitalizacijaHandler builds from the access point's demo settings. SendUblDocument itself stops first without the
         /// e-invoice database (SQL Server), before any provider is contacted. The check runs with the Croatian rules, as the form's.
         /// </summary>
