@@ -229,8 +229,7 @@ namespace DevExpress.XtraBars
                 if (bar.Manager == null) bar.Manager = this;
                 var dock = DockControls.FirstOrDefault(d => d.Dock == (bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : DockStyle.Top));
                 if (dock == null || !bar.Visible) continue;
-                var strip = bar.Build();
-                dock.Controls.Add(strip);
+                dock.Controls.Add(bar.Build());
                 dock.Height = dock.Controls.Cast<Control>().Sum(c => c.PreferredSize.Height);
             }
         }
