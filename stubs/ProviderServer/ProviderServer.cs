@@ -301,7 +301,7 @@ namespace ProviderServer
         private static JObject MerDocument(StoredDocument d, bool outgoing)
         {
             string prefix = outgoing ? "Receiver" : "Sender";
-            var o = new JObject
+            return new JObject
             {
                 ["ElectronicId"] = d.Id,
                 ["DocumentNr"] = d.DocumentNr,
@@ -323,7 +323,6 @@ namespace ProviderServer
                 ["RejectReason"] = d.RejectReason,
                 ["Amount"] = d.Amount,
             };
-            return o;
         }
 
         // ---------------- ePoslovanje ----------------
