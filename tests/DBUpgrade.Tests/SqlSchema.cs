@@ -30,43 +30,43 @@ namespace DBUpgrade.Tests
         static readonly Regex Token = new Regex(@"--[^\n]*|/\*[\s\S]*?\*/|N?'(?:[^']|'')*'|\[(?:[^\]]|\]\])*\]|[\w@#$]+|\S");
         static readonly HashSet<string> Starts = Set("ALTER CREATE DROP IF BEGIN END INSERT UPDATE DELETE SELECT SET EXEC EXECUTE PRINT DECLARE USE GO");
         static readonly HashSet<string> TypeEnd = Set("NOT NULL IDENTITY CONSTRAINT DEFAULT PRIMARY UNIQUE COLLATE CHECK REFERENCES FOREIGN");
-        List<string> t;
+        List<string> tokens;
         int i;
         string label;
 
         static HashSet<string> Set(string words) => new HashSet<string>(words.Split(' '), StringComparer.OrdinalIgnoreCase);
         static string Unq(string s) => s.StartsWith("[") ? s.Substring(1, s.Length - 2).Replace("]]", "]")
             : s.StartsWith("'") || s.StartsWith("N'") ? s.Substring(s.IndexOf('\'') + 1).TrimEnd('\'') : s;
-        string Tok => i < t.Count ? t[i] : "";
+        string Tok => i < tokens.Count ? tokens[i] : "";
         bool Accept(params string[] words)
         {
             if (!words.Any(w => w.Equals(Tok, StringComparison.OrdinalIgnoreCase))) return false;
             i++;
             return true;
         }
-        bool AtEnd(int depth) => i >= t.Count || depth == 0 && (Tok == "," || Tok == ")" || Starts.Contains(Tok));
+        bool AtEnd(int depth) => i >= tokens.Count || depth == 0 && (Tok == "," || Tok == ")" || Starts.Contains(Tok));
         void Error(string text) => Errors.Add(label + ": " + text);
         string Name()
         {
-            string name = Unq(t[i++]);
-            while (Tok == ".") { i++; name = Unq(t[i++]); }
+            string name = Unq(tokens[i++]);
+            while (Tok == ".") { i++; name = Unq(tokens[i++]); }
             return name;
         }
         string[] Columns()
         {
             var names = new List<string>();
             Accept("(");
-            while (i < t.Count && !Accept(")"))
-                if (!Accept(",", "ASC", "DESC")) names.Add(Unq(t[i++]));
+            while (i < tokens.Count && !Accept(")"))
+                if (!Accept(",", "ASC", "DESC")) names.Add(Unq(tokens[i++]));
             return names.ToArray();
         }
 
         public SqlSchema Run(string sql, string label)
         {
             this.label = label;
-            t = Token.Matches(sql ?? "").Cast<Match>().Select(m => m.Value).Where(v => !v.StartsWith("--") && !v.StartsWith("/*")).ToList();
+            tokens = Token.Matches(sql ?? "").Cast<Match>().Select(m => m.Value).Where(v => !v.StartsWith("--") && !v.StartsWith("/*")).ToList();
             i = 0;
-            while (i < t.Count) Statement();
+            while (i < tokens.Count) Statement();
             return this;
         }
 
@@ -78,7 +78,7 @@ namespace DBUpgrade.Tests
                 bool unique = Accept("UNIQUE");
                 Accept("CLUSTERED", "NONCLUSTERED");
                 if (Accept("TABLE")) CreateTable();
-                else if (Accept("INDEX")) { string name = Unq(t[i++]); Accept("ON"); AddKey(Name(), unique ? name : null, Columns(), name); }
+                else if (Accept("INDEX")) { string name = Unq(tokens[i++]); Accept("ON"); AddKey(Name(), unique ? name : null, Columns(), name); }
             }
             else if (Accept("ALTER")) { if (Accept("TABLE")) AlterTable(); }
             else if (Accept("DROP"))
@@ -91,7 +91,7 @@ namespace DBUpgrade.Tests
                 }
                 else if (Accept("INDEX"))
                 {
-                    string table = Unq(t[i]), name = Name();
+                    string table = Unq(tokens[i]), name = Name();
                     if (Accept("ON")) table = Name();
                     if (!Objects.Remove(name)) Error($"no object {table}.{name}");
                 }
@@ -112,9 +112,9 @@ namespace DBUpgrade.Tests
         bool Condition()
         {
             int start = i, depth = 0;
-            for (; i < t.Count && !(depth == 0 && Starts.Contains(Tok) && i > start); i++)
+            for (; i < tokens.Count && !(depth == 0 && Starts.Contains(Tok) && i > start); i++)
                 depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
-            var words = t.Skip(start).Take(i - start).ToList();
+            var words = tokens.Skip(start).Take(i - start).ToList();
             string text = string.Concat(words).ToUpperInvariant();
             var names = words.Where(w => w.Contains("'")).Select(w => Unq(w).Split('.').Last().Trim('[', ']'))
                 .Where(n => !new[] { "U", "dbo", "PRIMARY KEY", "BASE TABLE" }.Contains(n, StringComparer.OrdinalIgnoreCase)).ToList();
@@ -132,11 +132,11 @@ namespace DBUpgrade.Tests
         void Skip()
         {
             if (Accept("BEGIN"))
-                for (int depth = 1; depth > 0 && i < t.Count; i++)
+                for (int depth = 1; depth > 0 && i < tokens.Count; i++)
                     depth += Tok.Equals("BEGIN", StringComparison.OrdinalIgnoreCase) || Tok.Equals("CASE", StringComparison.OrdinalIgnoreCase) ? 1
                            : Tok.Equals("END", StringComparison.OrdinalIgnoreCase) ? -1 : 0;
             else
-                for (int depth = 0, first = i; i < t.Count && !(depth == 0 && Starts.Contains(Tok) && i > first); i++)
+                for (int depth = 0, first = i; i < tokens.Count && !(depth == 0 && Starts.Contains(Tok) && i > first); i++)
                     depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
         }
 
@@ -154,9 +154,9 @@ namespace DBUpgrade.Tests
                                : Tok == ")" || Tok.Equals("END", StringComparison.OrdinalIgnoreCase) ? -1 : 0;
                 } while (Accept(","));
             if (!Tables.ContainsKey(name) && Accept("FROM"))
-                for (int depth = 0; i + 1 < t.Count && !AtEnd(depth); i++)
+                for (int depth = 0; i + 1 < tokens.Count && !AtEnd(depth); i++)
                 {
-                    if (depth == 0 && Unq(t[i + 1]).Equals(alias, StringComparison.OrdinalIgnoreCase) && Tables.ContainsKey(Unq(t[i]))) name = Unq(t[i]);
+                    if (depth == 0 && Unq(tokens[i + 1]).Equals(alias, StringComparison.OrdinalIgnoreCase) && Tables.ContainsKey(Unq(tokens[i]))) name = Unq(tokens[i]);
                     depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
                 }
             if (!Tables.TryGetValue(name, out var table)) Error("no table " + name);
@@ -186,7 +186,7 @@ namespace DBUpgrade.Tests
             else if (Accept("ALTER"))
             {
                 Accept("COLUMN");
-                string column = Unq(t[i++]);
+                string column = Unq(tokens[i++]);
                 if (!table.Columns.ContainsKey(column)) Error($"no column {name}.{column}");
                 else table.Columns[column] = ReadType();
             }
@@ -196,7 +196,7 @@ namespace DBUpgrade.Tests
                 do
                 {
                     Accept("COLUMN");
-                    string item = Unq(t[i++]);
+                    string item = Unq(tokens[i++]);
                     if (constraint && table.Keys.Remove(item) && table.PrimaryKey == item) table.PrimaryKey = null;
                     if (!(constraint ? Objects.Remove(item) : table.Columns.Remove(item)))
                         Error((constraint ? "no object " : "no column ") + name + "." + item);
@@ -205,7 +205,7 @@ namespace DBUpgrade.Tests
             else if (Accept("CHECK", "NOCHECK"))
             {
                 Accept("CONSTRAINT");
-                string item = Unq(t[i++]);
+                string item = Unq(tokens[i++]);
                 if (!Objects.ContainsKey(item) && item != "ALL") Error($"no object {name}.{item}");
             }
         }
@@ -215,7 +215,7 @@ namespace DBUpgrade.Tests
             int start = i, depth = 0;
             for (; !AtEnd(depth) && !(depth == 0 && TypeEnd.Contains(Tok)); i++)
                 depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
-            return string.Concat(t.Skip(start).Take(i - start).Select(Unq)).ToLowerInvariant();
+            return string.Concat(tokens.Skip(start).Take(i - start).Select(Unq)).ToLowerInvariant();
         }
 
         /// <summary>A column with its constraints, or a table constraint, in CREATE TABLE or after ALTER TABLE ADD.</summary>
@@ -225,7 +225,7 @@ namespace DBUpgrade.Tests
             string column = null;
             if (!Set("CONSTRAINT PRIMARY UNIQUE FOREIGN CHECK DEFAULT").Contains(Tok))
             {
-                column = Unq(t[i++]);
+                column = Unq(tokens[i++]);
                 if (table.Columns.ContainsKey(column)) Error($"column exists {tableName}.{column}");
                 table.Columns[column] = ReadType();
             }
@@ -241,7 +241,7 @@ namespace DBUpgrade.Tests
         {
             var table = Tables[tableName];
             int start = i;
-            string name = Accept("CONSTRAINT") ? Unq(t[i++]) : null;
+            string name = Accept("CONSTRAINT") ? Unq(tokens[i++]) : null;
             if (Tok.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase) || Tok.Equals("UNIQUE", StringComparison.OrdinalIgnoreCase))
             {
                 string key = name ?? Tok + tableName + column;
@@ -255,7 +255,7 @@ namespace DBUpgrade.Tests
             {
                 for (int depth = 0; !AtEnd(depth) && !(depth == 0 && Set("FOR CONSTRAINT").Contains(Tok)); i++)
                     depth += Tok == "(" ? 1 : Tok == ")" ? -1 : 0;
-                if (Accept("FOR")) column = Unq(t[i++]);
+                if (Accept("FOR")) column = Unq(tokens[i++]);
                 if (!table.Columns.ContainsKey(column ?? "")) Error($"no column {tableName}.{column}");
                 AddObject(name, tableName);
             }
