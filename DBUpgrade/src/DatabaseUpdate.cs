@@ -20,11 +20,11 @@ namespace DBUpgrade
             // These are the schema versions this build expects. A database whose stored
             // DatabaseVersion is lower than the matching value gets upgraded. For example, with a
             // stored 388 and EXE_VERSION 389, isZalnotecDataUpdateNeeded returns true.
-            EXE_VERSION = 389;
-            EXE_VERSION_EINVOICE = 11;
-            EXE_VERSION_DOCUMENT = 1;
-            EXE_VERSION_MASTER = 16;
-            EXE_VERSION_REPORTS = 1;
+            EXE_VERSION = DatabaseActiveVersions.ZalnotecDataDatabaseVersion;
+            EXE_VERSION_EINVOICE = DatabaseActiveVersions.ZalnotecEInvoicesDatabaseVersion;
+            EXE_VERSION_DOCUMENT = DatabaseActiveVersions.ZalnotecDocumentsDatabaseVersion;
+            EXE_VERSION_MASTER = DatabaseActiveVersions.ZalnotecMasterDatabaseVersion;
+            EXE_VERSION_REPORTS = DatabaseActiveVersions.ZalnotecReportsDatabaseVersion;
             db_version = 1;
             connString = connectionString;
             this.databaseName = databaseName;
