@@ -24,10 +24,9 @@ namespace DBUpgrade
                     // DDL on large tables finish.
                     myCommand.CommandTimeout = 150000;
 
-                    object scalarResult = myCommand.ExecuteScalar();
                     // A missing row or a NULL value becomes 0, so a database without a version
                     // entry starts at the insert step.
-                    db_version = DBHelper.ConvertDBValueToInt32(scalarResult, 0);
+                    db_version = DBHelper.ConvertDBValueToInt32(myCommand.ExecuteScalar(), 0);
                     // Each pass runs the step for the current version, then advances and stores
                     // the version, so the stored number always names the next step to run. A
                     // failed step leaves the version where it was, so a later run starts again at
@@ -385,8 +384,7 @@ ALTER TABLE [dbo].[EraReceivedExtras] CHECK CONSTRAINT [FK_EraReceivedExtras_Era
                     myCommand.Connection.Open();
                     myCommand.CommandTimeout = 150000;
 
-                    object scalarResult = myCommand.ExecuteScalar();
-                    db_version = DBHelper.ConvertDBValueToInt32(scalarResult, 0);
+                    db_version = DBHelper.ConvertDBValueToInt32(myCommand.ExecuteScalar(), 0);
                     while (db_version < EXE_VERSION_DOCUMENT)
                     {
                         switch (db_version)

@@ -86,10 +86,9 @@ namespace DBUpgrade
                     // table names in later steps resolve there.
                     c.CommandText = @"USE ZalnotecMaster SELECT DatabaseVersion FROM SystemVerzija where ID = 'verzija' ";
 
-                    Object o = c.ExecuteScalar();
                     // A missing row or a NULL value counts as version 1. Step 0 is then skipped,
                     // and step 1 runs first.
-                    db_version = DBHelper.ConvertDBValueToInt32(o, 1);
+                    db_version = DBHelper.ConvertDBValueToInt32(c.ExecuteScalar(), 1);
 
                     // Invariant: the stored version is the number of the next step to run. For
                     // example, stored 3 runs case 3 (MasterAdmin on Korisnik) and then stores 4.
@@ -630,10 +629,9 @@ CREATE TABLE [dbo].[ReportsLicence](
                     // is looked up by the fixed ID 'verzija'.
                     c.CommandText = "USE " + databaseName + " SELECT DatabaseVersion FROM SystemVerzija where ID = 'verzija' ";
 
-                    Object o = c.ExecuteScalar();
                     // A missing row or a NULL value is treated as version 1, the same as in the
                     // master upgrade.
-                    this.db_version = DBHelper.ConvertDBValueToInt32(o, 1);
+                    this.db_version = DBHelper.ConvertDBValueToInt32(c.ExecuteScalar(), 1);
 
                     while (db_version < EXE_VERSION_REPORTS)
                     {
