@@ -283,9 +283,9 @@ namespace DBUpgrade
                 var conn = new SqlConnection(connString);
                 // Same pattern as the master upgrade. The reports upgrade's text becomes error,
                 // and any text means failure.
-                string masterError = "";
-                RunDatabaseReportsUpgrade(conn, out masterError);
-                error = error + masterError;
+                string reportsError = "";
+                RunDatabaseReportsUpgrade(conn, out reportsError);
+                error = error + reportsError;
                 if (error.Length > 0)
                 {
                     return false;
