@@ -15,7 +15,7 @@ public class B2GReceiveCustomBinding
     {
         var fiscalCustomBinding = new CustomBinding { Name = "FinaCustomBinding" };
 
-        var messageSecurity = (AsymmetricSecurityBindingElement)SecurityBindingElement.CreateMutualCertificateDuplexBindingElement(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10);
+        var messageSecurity = SecurityBindingElement.CreateMutualCertificateDuplexBindingElement(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10);
         messageSecurity.AllowSerializedSigningTokenOnReply = true;
         // Lax accepts security header elements in any order.
         messageSecurity.SecurityHeaderLayout = SecurityHeaderLayout.Lax;
