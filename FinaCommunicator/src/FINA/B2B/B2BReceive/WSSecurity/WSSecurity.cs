@@ -40,7 +40,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.WSSecurity
             var httpsTransport = new HttpsTransportBindingElement
              {
                  RequireClientCertificate = true, 
-                 MaxReceivedMessageSize = 2147483647
+                 MaxReceivedMessageSize = int.MaxValue
              };
             
             mBinding.Elements.Add(httpsTransport);

@@ -29,7 +29,7 @@ public class B2GReceiveCustomBinding
         var httpsTransportBindingElement = new HttpsTransportBindingElement();
         httpsTransportBindingElement.RequireClientCertificate = true;
         // int.MaxValue lifts the 65,536-byte default so large invoice responses are not refused.
-        httpsTransportBindingElement.MaxReceivedMessageSize = 2147483647;
+        httpsTransportBindingElement.MaxReceivedMessageSize = int.MaxValue;
 
         fiscalCustomBinding.Elements.Add(httpsTransportBindingElement);
 
