@@ -28,16 +28,16 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
         {
             try  
             {
-                // The message identifier is the caller's id behind the fixed 9934 prefix, e.g.
+                // The buyer identifier is the caller's id behind the fixed 9934 prefix, e.g.
                 // buyer 12345678901 gives "9934:12345678901".
-                string mMessageId = $"9934:{mBuyerId}";
-                string mReciveInoviceID = null;
+                string buyerId = $"9934:{mBuyerId}";
+                string buyerBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mBuyerBusinessUnitId))
                 {
                     // The optional unit identifier uses the HR99 prefix, so unit "ABC" becomes
                     // "HR99:ABC".
-                    mReciveInoviceID = $"HR99:{mBuyerBusinessUnitId}";
+                    buyerBusinessUnitId = $"HR99:{mBuyerBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -51,7 +51,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 ReceivedEchoOperation mReceivedEcho = new ReceivedEchoOperation();
                 // The echo text is sent as given and comes back in the service reply, which makes
                 // it a simple round-trip check.
-                EchoBuyerMsg mEcho = mReceivedEcho.GetEchoMsg(mMessageId,"FINA B2B Servis za primanje je dostupan.", mReciveInoviceID);
+                EchoBuyerMsg mEcho = mReceivedEcho.GetEchoMsg(buyerId,"FINA B2B Servis za primanje je dostupan.", buyerBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.echo(mEcho)));
                 
@@ -94,12 +94,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 // turns the flag off rather than keeping true.
                 bool.TryParse(mDocumentCurrencyCode, out docCurrency);
                 
-                string mMessageId = $"9934:{mBuyerId}";
-                string mReciveInoviceID = null;
+                string buyerId = $"9934:{mBuyerId}";
+                string buyerBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mBuyerBusinessUnitId))
                 {
-                    mReciveInoviceID = $"HR99:{mBuyerBusinessUnitId}";
+                    buyerBusinessUnitId = $"HR99:{mBuyerBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -117,10 +117,10 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 // 08:00:00 sends 01.03 00:00 to 06.03 00:00.
                 GetB2BIncomingInvoiceListMsg mList = 
                     mReceivedList.GetReceivedInvoiceList(
-                    mMessageId,
+                    buyerId,
                     dateFrom.Date,
                     dateTo.AddDays(1).Date,
-                    mReciveInoviceID,
+                    buyerBusinessUnitId,
                     docCurrency);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getB2BIncomingInvoiceList(mList)));
@@ -137,12 +137,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
         {
             try  
             {
-                string mMessageId = $"9934:{mBuyerId}";
-                string mReciveInoviceID = null;
+                string buyerId = $"9934:{mBuyerId}";
+                string buyerBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mBuyerBusinessUnitId))
                 {
-                    mReciveInoviceID = $"HR99:{mBuyerBusinessUnitId}";
+                    buyerBusinessUnitId = $"HR99:{mBuyerBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -158,9 +158,9 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 GetB2BIncomingInvoiceMsg mInvoice = 
                     mReceivedInvoice.GetReceivedInvoiceById(
-                        mMessageId,
+                        buyerId,
                         mInvoiceId,
-                        mReciveInoviceID);
+                        buyerBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getB2BIncomingInvoice(mInvoice)));
                 
@@ -196,12 +196,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                         throw new Exception($"Error converting \"REASON\" into enum of type: InvoiceStatusTypeCodeReason. Please check your input");
                 }
                 
-                string mMessageId = $"9934:{mBuyerId}";
-                string mReciveInoviceID = null;
+                string buyerId = $"9934:{mBuyerId}";
+                string buyerBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mBuyerBusinessUnitId))
                 {
-                    mReciveInoviceID = $"HR99:{mBuyerBusinessUnitId}";
+                    buyerBusinessUnitId = $"HR99:{mBuyerBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -222,23 +222,23 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 {
                     mRequest =
                         mChangeStatus.ChangeReceivedInvoiceStatusById(
-                            mMessageId,
+                            buyerId,
                             mInvoiceId,
                             status,
                             rejectionReason,
                             mReasonNote,
-                            mReciveInoviceID);
+                            buyerBusinessUnitId);
                 }
                 else
                 {
                     mRequest =
                         mChangeStatus.ChangeReceivedInvoiceStatusById(
-                            mMessageId,
+                            buyerId,
                             mInvoiceId,
                             status,
                             null,
                             mReasonNote,
-                            mReciveInoviceID);
+                            buyerBusinessUnitId);
                 }
 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.changeB2BIncomingInvoiceStatus(mRequest)));
@@ -259,12 +259,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
         {
             try  
             {
-                string mMessageId = $"9934:{mBuyerId}";
-                string mReciveInoviceID = null;
+                string buyerId = $"9934:{mBuyerId}";
+                string buyerBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mBuyerBusinessUnitId))
                 {
-                    mReciveInoviceID = $"HR99:{mBuyerBusinessUnitId}";
+                    buyerBusinessUnitId = $"HR99:{mBuyerBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -280,9 +280,9 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 GetB2BIncomingInvoiceFiskStatusMsg mStatus = 
                     mIncomingInvoiceFiscalStatus.GetReceivedInvoiceFiscalStatusById(
-                        mMessageId,
+                        buyerId,
                         mInvoiceId,
-                        mReciveInoviceID);
+                        buyerBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getB2BIncomingInvoiceFiskStatus(mStatus)));
                 
@@ -321,12 +321,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 // The supplier id takes the same 9934 prefix as the buyer id does in the receive
                 // calls.
-                string mMessageId = $"9934:{mSupplierId}";
-                string mSentInvoiceId = null;
+                string supplierId = $"9934:{mSupplierId}";
+                string supplierBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mSupplierBusinessUnitId))
                 {
-                    mSentInvoiceId = $"HR99:{mSupplierBusinessUnitId}";
+                    supplierBusinessUnitId = $"HR99:{mSupplierBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -342,10 +342,10 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 GetB2BOutgoingInvoiceListMsg mList = 
                     mSentList.GetSentInvoiceList(
-                        mMessageId,
+                        supplierId,
                         dateFrom.Date,
                         dateTo.AddDays(1).Date,
-                        mSentInvoiceId,
+                        supplierBusinessUnitId,
                         docCurrency);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getB2BOutgoingInvoiceList(mList)));
@@ -361,12 +361,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
         {
             try  
             {
-                string mMessageId = $"9934:{mSupplierId}";
-                string mSentInvoiceId = null;
+                string supplierId = $"9934:{mSupplierId}";
+                string supplierBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mSupplierBusinessUnitId))
                 {
-                    mSentInvoiceId = $"HR99:{mSupplierBusinessUnitId}";
+                    supplierBusinessUnitId = $"HR99:{mSupplierBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -382,9 +382,9 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 GetB2BOutgoingInvoiceMsg mInvoice = 
                     mSentInvoice.GetSentInvoiceById(
-                        mMessageId,
+                        supplierId,
                         mInvoiceId,
-                        mSentInvoiceId);
+                        supplierBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getB2BOutgoingInvoice(mInvoice)));
             }
@@ -419,19 +419,19 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 if (!successAmount)
                     throw new Exception($"Error converting \"payedAmount\" into decimal. Please check your input");
                 
-                DateTime dateTo;
+                DateTime payedDate;
                 // Unlike the list calls, the payment time is kept as entered and is not truncated
                 // to the date.
-                bool successTime = DateTime.TryParseExact(mPayedDate, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo);
+                bool successTime = DateTime.TryParseExact(mPayedDate, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out payedDate);
                 if (!successTime)
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 
-                string mMessageId = $"9934:{mSupplierId}";
-                string mSentInvoiceId = null;
+                string supplierId = $"9934:{mSupplierId}";
+                string supplierBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mSupplierBusinessUnitId))
                 {
-                    mSentInvoiceId = $"HR99:{mSupplierBusinessUnitId}";
+                    supplierBusinessUnitId = $"HR99:{mSupplierBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -447,13 +447,13 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 ChangeB2BOutgoingInvoiceStatusMsg mInvoice = 
                     mChangeSentInvoice.ChangeSentInvoiceStatus(
-                        mMessageId,
+                        supplierId,
                         mSupplierInvoiceID,
                         mInvoiceYear,
                         mPaymentMeansCode, 
                         mAmount, 
-                        dateTo, 
-                        mSentInvoiceId);
+                        payedDate, 
+                        supplierBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.changeB2BOutgoingInvoiceStatus(mInvoice)));
                 
@@ -472,12 +472,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
         {
             try  
             {
-                string mMessageId = $"9934:{mSupplierId}";
-                string mSupplierInvocieId = null;
+                string supplierId = $"9934:{mSupplierId}";
+                string supplierBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mSupplierBusinessUnitId))
                 {
-                    mSupplierInvocieId = $"HR99:{mSupplierBusinessUnitId}";
+                    supplierBusinessUnitId = $"HR99:{mSupplierBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -493,9 +493,9 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 GetB2BOutgoingInvoiceFiskStatusMsg mStatus =
                     mSentFiscalInvoice.GetSentInvoiceFiscalStatusById(
-                        mMessageId,
+                        supplierId,
                         mInvoiceId,
-                        mSupplierInvocieId);
+                        supplierBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getB2BOutgoingInvoiceFiskStatus(mStatus)));
             }
@@ -517,12 +517,12 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
         {
             try  
             {
-                string mMessageId = $"9934:{mSupplierId}";
-                string mSupplierInvocieId = null;
+                string supplierId = $"9934:{mSupplierId}";
+                string supplierBusinessUnitId = null;
 
                 if (!string.IsNullOrEmpty(mSupplierBusinessUnitId))
                 {
-                    mSupplierInvocieId = $"HR99:{mSupplierBusinessUnitId}";
+                    supplierBusinessUnitId = $"HR99:{mSupplierBusinessUnitId}";
                 }
                 
                 B2BReceiveGenericClient mB2BClient = new B2BReceiveGenericClient();
@@ -538,9 +538,9 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 
                 GetReceiverListMsg mReciver =
                     mReciverByOib.GetReceiverStatus(
-                        mMessageId,
+                        supplierId,
                         mBuyerOib,
-                        mSupplierInvocieId);
+                        supplierBusinessUnitId);
                 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getReceiverList(mReciver)));
                         

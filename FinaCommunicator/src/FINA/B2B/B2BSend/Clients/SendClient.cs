@@ -235,9 +235,9 @@ namespace FinaCommunicator.FINA.B2B.B2BSend.Clients
                  MyEnvironmentSettings.clientCertificatePassword
                  );
 
-                SendNonEinvoiceOperation sendInvoiceOperation = new SendNonEinvoiceOperation();
+                SendNonEinvoiceOperation sendNonEinvoiceOperation = new SendNonEinvoiceOperation();
 
-                SendB2BOutgoingInvoiceReportingMsg sendB2BOutgoingInvoiceReporting = sendInvoiceOperation.GetSendReportMsg(header_supplierID, header_buyerId, mSupplierInvoiceID, signedEnvelope, mUblMessageType, header_additionalSupplierId, header_additionalBuyerId, mErpId);
+                SendB2BOutgoingInvoiceReportingMsg sendB2BOutgoingInvoiceReporting = sendNonEinvoiceOperation.GetSendReportMsg(header_supplierID, header_buyerId, mSupplierInvoiceID, signedEnvelope, mUblMessageType, header_additionalSupplierId, header_additionalBuyerId, mErpId);
                 // Sent through the reporting operation, not sendB2BOutgoingInvoice, which uses a
                 // different message type code.
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(client.sendB2BOutgoingInvoiceReporting(sendB2BOutgoingInvoiceReporting)));

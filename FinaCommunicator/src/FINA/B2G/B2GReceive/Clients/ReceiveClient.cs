@@ -275,8 +275,8 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                     MyEnvironmentSettings.clientCertificatePath,
                     MyEnvironmentSettings.clientCertificatePassword);
 
-                ReceivedInvoiceGetFiscalStatusOperation receipivedInvoiceFiscalOperation = new ReceivedInvoiceGetFiscalStatusOperation();
-                GetB2GIncomingInvoiceFiskStatusMsg invoiceGetStatusMsg = receipivedInvoiceFiscalOperation.GetReceivedInvoiceFiscalStatusById(receiverId, mInvoiceId, receiverBusinessUnitId);
+                ReceivedInvoiceGetFiscalStatusOperation receivedInvoiceFiscalOperation = new ReceivedInvoiceGetFiscalStatusOperation();
+                GetB2GIncomingInvoiceFiskStatusMsg invoiceGetStatusMsg = receivedInvoiceFiscalOperation.GetReceivedInvoiceFiscalStatusById(receiverId, mInvoiceId, receiverBusinessUnitId);
 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GIncomingInvoiceFiskStatus(invoiceGetStatusMsg)));
             }
@@ -393,20 +393,20 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
             {
                 // Test decimala
                 mPayedAmount = mPayedAmount.Replace(",", ".");
-                decimal da;
+                decimal payedAmount;
                 // NumberStyles.Any also admits signs, currency symbols, exponents and thousands
                 // separators, so this checks only that the text is a number, not that it is a
                 // sensible amount.
-                if (!decimal.TryParse(mPayedAmount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out da))
+                if (!decimal.TryParse(mPayedAmount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out payedAmount))
                 {
                     throw new Exception($"Error converting \"payedAmount\" into decimal. Please check your input");
                 }
 
                 // Test datuma u formatu dd.MM.yyyy. hh:mm:s
-                DateTime pd = DateTime.Now;
+                DateTime payedDate = DateTime.Now;
                 // Unlike the list dates, the paid date keeps its time of day and is sent as
                 // parsed.
-                if (!DateTime.TryParseExact(mPayedDate, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out pd))
+                if (!DateTime.TryParseExact(mPayedDate, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out payedDate))
                 {
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 }
@@ -432,7 +432,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                 ChangeSentDocumentStatusOperation invoiceStatusOperation = new ChangeSentDocumentStatusOperation();
                 // The year and payment means code are passed as text, unchecked.
                 ChangeB2GOutgoingInvoiceStatusMsg changeInvoiceStatusMsg = invoiceStatusOperation.ChangeSentInvoiceStatus(
-                    senderId, mSupplierInvoiceID, mInvoiceYear, mPaymentMeansCode, da, pd, senderBusinessUnitId);
+                    senderId, mSupplierInvoiceID, mInvoiceYear, mPaymentMeansCode, payedAmount, payedDate, senderBusinessUnitId);
 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.changeB2GOutgoingInvoiceStatus(changeInvoiceStatusMsg)));
             }

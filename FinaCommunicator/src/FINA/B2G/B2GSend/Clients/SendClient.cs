@@ -41,9 +41,9 @@ public static class SendClient
                 MyEnvironmentSettings.clientCertificatePassword
             );
 
-            var soperation = new SendEchoOperation();
+            var sendEchoOperation = new SendEchoOperation();
             // The text is fixed; the call only shows that the service answers.
-            EchoMsg echoMsg = soperation.GetEchoMsg(supplierId, "FINA B2G Servis za slanje je dostupan.", supplierBusinessUnitId);
+            EchoMsg echoMsg = sendEchoOperation.GetEchoMsg(supplierId, "FINA B2G Servis za slanje je dostupan.", supplierBusinessUnitId);
 
             Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(client.echo(echoMsg)));
         }
@@ -159,8 +159,8 @@ public static class SendClient
                 MyEnvironmentSettings.clientCertificatePassword
             );
 
-            var sendInvoiceOperation = new SendInvoiceStatusOperation();
-            var sendB2GOutgoingInvoiceStatusMsg = sendInvoiceOperation.GetSendInvoiceStatusMsg(
+            var sendInvoiceStatusOperation = new SendInvoiceStatusOperation();
+            var sendB2GOutgoingInvoiceStatusMsg = sendInvoiceStatusOperation.GetSendInvoiceStatusMsg(
                 supplierId,
                 mSupplierInvoiceID,
                 mInvoiceYear,
@@ -224,8 +224,8 @@ public static class SendClient
                 MyEnvironmentSettings.clientCertificatePassword
             );
 
-            var sendInvoiceOperation = new SendNonEinvoiceOperation();
-            SendB2GOutgoingInvoiceReportingMsg sendB2GOutgoingInvoiceReportingMsg = sendInvoiceOperation.GetSendReportMsg(
+            var sendNonEinvoiceOperation = new SendNonEinvoiceOperation();
+            SendB2GOutgoingInvoiceReportingMsg sendB2GOutgoingInvoiceReportingMsg = sendNonEinvoiceOperation.GetSendReportMsg(
                 supplierId,
                 buyerId,
                 mSupplierInvoiceID,
