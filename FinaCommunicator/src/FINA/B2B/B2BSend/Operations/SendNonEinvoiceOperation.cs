@@ -15,7 +15,7 @@ namespace FinaCommunicator.FINA.B2B.B2BSend.Operations
         /// <summary>
         /// Message type code for reporting an invoice sent outside the exchange.
         /// </summary>
-        public const string B2B_SEND_INVOICE_MESSAGE_TYPE = "9113";
+        public const string B2B_SEND_INVOICE_REPORTING_MESSAGE_TYPE = "9113";
 
         /// <summary>
         /// Metoda kreira poruku za slanje računa.
@@ -34,7 +34,7 @@ namespace FinaCommunicator.FINA.B2B.B2BSend.Operations
             HeaderSupplierType header = new HeaderSupplierType();
             header.MessageID = Guid.NewGuid().ToString();
             header.SupplierID = supplierID;
-            header.MessageType = B2B_SEND_INVOICE_MESSAGE_TYPE;
+            header.MessageType = B2B_SEND_INVOICE_REPORTING_MESSAGE_TYPE;
             header.ERPID = mErpId;
             if (supplierBusinessUnitId != null)
             {

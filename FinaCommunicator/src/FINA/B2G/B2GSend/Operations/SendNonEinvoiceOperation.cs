@@ -9,7 +9,7 @@ namespace FinaCommunicator.FINA.B2G.B2GSend.Operations;
 /// </summary>
 internal class SendNonEinvoiceOperation
 {
-    private const string B2G_SEND_INVOICE_MESSAGE_TYPE = "9113";
+    private const string B2G_SEND_INVOICE_REPORTING_MESSAGE_TYPE = "9113";
     public SendB2GOutgoingInvoiceReportingMsg GetSendReportMsg(
         string supplierID,
         string buyerID,
@@ -23,7 +23,7 @@ internal class SendNonEinvoiceOperation
         var headerSupplierType = new HeaderSupplierType();
         headerSupplierType.MessageID = Guid.NewGuid().ToString();
         headerSupplierType.SupplierID = supplierID;
-        headerSupplierType.MessageType = B2G_SEND_INVOICE_MESSAGE_TYPE;
+        headerSupplierType.MessageType = B2G_SEND_INVOICE_REPORTING_MESSAGE_TYPE;
 
         if (supplierBusinessUnitId != null)
         {

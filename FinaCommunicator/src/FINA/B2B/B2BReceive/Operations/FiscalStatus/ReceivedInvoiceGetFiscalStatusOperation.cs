@@ -7,7 +7,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.FiscalStatus
         public FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsg GetReceivedInvoiceFiscalStatusById(string buyerID, string invoiceID, string buyerBusinessUnitId)
         {
             //Creating and fill GetB2BIncomingInvoiceFiskStatusMsg
-            FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsg getSentInvoiceListMsg = new FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsg();
+            FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsg getReceivedInvoiceFiskStatusMsg = new FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsg();
 
             //Creating and filling HeaderBuyer
             FinaB2BReceiveService.HeaderBuyerType headerBuyer = new FinaB2BReceiveService.HeaderBuyerType();
@@ -18,16 +18,16 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.FiscalStatus
             {
                 headerBuyer.AdditionalBuyerID = buyerBusinessUnitId;
             }
-            getSentInvoiceListMsg.HeaderBuyer = headerBuyer;
+            getReceivedInvoiceFiskStatusMsg.HeaderBuyer = headerBuyer;
 
             //Creating and filling ReceivedInvoiceFiskStatus
-            FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgData receivedInvoiceListFiskStatusMsgData = new FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgData();
-            FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgDataB2BIncomingInvoiceFiskStatus receivedInvoiceListFiskStatus = new FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgDataB2BIncomingInvoiceFiskStatus();
-            receivedInvoiceListFiskStatus.InvoiceID = invoiceID;
-            receivedInvoiceListFiskStatusMsgData.B2BIncomingInvoiceFiskStatus = receivedInvoiceListFiskStatus;
-            getSentInvoiceListMsg.Data = receivedInvoiceListFiskStatusMsgData;
+            FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgData receivedInvoiceFiskStatusMsgData = new FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgData();
+            FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgDataB2BIncomingInvoiceFiskStatus receivedInvoiceFiskStatus = new FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusMsgDataB2BIncomingInvoiceFiskStatus();
+            receivedInvoiceFiskStatus.InvoiceID = invoiceID;
+            receivedInvoiceFiskStatusMsgData.B2BIncomingInvoiceFiskStatus = receivedInvoiceFiskStatus;
+            getReceivedInvoiceFiskStatusMsg.Data = receivedInvoiceFiskStatusMsgData;
 
-            return getSentInvoiceListMsg;
+            return getReceivedInvoiceFiskStatusMsg;
         }
     }
 }

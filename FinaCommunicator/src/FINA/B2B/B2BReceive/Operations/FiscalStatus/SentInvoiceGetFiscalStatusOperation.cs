@@ -7,7 +7,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.FiscalStatus
         public FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsg GetSentInvoiceFiscalStatusById(string supplierID, string invoiceID, string supplierBusinessUnitId)
         {
             //Creating and fill GetB2BOutgoingInvoiceFiskStatusMsg
-            FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsg getSentInvoiceListMsg = new FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsg();
+            FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsg getSentInvoiceFiskStatusMsg = new FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsg();
 
             //Creating and filling HeaderSupplier
             FinaB2BReceiveService.HeaderSupplierType headerSupplier = new FinaB2BReceiveService.HeaderSupplierType();
@@ -18,16 +18,16 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.FiscalStatus
             {
                 headerSupplier.AdditionalSupplierID = supplierBusinessUnitId;
             }
-            getSentInvoiceListMsg.HeaderSupplier = headerSupplier;
+            getSentInvoiceFiskStatusMsg.HeaderSupplier = headerSupplier;
 
-            //Creating and filling SentInvoiceListFiskStatus
-            FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgData sentInvoiceListFiskStatusMsgData = new FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgData();
-            FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgDataB2BOutgoingInvoiceFiskStatus sentInvoiceListFiskStatus = new FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgDataB2BOutgoingInvoiceFiskStatus();
-            sentInvoiceListFiskStatus.InvoiceID = invoiceID;
-            sentInvoiceListFiskStatusMsgData.B2BOutgoingInvoiceFiskStatus = sentInvoiceListFiskStatus;
-            getSentInvoiceListMsg.Data = sentInvoiceListFiskStatusMsgData;
+            //Creating and filling SentInvoiceFiskStatus
+            FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgData sentInvoiceFiskStatusMsgData = new FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgData();
+            FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgDataB2BOutgoingInvoiceFiskStatus sentInvoiceFiskStatus = new FinaB2BReceiveService.GetB2BOutgoingInvoiceFiskStatusMsgDataB2BOutgoingInvoiceFiskStatus();
+            sentInvoiceFiskStatus.InvoiceID = invoiceID;
+            sentInvoiceFiskStatusMsgData.B2BOutgoingInvoiceFiskStatus = sentInvoiceFiskStatus;
+            getSentInvoiceFiskStatusMsg.Data = sentInvoiceFiskStatusMsgData;
 
-            return getSentInvoiceListMsg;
+            return getSentInvoiceFiskStatusMsg;
         }
     }
 }

@@ -30,17 +30,17 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.Received
             //Creating and filling ChangeB2BIncomingInvoiceStatusMsgData
             FinaB2BReceiveService.ChangeB2BIncomingInvoiceStatusMsgData changeB2BIncomingInvoiceStatusMsgData = new FinaB2BReceiveService.ChangeB2BIncomingInvoiceStatusMsgData();
             FinaB2BReceiveService.ChangeB2BIncomingInvoiceStatusMsgDataB2BIncomingInvoiceStatus changeB2BIncomingInvoiceStatus = new FinaB2BReceiveService.ChangeB2BIncomingInvoiceStatusMsgDataB2BIncomingInvoiceStatus();
-            FinaB2BReceiveService.InvoiceStatusType receivedInvoiceListStatus = new FinaB2BReceiveService.InvoiceStatusType();
-            receivedInvoiceListStatus.StatusCode = status;
+            FinaB2BReceiveService.InvoiceStatusType receivedInvoiceStatus = new FinaB2BReceiveService.InvoiceStatusType();
+            receivedInvoiceStatus.StatusCode = status;
             if(reasonCode.HasValue)
             {
-                receivedInvoiceListStatus.CodeReasonSpecified = true;
-                receivedInvoiceListStatus.CodeReason = reasonCode.Value;
-                receivedInvoiceListStatus.Note = reasonNote;
+                receivedInvoiceStatus.CodeReasonSpecified = true;
+                receivedInvoiceStatus.CodeReason = reasonCode.Value;
+                receivedInvoiceStatus.Note = reasonNote;
             }
            
             changeB2BIncomingInvoiceStatus.InvoiceID = invoiceID;
-            changeB2BIncomingInvoiceStatus.InvoiceStatus = receivedInvoiceListStatus;
+            changeB2BIncomingInvoiceStatus.InvoiceStatus = receivedInvoiceStatus;
             changeB2BIncomingInvoiceStatusMsgData.B2BIncomingInvoiceStatus = changeB2BIncomingInvoiceStatus;
             changeIncomingInvoiceStatus.Data = changeB2BIncomingInvoiceStatusMsgData;
 

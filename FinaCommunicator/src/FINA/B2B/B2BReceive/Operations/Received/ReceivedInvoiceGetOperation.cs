@@ -20,11 +20,11 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.Received
             }
             getInvoiceMsg.HeaderBuyer = headerBuyer;
 
-            //Creating and filling reveivedInvoice
+            //Creating and filling receivedInvoice
             FinaB2BReceiveService.GetB2BIncomingInvoiceMsgData receivedInvoiceMsgData = new FinaB2BReceiveService.GetB2BIncomingInvoiceMsgData();
-            FinaB2BReceiveService.GetB2BIncomingInvoiceMsgDataB2BIncomingInvoice reveivedInvoice = new FinaB2BReceiveService.GetB2BIncomingInvoiceMsgDataB2BIncomingInvoice();
-            reveivedInvoice.InvoiceID = invoiceID;
-            receivedInvoiceMsgData.B2BIncomingInvoice = reveivedInvoice;
+            FinaB2BReceiveService.GetB2BIncomingInvoiceMsgDataB2BIncomingInvoice receivedInvoice = new FinaB2BReceiveService.GetB2BIncomingInvoiceMsgDataB2BIncomingInvoice();
+            receivedInvoice.InvoiceID = invoiceID;
+            receivedInvoiceMsgData.B2BIncomingInvoice = receivedInvoice;
             getInvoiceMsg.Data = receivedInvoiceMsgData;
 
             return getInvoiceMsg;

@@ -34,18 +34,18 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.Sent
             FinaB2BReceiveService.ChangeB2BOutgoingInvoiceStatusMsgData changeB2BOutgoingInvoiceStatusMsgData = new FinaB2BReceiveService.ChangeB2BOutgoingInvoiceStatusMsgData();
             
             FinaB2BReceiveService.ChangeB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatus b2BOutgoingInvoiceStatus = new FinaB2BReceiveService.ChangeB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatus();
-            FinaB2BReceiveService.OutgoingInvoiceStatusType sentInvoiceListStatus = new FinaB2BReceiveService.OutgoingInvoiceStatusType();
-            sentInvoiceListStatus.StatusCode = FinaB2BReceiveService.OutgoingInvoiceStatusTypeStatusCode.PAYMENT_RECEIVED;
-            sentInvoiceListStatus.PayedDate = payedDate;
-            sentInvoiceListStatus.PayedAmount = payedAmount;
-            sentInvoiceListStatus.PaymentMeansCode = paymentMeansCode;
+            FinaB2BReceiveService.OutgoingInvoiceStatusType sentInvoiceStatus = new FinaB2BReceiveService.OutgoingInvoiceStatusType();
+            sentInvoiceStatus.StatusCode = FinaB2BReceiveService.OutgoingInvoiceStatusTypeStatusCode.PAYMENT_RECEIVED;
+            sentInvoiceStatus.PayedDate = payedDate;
+            sentInvoiceStatus.PayedAmount = payedAmount;
+            sentInvoiceStatus.PaymentMeansCode = paymentMeansCode;
 
             FinaB2BReceiveService.ChangeB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatusSupplierInvoice b2BOutgoingInvoiceStatusSupplierInvoice = new FinaB2BReceiveService.ChangeB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatusSupplierInvoice();
             
             b2BOutgoingInvoiceStatusSupplierInvoice.InvoiceYear = invoiceYear;
             b2BOutgoingInvoiceStatusSupplierInvoice.SupplierInvoiceID = mSupplierInvoiceID;
 
-            b2BOutgoingInvoiceStatus.OutgoingInvoiceStatus = sentInvoiceListStatus;
+            b2BOutgoingInvoiceStatus.OutgoingInvoiceStatus = sentInvoiceStatus;
             b2BOutgoingInvoiceStatus.Item = b2BOutgoingInvoiceStatusSupplierInvoice;
             changeB2BOutgoingInvoiceStatusMsgData.B2BOutgoingInvoiceStatus = b2BOutgoingInvoiceStatus;
             changeSentInvoiceStatus.Data = changeB2BOutgoingInvoiceStatusMsgData;

@@ -7,7 +7,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.Sent
         public FinaB2BReceiveService.GetB2BOutgoingInvoiceMsg GetSentInvoiceById(string supplierID, string invoiceID, string supplierBusinessUnitId)
         {
             //Creating and fill GetB2BOutgoingInvoiceMsg
-            FinaB2BReceiveService.GetB2BOutgoingInvoiceMsg getSentInvoiceListMsg = new FinaB2BReceiveService.GetB2BOutgoingInvoiceMsg();
+            FinaB2BReceiveService.GetB2BOutgoingInvoiceMsg getSentInvoiceMsg = new FinaB2BReceiveService.GetB2BOutgoingInvoiceMsg();
 
             //Creating and filling HeaderSupplier
             FinaB2BReceiveService.HeaderSupplierType headerSupplier = new FinaB2BReceiveService.HeaderSupplierType();
@@ -18,16 +18,16 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Operations.Sent
             {
                 headerSupplier.AdditionalSupplierID = supplierBusinessUnitId;
             }
-            getSentInvoiceListMsg.HeaderSupplier = headerSupplier;
+            getSentInvoiceMsg.HeaderSupplier = headerSupplier;
 
             //Creating and filling SentInvoice
-            FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgData sentInvoiceListMsgData = new FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgData();
-            FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgDataB2BOutgoingInvoice sentInvoiceList = new FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgDataB2BOutgoingInvoice();
-            sentInvoiceList.InvoiceID = invoiceID;
-            sentInvoiceListMsgData.B2BOutgoingInvoice = sentInvoiceList;
-            getSentInvoiceListMsg.Data = sentInvoiceListMsgData;
+            FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgData sentInvoiceMsgData = new FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgData();
+            FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgDataB2BOutgoingInvoice sentInvoice = new FinaB2BReceiveService.GetB2BOutgoingInvoiceMsgDataB2BOutgoingInvoice();
+            sentInvoice.InvoiceID = invoiceID;
+            sentInvoiceMsgData.B2BOutgoingInvoice = sentInvoice;
+            getSentInvoiceMsg.Data = sentInvoiceMsgData;
 
-            return getSentInvoiceListMsg;
+            return getSentInvoiceMsg;
         }
     }
 }
