@@ -32,13 +32,13 @@ namespace RepxConverter
                     XtraReport loadBaseReport = XtraReport.FromFile(repfilename, true);
 
                     string getPathOnly = Path.GetDirectoryName(repfilename);
-                    string getF = Path.GetFileName(repfilename);
+                    string fileName = Path.GetFileName(repfilename);
 
                     // The output keeps the input's extension and folder, so C:\r\a.repx is written
                     // as C:\r\xa.repx. A bare file name gives an empty folder, and the output goes
                     // to the working directory.
-                    loadBaseReport.SaveLayoutToXml(Path.Combine(getPathOnly, "x" + getF));
-                    Console.WriteLine(Path.Combine(getPathOnly, "x" + getF));
+                    loadBaseReport.SaveLayoutToXml(Path.Combine(getPathOnly, "x" + fileName));
+                    Console.WriteLine(Path.Combine(getPathOnly, "x" + fileName));
 
                     Environment.Exit(0);
                 }
