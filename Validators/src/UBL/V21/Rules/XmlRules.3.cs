@@ -9,7 +9,7 @@ namespace Validators.UBL.V21.Rules
     /// </summary>
     internal static partial class XmlRules
     {
-        public static bool TCDBUpgrade_OBVEZNOG_POREZNOG_IZUUZECA(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv) =>
+        public static bool TC001_KORISTANJE_OBVEZNOG_POREZNOG_IZUUZECA(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv) =>
             !(inv.InvoiceLine?.Any(l => l.Item?.ClassifiedTaxCategory?.Any(tc =>
                     tc.ID?.Value != KategorijaPdv.K.ToString() &&
                     tc.Percent?.Value == 0m) == true) == true)
@@ -19,14 +19,14 @@ namespace Validators.UBL.V21.Rules
         /// Fails only for category K with Percent exactly 0. A null Percent compares unequal to 0
         /// and passes.
         /// </summary>
-        public static bool TCElleDorApplications_POREZNE_KLASIFIKACIJE_ZA_PRENESENO_POREZNO_OPTERECENJE(UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType tc)
+        public static bool TC002_NEPOSTOJANJE_POREZNE_KLASIFIKACIJE_ZA_PRENESENO_POREZNO_OPTERECENJE(UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType tc)
             => tc.ID?.Value != KategorijaPdv.K.ToString() || tc.Percent?.Value != 0;
 
         /// <summary>
         /// A K line needs a CompanyID on the customer and on at least one of supplier or tax
         /// representative. With no K line the rule passes.
         /// </summary>
-        public static bool TCObraRix_NEPOSTOJECEG_POREZNOG_IZUUZECA(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv) =>
+        public static bool TC003_KORISTANJE_NEPOSTOJECEG_POREZNOG_IZUUZECA(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv) =>
             !(
                 inv.InvoiceLine?.Any(l => l.Item?.ClassifiedTaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.K.ToString()) == true) == true
             )
@@ -36,20 +36,20 @@ namespace Validators.UBL.V21.Rules
                  && inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(ts => ts.CompanyID?.Value != null) == true
                 );
 
-        public static bool TCFinaCommunicator_POREZNE_KLASIFIKACIJE_ZA_OSLOBODJENJE_OD_PLACANJA_PDV(UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType tc)
+        public static bool TC004_NEPOSTOJANJE_POREZNE_KLASIFIKACIJE_ZA_OSLOBODJENJE_OD_PLACANJA_PDV(UblDocuments.V1.OASIS.UBL.v21.TaxCategoryType tc)
             => tc.ID?.Value != KategorijaPdv.K.ToString() || tc.Percent?.Value != 0;
 
         /// <summary>
         /// Passes when the CompanyID element has a value. An empty string is still non-null and
         /// passes.
         /// </summary>
-        public static bool TCRepxConverter_IDENTIFIKATORA_SUBJEKTA_U_BILO_KOJOJ_PDV_SHEMI(UblDocuments.V1.OASIS.UBL.v21.PartyTaxSchemeType ts)
+        public static bool TC005_PRISUSTVO_IDENTIFIKATORA_SUBJEKTA_U_BILO_KOJOJ_PDV_SHEMI(UblDocuments.V1.OASIS.UBL.v21.PartyTaxSchemeType ts)
             => ts.CompanyID?.Value != null;
 
-        public static bool TCValidators_IDENTIFIKATORA_SUBJEKTA_U_BILO_KOJOJ_PDV_SHEMI(UblDocuments.V1.OASIS.UBL.v21.PartyTaxSchemeType ts)
+        public static bool TC006_NEPRISUSTVO_IDENTIFIKATORA_SUBJEKTA_U_BILO_KOJOJ_PDV_SHEMI(UblDocuments.V1.OASIS.UBL.v21.PartyTaxSchemeType ts)
              => ts.CompanyID?.Value != null;
 
-        public static bool TCZalnotec_IDENTIFIKATORA_SUBJEKTA_PDV_SHEMI_PREDSTAVNIKA_POREZNIH_OBVEZNIKA(UblDocuments.V1.OASIS.UBL.v21.PartyTaxSchemeType ts)
+        public static bool TC007_NEPRISUSTVO_IDENTIFIKATORA_SUBJEKTA_PDV_SHEMI_PREDSTAVNIKA_POREZNIH_OBVEZNIKA(UblDocuments.V1.OASIS.UBL.v21.PartyTaxSchemeType ts)
              => ts.CompanyID?.Value != null;
 
         /// <summary>
