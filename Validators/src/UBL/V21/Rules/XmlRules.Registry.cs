@@ -78,7 +78,7 @@ namespace Validators.UBL.V21.Rules
         }
 
         /// <summary>
-        /// The ValidationRule fields (XmlRules.12) and the rows of the Rules table (XmlRules.6, whose
+        /// The ValidationRule fields (XmlRules.BoolRules) and the rows of the Rules table (XmlRules.RulesTable, whose
         /// predicates are true when the rule is broken) that a correct invoice or credit note passes.
         /// </summary>
         private static void AddTableRules()
