@@ -150,10 +150,10 @@ namespace ObraRix.Providers.MeR.V1.Models
                     XmlSerializer serializer = new XmlSerializer(typeof(ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope));
                     using (StringReader reader = new StringReader(encodedXml))
                     {
-                        var test = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
+                        var envelope = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
                         // Only the first element inside the SOAP body is read as the reply.
-                        var test2 = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(test.Body.Any[0]);
-                        return test2;
+                        var odgovor = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(envelope.Body.Any[0]);
+                        return odgovor;
                     }
                 }
                 catch
@@ -185,9 +185,9 @@ namespace ObraRix.Providers.MeR.V1.Models
                     XmlSerializer serializer = new XmlSerializer(typeof(ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope));
                     using (StringReader reader = new StringReader(encodedXml))
                     {
-                        var test = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
-                        var test2 = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(test.Body.Any[0]);
-                        return test2;
+                        var envelope = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
+                        var odgovor = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(envelope.Body.Any[0]);
+                        return odgovor;
                     }
                 }
                 catch
@@ -524,9 +524,9 @@ namespace ObraRix.Providers.MeR.V1.Models
                     XmlSerializer serializer = new XmlSerializer(typeof(ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope));
                     using (StringReader reader = new StringReader(encodedXml))
                     {
-                        var test = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
-                        var test2 = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajOdbijanjeOdgovor>(test.Body.Any[0]);
-                        return test2;
+                        var envelope = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
+                        var odgovor = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajOdbijanjeOdgovor>(envelope.Body.Any[0]);
+                        return odgovor;
                     }
                 }
                 catch
