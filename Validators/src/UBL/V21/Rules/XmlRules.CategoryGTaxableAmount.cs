@@ -11,7 +11,7 @@ namespace Validators.UBL.V21.Rules
     {
         #region Invoice Validation
 
-        private sealed partial class av
+        private sealed partial class CategoryGTaxableAmount
         {
             internal InvoiceType inv;
             /// <summary>
@@ -19,7 +19,7 @@ namespace Validators.UBL.V21.Rules
             /// the taxable amount with the line amounts plus charges minus allowances in category
             /// G.
             /// </summary>
-            internal bool cpa(TaxSubtotalType st)
+            internal bool IsValid(TaxSubtotalType st)
             {
                 // Subtotals in other categories, or without a taxable amount, pass without
                 // checking.
