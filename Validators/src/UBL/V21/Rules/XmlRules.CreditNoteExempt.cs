@@ -1,8 +1,5 @@
 using System.Linq;
 using ObraRix.Ubl.Documents.V1.OASIS.UBL.v21;
-using ciusr1 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType;
-using ciusir1 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType;
-using ciusir2 = ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType;
 using Validators.UBL.V21.Enums;
 using Validators.UBL.V21.Extensions;
 using Validators.UBL.V21.Rules.DataTypes;
@@ -22,7 +19,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// A credit note with a line in the exempt category must state the seller's or the tax representative's VAT identifier.
         /// </summary>
-        internal static bool ExemptLineRequiresSellerOrRepresentativeVatId(ciusir2 inv)
+        internal static bool ExemptLineRequiresSellerOrRepresentativeVatId(CreditNoteType inv)
         {
             var hasExemptLine = inv.CreditNoteLine?.Any(l =>
                 l.Item?.ClassifiedTaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.E.ToString()) ?? false) ?? false;
@@ -46,7 +43,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// A credit note with a document level allowance in the exempt category must state the seller's or the tax representative's VAT identifier.
         /// </summary>
-        internal static bool ExemptAllowanceRequiresSellerOrRepresentativeVatId(ciusir2 inv)
+        internal static bool ExemptAllowanceRequiresSellerOrRepresentativeVatId(CreditNoteType inv)
         {
             var hasExemptAllowance = inv.AllowanceCharge?.Any(ac =>
             {
@@ -71,7 +68,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// A credit note with a document level charge in the exempt category must state the seller's or the tax representative's VAT identifier.
         /// </summary>
-        internal static bool ExemptChargeRequiresSellerOrRepresentativeVatId(ciusir2 inv)
+        internal static bool ExemptChargeRequiresSellerOrRepresentativeVatId(CreditNoteType inv)
         {
             var hasExemptCharge = inv.AllowanceCharge?.Any(ac =>
             {
@@ -128,7 +125,7 @@ namespace Validators.UBL.V21.Rules
         /// <summary>
         /// The exempt taxable amount must equal the exempt line amounts plus charges minus allowances.
         /// </summary>
-        internal static bool ExemptTaxableAmountMatchesLines(ciusir2 inv)
+        internal static bool ExemptTaxableAmountMatchesLines(CreditNoteType inv)
         {
             // Documents without the exempt category pass without any summing.
             if (!inv.ContainsTaxCategory(KategorijaPdv.E))
@@ -181,7 +178,7 @@ namespace Validators.UBL.V21.Rules
         /// A credit note with a reverse charge line must state the seller's or tax representative's VAT identifier
         /// and the buyer's VAT identifier or legal registration identifier.
         /// </summary>
-        internal static bool ReverseChargeLineRequiresSellerAndBuyerIds(ciusir2 inv)
+        internal static bool ReverseChargeLineRequiresSellerAndBuyerIds(CreditNoteType inv)
         {
             var hasReverseChargeLine = inv.CreditNoteLine?.Any(l =>
                 l.Item?.ClassifiedTaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.AE.ToString()) ?? false) ?? false;
