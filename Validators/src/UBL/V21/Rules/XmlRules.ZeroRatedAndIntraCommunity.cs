@@ -36,7 +36,7 @@ namespace Validators.UBL.V21.Rules
             }
 
             // CreditNote – if Z category lines exist, supplier or tax representative must have a CompanyID
-        public static bool VerifyReasonCodeOnCrdN(Ubl21.CreditNoteType inv)
+        public static bool VerifyLinesWithZeroRateCrN(Ubl21.CreditNoteType inv)
         {
             // A null line list or a null category list counts as no Z line, so the rule passes.
             var hasZeroVatLine = inv.CreditNoteLine?.Any(l =>
@@ -140,7 +140,7 @@ namespace Validators.UBL.V21.Rules
             }
 
             // AllowanceCharge – charge with a Z-category entry
-            public static bool VerifyAllwChrgSum(Ubl21.AllowanceChargeType ac)
+            public static bool VerifyChrgForZeroTaxRate(Ubl21.AllowanceChargeType ac)
             {
                 // Returns true only for an explicit charge that has a Z category.
                 if (!(ac.ChargeIndicator?.Value ?? false)) return false;
