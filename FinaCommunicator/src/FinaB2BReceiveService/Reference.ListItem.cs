@@ -1,4 +1,4 @@
-// Elements of an incoming invoice in FINA's list answer that Zalnotec reads (DigitalizacijaHandler.10.cs), beyond those generated from the WSDL here.
+// Elements of an incoming invoice in FINA's list answer that Zalnotec reads (DigitalizacijaHandler.FinaIncomingList.cs), beyond those generated from the WSDL here.
 namespace FinaCommunicator.FinaB2BReceiveService {
     
     public partial class GetB2BIncomingInvoiceListAckMsgB2BIncomingInvoiceListB2BIncomingInvoice {
