@@ -18,7 +18,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 
         /// <summary>
         /// Runs against the data database that query2 has just created and adds its version table and
-        /// its base schema (DataScript.3.cs), which the updater then brings up to date.
+        /// its base schema (DataScript.BaseSchema.cs), which the updater then brings up to date.
         /// </summary>
         internal static string query(string OIB)
         {
