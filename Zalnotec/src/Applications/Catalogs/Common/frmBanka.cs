@@ -265,8 +265,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // LocateByValue returns a negative handle when the Id is not in the list, for
                     // example after a filter hides it; that handle is then assigned directly.
-                    int n = mxgvMain.LocateByValue(colId.FieldName, banka.Id);
-                    mxgvMain.FocusedRowHandle = n;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, banka.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (banka == null && handle != null)

@@ -194,8 +194,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // reload re-sorts the rows.
                 if (djelatnikInfo != null)
                 {
-                    int fn = mxgvMain.LocateByValue(colId.FieldName, djelatnikInfo.Id);
-                    mxgvMain.FocusedRowHandle = fn;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, djelatnikInfo.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }

@@ -274,7 +274,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The row handle is taken before the delete so that the reload can focus the
                     // row just above the deleted one. For example, deleting the row at handle 3
                     // focuses handle 2; deleting the first row gives -1, which LoadData ignores.
-                    var frId = mxgvMain.FocusedRowHandle;
+                    var rowHandle = mxgvMain.FocusedRowHandle;
                     using var db = new ZalnotecDataContext();
                     var result = db.PartnerRacun.Where(x => x.Id == partnerRacun.Id).FirstOrDefault();
                     if (result != null)
@@ -282,8 +282,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                         db.PartnerRacun.Remove(result);
                         db.SaveChanges();
                         LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan partner račun: ID: {result.Id} Naziv: {result.Naziv} ", "");
-                        frId--;
-                        await LoadData(null,frId);
+                        rowHandle--;
+                        await LoadData(null,rowHandle);
                     }
                 }
             }

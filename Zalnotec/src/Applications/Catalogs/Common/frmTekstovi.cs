@@ -183,8 +183,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // An explicit record wins over a handle. The row is found by Id, not by
                     // position, because the new list may order it differently after a save changes
                     // Opis.
-                    var locationId = mxgvMain.LocateByValue(colId.FieldName, tekstoviZaglavlje.Id);
-                    mxgvMain.FocusedRowHandle = locationId;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, tekstoviZaglavlje.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
 

@@ -269,7 +269,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // FocusedRowHandle is taken before the delete. After the reload, the row one
                     // position above the deleted one gets focus. For example, deleting the row at
                     // handle 3 focuses handle 2.
-                    int oldId = mxgvMain.FocusedRowHandle;
+                    int rowHandle = mxgvMain.FocusedRowHandle;
                     using (ZalnotecDataContext db = new ZalnotecDataContext())
                     {
                         MedicinaRadaUstanova? mUstanova = db.MedicinaRadaUstanova.Where(x => x.Id == ustanova.Id).FirstOrDefault();
@@ -282,8 +282,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                             // When the first row (handle 0) is deleted, this becomes -1. LoadData
                             // then leaves focus wherever the grid puts it, because it only applies
                             // handles that are 0 or greater.
-                            oldId -= 1;
-                            await LoadData(null, oldId);
+                            rowHandle -= 1;
+                            await LoadData(null, rowHandle);
                         }
                     }
                 }

@@ -238,9 +238,9 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 {
                     // LocateByValue returns a row handle for the record with this Id, so focus
                     // returns to that record wherever the sort or filter now places it.
-                    var idNum = mxgvMain.LocateByValue(colId.FieldName, straniJezik.Id);
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, straniJezik.Id);
 
-                    mxgvMain.FocusedRowHandle = idNum;
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (straniJezik == null && handle.HasValue)

@@ -193,8 +193,8 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
             {
                 // The row is found by Id rather than by handle, because sorting and filtering can
                 // move a saved or edited entry to any position.
-                var hand = mxgvMain.LocateByValue(colId.FieldName, straniJezikRazumijevanje.Id);
-                mxgvMain.FocusedRowHandle = hand;
+                var rowHandle = mxgvMain.LocateByValue(colId.FieldName, straniJezikRazumijevanje.Id);
+                mxgvMain.FocusedRowHandle = rowHandle;
                 return true;
             }
             else if (straniJezikRazumijevanje == null && handle != null)

@@ -213,8 +213,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 if (blagajna != null)
                 {
-                    var tmp = mxgvMain.LocateByValue(colId.FieldName, blagajna.Id);
-                    mxgvMain.FocusedRowHandle = tmp;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, blagajna.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (blagajna == null && handle != null)

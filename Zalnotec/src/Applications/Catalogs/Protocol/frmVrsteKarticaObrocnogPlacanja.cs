@@ -206,8 +206,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 //Highlight
                 if (obrocnaPlacanjaKartice != null)
                 {
-                    int KorisnikFocusedRowHandle = mxgvMain.LocateByValue(colId.FieldName, obrocnaPlacanjaKartice.Id);
-                    mxgvMain.FocusedRowHandle = KorisnikFocusedRowHandle;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, obrocnaPlacanjaKartice.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }
@@ -267,7 +267,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     {
                         // Capture the handle before reloading, because rebinding replaces the rows
                         // that this handle refers to.
-                        int KorisnikFocusedRowHandle = mxgvMain.FocusedRowHandle;
+                        int rowHandle = mxgvMain.FocusedRowHandle;
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
@@ -283,8 +283,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                                 // After a delete, focus moves to the row above the deleted one. If
                                 // row 0 was deleted, this gives -1, and LoadData then leaves the
                                 // focus to the grid.
-                                KorisnikFocusedRowHandle--;
-                                await LoadData(null, KorisnikFocusedRowHandle);
+                                rowHandle--;
+                                await LoadData(null, rowHandle);
                             }
                         }
                     }
