@@ -276,12 +276,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                         var handle = this.mxgvMain.FocusedRowHandle;
                         using (var db = new ZalnotecDataContext())
                         {
-                            var wimov = db.KadDjelatnikPeriodRada.Where(x => x.Id == periodRada.Id).FirstOrDefault();
-                            if (wimov != null)
+                            var periodRadaToDelete = db.KadDjelatnikPeriodRada.Where(x => x.Id == periodRada.Id).FirstOrDefault();
+                            if (periodRadaToDelete != null)
                             {
-                                db.KadDjelatnikPeriodRada.Remove(wimov);
+                                db.KadDjelatnikPeriodRada.Remove(periodRadaToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan period rada: ID: {wimov.Id}", "");
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan period rada: ID: {periodRadaToDelete.Id}", "");
                                 // Step back one row so focus lands on the row above the deleted
                                 // one. If the first row was deleted this gives -1, which LoadData
                                 // skips because of its handle >= 0 check.

@@ -304,12 +304,12 @@ namespace Zalnotec.Applications.Catalogs.Common
                     {
                         // The row is fetched again in a fresh context; if another user has already
                         // removed it, nothing is deleted and the grid is not reloaded.
-                        PoreznaStopa spsVz = db.PoreznaStopa.Where(x => x.Id == stavkaPorezneStope.Id).FirstOrDefault();
-                        if (spsVz is not null)
+                        PoreznaStopa poreznaStopaToDelete = db.PoreznaStopa.Where(x => x.Id == stavkaPorezneStope.Id).FirstOrDefault();
+                        if (poreznaStopaToDelete is not null)
                         {
-                            db.PoreznaStopa.Remove(spsVz);
+                            db.PoreznaStopa.Remove(poreznaStopaToDelete);
                             db.SaveChanges();
-                            LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI, $"Izbrisana stavka porezne stope: ID: {spsVz.Id} -> Naziv: {spsVz.Naziv}");
+                            LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI, $"Izbrisana stavka porezne stope: ID: {poreznaStopaToDelete.Id} -> Naziv: {poreznaStopaToDelete.Naziv}");
 
                             // Moves focus to the row above the deleted one; deleting the first row
                             // gives -1, which LoadData skips, so focus is left to the grid.

@@ -310,14 +310,14 @@ namespace Zalnotec.Applications.Catalogs.Financial
                             // The row is fetched again in a fresh tracked context, because the
                             // grid list is loaded with AsNoTracking and cannot be removed
                             // directly.
-                            var pJ = db.KnjizenjeOpis.Where(x => x.Id == knjizenjeOpis.Id).FirstOrDefault();
-                            if (pJ != null)
+                            var knjizenjeOpisToDelete = db.KnjizenjeOpis.Where(x => x.Id == knjizenjeOpis.Id).FirstOrDefault();
+                            if (knjizenjeOpisToDelete != null)
                             {
-                                db.KnjizenjeOpis.Remove(pJ);
+                                db.KnjizenjeOpis.Remove(knjizenjeOpisToDelete);
                                 db.SaveChanges();
 
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan pdv koeficijent: ID: {pJ.Id} -> " +
-                                    $"Opis: {pJ.Opis}");
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan pdv koeficijent: ID: {knjizenjeOpisToDelete.Id} -> " +
+                                    $"Opis: {knjizenjeOpisToDelete.Opis}");
 
                                 // Smanji currentHandle za 1
                                 currentHandle--;

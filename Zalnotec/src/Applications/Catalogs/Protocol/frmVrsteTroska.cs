@@ -363,14 +363,14 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     {
                         // The entry is fetched again by Id in a new context. If it was already
                         // removed elsewhere, nothing is deleted and the grid is not reloaded.
-                        ProtokolVrsteTroska? temp = db.ProtokolVrsteTroska.Where(x => x.Id == protokolVrsteTroska.Id).FirstOrDefault();
+                        ProtokolVrsteTroska? vrstaTroskaToDelete = db.ProtokolVrsteTroska.Where(x => x.Id == protokolVrsteTroska.Id).FirstOrDefault();
 
-                        if (temp != null)
+                        if (vrstaTroskaToDelete != null)
                         {
-                            db.ProtokolVrsteTroska.Remove(temp);
+                            db.ProtokolVrsteTroska.Remove(vrstaTroskaToDelete);
                             db.SaveChanges();
 
-                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana vrsta troška : ID: {temp.Id} -> Naziv: {temp.Naziv}");
+                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana vrsta troška : ID: {vrstaTroskaToDelete.Id} -> Naziv: {vrstaTroskaToDelete.Naziv}");
 
                             // Focus moves to the row above the deleted one. For example, deleting
                             // handle 3 focuses handle 2. Deleting handle 0 gives -1, which
