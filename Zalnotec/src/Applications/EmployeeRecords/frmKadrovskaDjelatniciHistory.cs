@@ -365,14 +365,14 @@ namespace Zalnotec.Applications.EmployeeRecords
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
             var objPodatak = mxgvMain.GetFocusedRow() as KadDjelatnikOsnovno;
-            var obnj = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            var focusedCellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
             if (objPodatak == null) return;
             if (objPodatak != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 // An empty cell clears the clipboard, so older text cannot be pasted by mistake.
-                if (obnj != null && obnj.ToString().Length > 0)
+                if (focusedCellValue != null && focusedCellValue.ToString().Length > 0)
                 {
-                    Clipboard.SetText(obnj.ToString());
+                    Clipboard.SetText(focusedCellValue.ToString());
                 }
                 else
                 {

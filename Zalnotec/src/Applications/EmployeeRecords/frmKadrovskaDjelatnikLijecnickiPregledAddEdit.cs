@@ -224,29 +224,29 @@ namespace Zalnotec.Applications.EmployeeRecords
             }
             else if (isEdit == true)//EDIT
             {
-                KadDjelatnikLijecnickiPregled editCol = new KadDjelatnikLijecnickiPregled();
+                KadDjelatnikLijecnickiPregled lijecnickiPregled = new KadDjelatnikLijecnickiPregled();
 
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
                     // The record is reloaded in a fresh context, so only the fields assigned below
                     // are changed.
-                    editCol = db.KadDjelatnikLijecnickiPregled.Where(x => x.Id == selLijecnickiPregled.Id).FirstOrDefault();
-                    if (editCol == null)
+                    lijecnickiPregled = db.KadDjelatnikLijecnickiPregled.Where(x => x.Id == selLijecnickiPregled.Id).FirstOrDefault();
+                    if (lijecnickiPregled == null)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
 
-                    editCol.VrijemePregleda = mxdtpVrijemePregleda.EditValue != null ? Convert.ToDateTime(mxdtpVrijemePregleda.EditValue) : null;
-                    editCol.VrijediOd = mxdtpVrijediOd.EditValue != null ? Convert.ToDateTime(mxdtpVrijediOd.EditValue).Date : DateTime.Now.Date;
-                    editCol.VrijediDo = mxdtpVrijediDo.EditValue != null ? Convert.ToDateTime(mxdtpVrijediDo.EditValue).Date : null;
-                    editCol.Napomena = mxmemoNapomena.Text.Trim();
-                    editCol.MedicinaRadaUstanova_Id = Convert.ToInt32(mxlueUstanova.EditValue);
-                    editCol.MedicinaRadaPregledTip_Id = Convert.ToInt32(mxluePregledTip.EditValue);
+                    lijecnickiPregled.VrijemePregleda = mxdtpVrijemePregleda.EditValue != null ? Convert.ToDateTime(mxdtpVrijemePregleda.EditValue) : null;
+                    lijecnickiPregled.VrijediOd = mxdtpVrijediOd.EditValue != null ? Convert.ToDateTime(mxdtpVrijediOd.EditValue).Date : DateTime.Now.Date;
+                    lijecnickiPregled.VrijediDo = mxdtpVrijediDo.EditValue != null ? Convert.ToDateTime(mxdtpVrijediDo.EditValue).Date : null;
+                    lijecnickiPregled.Napomena = mxmemoNapomena.Text.Trim();
+                    lijecnickiPregled.MedicinaRadaUstanova_Id = Convert.ToInt32(mxlueUstanova.EditValue);
+                    lijecnickiPregled.MedicinaRadaPregledTip_Id = Convert.ToInt32(mxluePregledTip.EditValue);
                     
                     db.SaveChanges();
                 }
-                OnDataUpdatedDjelatnikLijecnickiPregled(editCol);
+                OnDataUpdatedDjelatnikLijecnickiPregled(lijecnickiPregled);
                 this.Close();
             }
         }

@@ -188,7 +188,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             if (!isEdit) //saving
             {
-                KadDjelatnikPrethodniRad biljeska = new KadDjelatnikPrethodniRad 
+                KadDjelatnikPrethodniRad prethodniRad = new KadDjelatnikPrethodniRad 
                 { 
                     Naziv = mxtbNaziv.Text.Trim(),
                     Napomena = mxmemoNapomena.Text.Trim(),
@@ -201,13 +201,13 @@ namespace Zalnotec.Applications.EmployeeRecords
                 };
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
-                    db.KadDjelatnikPrethodniRad.Add(biljeska);
+                    db.KadDjelatnikPrethodniRad.Add(prethodniRad);
                     db.SaveChanges();
                 }
 
                 // The caller is notified after the row is saved, so the entity passed already has
                 // its database Id.
-                OnDataUpdatedBiljeska(biljeska);
+                OnDataUpdatedPrethodniRad(prethodniRad);
 
                 if (isSaveAndNew)
                 {
@@ -222,27 +222,27 @@ namespace Zalnotec.Applications.EmployeeRecords
             }
             else //editing
             {
-                KadDjelatnikPrethodniRad biljeska = new KadDjelatnikPrethodniRad();
+                KadDjelatnikPrethodniRad prethodniRad = new KadDjelatnikPrethodniRad();
 
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
                     // The row is loaded again by Id and only the edited fields are changed, so
                     // other columns keep their stored values.
-                    biljeska = db.KadDjelatnikPrethodniRad.Where(x => x.Id == selPrethodniRad.Id).FirstOrDefault();
-                    if (biljeska == null)
+                    prethodniRad = db.KadDjelatnikPrethodniRad.Where(x => x.Id == selPrethodniRad.Id).FirstOrDefault();
+                    if (prethodniRad == null)
                     {
                         XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    biljeska.Naziv = mxtbNaziv.Text.Trim();
-                    biljeska.Napomena = mxmemoNapomena.Text.Trim();
-                    biljeska.StazGodina = Convert.ToInt32(mxibStazGodina.Text);
-                    biljeska.StazMjesec = Convert.ToInt32(mxibStazMjeseci.Text);
-                    biljeska.StazDan = Convert.ToInt32(mxibStazDani.Text);
+                    prethodniRad.Naziv = mxtbNaziv.Text.Trim();
+                    prethodniRad.Napomena = mxmemoNapomena.Text.Trim();
+                    prethodniRad.StazGodina = Convert.ToInt32(mxibStazGodina.Text);
+                    prethodniRad.StazMjesec = Convert.ToInt32(mxibStazMjeseci.Text);
+                    prethodniRad.StazDan = Convert.ToInt32(mxibStazDani.Text);
                     db.SaveChanges();
                 }
 
-                OnDataUpdatedBiljeska(biljeska);
+                OnDataUpdatedPrethodniRad(prethodniRad);
                 // The edit path always closes the form, whatever isSaveAndNew says.
                 this.Close();
             }
@@ -263,7 +263,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.Close();
         }
 
-        private void OnDataUpdatedBiljeska(KadDjelatnikPrethodniRad mPrethodniRad)
+        private void OnDataUpdatedPrethodniRad(KadDjelatnikPrethodniRad mPrethodniRad)
         {
             DataUpdatedPrethodniRad?.Invoke(this, mPrethodniRad);
         }

@@ -369,7 +369,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
             var selRow = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
-            object focusedColumn = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            object focusedCellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
             if (selRow == null)
             {
                 return;
@@ -380,9 +380,9 @@ namespace Zalnotec.Applications.Catalogs.Common
             {
                 // An empty or null cell clears the clipboard so earlier content is not pasted by
                 // mistake.
-                if (focusedColumn != null && focusedColumn.ToString().Length > 0)
+                if (focusedCellValue != null && focusedCellValue.ToString().Length > 0)
                 {
-                    Clipboard.SetText(focusedColumn.ToString());
+                    Clipboard.SetText(focusedCellValue.ToString());
                 }
                 else
                 {

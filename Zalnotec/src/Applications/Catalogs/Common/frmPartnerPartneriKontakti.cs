@@ -82,10 +82,10 @@ namespace Zalnotec.Applications.Catalogs.Common
             // ukoliko je prozor u mdichild modu i je otvoren, osvjeziti podatke pri aktivaciji prozora
             if (isOpenedInMdiChildMode)
             {
-                PartnerKontakt selTraning = (PartnerKontakt)mxgvMain.GetFocusedRow();
-                if (selTraning != null)
+                PartnerKontakt partnerKontakt = (PartnerKontakt)mxgvMain.GetFocusedRow();
+                if (partnerKontakt != null)
                 {
-                    await LoadData(selTraning);
+                    await LoadData(partnerKontakt);
                 }
                 else
                 {

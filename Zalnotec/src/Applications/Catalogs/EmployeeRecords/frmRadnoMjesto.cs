@@ -376,15 +376,15 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var mDepositBackup = (RadnoMjesto)mxgvMain.GetFocusedRow();
+            var radnoMjesto = (RadnoMjesto)mxgvMain.GetFocusedRow();
             var selectValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
-            if (mDepositBackup == null)
+            if (radnoMjesto == null)
             {
                 return;
             }
             // The bar manager raises ItemClick for every item, so only the copy item from the grid
             // popup is handled here.
-            if ((mDepositBackup != null) && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+            if ((radnoMjesto != null) && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 //copy
                 if (selectValue != null && selectValue.ToString().Length > 0)

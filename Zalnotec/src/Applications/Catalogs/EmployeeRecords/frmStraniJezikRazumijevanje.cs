@@ -372,15 +372,15 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
     #region barManGrid_ItemClick
     private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        StraniJezikRazumijevanje? morfologijaVrstaRijeci = (StraniJezikRazumijevanje?)mxgvMain.GetFocusedRow();
+        StraniJezikRazumijevanje? straniJezikRazumijevanje = (StraniJezikRazumijevanje?)mxgvMain.GetFocusedRow();
         var value = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
-        if (morfologijaVrstaRijeci == null)
+        if (straniJezikRazumijevanje == null)
         {
             return;
         }
 
-        if (morfologijaVrstaRijeci != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+        if (straniJezikRazumijevanje != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
         {
             // An empty cell clears the clipboard, so text from an earlier copy is not pasted by
             // mistake.

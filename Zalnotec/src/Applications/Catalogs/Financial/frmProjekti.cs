@@ -240,9 +240,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
             if (finProjekti != null)
             {       
                 
-                frmProjektiAddEdit frmEditBlagajna = new frmProjektiAddEdit(finProjekti);
-                frmEditBlagajna.DataUpdatedFinProjekti += frmEdit_DataUpdatedFinProjekti;
-                frmEditBlagajna.ShowDialog();
+                frmProjektiAddEdit frmEdit = new frmProjektiAddEdit(finProjekti);
+                frmEdit.DataUpdatedFinProjekti += frmEdit_DataUpdatedFinProjekti;
+                frmEdit.ShowDialog();
             }
         }
 
@@ -250,8 +250,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
         {
             try
             {
-                FinProjekti finBlagajna = (FinProjekti)mxgvMain.GetFocusedRow();
-                if (finBlagajna != null)
+                FinProjekti finProjekti = (FinProjekti)mxgvMain.GetFocusedRow();
+                if (finProjekti != null)
                 {
                     if (XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle,
                                             buttons: MessageBoxButtons.YesNo,
@@ -265,7 +265,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                         using (var db = new ZalnotecDataContext())
                         {
-                            var delete = db.FinProjekti.Where(x => x.Id == finBlagajna.Id).FirstOrDefault();
+                            var delete = db.FinProjekti.Where(x => x.Id == finProjekti.Id).FirstOrDefault();
                             if (delete != null)
                             {
                                 db.FinProjekti.Remove(delete);
@@ -366,16 +366,16 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            FinProjekti finBlagajna = (FinProjekti)mxgvMain.GetFocusedRow();
+            FinProjekti finProjekti = (FinProjekti)mxgvMain.GetFocusedRow();
             object cValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
-            if (finBlagajna == null)
+            if (finProjekti == null)
             {
                 return;
             }
 
             /* Copy cvallue */
-            if (finBlagajna != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+            if (finProjekti != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 // Empty or null cell values clear the clipboard instead of leaving stale text on
                 // it.
@@ -408,7 +408,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// <summary>
         /// Raises the selection event for callers that open the form as a picker.
         /// </summary>
-        private void OnDataSelectedBlagajna(FinProjekti mFinProjekti)
+        private void OnDataSelectedFinProjekti(FinProjekti mFinProjekti)
         {
             DataSelectedFinProjekti?.Invoke(this, mFinProjekti);
         }

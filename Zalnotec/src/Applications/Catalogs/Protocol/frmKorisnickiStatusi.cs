@@ -367,15 +367,15 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         }
         private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ProtokolStatusKorisnik rowId = (ProtokolStatusKorisnik)this.mxgvMain.GetFocusedRow();
+            ProtokolStatusKorisnik protokolStatusKorisnik = (ProtokolStatusKorisnik)this.mxgvMain.GetFocusedRow();
             // The value is read before the null check, so FocusedColumn must exist whenever a menu
             // item is clicked.
             object fullClickedCell = this.mxgvMain.GetFocusedRowCellValue(this.mxgvMain.FocusedColumn.FieldName);
 
-            if (rowId == null) return;
+            if (protokolStatusKorisnik == null) return;
 
             #region /// POPUP MENU
-            if (rowId != null && e.Link.LinkedObject == popGridMenu)
+            if (protokolStatusKorisnik != null && e.Link.LinkedObject == popGridMenu)
             {
                 if (e.Item.Name == this.bbtnCopy.Name)
                 {
