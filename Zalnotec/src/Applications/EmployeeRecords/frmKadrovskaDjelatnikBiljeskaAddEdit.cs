@@ -218,10 +218,10 @@ namespace Zalnotec.Applications.EmployeeRecords
         }
         private bool SaveData(bool isSaveAndNew, bool isAttachmentNeeded)
         {
-            var errorTest = ValidateData();
-            if (errorTest != string.Empty)
+            var validationError = ValidateData();
+            if (validationError != string.Empty)
             {
-                XtraMessageBox.Show(this.LookAndFeel, this, errorTest, AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(this.LookAndFeel, this, validationError, AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 

@@ -470,17 +470,17 @@ namespace Zalnotec.Applications.EmployeeRecords
                 }
             }
 
-            var r = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(true);
-            if (r == null || r.Count == 0)
+            var saveResponses = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(true);
+            if (saveResponses == null || saveResponses.Count == 0)
             {
                 XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.databaseSaveError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            if (r.Any(x => x.IsGeneralError))
+            if (saveResponses.Any(x => x.IsGeneralError))
             {
                 var generalErrors = new StringBuilder();
-                foreach (var response in r.Where(x => x.IsGeneralError))
+                foreach (var response in saveResponses.Where(x => x.IsGeneralError))
                 {
                     generalErrors.AppendLine(response.GeneralErrorDescription);
                 }
@@ -489,10 +489,10 @@ namespace Zalnotec.Applications.EmployeeRecords
                 return;
             }
 
-            if (r.Any(x => x.IsValidationError))
+            if (saveResponses.Any(x => x.IsValidationError))
             {
                 var validationErrors = new StringBuilder();
-                foreach (var response in r.Where(x => x.IsValidationError))
+                foreach (var response in saveResponses.Where(x => x.IsValidationError))
                 {
                     validationErrors.AppendLine(response.ValidationErrorDescription);
                 }
@@ -501,14 +501,14 @@ namespace Zalnotec.Applications.EmployeeRecords
                 return;
             }
 
-            if (r.Any(x => x.IsOperationCancelled))
+            if (saveResponses.Any(x => x.IsOperationCancelled))
             {
                 return;
             }
 
             using (var db = new ZalnotecDataContext())
             {
-                foreach (var response in r)
+                foreach (var response in saveResponses)
                 {
                     KadDjelatnikDokument d = new KadDjelatnikDokument();
                     d.Referenca = response.Reference;

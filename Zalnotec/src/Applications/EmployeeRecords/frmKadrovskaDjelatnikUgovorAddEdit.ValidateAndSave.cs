@@ -322,9 +322,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                 }
             }
 
-            var r = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(true);
+            var saveResponses = await docHandler.SaveDocumentIntoDocumentsDatabaseWithFileDialog(true);
             // A null or empty response list is treated as a save failure, not as a cancellation.
-            if (r == null || r.Count == 0)
+            if (saveResponses == null || saveResponses.Count == 0)
             {
                 XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -333,10 +333,10 @@ namespace Zalnotec.Applications.EmployeeRecords
             // Errors are checked in order: general errors, then validation errors, then
             // cancellation. If any one of these applies, no document row is written for the whole
             // batch.
-            if (r.Any(x => x.IsGeneralError))
+            if (saveResponses.Any(x => x.IsGeneralError))
             {
                 var generalErrors = new StringBuilder();
-                foreach (var response in r.Where(x => x.IsGeneralError))
+                foreach (var response in saveResponses.Where(x => x.IsGeneralError))
                 {
                     generalErrors.AppendLine(response.GeneralErrorDescription);
                 }
@@ -345,10 +345,10 @@ namespace Zalnotec.Applications.EmployeeRecords
                 return;
             }
 
-            if (r.Any(x => x.IsValidationError))
+            if (saveResponses.Any(x => x.IsValidationError))
             {
                 var validationErrors = new StringBuilder();
-                foreach (var response in r.Where(x => x.IsValidationError))
+                foreach (var response in saveResponses.Where(x => x.IsValidationError))
                 {
                     validationErrors.AppendLine(response.ValidationErrorDescription);
                 }
@@ -359,14 +359,14 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             // If any entry was cancelled, the whole batch is dropped, including entries that were
             // saved successfully.
-            if (r.Any(x => x.IsOperationCancelled))
+            if (saveResponses.Any(x => x.IsOperationCancelled))
             {
                 return;
             }
 
             using (var db = new ZalnotecDataContext())
             {
-                foreach (var response in r)
+                foreach (var response in saveResponses)
                 {
                     KadDjelatnikDokument d = new KadDjelatnikDokument();
                     d.Referenca = response.Reference;

@@ -135,14 +135,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // A null result is not treated as failure; only an explicit false shows the
                     // warning. Loading then continues, so the grid still shows what is already
                     // stored locally.
-                    var x = await digitalizacija.ReceiveIncomingDocumentAndSaveToDatabase
+                    var isReceived = await digitalizacija.ReceiveIncomingDocumentAndSaveToDatabase
                         (
                         selDatabase,
                         GlobalSettings.currentCompany.OIB,
                         dtOd,
                         dtDo
                         );
-                    if (x != null && x == false)
+                    if (isReceived != null && isReceived == false)
                     {
                         // The block and splash are released before the message box so it is not
                         // shown behind the splash; releasing them again further down repeats the

@@ -1718,9 +1718,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     catch { }
 
                     // GET CURRENT ROW TO AVOID JUMPING TO FIRST ROW
-                    int? temp;
-                    temp = null;
-                    temp = this.mxgvMain.FocusedRowHandle;
+                    int? currentRowHandle;
+                    currentRowHandle = null;
+                    currentRowHandle = this.mxgvMain.FocusedRowHandle;
                     // OZNACI
                     using (SqlConnection conn = new SqlConnection(ConnectionStrings.Prowis.DataBxxConnection))
                     {
@@ -1730,7 +1730,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         var _ = conn.Execute(querySetEReporting, new { ppsskl = currentRow.SkladisteOznaka, ppsvrk = currentRow.DokumentOznaka, ppkbrd = currentRow.DokumentBroj });
                     }
                     SplashScreenManager.CloseForm(false);
-                    await LoadData(null, temp.Value);
+                    await LoadData(null, currentRowHandle.Value);
                 }
                 else
                 {

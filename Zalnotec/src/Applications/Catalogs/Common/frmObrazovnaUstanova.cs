@@ -138,19 +138,19 @@ namespace Zalnotec.Applications.Catalogs.Common
                     string currentFilterString = mxgvMain.ActiveFilterString;
     
                     // Ordered by Id, then Naziv, so the order is stable between reloads.
-                    var temp = await db.ObrazovnaUstanova
+                    var obrazovneUstanove = await db.ObrazovnaUstanova
                         .AsNoTracking()
                         .OrderBy(x => x.Id)
                         .ThenBy(x => x.Naziv)
                         .ToListAsync();
-                    mxgMain.DataSource = temp;
+                    mxgMain.DataSource = obrazovneUstanove;
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
                     mxgvMain.TopRowIndex = TopRowIndex;
 
           
                     // With an empty list there is no row to edit or delete.
-                    if (temp != null && temp.Count <= 0)
+                    if (obrazovneUstanove != null && obrazovneUstanove.Count <= 0)
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;

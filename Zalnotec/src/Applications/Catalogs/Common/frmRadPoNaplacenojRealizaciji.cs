@@ -238,18 +238,18 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnAdd_Click(object sender, EventArgs e)
         {
-            var jo = 0;
+            var openPeriodCount = 0;
             using (ZalnotecDataContext db = new ZalnotecDataContext())
             {
                 // Only periods with an empty DoMjeseca count as open. Any open period blocks
                 // adding a new one.
                 if (db.PoslSubjektGodinaNaplacReal.Count() > 0)
                 {
-                    jo = db.PoslSubjektGodinaNaplacReal.Count(x => x.DoMjeseca == null);
+                    openPeriodCount = db.PoslSubjektGodinaNaplacReal.Count(x => x.DoMjeseca == null);
                 }
             }
 
-            if (jo > 0)
+            if (openPeriodCount > 0)
             {
                 XtraMessageBox.Show(LookAndFeel, this, AppStringValidations.naplRealizacijaAddingNewNotAllowed, AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -264,10 +264,10 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            var jo = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
-            if (jo != null)
+            var poslSubjektGodinaNaplacReal = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
+            if (poslSubjektGodinaNaplacReal != null)
             {
-                var mainForm = new frmRadPoNaplacenojRealizacijiAddEdit(jo);
+                var mainForm = new frmRadPoNaplacenojRealizacijiAddEdit(poslSubjektGodinaNaplacReal);
                 mainForm.DataUpdatedPoslSubjektGodinaNaplacReal += frmEdit_DataUpdatedPoslSubjektGodinaNaplacReal;
                 mainForm.ShowDialog();
             }
@@ -277,11 +277,11 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             try
             {
-                var jo = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
-                if (jo != null)
+                var poslSubjektGodinaNaplacReal = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
+                if (poslSubjektGodinaNaplacReal != null)
                 {
                     // A period that already has an end month is closed and may not be deleted.
-                    if (jo.DoMjeseca != null)
+                    if (poslSubjektGodinaNaplacReal.DoMjeseca != null)
                     {
                         XtraMessageBox.Show(LookAndFeel, this, AppStringValidations.naplRealizacijaDeleteNotAllowed, AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -295,7 +295,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         {
                             // The row is fetched again in a new context. If another user has
                             // already removed it, nothing is deleted and no reload happens.
-                            var deletedItem = db.PoslSubjektGodinaNaplacReal.Where(x => x.ID == jo.ID).FirstOrDefault();
+                            var deletedItem = db.PoslSubjektGodinaNaplacReal.Where(x => x.ID == poslSubjektGodinaNaplacReal.ID).FirstOrDefault();
                             if (deletedItem != null)
                             {
                                 db.PoslSubjektGodinaNaplacReal.Remove(deletedItem);
@@ -385,15 +385,15 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var jo = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
+            var poslSubjektGodinaNaplacReal = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
             // The value is read from whichever column has focus.
             var content = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
-            if (jo == null)
+            if (poslSubjektGodinaNaplacReal == null)
             {
                 return;
             }
 
-            if (jo != null)
+            if (poslSubjektGodinaNaplacReal != null)
             {
                 if (e.Link.LinkedObject == popGridMenu)
                 {

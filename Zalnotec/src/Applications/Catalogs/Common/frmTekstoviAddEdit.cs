@@ -102,11 +102,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 }
             }
 
-            string temp = sbError.ToString();
-            if (temp.Length > 0)
+            string errorText = sbError.ToString();
+            if (errorText.Length > 0)
             {
                 // Returns empty when valid; callers test for the empty string, not null.
-                return AppStringValidations.generalFixErrorMessage + Environment.NewLine + temp;
+                return AppStringValidations.generalFixErrorMessage + Environment.NewLine + errorText;
             }
             else
             {

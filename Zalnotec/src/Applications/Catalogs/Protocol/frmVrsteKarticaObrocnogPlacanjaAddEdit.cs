@@ -190,10 +190,10 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         {
             // The handler is copied to a local first, so a listener that unsubscribes between the
             // null check and the call cannot leave a null delegate to invoke.
-            EventHandler<ObrocnaPlacanjaKartice> abc = DataUpdatedObrocnaPlacanjaKartice;
-            if (abc != null)
+            EventHandler<ObrocnaPlacanjaKartice> handler = DataUpdatedObrocnaPlacanjaKartice;
+            if (handler != null)
             {
-                abc(this, mObrocnaPlacanjaKartice);
+                handler(this, mObrocnaPlacanjaKartice);
             }
         }
 
