@@ -208,7 +208,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // Focus the given period by its Id rather than by row handle, since a reload
                     // can shift rows. If the Id is no longer in the filtered list, LocateByValue
                     // gives a negative handle and no data row gets focus.
-                    var rowHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, (int)periodRada.Id);
+                    var rowHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, periodRada.Id);
                     this.mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }

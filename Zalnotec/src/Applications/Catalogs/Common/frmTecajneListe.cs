@@ -428,7 +428,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // The focused handle is taken before the reload, and focus then moves to the
                     // row above the deleted one.
-                    int handle = (int)mxgvMain.FocusedRowHandle;
+                    int handle = mxgvMain.FocusedRowHandle;
                     using (ZalnotecDataContext db = new ZalnotecDataContext())
                     {
                         TecajnaListaMaster? delItem = db.TecajnaListaMaster.Where(x => x.Id == dr.Id).FirstOrDefault();
@@ -538,7 +538,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
             // Handle and row are read before the await, so focus returns to the same position
             // after the download.
-            int handle = (int)mxgvMain.FocusedRowHandle;
+            int handle = mxgvMain.FocusedRowHandle;
             TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
 
             if (dr == null)

@@ -71,7 +71,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 mxtbIme.Text = selKorisniciHijerarhija.KorisnikIme;
                 mxtbPrezime.Text = selKorisniciHijerarhija.KorisnikPrezime;
                 mxtbFunkcija.Text = selKorisniciHijerarhija.Funkcija;
-                mxtsAktivan.IsOn = (bool)selKorisniciHijerarhija.Aktivan ? true : false;
+                mxtsAktivan.IsOn = selKorisniciHijerarhija.Aktivan ? true : false;
             }
             else
             {
