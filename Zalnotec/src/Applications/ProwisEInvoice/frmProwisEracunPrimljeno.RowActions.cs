@@ -445,8 +445,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     //7.3.2025 - logiranje ove radnje
                     if (header.PoslovniStatusExp == UblProcessStatusEnum.Rejected)
                     {
-                        int moduleEnumID = 500;
-                        LogHandler.InfoLog((ModuleEnum)moduleEnumID, $"Korisnik: {GlobalSettings.currentUser.Id} je likvidirao račun broj: {header.InterniBrojDokumenta} sa identifikatorom pristupne točke: {header.PtIdentifikator}. Datum i vrijeme: {DateTime.Now.ToString()}", "ribtnLiquidate_Click");
+                        LogHandler.InfoLog(ModuleEnum.PROWIS_ERACUN, $"Korisnik: {GlobalSettings.currentUser.Id} je likvidirao račun broj: {header.InterniBrojDokumenta} sa identifikatorom pristupne točke: {header.PtIdentifikator}. Datum i vrijeme: {DateTime.Now.ToString()}", "ribtnLiquidate_Click");
                     }
 
                     // A null result means no outcome was reported. In that case the labels are not
