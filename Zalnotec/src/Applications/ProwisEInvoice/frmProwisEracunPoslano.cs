@@ -933,7 +933,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
 
                     //Check fiscal status preko MeR
-                    if (row.PtOznaka == 10)
+                    if (row.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                     {
                         korisnickoIme = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.KorisnickoIme : eraPristupnaTockaPostavke.DemoKorisnickoIme;
                         lozinka = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.Lozinka : eraPristupnaTockaPostavke.DemoLozinka;
@@ -1018,7 +1018,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     }
 
                     //Check fiscal status preko ePoslovanje
-                    else if (row.PtOznaka == 20)
+                    else if (row.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje)
                     {
                         apiKljuc = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
                         var postHandler = new ePoslovanjeHandler(environment, apiKljuc);
@@ -1112,7 +1112,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     }
 
                     //Check fiscal status preko Fina
-                    else if (row.PtOznaka == 30)
+                    else if (row.PtOznaka == (int)eInvoiceProvidersEnum.FINA)
                     {
                         var finaHandler = new FinaHandler(environment, eraPristupnaTockaPostavke);
 
@@ -1241,15 +1241,15 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // tuple means the check itself failed.
                     Tuple<bool?, string> amsResult = null;
 
-                    if (row.PtOznaka == 10)
+                    if (row.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                     {
                         amsResult = await digitalizacija.CheckAmsStatus(eInvoiceProvidersEnum.MeR, environment, GlobalSettings.currentCompany.OIB, row.PartnerOib, eraPristupnaTocka, eraPristupnaTockaPostavke, eraPristupnaTockaOvlasti, eInvoiceIdentificationTypeEnum.OIB);
                     }
-                    else if (row.PtOznaka == 20)
+                    else if (row.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje)
                     {
                         amsResult = await digitalizacija.CheckAmsStatus(eInvoiceProvidersEnum.ePoslovanje, environment, GlobalSettings.currentCompany.OIB, row.PartnerOib, eraPristupnaTocka, eraPristupnaTockaPostavke, eraPristupnaTockaOvlasti, eInvoiceIdentificationTypeEnum.OIB);
                     }
-                    else if (row.PtOznaka == 30)
+                    else if (row.PtOznaka == (int)eInvoiceProvidersEnum.FINA)
                     {
                         amsResult = await digitalizacija.CheckAmsStatus(eInvoiceProvidersEnum.FINA, environment, GlobalSettings.currentCompany.OIB, row.PartnerOib, eraPristupnaTocka, eraPristupnaTockaPostavke, eraPristupnaTockaOvlasti, eInvoiceIdentificationTypeEnum.OIB);
                     }
@@ -1407,7 +1407,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                     Tuple<bool?, string> as4CheckResult = null;
 
-                    if (row.PtOznaka == 10)
+                    if (row.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                     {
                         as4CheckResult = await digitalizacija.CheckForAs4ExchangeErrors(eInvoiceProvidersEnum.MeR, environment, GlobalSettings.currentCompany.OIB, row.InterniBrojDokumenta, row.DatumDokumenta, eraPristupnaTocka, eraPristupnaTockaPostavke, eraPristupnaTockaOvlasti);
                     }
@@ -1474,7 +1474,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     catch { }
 
                     //Dohvat Postavki provajdera
-                    if (row.PtOznaka != 20)
+                    if (row.PtOznaka != (int)eInvoiceProvidersEnum.ePoslovanje)
                     {
                         SplashScreenManager.CloseForm(false, true);
                         XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.operationNotSupported, AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1751,7 +1751,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 return;
             }
 
-            if (focusedRow.PtOznaka == 10)
+            if (focusedRow.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
             {
                 if (focusedRow.Status_Id == 50)
                 {
@@ -1765,7 +1765,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             // Re-requesting fiscalization is offered only for PtOznaka 20 documents that are not
             // fiscalized, which matches the guard in its handler.
-            if (focusedRow.PtOznaka == 20 && focusedRow.IsFiskaliziran == false)
+            if (focusedRow.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje && focusedRow.IsFiskaliziran == false)
             {
                 bbtnSendFiscalRequest.Visibility = BarItemVisibility.Always;
             }

@@ -68,7 +68,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             // OkolinaIdentifikator of 1 selects PROD; any other value, including
                             // 0, selects TEST.
                             environmentEnum = activePointAccess!.OkolinaIdentifikator == 1 ? EnvironmentEnum.PROD : EnvironmentEnum.TEST;
-                            if (focusedRow.PtOznaka == 10)
+                            if (focusedRow.PtOznaka == (int)Enums.eInvoice.eInvoiceProvidersEnum.MeR)
                             {
                                 // The live username and password go with PROD and the Demo ones go
                                 // with TEST. They must stay paired with environmentEnum, otherwise
@@ -166,7 +166,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     return;
                                 }
                             }
-                            else if (focusedRow.PtOznaka == 20)
+                            else if (focusedRow.PtOznaka == (int)Enums.eInvoice.eInvoiceProvidersEnum.ePoslovanje)
                             {
                                 // The API key follows the same environment rule as the credentials
                                 // above: the live key for PROD, the Demo key otherwise.
@@ -268,7 +268,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     return;
                                 }
                             }
-                            else if (focusedRow.PtOznaka == 30)
+                            else if (focusedRow.PtOznaka == (int)Enums.eInvoice.eInvoiceProvidersEnum.FINA)
                             {
                                 // FinaHandler receives the whole settings row and the environment,
                                 // and selects credentials itself. No credential is picked here.

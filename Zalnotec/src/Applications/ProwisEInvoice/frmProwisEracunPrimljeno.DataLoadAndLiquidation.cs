@@ -326,15 +326,15 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     Enums.eInvoice.eInvoiceProvidersEnum provider = Enums.eInvoice.eInvoiceProvidersEnum.None;
                                     // PtOznaka selects the access point provider; a value outside
                                     // 10, 20 and 30 aborts the liquidation.
-                                    if (era.PtOznaka == 10)
+                                    if (era.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                                     {
                                         provider = Enums.eInvoice.eInvoiceProvidersEnum.MeR;
                                     }
-                                    else if(era.PtOznaka == 20)
+                                    else if(era.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje)
                                     {
                                         provider = Enums.eInvoice.eInvoiceProvidersEnum.ePoslovanje;
                                     }
-                                    else if(era.PtOznaka == 30)
+                                    else if(era.PtOznaka == (int)eInvoiceProvidersEnum.FINA)
                                     {
                                         provider = Enums.eInvoice.eInvoiceProvidersEnum.FINA;
                                     }

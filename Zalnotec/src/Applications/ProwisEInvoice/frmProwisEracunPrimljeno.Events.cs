@@ -318,7 +318,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             // The fiscalization request is offered only for a PtOznaka of 20 that is not yet
             // fiscalized.
-            if (eraReceived.PtOznaka == 20 && !eraReceived.IsFiskaliziran)
+            if (eraReceived.PtOznaka == (int)Enums.eInvoice.eInvoiceProvidersEnum.ePoslovanje && !eraReceived.IsFiskaliziran)
                 bbtnSendFiscalRequest.Visibility = BarItemVisibility.Always;
             else
                 bbtnSendFiscalRequest.Visibility = BarItemVisibility.Never;

@@ -51,7 +51,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     SplashScreenManager.ShowForm(this, typeof(splProwisEracun), false, false, false, false);
                     try { SplashScreenManager.Default.SendCommand(splProwisEracun.SplashScreenCommand.SendingRepeatedFicalRequest, null); } catch { }
 
-                    if (row.PtOznaka != 20)
+                    if (row.PtOznaka != (int)eInvoiceProvidersEnum.ePoslovanje)
                     {
                         SplashScreenManager.CloseForm(false, true);
                         XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.operationNotSupported, AppStringGlobal.generalWaringTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -220,9 +220,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         // The access point code picks the provider: 10 maps to MeR, 20 to
                         // ePoslovanje and 30 to FINA. Any other code returns without a message,
                         // after releasing the block and the splash.
-                        if (row.PtOznaka == 10) { eInvoiceProvidersEnum = eInvoiceProvidersEnum.MeR; }
-                        else if (row.PtOznaka == 20) { eInvoiceProvidersEnum = eInvoiceProvidersEnum.ePoslovanje; }
-                        else if (row.PtOznaka == 30) { eInvoiceProvidersEnum = eInvoiceProvidersEnum.FINA; }
+                        if (row.PtOznaka == (int)eInvoiceProvidersEnum.MeR) { eInvoiceProvidersEnum = eInvoiceProvidersEnum.MeR; }
+                        else if (row.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje) { eInvoiceProvidersEnum = eInvoiceProvidersEnum.ePoslovanje; }
+                        else if (row.PtOznaka == (int)eInvoiceProvidersEnum.FINA) { eInvoiceProvidersEnum = eInvoiceProvidersEnum.FINA; }
                         else
                         {
                             UiHandler.Unblock(this);

@@ -80,15 +80,15 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         eInvoiceProvidersEnum eInvoiceProvidersEnum = eInvoiceProvidersEnum.None;
                         // The provider is picked from PtOznaka. Any value other than 10, 20 or 30
                         // leaves it as None.
-                        if (header.PtOznaka == 10)
+                        if (header.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                         {
                             eInvoiceProvidersEnum = eInvoiceProvidersEnum.MeR;
                         }
-                        else if (header.PtOznaka == 20)
+                        else if (header.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje)
                         {
                             eInvoiceProvidersEnum = eInvoiceProvidersEnum.ePoslovanje;
                         }
-                        else if (header.PtOznaka == 30)
+                        else if (header.PtOznaka == (int)eInvoiceProvidersEnum.FINA)
                         {
                             eInvoiceProvidersEnum = eInvoiceProvidersEnum.FINA;
                         }

@@ -74,15 +74,15 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                     // The access point code picks the provider: 10 is MeR, 20 is ePoslovanje and
                     // 30 is FINA. Any other value leaves None, which takes the non-MeR path below.
-                    if (header.PtOznaka == 10)
+                    if (header.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                     {
                         provider = eInvoiceProvidersEnum.MeR;
                     }
-                    else if (header.PtOznaka == 20)
+                    else if (header.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje)
                     {
                         provider = eInvoiceProvidersEnum.ePoslovanje;
                     }
-                    else if (header.PtOznaka == 30)
+                    else if (header.PtOznaka == (int)eInvoiceProvidersEnum.FINA)
                     {
                         provider = eInvoiceProvidersEnum.FINA;
                     }

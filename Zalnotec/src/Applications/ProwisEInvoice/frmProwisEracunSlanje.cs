@@ -1030,7 +1030,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 }
 
                 // validations
-                if ((int)this.selProvider == 0)
+                if (this.selProvider == eInvoiceProvidersEnum.None)
                 {
                     XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.noPtSelected + System.Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -1349,7 +1349,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         ObraRix.Providers.ePoslovanje.V1.ePoslovanjeHandler poslovanjeHandler = null;
                         // Only access points with SwIdentifikator 20 can validate remotely. Every
                         // other provider gets a not-supported warning.
-                        if (this.selPristupnaTocka.SwIdentifikator == 20)
+                        if (this.selPristupnaTocka.SwIdentifikator == (int)eInvoiceProvidersEnum.ePoslovanje)
                         {
                             // The demo environment uses the demo API key and production uses the
                             // live key, both from the selected settings.
@@ -1770,7 +1770,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     }
                     // pt nije null
                     // validations
-                    if ((int)this.selProvider == 0)
+                    if (this.selProvider == eInvoiceProvidersEnum.None)
                     {
                         XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.noPtSelected + System.Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -2113,7 +2113,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 return;
             }
             // POND
-            if (this.selPristupnaTocka.SwIdentifikator == 20)
+            if (this.selPristupnaTocka.SwIdentifikator == (int)eInvoiceProvidersEnum.ePoslovanje)
             {
                 this.bbtnValidatePondi.Visibility = BarItemVisibility.Always;
             }
