@@ -930,13 +930,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     }
                     // OkolinaIdentifikator 1 selects production credentials and endpoints. Any
                     // other value selects the demo environment and the Demo* credentials below.
-                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
+                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
 
                     //Check fiscal status preko MeR
                     if (row.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
                     {
-                        korisnickoIme = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.KorisnickoIme : eraPristupnaTockaPostavke.DemoKorisnickoIme;
-                        lozinka = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.Lozinka : eraPristupnaTockaPostavke.DemoLozinka;
+                        korisnickoIme = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? eraPristupnaTockaPostavke.KorisnickoIme : eraPristupnaTockaPostavke.DemoKorisnickoIme;
+                        lozinka = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? eraPristupnaTockaPostavke.Lozinka : eraPristupnaTockaPostavke.DemoLozinka;
                         var merHandler = new MerHandler(environment, korisnickoIme, lozinka, GlobalSettings.currentCompany.OIB);
 
                         //Provjeravam po MerInboxId
@@ -1020,7 +1020,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     //Check fiscal status preko ePoslovanje
                     else if (row.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje)
                     {
-                        apiKljuc = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
+                        apiKljuc = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
                         var postHandler = new ePoslovanjeHandler(environment, apiKljuc);
 
                         var fiscalStatusResponse = await postHandler.GetDocumentStatusById(row.PtIdentifikator);
@@ -1235,7 +1235,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             return;
                         }
                     }
-                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
+                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
 
                     // Item1 is three-valued, and each value gets its own message and icon. A null
                     // tuple means the check itself failed.
@@ -1403,7 +1403,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             return;
                         }
                     }
-                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
+                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
 
                     Tuple<bool?, string> as4CheckResult = null;
 
@@ -1500,8 +1500,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             return;
                         }
                     }
-                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
-                    apiKljuc = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
+                    environment = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? EnvironmentEnum.PRODUCTION : EnvironmentEnum.DEMO;
+                    apiKljuc = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.PRODUCTION ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
 
                     //Post na ePosl
                     var postHandler = new ePoslovanjeHandler(environment, apiKljuc);

@@ -67,14 +67,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             // shows the generic fiscal-check-failed message. An
                             // OkolinaIdentifikator of 1 selects PROD; any other value, including
                             // 0, selects TEST.
-                            environmentEnum = activePointAccess!.OkolinaIdentifikator == 1 ? EnvironmentEnum.PROD : EnvironmentEnum.TEST;
+                            environmentEnum = activePointAccess!.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? EnvironmentEnum.PROD : EnvironmentEnum.TEST;
                             if (focusedRow.PtOznaka == (int)Enums.eInvoice.eInvoiceProvidersEnum.MeR)
                             {
                                 // The live username and password go with PROD and the Demo ones go
                                 // with TEST. They must stay paired with environmentEnum, otherwise
                                 // credentials would be sent to the wrong environment.
-                                string? username = activePointAccess.OkolinaIdentifikator == 1 ? activePointAccess.KorisnickoIme : activePointAccess.DemoKorisnickoIme;
-                                string? password = activePointAccess.OkolinaIdentifikator == 1 ? activePointAccess.Lozinka : activePointAccess.DemoLozinka;
+                                string? username = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.KorisnickoIme : activePointAccess.DemoKorisnickoIme;
+                                string? password = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.Lozinka : activePointAccess.DemoLozinka;
 
                                 MerHandler merHandler = new MerHandler(environmentEnum, username, password, GlobalSettings.currentCompany.OIB, null, "SOFTWARE-ID-PLACEHOLDER");
                                 // TryParse leaves externalIndentifier at 0 when PtIdentifikator is
@@ -170,7 +170,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             {
                                 // The API key follows the same environment rule as the credentials
                                 // above: the live key for PROD, the Demo key otherwise.
-                                string? apiKey = activePointAccess.OkolinaIdentifikator == 1 ? activePointAccess.ApiKljuc : activePointAccess.DemoApiKljuc;
+                                string? apiKey = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.ApiKljuc : activePointAccess.DemoApiKljuc;
                                 ePoslovanjeHandler handler = new ePoslovanjeHandler(environmentEnum, apiKey, "SOFTWARE-ID-PLACEHOLDER");
                                 // PtIdentifikator is passed as the raw string without parsing.
                                 // Unlike the identifier for access point 10, it does not have to

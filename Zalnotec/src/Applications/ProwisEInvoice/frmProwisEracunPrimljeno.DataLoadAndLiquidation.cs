@@ -379,7 +379,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     // TEST.
                                     if (ptSettings != null && app != null)
                                     {
-                                        if (ptSettings.OkolinaIdentifikator == 1)
+                                        if (ptSettings.OkolinaIdentifikator == (int)ObraRix.Common.Enums.EnvironmentEnum.PROD)
                                         {
                                             environment = ObraRix.Common.Enums.EnvironmentEnum.PROD;
                                         }

@@ -78,8 +78,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // Environment value 1 selects Production with ApiKljuc; any other value
                     // selects Test with DemoApiKljuc. A missing settings row leaves
                     // eraPristupnaTockaPostavke null, and the catch block then handles it.
-                    EnvironmentEnum environmentEnum = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.Production : EnvironmentEnum.Test;
-                    string apiKey = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
+                    EnvironmentEnum environmentEnum = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.Production ? EnvironmentEnum.Production : EnvironmentEnum.Test;
+                    string apiKey = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.Production ? eraPristupnaTockaPostavke.ApiKljuc : eraPristupnaTockaPostavke.DemoApiKljuc;
                     ePoslovanjeHandler ePoslovanjeHandler = new ePoslovanjeHandler(environmentEnum, apiKey, "SOFTWARE_ID_PLACEHOLDER");
                     // PtIdentifikator is the document's identifier at the access point, and it is
                     // the value sent in the request.
@@ -215,7 +215,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         // Environment value 1 means Production and any other value means Test. If
                         // no settings row exists for this access point, eraPristupnaTockaPostavke
                         // is null and this line throws into the catch block.
-                        environmentEnum = eraPristupnaTockaPostavke.OkolinaIdentifikator == 1 ? EnvironmentEnum.Production : EnvironmentEnum.Test;
+                        environmentEnum = eraPristupnaTockaPostavke.OkolinaIdentifikator == (int)EnvironmentEnum.Production ? EnvironmentEnum.Production : EnvironmentEnum.Test;
                         eInvoiceProvidersEnum eInvoiceProvidersEnum = eInvoiceProvidersEnum.None;
                         // The access point code picks the provider: 10 maps to MeR, 20 to
                         // ePoslovanje and 30 to FINA. Any other code returns without a message,
