@@ -567,7 +567,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
             var row = (EraSentDto)mxgvMain.GetRow(e.RowHandle);
             if (row != null)
             {
-                if (row.Tip_Id == 2)
+                if (row.Tip_Id == (int)UblDocumentTypeEnum.CREDIT_NOTE)
                 {
                     e.Appearance.ForeColor = mxlblColOdobrenje.ForeColor;
                 }

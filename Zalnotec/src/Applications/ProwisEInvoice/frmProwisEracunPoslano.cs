@@ -1581,7 +1581,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 var row = mxgvMain.GetRow(e.RowHandle) as EraSentDto;
                 if (row != null)
                 {
-                    if (row.Tip_Id == 2) //Odobrenje - 2
+                    if (row.Tip_Id == (int)UblDocumentTypeEnum.CREDIT_NOTE) //Odobrenje - 2
                     {
                         e.Appearance.ForeColor = mxlblColOdobrenje.ForeColor;
                     }

@@ -686,7 +686,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 				{
 					// Tip_Id 2 gets the credit-note label colour, and every other type, including
 					// unknown ones, gets the invoice colour.
-					if (currentRow.Tip_Id == 2)
+					if (currentRow.Tip_Id == (int)UblDocumentTypeEnum.CREDIT_NOTE)
 						e.Appearance.ForeColor = mxlblColOdobrenje.ForeColor;
 					else
 						e.Appearance.ForeColor = mxlblColRacun.ForeColor;
