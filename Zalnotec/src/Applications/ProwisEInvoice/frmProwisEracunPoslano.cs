@@ -1753,7 +1753,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             if (focusedRow.PtOznaka == (int)eInvoiceProvidersEnum.MeR)
             {
-                if (focusedRow.Status_Id == 50)
+                if (focusedRow.Status_Id == (int)UblStatusEnum.FAILED)
                 {
                     bbtnAs4ErrorCheck.Visibility = BarItemVisibility.Always;
                 }
