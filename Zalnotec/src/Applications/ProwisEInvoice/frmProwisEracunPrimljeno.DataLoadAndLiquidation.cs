@@ -349,18 +349,15 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     EraPristupnaTockaPostavke? ptSettings = null;
                                     using (var context = new ZalnotecDataContext())
                                     {
-                                        var ptd = await context.EraPristupnaTocka
+                                        ptData = await context.EraPristupnaTocka
                                             .Where(x => era.PtOznaka == x.SwIdentifikator)
                                             .FirstOrDefaultAsync();
 
-                                        ptData = ptd;
                                         if (ptData != null)
                                         {
-                                            var pts = await context.EraPristupnaTockaPostavke
+                                            ptSettings = await context.EraPristupnaTockaPostavke
                                                 .Where(x => x.EraPristupnaTocka_Id == ptData.Id)
                                                 .FirstOrDefaultAsync();
-
-                                            ptSettings = pts;
 
                                             app = await context.EraPristupnaTockaOvlasti
                                                 .Where(x => x.EraPristupnaTocka_Id == ptData.Id)

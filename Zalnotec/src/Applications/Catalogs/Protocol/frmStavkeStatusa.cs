@@ -138,12 +138,11 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     int topRowIndex = mxgvMain.TopRowIndex;
                     string currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
-                    var res = await Db.ProtokolStatusStavke
+                    protokolStatusStavkeList = await Db.ProtokolStatusStavke
                                         .Where(x => x.ProtokolStatusHeader_Id == protokolStatusHeader.Id)
                                         .OrderBy(x => x.RedniBroj)
                                         .AsNoTracking()
                                         .ToListAsync();
-                    protokolStatusStavkeList = res;
                     this.mxgMain.DataSource = protokolStatusStavkeList;
                     this.mxgvMain.FindFilterText = currentFindString;
                     this.mxgvMain.ActiveFilterString = currentFilterString;
