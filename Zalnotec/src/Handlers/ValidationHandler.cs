@@ -14,14 +14,14 @@ namespace Zalnotec.Handlers
             if (oib == null || oib.Length != 11 || !oib.All(c => c >= '0' && c <= '9'))
                 return false;
 
-            int a = 10;
+            int product = 10;
             for (int i = 0; i < 10; i++)
             {
-                a = (a + (oib[i] - '0')) % 10;
-                if (a == 0) a = 10;
-                a = a * 2 % 11;
+                product = (product + (oib[i] - '0')) % 10;
+                if (product == 0) product = 10;
+                product = product * 2 % 11;
             }
-            int control = 11 - a;
+            int control = 11 - product;
             if (control == 10) control = 0;
             return control == oib[10] - '0';
         }
