@@ -51,8 +51,7 @@ namespace Zalnotec.MainForms.Administration
                 {
                     // GetKeyValue(0) reads the key of the first row, so this must run after
                     // DataSource is set.
-                    object a = mxglueUsers.Properties.GetKeyValue(0);
-                    mxglueUsers.EditValue = a;
+                    mxglueUsers.EditValue = mxglueUsers.Properties.GetKeyValue(0);
                 }
                 try
                 {

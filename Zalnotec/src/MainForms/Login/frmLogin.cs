@@ -536,8 +536,7 @@ namespace Zalnotec.MainForms.Login
                 }
                 using (ZalnotecMasterContext db = new ZalnotecMasterContext())
                 {
-                    var result = await db.Korisnik.Where(x => x.Email == mxtbEmail.Text.Trim() && x.Aktivan == true).FirstOrDefaultAsync();
-                    korisnik = result;
+                    korisnik = await db.Korisnik.Where(x => x.Email == mxtbEmail.Text.Trim() && x.Aktivan == true).FirstOrDefaultAsync();
                 }
 
                 if (korisnik != null)
