@@ -40,11 +40,11 @@ namespace Zalnotec.MainForms.Administration
         /// </summary>
         private void LoadUsers(Korisnik selKorisnik = null)
         {
-            using(ZalnotecMasterContext v = new ZalnotecMasterContext())
+            using(ZalnotecMasterContext db = new ZalnotecMasterContext())
             {
                 // Active users sort first because OrderByDescending puts true before false; ties
                 // sort by Ime.
-                korisniks = v.Korisnik.OrderByDescending(x => x.Aktivan).ThenBy(n => n.Ime).ToList();
+                korisniks = db.Korisnik.OrderByDescending(x => x.Aktivan).ThenBy(n => n.Ime).ToList();
                 mxglueUsers.Properties.DataSource = korisniks;
                 mxglueUsers.Properties.DisplayMember = "fullName";
                 if(korisniks != null && korisniks.Count>0 && selKorisnik == null)
@@ -80,11 +80,11 @@ namespace Zalnotec.MainForms.Administration
             Korisnik k = mxglueUsers.GetSelectedDataRow() as Korisnik;
             if(k != null)
             {
-                using(ZalnotecMasterContext v = new ZalnotecMasterContext())
+                using(ZalnotecMasterContext db = new ZalnotecMasterContext())
                 {
                     // The edit dialog opens only when the user has a KorisnikPostavke row; without
                     // one the click does nothing.
-                    korisnikPostavke = v.KorisnikPostavke.Where(x => x.KorisnikId == k.Id).FirstOrDefault();
+                    korisnikPostavke = db.KorisnikPostavke.Where(x => x.KorisnikId == k.Id).FirstOrDefault();
                     if(korisnikPostavke != null)
                     {
                         frmAdminCenterAddEditUser f = new frmAdminCenterAddEditUser(true, false, k, korisnikPostavke);

@@ -38,11 +38,11 @@ namespace Zalnotec.MainForms.Administration
             {
                 return;
             }
-            using (ZalnotecMasterContext v = new ZalnotecMasterContext())
+            using (ZalnotecMasterContext db = new ZalnotecMasterContext())
             {
                 // Only the first Nadogradnja row is treated as the stored channel; it is updated
                 // in place, and a row is inserted only when the table is empty.
-                Nadogradnja n = v.Nadogradnja.FirstOrDefault();
+                Nadogradnja n = db.Nadogradnja.FirstOrDefault();
                 if (n != null)
                 {
                     n.IdentifikatorKanala = selected.IdentifikatorKanala;
@@ -53,9 +53,9 @@ namespace Zalnotec.MainForms.Administration
                     Nadogradnja newNadogradnja = new Nadogradnja();
                     newNadogradnja.IdentifikatorKanala = selected.IdentifikatorKanala;
                     newNadogradnja.NazivKanala = selected.NazivKanala;
-                    v.Nadogradnja.Add(newNadogradnja);
+                    db.Nadogradnja.Add(newNadogradnja);
                 }
-                v.SaveChanges();
+                db.SaveChanges();
             }
             // The global default changes only after SaveChanges returns, so a failed save leaves
             // it unchanged.
