@@ -161,8 +161,8 @@ namespace Zalnotec.myControls {
                 if (ValidateControlUid()) {
                     using (ZalnotecDataContext db = new ZalnotecDataContext()) {
 
-                        MxSystemControlsLayout? d = db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefault();
-                        if (d == null) {
+                        MxSystemControlsLayout? layout = db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefault();
+                        if (layout == null) {
                             var path = GetWorkingDirectoryPath();
                             // The "_DEF" suffix keeps this file name apart from the file
                             // SaveLayout writes for the same user and control.
@@ -173,11 +173,11 @@ namespace Zalnotec.myControls {
                             // been drawn.
                             _mxGridControl.ForceInitialize();
                             _mxGridControl.MainView.SaveLayoutToXml(filePath);
-                            d = new MxSystemControlsLayout();
-                            d.KorisnikId = GlobalSettings.currentUser.Id;
-                            d.ControlUid = _mxGridControl.mxUID;
-                            d.Base64DefaultLayoutXml = filePath.Base64EncodeFileFromFS();
-                            db.MxSystemControlsLayout.Add(d);
+                            layout = new MxSystemControlsLayout();
+                            layout.KorisnikId = GlobalSettings.currentUser.Id;
+                            layout.ControlUid = _mxGridControl.mxUID;
+                            layout.Base64DefaultLayoutXml = filePath.Base64EncodeFileFromFS();
+                            db.MxSystemControlsLayout.Add(layout);
                             await db.SaveChangesAsync();
                         }
                     }
@@ -216,20 +216,20 @@ namespace Zalnotec.myControls {
                 //logika hoće li update ili insert
                 using (ZalnotecDataContext db = new ZalnotecDataContext()) {
 
-                    MxSystemControlsLayout? d = null;
-                    d = db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefault();
+                    MxSystemControlsLayout? layout = null;
+                    layout = db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefault();
 
                     // A new row made here has no default layout. LoadDefaultLayout then reports
                     // "nok" for this control until a default is saved in a separate step.
-                    if (d == null) {
-                        d = new MxSystemControlsLayout();
-                        d.KorisnikId = GlobalSettings.currentUser.Id;
-                        d.ControlUid = _mxGridControl.mxUID;
-                        d.Base64LayoutXml = filePath.Base64EncodeFileFromFS();
-                        db.MxSystemControlsLayout.Add(d);
+                    if (layout == null) {
+                        layout = new MxSystemControlsLayout();
+                        layout.KorisnikId = GlobalSettings.currentUser.Id;
+                        layout.ControlUid = _mxGridControl.mxUID;
+                        layout.Base64LayoutXml = filePath.Base64EncodeFileFromFS();
+                        db.MxSystemControlsLayout.Add(layout);
                     } else {
-                        d.Base64LayoutXml = filePath.Base64EncodeFileFromFS();
-                        db.MxSystemControlsLayout.Update(d);
+                        layout.Base64LayoutXml = filePath.Base64EncodeFileFromFS();
+                        db.MxSystemControlsLayout.Update(layout);
                     }
 
                     await db.SaveChangesAsync();
@@ -259,13 +259,13 @@ namespace Zalnotec.myControls {
                 //ako je ctrl na load tada se briše iz baze
                 if (ModifierKeys == Keys.Control) {
                     using (ZalnotecDataContext db = new ZalnotecDataContext()) {
-                        MxSystemControlsLayout? d = null;
-                        d = await db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefaultAsync();
+                        MxSystemControlsLayout? savedLayout = null;
+                        savedLayout = await db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefaultAsync();
                         // After the row is deleted the method returns without restoring anything
                         // and without changing the status icon. The next data source change
                         // creates a new default from whatever layout the grid has then.
-                        if (d != null) {
-                            db.MxSystemControlsLayout.Remove(d);
+                        if (savedLayout != null) {
+                            db.MxSystemControlsLayout.Remove(savedLayout);
                             db.SaveChanges();
                             return;
                         }
@@ -274,20 +274,20 @@ namespace Zalnotec.myControls {
 
                 // Also reached when Ctrl was held but no row existed, so that case ends in the
                 // normal "nok" path below.
-                MxSystemControlsLayout? c = null;
+                MxSystemControlsLayout? layout = null;
 
                 using (ZalnotecDataContext db = new ZalnotecDataContext()) {
-                    c = await db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefaultAsync();
+                    layout = await db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefaultAsync();
                 }
 
-                if (c != null) {
-                    if (c.Base64DefaultLayoutXml != null) {
+                if (layout != null) {
+                    if (layout.Base64DefaultLayoutXml != null) {
                         var path = GetWorkingDirectoryPath();
                         // Each load writes to its own suffix ("_DEFLOAD", "_LOAD") because the
                         // decoded file is a different file from the ones the save methods write.
                         var fileName = GlobalSettings.currentUser.Id.ToString() + "_" + _mxGridControl.mxUID + "_DEFLOAD";
                         var filePath = Path.Combine(path, fileName + ".xml");
-                        c.Base64DefaultLayoutXml.Base64DecodeFileToFS(path, Path.GetFileName(filePath));
+                        layout.Base64DefaultLayoutXml.Base64DecodeFileToFS(path, Path.GetFileName(filePath));
                         _mxGridControl.MainView.RestoreLayoutFromXml(filePath);
                         tStatus.Enabled = true;
                         tStatus.Start();
@@ -319,18 +319,18 @@ namespace Zalnotec.myControls {
                     return;
                 }
 
-                MxSystemControlsLayout? c = null;
+                MxSystemControlsLayout? layout = null;
 
                 using (ZalnotecDataContext db = new ZalnotecDataContext()) {
-                    c = await db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefaultAsync();
+                    layout = await db.MxSystemControlsLayout.Where(x => x.KorisnikId == GlobalSettings.currentUser.Id && x.ControlUid == _mxGridControl.mxUID).FirstOrDefaultAsync();
                 }
                 
-                if (c != null) {
-                    if (c.Base64LayoutXml != null) {
+                if (layout != null) {
+                    if (layout.Base64LayoutXml != null) {
                         var path = GetWorkingDirectoryPath();
                         var fileName = GlobalSettings.currentUser.Id.ToString() + "_" + _mxGridControl.mxUID + "_LOAD";
                         var filePath = Path.Combine(path, fileName + ".xml");
-                        c.Base64LayoutXml.Base64DecodeFileToFS(path, Path.GetFileName(filePath));
+                        layout.Base64LayoutXml.Base64DecodeFileToFS(path, Path.GetFileName(filePath));
                         _mxGridControl.MainView.RestoreLayoutFromXml(filePath);
                         tStatus.Enabled = true;
                         tStatus.Start();
