@@ -142,11 +142,11 @@ namespace Zalnotec.Helpers
         /// </summary>
         internal void HandleApplicationCatalogs()
         {
-            Aplikacija? app;
-            Aplikacija? app1;
-            Aplikacija? app2;
-            Aplikacija? app3;
-            Aplikacija? app4;
+            Aplikacija? financijskoApp;
+            Aplikacija? protokolApp;
+            Aplikacija? putniNaloziApp;
+            Aplikacija? eracunApp;
+            Aplikacija? norriNexApp;
 
             using (var db = new ZalnotecMasterContext())
             {
@@ -161,32 +161,32 @@ namespace Zalnotec.Helpers
                 byte.TryParse(GlobalSettings.LegacyEracunCode, out e_id);
                 byte.TryParse(GlobalSettings.LegacyNorriNexCode, out vs_id);
 
-                app = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == f_id).FirstOrDefault();
-                app1 = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == p_id).FirstOrDefault();
-                app2 = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == pn_id).FirstOrDefault();
-                app3 = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == e_id).FirstOrDefault();
-                app4 = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == vs_id).FirstOrDefault();
+                financijskoApp = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == f_id).FirstOrDefault();
+                protokolApp = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == p_id).FirstOrDefault();
+                putniNaloziApp = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == pn_id).FirstOrDefault();
+                eracunApp = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == e_id).FirstOrDefault();
+                norriNexApp = db.Aplikacija.Where(x => x.Aktivan == true && x.Id == vs_id).FirstOrDefault();
             }
 
             GlobalHelper globalHelper = new GlobalHelper();
 
-            if (app == null)
+            if (financijskoApp == null)
             {
                 globalHelper.AddLegacyAppInfo(GlobalSettings.LegacyFinancijskoCode, GlobalSettings.LegacyFinancijskoName);
             }
-            if (app1 == null)
+            if (protokolApp == null)
             {
                 globalHelper.AddLegacyAppInfo(GlobalSettings.LegacyProtokolCode, GlobalSettings.LegacyProtokolName);
             }
-            if (app2 == null)
+            if (putniNaloziApp == null)
             {
                 globalHelper.AddLegacyAppInfo(GlobalSettings.LegacyPutniNaloziCode, GlobalSettings.LegacyPutniNaloziName);
             }
-            if (app3 == null)
+            if (eracunApp == null)
             {
                 globalHelper.AddLegacyAppInfo(GlobalSettings.LegacyEracunCode, GlobalSettings.LegacyEracunName);
             }
-            if (app4 == null)
+            if (norriNexApp == null)
             {
                 globalHelper.AddLegacyAppInfo(GlobalSettings.LegacyNorriNexCode, GlobalSettings.LegacyNorriNexName);
             }
