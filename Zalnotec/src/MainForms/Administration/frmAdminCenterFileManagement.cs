@@ -76,7 +76,7 @@ public partial class frmAdminCenterFileManagement : XtraForm
 
     private string CreateBaseUrlForApi()
     {
-        string str = mxrbHttps.Checked ? "https://" : "http://";
+        string scheme = mxrbHttps.Checked ? "https://" : "http://";
         string result = string.Empty;
         // The port box is masked to digits but allows blank input; a blank port falls through
         // to the no-port branch.
@@ -86,24 +86,24 @@ public partial class frmAdminCenterFileManagement : XtraForm
             {
                 // Only one trailing slash is stripped, and the trimmed address is written back
                 // into the text box so later calls start from the cleaned value.
-                string text = mxtbUrlAddress.Text.Trim().Remove(mxtbUrlAddress.Text.Trim().Length - 1, 1);
-                mxtbUrlAddress.Text = text;
-                result = str + text + ":" + mxntbUrlPort.Text + "/";
+                string address = mxtbUrlAddress.Text.Trim().Remove(mxtbUrlAddress.Text.Trim().Length - 1, 1);
+                mxtbUrlAddress.Text = address;
+                result = scheme + address + ":" + mxntbUrlPort.Text + "/";
             }
             else
             {
-                result = str + mxtbUrlAddress.Text.Trim() + ":" + mxntbUrlPort.Text + "/";
+                result = scheme + mxtbUrlAddress.Text.Trim() + ":" + mxntbUrlPort.Text + "/";
             }
         }
         else if (mxtbUrlAddress.Text.Trim().EndsWith("/"))
         {
-            string text2 = mxtbUrlAddress.Text.Trim().Remove(mxtbUrlAddress.Text.Trim().Length - 1, 1);
-            mxtbUrlAddress.Text = text2;
-            result = str + text2 + "/";
+            string address = mxtbUrlAddress.Text.Trim().Remove(mxtbUrlAddress.Text.Trim().Length - 1, 1);
+            mxtbUrlAddress.Text = address;
+            result = scheme + address + "/";
         }
         else
         {
-            result = str + mxtbUrlAddress.Text.Trim() + "/";
+            result = scheme + mxtbUrlAddress.Text.Trim() + "/";
         }
         return result;
     }
