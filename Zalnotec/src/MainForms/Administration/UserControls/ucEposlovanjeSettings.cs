@@ -200,23 +200,23 @@ public partial class ucEposlovanjeSettings : XtraUserControl
                         // only offered when an OIB was supplied.
                         if (!string.IsNullOrEmpty(companyOib))
                         {
-                            var cond1 = false;
-                            var cond2 = false;
+                            var productionKeyMissing = false;
+                            var demoKeyMissing = false;
 
-                            // cond1 holds when production credentials are filled in but no
-                            // production key is entered. cond2 below applies the same test to the
-                            // demo fields.
+                            // productionKeyMissing holds when production credentials are filled in but
+                            // no production key is entered. demoKeyMissing below applies the same test
+                            // to the demo fields.
                             if (!string.IsNullOrEmpty(mxtbUsername.Text) && !string.IsNullOrEmpty(mxtbPassword.Text) && string.IsNullOrEmpty(mxtbApiKey.Text))
                             {
-                                cond1 = true;
+                                productionKeyMissing = true;
                             }
 
                             if (!string.IsNullOrEmpty(mxtbDemoUsername.Text) && !string.IsNullOrEmpty(mxtbDemoPassword.Text) && string.IsNullOrEmpty(mxtbDemoApiKey.Text))
                             {
-                                cond2 = true;
+                                demoKeyMissing = true;
                             }
 
-                            if (cond1 || cond2)
+                            if (productionKeyMissing || demoKeyMissing)
                             {
                                 // The user is asked about fetching missing keys only while the
                                 // access point is switched on.
@@ -228,12 +228,12 @@ public partial class ucEposlovanjeSettings : XtraUserControl
                                         // second click cannot start another save of the same rows.
                                         mxbtnConfirm.Enabled = false;
 
-                                        if (cond1)
+                                        if (productionKeyMissing)
                                         {
                                             await GetApiKey();
                                         }
 
-                                        if (cond2)
+                                        if (demoKeyMissing)
                                         {
                                             await GetDemoApiKey();
                                         }
