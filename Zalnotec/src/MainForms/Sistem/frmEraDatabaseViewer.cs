@@ -223,20 +223,20 @@ namespace Zalnotec.MainForms.Sistem
             try
             {
 
-                List<EracuniDatabase> bp1 = null;
+                List<EracuniDatabase> databases = null;
 
               using (var dbEraBazaPodatakaContext = new ZalnotecMasterContext())
                 { 
                 // The context is disposed as soon as the list is read. Tvrtka is included so
                 // NazivExp can be shown after that.
-                bp1 = await dbEraBazaPodatakaContext.EracuniDatabase.Include(x => x.Tvrtka).Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id).OrderByDescending(x => x.Id).ToListAsync();
+                databases = await dbEraBazaPodatakaContext.EracuniDatabase.Include(x => x.Tvrtka).Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id).OrderByDescending(x => x.Id).ToListAsync();
                 }
 
-                if (bp1 != null)
+                if (databases != null)
                 {
                     mxlueEraDatabase.Properties.DisplayMember = "NazivExp";
                     mxlueEraDatabase.Properties.ValueMember = "Id";
-                    mxlueEraDatabase.Properties.DataSource = bp1;
+                    mxlueEraDatabase.Properties.DataSource = databases;
 
                     if (selDatabase != null)
                     { 
