@@ -762,12 +762,12 @@ namespace Zalnotec.MainForms.Reports
         private async void barManIspisi_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ReportLite row = (ReportLite)mxgvReports.GetFocusedRow();
-            ReportSubcategory row1 = (ReportSubcategory)mxgvCategories.GetFocusedRow();
+            ReportSubcategory categoryRow = (ReportSubcategory)mxgvCategories.GetFocusedRow();
 
             var cellValue = mxgvReports.GetFocusedRowCellValue(mxgvReports.FocusedColumn.FieldName);
-            var cellValue1 = mxgvCategories.GetFocusedRowCellValue(mxgvCategories.FocusedColumn.FieldName);
+            var categoryCellValue = mxgvCategories.GetFocusedRowCellValue(mxgvCategories.FocusedColumn.FieldName);
 
-            if (row == null && row1 == null)
+            if (row == null && categoryRow == null)
             {
                 return;
             }
@@ -805,15 +805,15 @@ namespace Zalnotec.MainForms.Reports
                     }
                 }
             }
-            if (row1 != null && e.Link.LinkedObject == this.popCategories)
+            if (categoryRow != null && e.Link.LinkedObject == this.popCategories)
             {
                 if (e.Item.Name == this.bbtnHideCategory.Name)
                 {
                     using ZalnotecDataContext db = new ZalnotecDataContext();
                     ReportSettingsSolutions reportSettings = new ReportSettingsSolutions();
                     reportSettings.UserId = GlobalSettings.currentUser.Id;
-                    reportSettings.CodeApp = row1.CodeApp;
-                    reportSettings.CodeModule = row1.CodeModule;
+                    reportSettings.CodeApp = categoryRow.CodeApp;
+                    reportSettings.CodeModule = categoryRow.CodeModule;
                     // A category hide has no CodeNr, and GetReportList matches it on CodeApp and
                     // CodeModule only.
                     reportSettings.CodeNr = null;
@@ -834,9 +834,9 @@ namespace Zalnotec.MainForms.Reports
                 }
                 else if (e.Item.Name == this.bbtnCopy.Name)
                 {
-                    if (cellValue1 != null && cellValue1.ToString().Length > 0)
+                    if (categoryCellValue != null && categoryCellValue.ToString().Length > 0)
                     {
-                        Clipboard.SetText(cellValue1.ToString());
+                        Clipboard.SetText(categoryCellValue.ToString());
                         return;
                     }
                     else
