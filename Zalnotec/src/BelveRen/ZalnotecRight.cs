@@ -29,14 +29,14 @@ namespace Zalnotec.BelveRen
                     return false;
                 }
 
-                LevelHandleRight x = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
+                LevelHandleRight levelRight = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
 
-                if (x == null)
+                if (levelRight == null)
                 {
                     return false;
                 }
 
-                return x.Access;
+                return levelRight.Access;
             }
             catch
             {
@@ -53,14 +53,14 @@ namespace Zalnotec.BelveRen
                     return false;
                 }
 
-                LevelHandleRight x = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
+                LevelHandleRight levelRight = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
 
-                if (x == null)
+                if (levelRight == null)
                 {
                     return false;
                 }
 
-                return x.Read;
+                return levelRight.Read;
             }
             catch
             {
@@ -77,14 +77,14 @@ namespace Zalnotec.BelveRen
                     return false;
                 }
 
-                LevelHandleRight x = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
+                LevelHandleRight levelRight = ListAccessLevels.Where(x => x.LevelId == level).FirstOrDefault();
 
-                if (x == null)
+                if (levelRight == null)
                 {
                     return false;
                 }
 
-                return x.Write;
+                return levelRight.Write;
             }
             catch
             {
