@@ -205,11 +205,11 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         }
                         catch (Exception ex) { Console.WriteLine(ex.Message); cmd.Connection.Close(); }
 
-                        // query2 runs before query; each uses its own open/close so that one
-                        // script never sees a half-open connection left by the other.
+                        // queryCreateDatabase runs before query; each uses its own open/close so
+                        // that one script never sees a half-open connection left by the other.
                         try
                         {
-                            query = $"{MasterScript.query2}";
+                            query = $"{MasterScript.queryCreateDatabase}";
                             cmd.CommandText = query;
                             cmd.Connection.Open();
                             cmd.ExecuteNonQuery();
@@ -288,7 +288,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         // Reports has no file set-aside or rename phase. The scripts run against
                         // whatever already exists on the server, and a failure in either script
                         // ends the method at once as unsuccessful.
-                        query = $"{ReportsScript.query2()}";
+                        query = $"{ReportsScript.queryCreateDatabase()}";
                         cmd.CommandText = query;
                         cmd.Connection.Open();
                         await cmd.ExecuteNonQueryAsync();
@@ -497,14 +497,14 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         // This runs outside any inner try, so a failure in either create script
                         // reaches the outer catch and makes the result unsuccessful. Failures in
                         // renaming or moving files are only logged.
-                        query = DataScript.query2(DataScript.OIB);
+                        query = DataScript.queryCreateDatabase(DataScript.OIB);
                         cmd.CommandText = query;
                         cmd.Connection.Open();
                         cmd.ExecuteNonQuery();
                         cmd.Connection.Close();
 
-                        // The second script runs against the database that query2 has just
-                        // created. The order must stay the same.
+                        // The second script runs against the database that queryCreateDatabase has
+                        // just created. The order must stay the same.
                         query = DataScript.query(DataScript.OIB);
                         cmd.CommandText = query;
                         cmd.Connection.Open();

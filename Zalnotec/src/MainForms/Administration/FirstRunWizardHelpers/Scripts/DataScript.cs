@@ -7,7 +7,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// <summary>
         /// Switches to master first, since CREATE DATABASE runs against the server.
         /// </summary>
-        internal static string query2(string OIB)
+        internal static string queryCreateDatabase(string OIB)
         {
             // Doubling "]" keeps the value inside the bracketed identifier; null yields
             // "ZalnotecData" alone.
@@ -17,7 +17,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         }
 
         /// <summary>
-        /// Runs against the data database that query2 has just created and adds its version table and
+        /// Runs against the data database that queryCreateDatabase has just created and adds its version table and
         /// its base schema (DataScript.BaseSchema.cs), which the updater then brings up to date.
         /// </summary>
         internal static string query(string OIB)

@@ -1,8 +1,8 @@
 namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 {
     /// <summary>
-    /// Builds the ZalnotecMaster database: query2 creates it and query fills it, so query2 has to
-    /// run first.
+    /// Builds the ZalnotecMaster database: queryCreateDatabase creates it and query fills it, so
+    /// queryCreateDatabase has to run first.
     /// </summary>
     internal class MasterScript
     {
@@ -10,7 +10,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// Either the plain name or the bracketed name counts as a match, so rerunning skips CREATE
         /// DATABASE instead of failing.
         /// </summary>
-        internal static string query2 = @"
+        internal static string queryCreateDatabase = @"
 DECLARE @dbname nvarchar(128)
 SET @dbname = N'ZalnotecMaster'
 

@@ -1,8 +1,8 @@
 namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 {
     /// <summary>
-    /// Builds the ZalnotecReports database: query2 creates it and query adds the Reports table, so
-    /// query2 has to run first.
+    /// Builds the ZalnotecReports database: queryCreateDatabase creates it and query adds the
+    /// Reports table, so queryCreateDatabase has to run first.
     /// </summary>
     internal class ReportsScript
     {
@@ -10,7 +10,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// Unlike the master script, there is no existence check here, so a second run fails on
         /// CREATE DATABASE.
         /// </summary>
-        internal static string query2()
+        internal static string queryCreateDatabase()
         {
             var query = @"USE [master]
 			CREATE DATABASE [ZalnotecReports]";
