@@ -333,8 +333,7 @@ namespace Zalnotec.Handlers
                     //ePoslovanje
                     if (ePoslovanje != null)
                     {
-                        // This list holds only invoices with code 20, despite its name.
-                        List<EraSentDto> merPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 20).ToList();
+                        List<EraSentDto> ePoslovanjePoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 20).ToList();
                         if (ptIdentifier != null)
                         {
                             outboxResponseEPoslovanje = await GetSentDocumentsDetails(baza, ePoslovanje, eInvoiceProvidersEnum.ePoslovanje, null,null, ptIdentifier);
@@ -348,7 +347,7 @@ namespace Zalnotec.Handlers
 
                         if (outboxResponseEPoslovanje != null && outboxResponseEPoslovanje.IsSuccess && outboxResponseEPoslovanje.OutboxFetchInnerResponses.Count > 0)
                         {
-                            foreach (var racun in merPoslaniRacuni)
+                            foreach (var racun in ePoslovanjePoslaniRacuni)
                             {
                                 var inner = outboxResponseEPoslovanje.OutboxFetchInnerResponses.Where(x => x.PtIdentifier == racun.PtIdentifikator.ToString()).FirstOrDefault();
                                 if (inner != null)
@@ -492,8 +491,7 @@ namespace Zalnotec.Handlers
                     //FINA
                     if (fina != null)
                     {
-                        // This list holds only invoices with code 30, despite its name.
-                        List<EraSentDto> merPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 30).ToList();
+                        List<EraSentDto> finaPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 30).ToList();
                         if (ptIdentifier != null)
                         {
                             outboxResponseFina = await GetSentDocumentsDetails(baza, fina, eInvoiceProvidersEnum.FINA, null,null ,ptIdentifier);
@@ -506,7 +504,7 @@ namespace Zalnotec.Handlers
 
                         if (outboxResponseFina != null && outboxResponseFina.IsSuccess && outboxResponseFina.OutboxFetchInnerResponses.Count > 0)
                         {
-                            foreach (var racun in merPoslaniRacuni)
+                            foreach (var racun in finaPoslaniRacuni)
                             {
                                 var inner = outboxResponseFina.OutboxFetchInnerResponses.Where(x => x.PtIdentifier == racun.PtIdentifikator.ToString()).FirstOrDefault();
                                 if (inner != null)
