@@ -50,14 +50,14 @@ namespace Zalnotec.Handlers
             using (ZalnotecDataContext db = new ZalnotecDataContext())
             {
                 // A null selPartner (edit mode) leaves no group out.
-                List<PartnerGrupa_Partner> akgList = selPartner == null ? new List<PartnerGrupa_Partner>() : await db.PartnerGrupa_Partner
+                List<PartnerGrupa_Partner> partnerGroupLinks = selPartner == null ? new List<PartnerGrupa_Partner>() : await db.PartnerGrupa_Partner
                     .AsNoTracking()
                     .Where(x => x.Partner_Id == selPartner.Id)
                     .ToListAsync();
 
                 // Duplicate link rows collapse into one id here. If the partner has no links,
                 // nothing is excluded.
-                var excludedIDs = new HashSet<short>(akgList.Select(p => p.GrupaPartnera_Id));
+                var excludedIDs = new HashSet<short>(partnerGroupLinks.Select(p => p.GrupaPartnera_Id));
 
                 List<PartnerGrupa> data = await db.PartnerGrupa
                     .Where(x => x.Aktivan && !string.IsNullOrEmpty(x.Naziv))

@@ -85,10 +85,10 @@ namespace Zalnotec.MainForms.Administration
             if (mxlbCustomGroups.SelectedItem == null)
                 return;
 
-            var selProot = mxlbCustomGroups.SelectedItem as Prava_Razina;
-            if (selProot != null)
+            var selRazina = mxlbCustomGroups.SelectedItem as Prava_Razina;
+            if (selRazina != null)
             {
-                mxtbGroupName.Text = selProot.Naziv;
+                mxtbGroupName.Text = selRazina.Naziv;
             }
         }
 

@@ -209,16 +209,16 @@ namespace Zalnotec.MainForms.Scanner
                         scanningContext.SetUpWin32Worker();
                     }
 
-                    List<ScanDevice> agilist = new List<ScanDevice>();
-                    agilist = await imageScanner.GetDeviceList(mDriver);
+                    List<ScanDevice> scanDevices = new List<ScanDevice>();
+                    scanDevices = await imageScanner.GetDeviceList(mDriver);
 
-                    if (agilist != null)
+                    if (scanDevices != null)
                     {
 
-                        this.mxlueScanners.Properties.DataSource = agilist;
+                        this.mxlueScanners.Properties.DataSource = scanDevices;
                         this.mxlueScanners.Properties.DisplayMember = "Name";         //name u comboboxu
 
-                        if (agilist.Count > 0)
+                        if (scanDevices.Count > 0)
                         {
                             this.mxlueScanners.ItemIndex = 0;
                         }
