@@ -85,7 +85,7 @@ namespace Zalnotec.MainForms
                             // method returns before e.Handled is set.
                             if (OpenForms.OfType<frmBanka>().Any())
                             {
-                                ((frmBanka)OpenForms.OfType<frmBanka>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmBanka>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmBanka>().Count() == 1)
@@ -120,7 +120,7 @@ namespace Zalnotec.MainForms
                             // instead of opening a second.
                             if (OpenForms.OfType<frmDjelatnici>().Any())
                             {
-                                ((frmDjelatnici)OpenForms.OfType<frmDjelatnici>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmDjelatnici>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmDjelatnici>().Count() == 1)
@@ -149,7 +149,7 @@ namespace Zalnotec.MainForms
                             // An existing countries window is reused and activated.
                             if (OpenForms.OfType<frmDrzave>().Any())
                             {
-                                ((frmDrzave)OpenForms.OfType<frmDrzave>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmDrzave>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmDrzave>().Count() == 1)
@@ -177,7 +177,7 @@ namespace Zalnotec.MainForms
                             // An existing citizenship window is reused and activated.
                             if (OpenForms.OfType<frmDrzavljanstvo>().Any())
                             {
-                                ((frmDrzavljanstvo)OpenForms.OfType<frmDrzavljanstvo>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmDrzavljanstvo>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmDrzavljanstvo>().Count() == 1)
@@ -204,7 +204,7 @@ namespace Zalnotec.MainForms
                             // An existing partner groups window is reused and activated.
                             if (OpenForms.OfType<frmGrupePartnera>().Any())
                             {
-                                ((frmGrupePartnera)OpenForms.OfType<frmGrupePartnera>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmGrupePartnera>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmGrupePartnera>().Count() == 1)
@@ -231,7 +231,7 @@ namespace Zalnotec.MainForms
                             // An existing cost centres window is reused and activated.
                             if (OpenForms.OfType<frmMjestaTroska>().Any())
                             {
-                                ((frmMjestaTroska)OpenForms.OfType<frmMjestaTroska>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmMjestaTroska>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmMjestaTroska>().Count() == 1)
@@ -260,7 +260,7 @@ namespace Zalnotec.MainForms
                             // An existing organisational units window is reused and activated.
                             if (OpenForms.OfType<frmOrganizacijskeJedinice>().Any())
                             {
-                                ((frmOrganizacijskeJedinice)OpenForms.OfType<frmOrganizacijskeJedinice>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmOrganizacijskeJedinice>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmOrganizacijskeJedinice>().Count() == 1)
@@ -287,7 +287,7 @@ namespace Zalnotec.MainForms
                             // An existing regional offices window is reused and activated.
                             if (OpenForms.OfType<frmPodrucniUredi>().Any())
                             {
-                                ((frmPodrucniUredi)OpenForms.OfType<frmPodrucniUredi>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPodrucniUredi>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPodrucniUredi>().Count() == 1)
@@ -314,7 +314,7 @@ namespace Zalnotec.MainForms
                             // An existing tax rates window is reused and activated.
                             if (OpenForms.OfType<frmPorezneStope>().Any())
                             {
-                                ((frmPorezneStope)OpenForms.OfType<frmPorezneStope>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPorezneStope>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPorezneStope>().Count() == 1)
@@ -341,7 +341,7 @@ namespace Zalnotec.MainForms
                             // An existing texts window is reused and activated.
                             if (OpenForms.OfType<frmTekstovi>().Any())
                             {
-                                ((frmTekstovi)OpenForms.OfType<frmTekstovi>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmTekstovi>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmTekstovi>().Count() == 1)
@@ -368,7 +368,7 @@ namespace Zalnotec.MainForms
                             // An existing business entity window is reused and activated.
                             if (OpenForms.OfType<frmPoslovniSubjekt>().Any())
                             {
-                                ((frmPoslovniSubjekt)OpenForms.OfType<frmPoslovniSubjekt>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPoslovniSubjekt>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPoslovniSubjekt>().Count() == 1)
@@ -394,7 +394,7 @@ namespace Zalnotec.MainForms
                             // An existing exchange rate banks window is reused and activated.
                             if (OpenForms.OfType<frmBankeTecajnihLista>().Any())
                             {
-                                ((frmBankeTecajnihLista)OpenForms.OfType<frmBankeTecajnihLista>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmBankeTecajnihLista>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmBankeTecajnihLista>().Count() == 1)
@@ -421,7 +421,7 @@ namespace Zalnotec.MainForms
                             // An existing currencies window is reused and activated.
                             if (OpenForms.OfType<frmValuta>().Any())
                             {
-                                ((frmValuta)OpenForms.OfType<frmValuta>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmValuta>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmValuta>().Count() == 1)
@@ -448,7 +448,7 @@ namespace Zalnotec.MainForms
                             // An existing functions window is reused and activated.
                             if (OpenForms.OfType<frmFunkcije>().Any())
                             {
-                                ((frmFunkcije)OpenForms.OfType<frmFunkcije>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmFunkcije>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmFunkcije>().Count() == 1)
@@ -475,7 +475,7 @@ namespace Zalnotec.MainForms
                             // An existing places window is reused and activated.
                             if (OpenForms.OfType<frmMjesta>().Any())
                             {
-                                ((frmMjesta)OpenForms.OfType<frmMjesta>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmMjesta>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmMjesta>().Count() == 1)
@@ -504,7 +504,7 @@ namespace Zalnotec.MainForms
                             // An existing partners window is reused and activated.
                             if (OpenForms.OfType<frmPartner>().Any())
                             {
-                                ((frmPartner)OpenForms.OfType<frmPartner>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPartner>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPartner>().Count() == 1)
@@ -532,7 +532,7 @@ namespace Zalnotec.MainForms
                             // An existing documents window is reused and activated.
                             if (OpenForms.OfType<frmDokumenti>().Any())
                             {
-                                ((frmDokumenti)OpenForms.OfType<frmDokumenti>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmDokumenti>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmDokumenti>().Count() == 1)
@@ -558,7 +558,7 @@ namespace Zalnotec.MainForms
                             // An existing posting rules window is reused and activated.
                             if (OpenForms.OfType<frmPravilaKnjizenja>().Any())
                             {
-                                ((frmPravilaKnjizenja)OpenForms.OfType<frmPravilaKnjizenja>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPravilaKnjizenja>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPravilaKnjizenja>().Count() == 1)
@@ -584,7 +584,7 @@ namespace Zalnotec.MainForms
                             // An existing journal types window is reused and activated.
                             if (OpenForms.OfType<frmVrsteTemeljenica>().Any())
                             {
-                                ((frmVrsteTemeljenica)OpenForms.OfType<frmVrsteTemeljenica>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmVrsteTemeljenica>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmVrsteTemeljenica>().Count() == 1)
@@ -611,7 +611,7 @@ namespace Zalnotec.MainForms
                             // An existing chart of accounts window is reused and activated.
                             if (OpenForms.OfType<frmKontniPlan>().Any())
                             {
-                                ((frmKontniPlan)OpenForms.OfType<frmKontniPlan>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKontniPlan>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKontniPlan>().Count() == 1)
@@ -637,7 +637,7 @@ namespace Zalnotec.MainForms
                             // An existing charts-of-accounts list window is reused and activated.
                             if (OpenForms.OfType<frmKontniPlanovi>().Any())
                             {
-                                ((frmKontniPlanovi)OpenForms.OfType<frmKontniPlanovi>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKontniPlanovi>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKontniPlanovi>().Count() == 1)
@@ -663,7 +663,7 @@ namespace Zalnotec.MainForms
                             // An existing VAT coefficient window is reused and activated.
                             if (OpenForms.OfType<frmPdvKoeficijent>().Any())
                             {
-                                ((frmPdvKoeficijent)OpenForms.OfType<frmPdvKoeficijent>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPdvKoeficijent>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPdvKoeficijent>().Count() == 1)
@@ -689,7 +689,7 @@ namespace Zalnotec.MainForms
                             // An existing VAT account positions window is reused and activated.
                             if (OpenForms.OfType<frmKontoPozicijePdv>().Any())
                             {
-                                ((frmKontoPozicijePdv)OpenForms.OfType<frmKontoPozicijePdv>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKontoPozicijePdv>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKontoPozicijePdv>().Count() == 1)
@@ -717,7 +717,7 @@ namespace Zalnotec.MainForms
                             // activated.
                             if (OpenForms.OfType<frmDeviznaProtukonta>().Any())
                             {
-                                ((frmDeviznaProtukonta)OpenForms.OfType<frmDeviznaProtukonta>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmDeviznaProtukonta>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmDeviznaProtukonta>().Count() == 1)
@@ -743,7 +743,7 @@ namespace Zalnotec.MainForms
                             // An existing posting descriptions window is reused and activated.
                             if (OpenForms.OfType<frmOpisiKnjizenja>().Any())
                             {
-                                ((frmOpisiKnjizenja)OpenForms.OfType<frmOpisiKnjizenja>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmOpisiKnjizenja>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmOpisiKnjizenja>().Count() == 1)
@@ -769,7 +769,7 @@ namespace Zalnotec.MainForms
                             // An existing cash desk types window is reused and activated.
                             if (OpenForms.OfType<frmVrsteBlagajna>().Any())
                             {
-                                ((frmVrsteBlagajna)OpenForms.OfType<frmVrsteBlagajna>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmVrsteBlagajna>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmVrsteBlagajna>().Count() == 1)
@@ -795,7 +795,7 @@ namespace Zalnotec.MainForms
                             // An existing tax periods window is reused and activated.
                             if (OpenForms.OfType<frmPorezniPeriod>().Any())
                             {
-                                ((frmPorezniPeriod)OpenForms.OfType<frmPorezniPeriod>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmPorezniPeriod>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmPorezniPeriod>().Count() == 1)
@@ -821,7 +821,7 @@ namespace Zalnotec.MainForms
                             // An existing projects window is reused and activated.
                             if (OpenForms.OfType<frmProjekti>().Any())
                             {
-                                ((frmProjekti)OpenForms.OfType<frmProjekti>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmProjekti>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmProjekti>().Count() == 1)
@@ -848,7 +848,7 @@ namespace Zalnotec.MainForms
                             // An existing instalment card types window is reused and activated.
                             if (OpenForms.OfType<frmVrsteKarticaObrocnogPlacanja>().Any())
                             {
-                                ((frmVrsteKarticaObrocnogPlacanja)OpenForms.OfType<frmVrsteKarticaObrocnogPlacanja>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmVrsteKarticaObrocnogPlacanja>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmVrsteKarticaObrocnogPlacanja>().Count() == 1)
@@ -874,7 +874,7 @@ namespace Zalnotec.MainForms
                             // An existing expense types window is reused and activated.
                             if (OpenForms.OfType<frmVrsteTroska>().Any())
                             {
-                                ((frmVrsteTroska)OpenForms.OfType<frmVrsteTroska>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmVrsteTroska>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmVrsteTroska>().Count() == 1)
@@ -900,7 +900,7 @@ namespace Zalnotec.MainForms
                             // An existing document statuses window is reused and activated.
                             if (OpenForms.OfType<frmStatusiDokumenata>().Any())
                             {
-                                ((frmStatusiDokumenata)OpenForms.OfType<frmStatusiDokumenata>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmStatusiDokumenata>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmStatusiDokumenata>().Count() == 1)
@@ -926,7 +926,7 @@ namespace Zalnotec.MainForms
                             // An existing user hierarchy window is reused and activated.
                             if (OpenForms.OfType<frmKorisniciHijerarhija>().Any())
                             {
-                                ((frmKorisniciHijerarhija)OpenForms.OfType<frmKorisniciHijerarhija>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKorisniciHijerarhija>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKorisniciHijerarhija>().Count() == 1)
@@ -954,7 +954,7 @@ namespace Zalnotec.MainForms
                             // An existing employee type window is reused and activated.
                             if (OpenForms.OfType<frmKadrovskaDjelatnikTip>().Any())
                             {
-                                ((frmKadrovskaDjelatnikTip)OpenForms.OfType<frmKadrovskaDjelatnikTip>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKadrovskaDjelatnikTip>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKadrovskaDjelatnikTip>().Count() == 1)
@@ -982,7 +982,7 @@ namespace Zalnotec.MainForms
                             // An existing communication type window is reused and activated.
                             if (OpenForms.OfType<frmKomunikacijaTip>().Any())
                             {
-                                ((frmKomunikacijaTip)OpenForms.OfType<frmKomunikacijaTip>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKomunikacijaTip>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKomunikacijaTip>().Count() == 1)
@@ -1009,7 +1009,7 @@ namespace Zalnotec.MainForms
                             // An existing foreign language window is reused and activated.
                             if (OpenForms.OfType<frmStraniJezik>().Any())
                             {
-                                ((frmStraniJezik)OpenForms.OfType<frmStraniJezik>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmStraniJezik>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmStraniJezik>().Count() == 1)
@@ -1036,7 +1036,7 @@ namespace Zalnotec.MainForms
                             // An existing speaking level window is reused and activated.
                             if (OpenForms.OfType<frmStraniJezikGovor>().Any())
                             {
-                                ((frmStraniJezikGovor)OpenForms.OfType<frmStraniJezikGovor>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmStraniJezikGovor>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmStraniJezikGovor>().Count() == 1)
@@ -1062,7 +1062,7 @@ namespace Zalnotec.MainForms
                             // An existing comprehension level window is reused and activated.
                             if (OpenForms.OfType<frmStraniJezikRazumijevanje>().Any())
                             {
-                                ((frmStraniJezikRazumijevanje)OpenForms.OfType<frmStraniJezikRazumijevanje>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmStraniJezikRazumijevanje>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmStraniJezikRazumijevanje>().Count() == 1)
@@ -1088,7 +1088,7 @@ namespace Zalnotec.MainForms
                             // An existing writing level window is reused and activated.
                             if (OpenForms.OfType<frmStraniJezikPisanje>().Any())
                             {
-                                ((frmStraniJezikPisanje)OpenForms.OfType<frmStraniJezikPisanje>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmStraniJezikPisanje>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmStraniJezikPisanje>().Count() == 1)
@@ -1114,7 +1114,7 @@ namespace Zalnotec.MainForms
                             // An existing educational institution window is reused and activated.
                             if (OpenForms.OfType<frmObrazovnaUstanova>().Any())
                             {                                
-                                ((frmObrazovnaUstanova)OpenForms.OfType<frmObrazovnaUstanova>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmObrazovnaUstanova>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmObrazovnaUstanova>().Count() == 1)
@@ -1140,7 +1140,7 @@ namespace Zalnotec.MainForms
                             // An existing vehicle licence type window is reused and activated.
                             if (OpenForms.OfType<frmDozvolaVoziloTip>().Any())
                             {
-                                ((frmDozvolaVoziloTip)OpenForms.OfType<frmDozvolaVoziloTip>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmDozvolaVoziloTip>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmDozvolaVoziloTip>().Count() == 1)
@@ -1166,7 +1166,7 @@ namespace Zalnotec.MainForms
                             // An existing contract type window is reused and activated.
                             if (OpenForms.OfType<frmKadrovskaDjelatnikUgovorTip>().Any())
                             {
-                                ((frmKadrovskaDjelatnikUgovorTip)OpenForms.OfType<frmKadrovskaDjelatnikUgovorTip>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKadrovskaDjelatnikUgovorTip>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKadrovskaDjelatnikUgovorTip>().Count() == 1)
@@ -1193,7 +1193,7 @@ namespace Zalnotec.MainForms
                             // activated.
                             if (OpenForms.OfType<frmMedicinaRadaUstanova>().Any())
                             {
-                                ((frmMedicinaRadaUstanova)OpenForms.OfType<frmMedicinaRadaUstanova>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmMedicinaRadaUstanova>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmMedicinaRadaUstanova>().Count() == 1)
@@ -1219,7 +1219,7 @@ namespace Zalnotec.MainForms
                             // An existing workplace window is reused and activated.
                             if (OpenForms.OfType<frmRadnoMjesto>().Any())
                             {
-                                ((frmRadnoMjesto)OpenForms.OfType<frmRadnoMjesto>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmRadnoMjesto>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmRadnoMjesto>().Count() == 1)
@@ -1247,7 +1247,7 @@ namespace Zalnotec.MainForms
                             // An existing event viewer window is reused and activated.
                             if (OpenForms.OfType<frmEventViewer>().Any())
                             {
-                                ((frmEventViewer)OpenForms.OfType<frmEventViewer>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmEventViewer>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmEventViewer>().Count() == 1)
@@ -1273,7 +1273,7 @@ namespace Zalnotec.MainForms
                             // An existing database viewer window is reused and activated.
                             if (OpenForms.OfType<frmEraDatabaseViewer>().Any())
                             {
-                                ((frmEraDatabaseViewer)OpenForms.OfType<frmEraDatabaseViewer>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmEraDatabaseViewer>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmEraDatabaseViewer>().Count() == 1)
@@ -1300,7 +1300,7 @@ namespace Zalnotec.MainForms
                             // An existing invoice sending window is reused and activated.
                             if (OpenForms.OfType<frmProwisEracunSlanje>().Any())
                             {
-                                ((frmProwisEracunSlanje)OpenForms.OfType<frmProwisEracunSlanje>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmProwisEracunSlanje>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmProwisEracunSlanje>().Count() == 1)
@@ -1327,7 +1327,7 @@ namespace Zalnotec.MainForms
                             // An existing sent invoices window is reused and activated.
                             if (OpenForms.OfType<frmProwisEracunPoslano>().Any())
                             {
-                                ((frmProwisEracunPoslano)OpenForms.OfType<frmProwisEracunPoslano>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmProwisEracunPoslano>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmProwisEracunPoslano>().Count() == 1)
@@ -1354,7 +1354,7 @@ namespace Zalnotec.MainForms
                             // An existing received invoices window is reused and activated.
                             if (OpenForms.OfType<frmProwisEracunPrimljeno>().Any())
                             {
-                                ((frmProwisEracunPrimljeno)OpenForms.OfType<frmProwisEracunPrimljeno>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmProwisEracunPrimljeno>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmProwisEracunPrimljeno>().Count() == 1)
@@ -1381,7 +1381,7 @@ namespace Zalnotec.MainForms
                             // An existing sending report window is reused and activated.
                             if (OpenForms.OfType<frmProwisEracunIzvjestavanjeSlanje>().Any())
                             {
-                                ((frmProwisEracunIzvjestavanjeSlanje)OpenForms.OfType<frmProwisEracunIzvjestavanjeSlanje>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmProwisEracunIzvjestavanjeSlanje>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmProwisEracunIzvjestavanjeSlanje>().Count() == 1)
@@ -1408,7 +1408,7 @@ namespace Zalnotec.MainForms
                             // An existing sent invoices report window is reused and activated.
                             if (OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().Any())
                             {
-                                ((Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano)OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().ElementAt(0)).Activate();
+                                OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<Applications.EvvarenEInvoice.frmEvvarenEracunIzvjestavanjePoslano>().Count() == 1)
@@ -1435,7 +1435,7 @@ namespace Zalnotec.MainForms
                             // An existing invoice settings window is reused and activated.
                             if (OpenForms.OfType<frmProwisEracunPostavke>().Any())
                             {
-                                ((frmProwisEracunPostavke)OpenForms.OfType<frmProwisEracunPostavke>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmProwisEracunPostavke>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmProwisEracunPostavke>().Count() == 1)
@@ -1463,7 +1463,7 @@ namespace Zalnotec.MainForms
                             // An existing employee records window is reused and activated.
                             if (OpenForms.OfType<frmKadrovskaDjelatnici>().Any())
                             {
-                                ((frmKadrovskaDjelatnici)OpenForms.OfType<frmKadrovskaDjelatnici>().ElementAt(0)).Activate();
+                                OpenForms.OfType<frmKadrovskaDjelatnici>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<frmKadrovskaDjelatnici>().Count() == 1)
@@ -1491,7 +1491,7 @@ namespace Zalnotec.MainForms
                             // Zalnotec.MainForms.Reports.frmReports.
                             if (OpenForms.OfType<Zalnotec.MainForms.Reports.frmReports>().Any())
                             {
-                                ((Zalnotec.MainForms.Reports.frmReports)OpenForms.OfType<Zalnotec.MainForms.Reports.frmReports>().ElementAt(0)).Activate();
+                                OpenForms.OfType<Zalnotec.MainForms.Reports.frmReports>().ElementAt(0).Activate();
                                 return;
                             }
                             else if (OpenForms.OfType<Zalnotec.MainForms.Reports.frmReports>().Count() == 1)

@@ -225,7 +225,7 @@ namespace Zalnotec.MainForms
                         optionsOverlay.AnimationType = DevExpress.XtraSplashScreen.WaitAnimationType.Image;
                         optionsOverlay.FadeIn = false;
                         optionsOverlay.FadeOut = false;
-                        optionsOverlay.StartupDelay = (int)0;
+                        optionsOverlay.StartupDelay = 0;
                         optionsOverlay.UseDirectX = true;
 
                         SplashScreenManager.ShowForm(this, typeof(Zalnotec.Splashes.splMain), false, false, false, false);

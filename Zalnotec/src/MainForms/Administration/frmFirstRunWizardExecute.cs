@@ -53,14 +53,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = drCreateDbMaster.errorLog;
                 mxmemResult.Visible = true;
 
-                this.mxpbMaster.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbMaster.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbMaster.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbMaster.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             var drCreateDbReport = await wizardMethods.CreateReportDatabase();
@@ -70,14 +70,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = drCreateDbReport.errorLog;
                 mxmemResult.Visible = true;
 
-                this.mxpbReport.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbReport.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbReport.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbReport.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             // This one company object is passed to the data, e-invoice and document database steps
@@ -91,14 +91,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = drCreateDbData.errorLog;
                 mxmemResult.Visible = true;
 
-                this.mxpbData.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbData.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbData.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbData.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             var korisnik = initKorisnik;
@@ -112,14 +112,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = Localization.AppStringGlobal.firstRunWizardAddUserToMasterFailed;
                 mxmemResult.Visible = true;
 
-                this.mxpbMasterUser.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbMasterUser.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbMasterUser.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbMasterUser.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             var drCreateTvrtkaOnMaster = await wizardMethods.CreateMasterTvrtka(tvrtka, tipInstalacije);
@@ -130,14 +130,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = Localization.AppStringGlobal.firstRunWizardAddCompanyToMasterFailed;
                 mxmemResult.Visible = true;
 
-                this.mxpbMasterCompany.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbMasterCompany.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbMasterCompany.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbMasterCompany.SvgImage = this.svgImageCollection["bo_validation"];
             }
             
             var tvrtkaKorisniks = this.initTvrtka.tvrtkaKorisniks;
@@ -150,14 +150,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = Localization.AppStringGlobal.firstRunWizardAddCompanyToMasterFailed;
                 mxmemResult.Visible = true;
 
-                this.mxpbMasterUserCompany.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbMasterUserCompany.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbMasterUserCompany.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbMasterUserCompany.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             // The e-invoice and document databases get the same arguments, so a change here should
@@ -169,14 +169,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = drInitialEinvoiceDbCreated.errorLog;
                 mxmemResult.Visible = true;
 
-                this.mxpbEInvoiceDatabase.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbEInvoiceDatabase.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbEInvoiceDatabase.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbEInvoiceDatabase.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             var drInitialDokumentiDbCreated = await wizardMethods.CreateDocumentDatabase(tvrtka, 1, true);
@@ -186,14 +186,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = drInitialDokumentiDbCreated.errorLog;
                 mxmemResult.Visible = true;
 
-                this.mxpbDocumentsDatabase.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbDocumentsDatabase.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbDocumentsDatabase.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbDocumentsDatabase.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             // Rights are set up only after every database and master row exists, using the global
@@ -205,14 +205,14 @@ namespace Zalnotec.MainForms.Administration
                 mxmemResult.Text = Localization.AppStringGlobal.firstRunWizardUserRightSetupFailed;
                 mxmemResult.Visible = true;
 
-                this.mxpbInitialUserRights.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                this.mxpbInitialUserRights.SvgImage = this.svgImageCollection["delete"];
 
                 this.OnOperationCompleted(false);
                 return;
             }
             else
             {
-                this.mxpbInitialUserRights.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbInitialUserRights.SvgImage = this.svgImageCollection["bo_validation"];
             }
 
             // This stays false only on paths that have already returned, so the block below runs
@@ -263,7 +263,7 @@ namespace Zalnotec.MainForms.Administration
                 // failed, so every failure log can be shown together.
                 if (drKontniPlanCreated.isSuccess && drCountriesCreated.isSuccess && drCitiesCreated.isSuccess)
                 {
-                    this.mxpbCatalogs.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                    this.mxpbCatalogs.SvgImage = this.svgImageCollection["bo_validation"];
                     continiueWithWizard = true;
                 }
                 else
@@ -289,13 +289,13 @@ namespace Zalnotec.MainForms.Administration
                         sb.AppendLine("\n");
                     }
 
-                    this.mxpbCatalogs.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                    this.mxpbCatalogs.SvgImage = this.svgImageCollection["delete"];
 
                     mxmemResult.Clear();
                     mxmemResult.Text = sb.ToString();
                     mxmemResult.Visible = true;
 
-                    this.mxpbInitialUserRights.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                    this.mxpbInitialUserRights.SvgImage = this.svgImageCollection["delete"];
 
                     this.OnOperationCompleted(false);
                     return;
@@ -303,7 +303,7 @@ namespace Zalnotec.MainForms.Administration
             }
             else
             {
-                this.mxpbCatalogs.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbCatalogs.SvgImage = this.svgImageCollection["bo_validation"];
                 continiueWithWizard = true;
             }
 
@@ -318,12 +318,12 @@ namespace Zalnotec.MainForms.Administration
                     mxmemResult.Text = drBasicInfoCreated.errorLog;
                     mxmemResult.Visible = true;
 
-                    this.mxpbBasicInfoCompany.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                    this.mxpbBasicInfoCompany.SvgImage = this.svgImageCollection["delete"];
 
                     this.OnOperationCompleted(false);
                     return;
                 }
-                this.mxpbBasicInfoCompany.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbBasicInfoCompany.SvgImage = this.svgImageCollection["bo_validation"];
 
                 // This reads the OIB from initTvrtka.poslovniSubjekt, so that object must be set
                 // before the wizard reaches this step.
@@ -335,13 +335,13 @@ namespace Zalnotec.MainForms.Administration
                     mxmemResult.Text = drCreateDbData.errorLog;
                     mxmemResult.Visible = true;
 
-                    this.mxpbCatalogsAddition.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                    this.mxpbCatalogsAddition.SvgImage = this.svgImageCollection["delete"];
 
                     this.OnOperationCompleted(false);
                     return;
                 }
 
-                this.mxpbCatalogsAddition.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbCatalogsAddition.SvgImage = this.svgImageCollection["bo_validation"];
 
                 // The e-invoice settings are written last, after the company and catalogs exist.
                 var drInitialEinvoiceDataCreated = await wizardMethods.CreateERacunInitialData(initEracunPostavke);
@@ -351,13 +351,13 @@ namespace Zalnotec.MainForms.Administration
                     mxmemResult.Text = drCreateDbData.errorLog;
                     mxmemResult.Visible = true;
 
-                    this.mxpbEinvoice.SvgImage = (SvgImage)this.svgImageCollection["delete"];
+                    this.mxpbEinvoice.SvgImage = this.svgImageCollection["delete"];
 
                     this.OnOperationCompleted(false);
                     return;
                 }
 
-                this.mxpbEinvoice.SvgImage = (SvgImage)this.svgImageCollection["bo_validation"];
+                this.mxpbEinvoice.SvgImage = this.svgImageCollection["bo_validation"];
 
                 // Lets the last icon paint before OnOperationCompleted blocks the thread.
                 Application.DoEvents();

@@ -556,7 +556,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
             // The counter is left-padded with zeros to the configured width. With a padding of 3
             // and redniBroj 7 the text is "007", giving ZalnotecEInvoice{OIB}_007. A redniBroj
             // with more digits than the padding is kept as it is, not cut.
-            string databaseCounter = redniBroj.ToString().PadLeft((int)GlobalSettings.EInvoiceAndDocumentsDatabaseCounterPadding, '0');
+            string databaseCounter = redniBroj.ToString().PadLeft(GlobalSettings.EInvoiceAndDocumentsDatabaseCounterPadding, '0');
             using (SqlConnection conn = new SqlConnection())
             {
                 conn.ConnectionString = ConnectionStrings.Zalnotec.BlankConnection;
@@ -778,7 +778,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
             StringBuilder sbException = new StringBuilder();
             // Same padding rule as for e-invoices. With a padding of 3 and redniBroj 12 the text
             // is "012", giving ZalnotecDocument{OIB}_012.
-            string databaseCounter = redniBroj.ToString().PadLeft((int)GlobalSettings.EInvoiceAndDocumentsDatabaseCounterPadding, '0');
+            string databaseCounter = redniBroj.ToString().PadLeft(GlobalSettings.EInvoiceAndDocumentsDatabaseCounterPadding, '0');
             using (SqlConnection conn = new SqlConnection())
             {
                 conn.ConnectionString = ConnectionStrings.Zalnotec.BlankConnection;
@@ -1031,7 +1031,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                 {
                     MasterDetails currentMaster = new MasterDetails()
                     {
-                        AplikacijaId = (byte)Convert.ToByte(GlobalSettings.LegacyFinancijskoCode),
+                        AplikacijaId = Convert.ToByte(GlobalSettings.LegacyFinancijskoCode),
                         IsBulk = true,
                         MasterOwner = tipInstalacije.accountingServiceOib,
                         Naziv = tipInstalacije.accountingServiceName
@@ -1601,7 +1601,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
                 #region [KORAK 4.3.4. Mjesto troska]
                 // A failure here reports the same message as a failed organisational unit.
-                var defaultMjestoTroska = CreateCompanyDefaultMjestoTroska((short)idOsnovnoMjestoTroska, (short)orgJed.Id, poslovniSubjekt.tvrtka.Naziv);
+                var defaultMjestoTroska = CreateCompanyDefaultMjestoTroska((short)idOsnovnoMjestoTroska, orgJed.Id, poslovniSubjekt.tvrtka.Naziv);
                 if (!defaultMjestoTroska)
                 {
                     return new DatabaseCreateResult()
