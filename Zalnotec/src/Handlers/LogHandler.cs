@@ -167,7 +167,7 @@ namespace Zalnotec.Handlers
                 {
                     logEntry.LogDescription = "EXCEPTION: General system error - Exception handling is not working.";
                     logEntry.LogExtras = "INNER EXCEPTION: General system error - Exception handling is not working.";
-                    logEntry.LogLevel = 10;
+                    logEntry.LogLevel = (short)LogEnums.Error;
                 }
 
                 logEntry.LogSourceApp = GlobalSettings.AppName;
@@ -246,7 +246,7 @@ namespace Zalnotec.Handlers
                 {
                     logEntry.LogDescription = "EXCEPTION: General system error - Exception handling is not working.";
                     logEntry.LogExtras = "INNER EXCEPTION: General system error - Exception handling is not working.";
-                    logEntry.LogLevel = 10;
+                    logEntry.LogLevel = (short)LogEnums.Error;
                 }
 
                 logEntry.LogSourceApp = GlobalSettings.AppName;
