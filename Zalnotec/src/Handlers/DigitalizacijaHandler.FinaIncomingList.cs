@@ -5,6 +5,7 @@ using AutoMapper;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using Zalnotec.Enums.Modules;
+using Zalnotec.Externals.FinaCommunicator.Enums;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Helpers;
@@ -160,7 +161,7 @@ public partial class DigitalizacijaHandler
                                             // code is 10. Any other code, or an item that is not
                                             // an incoming invoice, leaves DocumentType unset
                                             // rather than NONE.
-                                            if (doc.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                                            if (doc.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                                             {
                                                 if (doc.B2BGetB2BIncomingInvoiceAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceAckMsgB2BIncomingInvoice o)
                                                 {
@@ -311,7 +312,7 @@ public partial class DigitalizacijaHandler
                                         {
                                             // Same acknowledgement code 10 rule as in B2B, read
                                             // from the B2G message.
-                                            if (doc.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                                            if (doc.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                                             {
                                                 if (doc.B2GGetB2GIncomingInvoiceAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceAckMsgB2GIncomingInvoice o)
                                                 {

@@ -121,7 +121,7 @@ namespace Zalnotec.Handlers
                                     // Only acknowledgement code 10 leads on to reading the
                                     // payload. Any other code is reported with the service's own
                                     // status text, further down.
-                                    if (companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                                    if (companyInboxDocumentResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                                     {
                                         // The checksum is taken over the indented JSON form of the
                                         // acknowledgement. Any change to formatting or serializer
@@ -300,7 +300,7 @@ namespace Zalnotec.Handlers
                                     // Only acknowledgement code 10 leads on to reading the
                                     // payload. Any other code is reported with the service's own
                                     // status text.
-                                    if (companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                                    if (companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                                     {
                                         string serialized_CompanyInboxDocumentResponse = JsonConvert.SerializeObject(companyInboxDocumentResponse.B2GGetB2GIncomingInvoiceAckMsg, Newtonsoft.Json.Formatting.Indented);
                                         string checksumMd5Hash = ChecksumHandler.CalculateStringMD5Sum(serialized_CompanyInboxDocumentResponse);

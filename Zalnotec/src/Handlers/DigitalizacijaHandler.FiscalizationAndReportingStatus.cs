@@ -397,7 +397,7 @@ namespace Zalnotec.Handlers
                     {
                         // Only acknowledgement status code 10 lets the item be read. Any other
                         // code fails without passing the code on to the caller.
-                        if (fina.B2BGetB2BOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2BGetB2BOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             // The item must be the fiscal-status variant. Other item types yield a
                             // failure even when the acknowledgement code is 10.
@@ -426,7 +426,7 @@ namespace Zalnotec.Handlers
                     else if (fina.Channel == FinaChannelEnum.B2G)
                     {
                         // Same code-10 rule as B2B, applied to the B2G acknowledgement.
-                        if (fina.B2GGetB2GOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2GGetB2GOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             if (fina.B2GGetB2GOutgoingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.GetB2GOutgoingInvoiceFiskStatusAckMsgB2GOutgoingInvoiceFiskStatus invoiceStatus)
                             {
@@ -469,7 +469,7 @@ namespace Zalnotec.Handlers
                     if (fina.Channel == FinaChannelEnum.B2B)
                     {
                         // Again only acknowledgement code 10 is accepted.
-                        if (fina.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             if (fina.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusAckMsgB2BIncomingInvoiceFiskStatus invoiceStatus)
                             {
@@ -491,7 +491,7 @@ namespace Zalnotec.Handlers
                     }
                     else if (fina.Channel == FinaChannelEnum.B2G)
                     {
-                        if (fina.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             if (fina.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceFiskStatusAckMsgB2GIncomingInvoiceFiskStatus invoiceStatus)
                             {
@@ -895,7 +895,7 @@ namespace Zalnotec.Handlers
                     if (fina.Channel == FinaChannelEnum.B2B)
                     {
                         // Only acknowledgement code 10 proceeds.
-                        if (fina.B2BGetB2BOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2BGetB2BOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             // For outgoing invoices, the payment-report variant of the item
                             // carries the reporting status. A plain fiscal-status item does not
@@ -923,7 +923,7 @@ namespace Zalnotec.Handlers
                     else if (fina.Channel == FinaChannelEnum.B2G)
                     {
                         // Code-10 rule for B2G outgoing.
-                        if (fina.B2GGetB2GOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2GGetB2GOutgoingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             if (fina.B2GGetB2GOutgoingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.GetB2GOutgoingInvoiceFiskStatusAckMsgB2GOutgoingInvoiceFiskStatusReportPaymentStatus invoiceStatus)
                             {
@@ -963,7 +963,7 @@ namespace Zalnotec.Handlers
 
                     if (fina.Channel == FinaChannelEnum.B2B)
                     {
-                        if (fina.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             // For incoming invoices, the nested FiskStatus type is matched here,
                             // not a payment-report type. Status and time are read directly from
@@ -989,7 +989,7 @@ namespace Zalnotec.Handlers
                     else if (fina.Channel == FinaChannelEnum.B2G)
                     {
                         // Code-10 rule for B2G incoming.
-                        if (fina.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10)
+                        if (fina.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             if (fina.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceFiskStatusAckMsgB2GIncomingInvoiceFiskStatusFiskStatus invoiceStatus)
                             {

@@ -122,7 +122,7 @@ public partial class DigitalizacijaHandler
                             // Only acknowledgement code 10 is treated as a usable status; any
                             // other code returns failure with FINA's AckStatusText added to the
                             // message.
-                            if (status.B2BGetB2BOutgoingInvoiceStatusAckMsg.MessageAck.AckStatusCode == 10)
+                            if (status.B2BGetB2BOutgoingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 // The checksum is computed over the indented JSON of the whole
                                 // acknowledgement but is not stored or returned by this method.
@@ -206,7 +206,7 @@ public partial class DigitalizacijaHandler
                         else
                         {
                             // B2G channel: parse transport-specific status result.
-                            if (status.B2GGetB2GOutgoingInvoiceStatusAckMsg.MessageAck.AckStatusCode == 10)
+                            if (status.B2GGetB2GOutgoingInvoiceStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 // B2G mirrors the B2B branch above, using the B2G send-service
                                 // types; the status mapping must stay the same in both.

@@ -127,7 +127,7 @@ namespace Zalnotec.Handlers
                             // result. Every other code returns a failure with the provider's
                             // status text and code, and falls back to a generic message for codes
                             // not listed.
-                            if (FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                            if (FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessing? process = FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.B2BOutgoingInvoiceEnvelope.B2BOutgoingInvoiceProcessing;
 
@@ -159,28 +159,28 @@ namespace Zalnotec.Handlers
                                     statusOpis = ObraRix.Providers.Common.UblStatusEnum.SENT.ToString();
                                 }
                             }
-                            else if (FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 99)
+                            else if (FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.SYSTEM_ERROR)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Error Code: " + FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
 
                                 return response;
                             }
-                            else if(FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 91)
+                            else if(FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID_SIGNATURE)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Code: " + FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
 
                                 return response;
                             }
-                            else if (FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 90)
+                            else if (FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID_XML)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Code: " + FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
 
                                 return response;
                             }
-                            else if(FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 92)
+                            else if(FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Code: " + FINAResponse.B2BSendB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
@@ -200,7 +200,7 @@ namespace Zalnotec.Handlers
                         {
                             // Same handling as the B2B acknowledgement, applied to the B2G reply
                             // types.
-                            if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                            if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 SendB2GOutgoingInvoiceAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessing? process = FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.B2GOutgoingInvoiceEnvelope.B2GOutgoingInvoiceProcessing;
 
@@ -227,28 +227,28 @@ namespace Zalnotec.Handlers
                                     statusOpis = ObraRix.Providers.Common.UblStatusEnum.SENT.ToString();
                                 }
                             }
-                            else if(FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 99)
+                            else if(FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.SYSTEM_ERROR)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Error Code: " + FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
 
                                 return response;
                             }
-                            else if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 91)
+                            else if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID_SIGNATURE)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Code: " + FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
 
                                 return response;
                             }
-                            else if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 90)
+                            else if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID_XML)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Code: " + FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };
 
                                 return response;
                             }
-                            else if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 92)
+                            else if (FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string>() { FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusText + " -> Code: " + FINAResponse.B2GSendB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode };

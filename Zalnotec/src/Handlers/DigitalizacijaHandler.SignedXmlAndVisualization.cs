@@ -265,7 +265,7 @@ namespace Zalnotec.Handlers
                         {
                             // Only acknowledgement status 10 leads on to reading the payload. Any
                             // other status shows FINA's own AckStatusText to the user.
-                            if (eInvoiceResponse.B2BGetB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                            if (eInvoiceResponse.B2BGetB2BOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 // With an accepted acknowledgement, Item holds either the invoice
                                 // envelope or an ErrorType. Any other type gives the generic
@@ -305,7 +305,7 @@ namespace Zalnotec.Handlers
                         {
                             // The B2G path follows the same status, payload and error rules as
                             // B2B, using the B2G service types.
-                            if (eInvoiceResponse.B2GGetB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                            if (eInvoiceResponse.B2GGetB2GOutgoingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (eInvoiceResponse.B2GGetB2GOutgoingInvoiceAckMsg.Item is GetB2GOutgoingInvoiceAckMsgB2GOutgoingInvoice b2gIncomingInvoice)
                                 {
@@ -358,7 +358,7 @@ namespace Zalnotec.Handlers
                         {
                             // Only status 10 reads the payload. Any other status shows
                             // AckStatusText.
-                            if (eInvoiceResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                            if (eInvoiceResponse.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (eInvoiceResponse.B2BGetB2BIncomingInvoiceAckMsg.Item is GetB2BIncomingInvoiceAckMsgB2BIncomingInvoice b2bIncomingInvoice)
                                 {
@@ -392,7 +392,7 @@ namespace Zalnotec.Handlers
                         else if (eInvoiceResponse.Channel == FinaChannelEnum.B2G)
                         {
                             // The B2G incoming path has the same rules as the B2B incoming path.
-                            if (eInvoiceResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == 10)
+                            if (eInvoiceResponse.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 if (eInvoiceResponse.B2GGetB2GIncomingInvoiceAckMsg.Item is GetB2GIncomingInvoiceAckMsgB2GIncomingInvoice b2gIncomingInvoice)
                                 {

@@ -421,7 +421,7 @@ namespace Zalnotec.Handlers
                         #endregion
 
                         //načelno, kada je OK je 10
-                        if (finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode == 10)
+                        if (finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             var valid = finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.B2BOutgoingInvoiceEnvelope.B2BOutgoingInvoiceProcessing;
 
@@ -457,7 +457,7 @@ namespace Zalnotec.Handlers
                         }
                         else
                         {
-                            if (finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode != 10)
+                            if (finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode != (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string> { AppStringProwisEInvoice.generalError + Environment.NewLine + finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusText};
@@ -477,7 +477,7 @@ namespace Zalnotec.Handlers
                     else if (finaResponse.Channel == FinaChannelEnum.B2G)
                     {
                         //načelno, kada je OK je 10
-                        if (finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode == 10)
+                        if (finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
                             var valid = finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.B2GOutgoingInvoiceEnvelope.B2GOutgoingInvoiceProcessing;
 
@@ -511,7 +511,7 @@ namespace Zalnotec.Handlers
                         }
                         else
                         {
-                            if (finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode != 10)
+                            if (finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode != (int)FinaMessageAckStatusEnum.ACCEPTED)
                             {
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string> { AppStringProwisEInvoice.generalError + Environment.NewLine + finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusText };
