@@ -119,9 +119,9 @@ namespace Zalnotec.Handlers
                             // skips repeated codes in ptIds. Code 10 is served by MerHandler, 20
                             // by ePoslovanjeHandler and 30 by FinaHandler. Any other code is
                             // ignored.
-                            if (ptId == 10 && mer == null)
+                            if (ptId == (int)eInvoiceProvidersEnum.MeR && mer == null)
                             {
-                                merPt = pristupneTocke.Where(x => x.SwIdentifikator == 10).FirstOrDefault();
+                                merPt = pristupneTocke.Where(x => x.SwIdentifikator == (int)eInvoiceProvidersEnum.MeR).FirstOrDefault();
                                 if (merPt != null && merPt.IsAktivan)
                                 {
                                     merPtPostavke = dbPristupnaTockaContext.EraPristupnaTockaPostavke.Where(x => x.EraPristupnaTocka_Id == merPt.Id).FirstOrDefault();
@@ -136,9 +136,9 @@ namespace Zalnotec.Handlers
                                 }
 
                             }
-                            else if (ptId == 20 && ePoslovanje == null)
+                            else if (ptId == (int)eInvoiceProvidersEnum.ePoslovanje && ePoslovanje == null)
                             {
-                                ePoslovanjePt = pristupneTocke.Where(x => x.SwIdentifikator == 20).FirstOrDefault();
+                                ePoslovanjePt = pristupneTocke.Where(x => x.SwIdentifikator == (int)eInvoiceProvidersEnum.ePoslovanje).FirstOrDefault();
                                 if (ePoslovanjePt != null && ePoslovanjePt.IsAktivan)
                                 {
                                     ePoslovanjePtPostavke = dbPristupnaTockaContext.EraPristupnaTockaPostavke.Where(x => x.EraPristupnaTocka_Id == ePoslovanjePt.Id).FirstOrDefault();
@@ -149,9 +149,9 @@ namespace Zalnotec.Handlers
                                 }
 
                             }
-                            else if (ptId == 30 && fina == null)
+                            else if (ptId == (int)eInvoiceProvidersEnum.FINA && fina == null)
                             {
-                                finaPt = pristupneTocke.Where(x => x.SwIdentifikator == 30).FirstOrDefault();
+                                finaPt = pristupneTocke.Where(x => x.SwIdentifikator == (int)eInvoiceProvidersEnum.FINA).FirstOrDefault();
                                 if (finaPt != null && finaPt.IsAktivan)
                                 {
                                     finaPtPostavke = dbPristupnaTockaContext.EraPristupnaTockaPostavke.Where(x => x.EraPristupnaTocka_Id == finaPt.Id).FirstOrDefault();
@@ -171,7 +171,7 @@ namespace Zalnotec.Handlers
                     {
                         // Only invoices whose PtOznaka is this provider's code are matched against
                         // its outbox.
-                        List<EraSentDto> merPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 10).ToList();
+                        List<EraSentDto> merPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == (int)eInvoiceProvidersEnum.MeR).ToList();
                         if (ptIdentifier != null)
                         {
                             // With an identifier, the outbox is asked for that document only and
@@ -333,7 +333,7 @@ namespace Zalnotec.Handlers
                     //ePoslovanje
                     if (ePoslovanje != null)
                     {
-                        List<EraSentDto> ePoslovanjePoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 20).ToList();
+                        List<EraSentDto> ePoslovanjePoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == (int)eInvoiceProvidersEnum.ePoslovanje).ToList();
                         if (ptIdentifier != null)
                         {
                             outboxResponseEPoslovanje = await GetSentDocumentsDetails(baza, ePoslovanje, eInvoiceProvidersEnum.ePoslovanje, null,null, ptIdentifier);
@@ -491,7 +491,7 @@ namespace Zalnotec.Handlers
                     //FINA
                     if (fina != null)
                     {
-                        List<EraSentDto> finaPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == 30).ToList();
+                        List<EraSentDto> finaPoslaniRacuni = poslaniRacuni.Where(x => x.PtOznaka == (int)eInvoiceProvidersEnum.FINA).ToList();
                         if (ptIdentifier != null)
                         {
                             outboxResponseFina = await GetSentDocumentsDetails(baza, fina, eInvoiceProvidersEnum.FINA, null,null ,ptIdentifier);

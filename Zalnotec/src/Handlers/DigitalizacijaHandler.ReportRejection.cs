@@ -104,7 +104,7 @@ namespace Zalnotec.Handlers
                         // Each provider maps to the active access point with a fixed
                         // SwIdentifikator: 10 for MeR, 20 for ePoslovanje and 30 for FINA. Only
                         // the first match is used.
-                        merPt = pristupne.Where(x => x.SwIdentifikator == 10).FirstOrDefault();
+                        merPt = pristupne.Where(x => x.SwIdentifikator == (int)eInvoiceProvidersEnum.MeR).FirstOrDefault();
 
                         if (merPt != null && merPt.IsAktivan)
                         {
@@ -124,7 +124,7 @@ namespace Zalnotec.Handlers
                     }
                     else if (provider == eInvoiceProvidersEnum.ePoslovanje)
                     {
-                        ePoslovanjePt = pristupne.Where(x => x.SwIdentifikator == 20).FirstOrDefault();
+                        ePoslovanjePt = pristupne.Where(x => x.SwIdentifikator == (int)eInvoiceProvidersEnum.ePoslovanje).FirstOrDefault();
 
                         if (ePoslovanjePt != null && ePoslovanjePt.IsAktivan)
                         {
@@ -141,7 +141,7 @@ namespace Zalnotec.Handlers
                     }
                     else if (provider == eInvoiceProvidersEnum.FINA)
                     {
-                        finaPt = pristupne.Where(x => x.SwIdentifikator == 30).FirstOrDefault();
+                        finaPt = pristupne.Where(x => x.SwIdentifikator == (int)eInvoiceProvidersEnum.FINA).FirstOrDefault();
 
                         if (finaPt != null && finaPt.IsAktivan)
                         {

@@ -1811,7 +1811,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                     using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                     {
                         EPTNew.IsAktivan = true;
-                        EPTNew.SwIdentifikator = 10;
+                        EPTNew.SwIdentifikator = (int)eInvoiceProvidersEnum.MeR;
                         EPTNew.SwIdentifikatorOpis = eInvoiceProvidersEnum.MeR.ToString();
                         vzd.EraPristupnaTocka.Add(EPTNew);
                         // The access point is saved first so that EPTNew.Id exists for the
@@ -1863,7 +1863,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                     using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                     {
                         EPTNew.IsAktivan = true;
-                        EPTNew.SwIdentifikator = 20;
+                        EPTNew.SwIdentifikator = (int)eInvoiceProvidersEnum.ePoslovanje;
                         EPTNew.SwIdentifikatorOpis = eInvoiceProvidersEnum.ePoslovanje.ToString();
                         vzd.EraPristupnaTocka.Add(EPTNew);
                         vzd.SaveChanges();
@@ -1912,7 +1912,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                     using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                     {
                         EPTNew.IsAktivan = true;
-                        EPTNew.SwIdentifikator = 30;
+                        EPTNew.SwIdentifikator = (int)eInvoiceProvidersEnum.FINA;
                         EPTNew.SwIdentifikatorOpis = eInvoiceProvidersEnum.FINA.ToString();
                         vzd.EraPristupnaTocka.Add(EPTNew);
                         vzd.SaveChanges();
