@@ -69,8 +69,8 @@ namespace Zalnotec.MainForms.Sistem
                 {
                     Screen scrn = Screen.FromControl(this);
 
-                    this.Width = Convert.ToInt32(scrn.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(scrn.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(scrn.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(scrn.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // The position is a quarter of (origin + size), e.g. top 0 and height 1040
                     // give Top 260.
                     this.Top = (scrn.WorkingArea.Top + scrn.WorkingArea.Height) / 4;
