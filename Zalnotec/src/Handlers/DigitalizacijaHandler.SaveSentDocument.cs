@@ -136,12 +136,12 @@ namespace Zalnotec.Handlers
                                 // in Item makes that cast throw into the outer catch.
                                 if (process.Item is SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)
                                 {
-                                    SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice? correctInvoice = (SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)process.Item;
+                                    SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice? incorrectInvoice = (SendB2BOutgoingInvoiceAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)process.Item;
 
                                     response.IsSuccess = false;
                                     // The provider's own error text and code are passed on to the
                                     // caller, and nothing is saved for a rejected invoice.
-                                    response.ErrorMessages = new List<string>() { correctInvoice.ErrorMessage + " -> Error Code: " + correctInvoice.ErrorCode };
+                                    response.ErrorMessages = new List<string>() { incorrectInvoice.ErrorMessage + " -> Error Code: " + incorrectInvoice.ErrorCode };
 
                                     return response;
                                 }
@@ -208,10 +208,10 @@ namespace Zalnotec.Handlers
                                 // save nothing.
                                 if (process.Item is SendB2GOutgoingInvoiceAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)
                                 {
-                                    SendB2GOutgoingInvoiceAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice? correctInvoice = (SendB2GOutgoingInvoiceAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)process.Item;
+                                    SendB2GOutgoingInvoiceAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice? incorrectInvoice = (SendB2GOutgoingInvoiceAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)process.Item;
 
                                     response.IsSuccess = false;
-                                    response.ErrorMessages = new List<string>() { correctInvoice.ErrorMessage + " -> Error Code: " + correctInvoice.ErrorCode };
+                                    response.ErrorMessages = new List<string>() { incorrectInvoice.ErrorMessage + " -> Error Code: " + incorrectInvoice.ErrorCode };
 
                                     return response;
                                 }
