@@ -49,11 +49,11 @@ namespace Zalnotec.Applications.EmployeeRecords
             // Only a superadmin may change the parent record.
             if(GlobalSettings.SUPERADMIN)
             {
-                ((mxLookUpEdit)mxlueParent).Enabled = true;
+                mxlueParent.Enabled = true;
             }
             else
             {
-                ((mxLookUpEdit)mxlueParent).Enabled = false;
+                mxlueParent.Enabled = false;
             }
 
             // If reading the screen fails, the form keeps its designer size and position.

@@ -461,7 +461,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             KadDjelatnikObrazovanje obrazovanje = (KadDjelatnikObrazovanje)mxgvMain.GetFocusedRow();
             // Read before the null check; the copy takes the focused cell's value from the focused
             // column, not the whole row.
-            object focusedValue = (object)mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            object focusedValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
             if (obrazovanje == null)
                 return;

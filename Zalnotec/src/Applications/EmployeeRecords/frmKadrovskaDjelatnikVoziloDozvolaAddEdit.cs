@@ -91,7 +91,7 @@ public partial class frmKadrovskaDjelatnikVoziloDozvolaAddEdit : XtraForm
     {
         // Ctrl+Enter calls SaveData(true), even while editing, but only with write rights.
         // KeyPreview lets the form see the key before the focused editor does.
-        if ((Keys)e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
+        if (e.KeyData == (Keys.Control | Keys.Enter) && userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode)
         {
             this.SaveData(true);
         }

@@ -350,7 +350,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
 
             // Setting EditValue raises mxtsMozeOdobritiStatus_EditValueChanged. Unless isUpdating
             // is set, that handler saves the value just read from this row.
-            this.mxtsMozeOdobritiStatus.EditValue = (bool)(row.KorisnikMozeOdobritiStatus == true ? true : false);
+            this.mxtsMozeOdobritiStatus.EditValue = row.KorisnikMozeOdobritiStatus == true ? true : false;
         }
         #endregion
 
