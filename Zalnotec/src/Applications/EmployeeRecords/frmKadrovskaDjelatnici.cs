@@ -77,8 +77,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // example, with a working area of 0,0,1920x1040 the form is 1536x832, with Top
                     // 260 and Left 480.
                     var screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

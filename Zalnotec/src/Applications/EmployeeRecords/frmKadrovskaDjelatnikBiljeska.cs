@@ -70,8 +70,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // In a popup, the window takes 80% of the screen's working area. For example,
                     // on a 1920x1040 working area at 0,0 the size is 1536x832, centred with Left 192
                     // and Top 104. A failure here keeps the designer size.
-                    Width = Convert.ToInt32(sc.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(sc.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(sc.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(sc.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = sc.WorkingArea.Top + (sc.WorkingArea.Height - Height) / 2;
                     Left = sc.WorkingArea.Left + (sc.WorkingArea.Width - Width) / 2;
                 }

@@ -74,8 +74,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The popup takes 80% of the working area. For example, a 1920x1040 area gives
                     // a 1536x832 form. If the screen query fails, the designer size and position
                     // are kept.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;

@@ -69,8 +69,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     // Size to 80% of the screen's working area
                     var curWindow = Screen.FromControl(this);
-                    Width = Convert.ToInt32(curWindow.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(curWindow.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(curWindow.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(curWindow.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // With a working area at top 0 and height 1000, the window is 800 high and its
                     // top edge is at 250.
                     Top = (curWindow.WorkingArea.Top + curWindow.WorkingArea.Height) / 4;

@@ -69,8 +69,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 try
                 {
                     Screen screen = Screen.FromControl(this);
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

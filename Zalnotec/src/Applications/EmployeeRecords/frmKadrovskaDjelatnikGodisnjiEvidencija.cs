@@ -39,8 +39,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // A popup takes 80% of the screen's working area. For a 1920x1040 area at 0,0
                     // that gives 1536x832 with Top 104 and Left 192, centred in the area.
                     var wa = Screen.FromControl(this).WorkingArea;
-                    Width = Convert.ToInt32(wa.Width * 0.8);
-                    Height = Convert.ToInt32(wa.Height * 0.8);
+                    Width = Convert.ToInt32(wa.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(wa.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = wa.Top + (wa.Height - Height) / 2;
                     Left = wa.Left + (wa.Width - Width) / 2;
                 }

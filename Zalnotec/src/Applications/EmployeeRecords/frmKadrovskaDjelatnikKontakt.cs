@@ -43,8 +43,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 try
                 {
                     Screen workingScreen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(workingScreen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(workingScreen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(workingScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(workingScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (workingScreen.WorkingArea.Top + workingScreen.WorkingArea.Height) / 4;
                     this.Left = (workingScreen.WorkingArea.Left + workingScreen.WorkingArea.Width) / 4;
                 }

@@ -74,8 +74,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // Sizes the popup to 80% of the screen's working area; on a 1920x1040 area at
                     // 0,0 that is 1536x832 placed at 480,260. Any failure keeps the designer size.
                     Screen screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32((screen.WorkingArea.Width * 0.8));
-                    this.Height = Convert.ToInt32((screen.WorkingArea.Height * 0.8));
+                    this.Width = Convert.ToInt32((screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH));
+                    this.Height = Convert.ToInt32((screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT));
                     this.Top = ((screen.WorkingArea.Top + screen.WorkingArea.Height) / 4);
                     this.Left = ((screen.WorkingArea.Left + screen.WorkingArea.Width) / 4);
                 }

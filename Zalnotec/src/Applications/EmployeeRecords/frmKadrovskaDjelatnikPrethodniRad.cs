@@ -62,8 +62,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     Screen screen = Screen.FromControl(this);
                     // The form takes 80% of the working area. For a 1920x1040 area at 0,0 this
                     // gives 1536x832, centred with Left = (1920-1536)/2 = 192 and Top = (1040-832)/2 = 104.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
                     Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }

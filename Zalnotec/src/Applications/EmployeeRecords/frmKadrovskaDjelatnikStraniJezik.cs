@@ -43,8 +43,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.FromControl(this);
                     // A popup window takes 80% of the screen's working area. The offset is a
                     // quarter of Top+Height: on a 1040-pixel-high area starting at 0, Top is 260.
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

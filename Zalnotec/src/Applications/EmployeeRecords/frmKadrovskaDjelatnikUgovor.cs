@@ -70,8 +70,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     Screen mScreen = Screen.FromControl(this);
                     // A popup form takes 80% of the working area. Example: 1920x1040 at origin
                     // gives 1536x832, placed with top 260 and left 480.
-                    this.Width = Convert.ToInt32(mScreen.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32(mScreen.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32(mScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(mScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (mScreen.WorkingArea.Top + mScreen.WorkingArea.Height) / 4;
                     this.Left = (mScreen.WorkingArea.Left + mScreen.WorkingArea.Width) / 4;
                 }

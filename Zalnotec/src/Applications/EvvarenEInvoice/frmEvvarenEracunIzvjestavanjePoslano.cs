@@ -65,8 +65,8 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                 // The standalone window takes 80% of the working area. Top and Left divide the sum
                 // of offset and size by four, which places the window roughly a quarter in from
                 // the edge. Any failure keeps the designer size.
-                Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                 Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                 Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
             }

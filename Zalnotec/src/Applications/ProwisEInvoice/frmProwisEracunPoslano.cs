@@ -89,8 +89,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 try
                 {
                     Screen screen = System.Windows.Forms.Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Top and Left are a quarter of (origin + size) of the working area. On a
                     // screen at 0,0 that is 1920x1080 this gives Left 480 and Top 270.
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;

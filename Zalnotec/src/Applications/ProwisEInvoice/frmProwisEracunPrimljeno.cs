@@ -168,8 +168,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 {
                     Screen thisActiveScreen = Screen.FromControl(this);
 
-                    Width = Convert.ToInt32(thisActiveScreen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(thisActiveScreen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(thisActiveScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(thisActiveScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     // Top is a quarter of (area top + area height), not of the free margin. On a
                     // primary screen with a 1000 px high working area starting at 0, Top = 250.

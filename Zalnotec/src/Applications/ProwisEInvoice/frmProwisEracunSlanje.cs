@@ -178,8 +178,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 try
                 {
                     var currentScreen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     this.Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
                 }

@@ -84,8 +84,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     System.Windows.Forms.Screen ess = System.Windows.Forms.Screen.FromControl(this);
 
-                    this.Width = Convert.ToInt32(ess.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(ess.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(ess.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(ess.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Example: with a working area of Top 0 and Height 1000, the form is 800 tall
                     // and placed at 250.
                     this.Top = (ess.WorkingArea.Top + ess.WorkingArea.Height) / 4;

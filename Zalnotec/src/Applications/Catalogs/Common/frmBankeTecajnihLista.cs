@@ -44,8 +44,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     Screen activeScreen = Screen.FromControl(this);
-                    Width = Convert.ToInt32(activeScreen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(activeScreen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(activeScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(activeScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Offsets are a quarter of the work area's far edge, e.g. Top = (0 + 1040) / 4
                     // = 260.
                     Top = (activeScreen.WorkingArea.Top + activeScreen.WorkingArea.Height) / 4;

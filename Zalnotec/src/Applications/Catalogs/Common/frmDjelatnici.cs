@@ -35,8 +35,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // a 1920x1040 area at 0,0 it is 1536x832, centred at Left 192, Top 104. Any
                     // failure here keeps the designer size.
                     var screen = Screen.FromControl(this);
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.80);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.80);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
                     Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }

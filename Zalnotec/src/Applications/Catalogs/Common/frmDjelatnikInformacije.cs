@@ -42,8 +42,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     var screen = Screen.FromControl(this);
                     // The window takes 80% of the working area. For example, 1920x1040 gives
                     // 1536x832.
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // For a working area at 0,0 of 1920x1040 this places the window at Left 480
                     // and Top 260.
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;

@@ -39,8 +39,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     var screen = System.Windows.Forms.Screen.FromControl(this);
                     // Sized to 80% of the working area, e.g. a 1920x1040 area gives 1536x832. Any
                     // failure is swallowed and the designer size is kept.
-                    this.Width = System.Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = System.Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = System.Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = System.Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Top and Left are a quarter of (origin + extent), e.g. 1040/4 = 260 and
                     // 1920/4 = 480 for an area at 0,0.
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;

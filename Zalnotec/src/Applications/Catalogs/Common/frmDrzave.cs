@@ -56,8 +56,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     System.Windows.Forms.Screen screenInfo = System.Windows.Forms.Screen.FromControl(this);
-                    Width = Convert.ToInt32((screenInfo.WorkingArea.Width * 0.8));
-                    Height = Convert.ToInt32((screenInfo.WorkingArea.Height * 0.8));
+                    Width = Convert.ToInt32((screenInfo.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH));
+                    Height = Convert.ToInt32((screenInfo.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT));
                     Top = (screenInfo.WorkingArea.Top + screenInfo.WorkingArea.Height) / 4;
                     Left = (screenInfo.WorkingArea.Left + screenInfo.WorkingArea.Width) / 4;
                 }

@@ -29,8 +29,8 @@ namespace Zalnotec.Applications.Catalogs.Common {
 			if (!isMdiChild) {
 				try {
 					Screen resolution = Screen.FromControl(this);
-					Width = Convert.ToInt32(resolution.WorkingArea.Width * 0.8);
-					Height = Convert.ToInt32(resolution.WorkingArea.Height * 0.8);
+					Width = Convert.ToInt32(resolution.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+					Height = Convert.ToInt32(resolution.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 					// This uses the sum of the working-area origin and size, not the area's
 					// centre. For a 1920-wide area at 0 it gives Left = 480.
 					Top = (resolution.WorkingArea.Top + resolution.WorkingArea.Height) / 4;

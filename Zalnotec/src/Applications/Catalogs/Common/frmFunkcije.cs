@@ -76,8 +76,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The popup takes 80% of the screen's working area. On a 1920x1080 area at 0,0
                     // that gives 1536x864, with Top 108 and Left 192. If sizing throws, the
                     // designer size is kept.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
                     Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }

@@ -50,8 +50,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The form takes about 80% of the working area. Example: a 1920x1040 area
                     // gives 1536x832, with Left = 1920/4 = 480 and Top = 1040/4 = 260. If any step
                     // throws, the designer size and start position are kept.
-                    Width = Convert.ToInt32(scr.WorkingArea.Width * 0.8); //okvirno 80% desktopa
-                    Height = Convert.ToInt32(scr.WorkingArea.Height * 0.8); //okvirno 80% desktopa
+                    Width = Convert.ToInt32(scr.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH); //okvirno 80% desktopa
+                    Height = Convert.ToInt32(scr.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT); //okvirno 80% desktopa
                     Top = (scr.WorkingArea.Top + scr.WorkingArea.Height) / 4;
                     Left = (scr.WorkingArea.Left + scr.WorkingArea.Width) / 4;
                 }

@@ -34,8 +34,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     var activeScreen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(activeScreen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(activeScreen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(activeScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(activeScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Left and Top are a quarter of the working area's far edge, not a centring
                     // formula. Example: a working area at 0,0 of 1920x1040 gives a 1536x832 window
                     // at Left 480, Top 260.

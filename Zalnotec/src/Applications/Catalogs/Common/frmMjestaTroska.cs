@@ -51,8 +51,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     var screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Top is a quarter of the working area's top plus height; for a screen at 0
                     // with height 1000 that is 250.
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;

@@ -43,8 +43,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     Screen myScreen = Screen.FromControl(this);
                     // The standalone window takes 80% of the working area. A 1920×1040 area gives
                     // 1536×832. Any failure leaves the designer size.
-                    this.Width = Convert.ToInt32(myScreen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(myScreen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(myScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(myScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = myScreen.WorkingArea.Top + (myScreen.WorkingArea.Height - this.Height) / 2;
                     this.Left = myScreen.WorkingArea.Left + (myScreen.WorkingArea.Width - this.Width) / 2;
                 }

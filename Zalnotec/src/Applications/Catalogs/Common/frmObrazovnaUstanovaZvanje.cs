@@ -46,8 +46,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     Screen currentScreen = Screen.FromControl(this);
                     // The form takes 80% of the working area, for example 1536 x 864 on a 1920 x
                     // 1080 area.
-                    this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // With a working area at 0,0 of 1920 x 1080, Top becomes 108 and Left 192.
                     this.Top = currentScreen.WorkingArea.Top + (currentScreen.WorkingArea.Height - this.Height) / 2;
                     this.Left = currentScreen.WorkingArea.Left + (currentScreen.WorkingArea.Width - this.Width) / 2;

@@ -82,8 +82,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // area at origin it is 1536×832, placed at Left 192 and Top 104. Any failure
                     // leaves the designer size unchanged.
                     Screen sc = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(sc.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(sc.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(sc.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(sc.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = sc.WorkingArea.Top + sc.WorkingArea.Height / 10;
                     this.Left = sc.WorkingArea.Left + sc.WorkingArea.Width / 10;
                 }

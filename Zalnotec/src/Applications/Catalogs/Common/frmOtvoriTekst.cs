@@ -58,8 +58,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     Screen currScreen = Screen.FromControl(this);
-                    int width = Convert.ToInt32(currScreen.WorkingArea.Width * 0.8);
-                    int height = Convert.ToInt32(currScreen.WorkingArea.Height * 0.8);
+                    int width = Convert.ToInt32(currScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    int height = Convert.ToInt32(currScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     int top_left = (currScreen.WorkingArea.Top + currScreen.WorkingArea.Height) / 4;
                     int left_left = (currScreen.WorkingArea.Left + currScreen.WorkingArea.Width) / 4;
 

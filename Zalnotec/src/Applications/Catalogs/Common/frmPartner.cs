@@ -48,8 +48,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     Screen scr = Screen.FromControl(this);
-                    Width = Convert.ToInt32(scr.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(scr.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(scr.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(scr.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (scr.WorkingArea.Top + scr.WorkingArea.Height) / 4;
                     Left = (scr.WorkingArea.Left + scr.WorkingArea.Width) / 4;
                 }

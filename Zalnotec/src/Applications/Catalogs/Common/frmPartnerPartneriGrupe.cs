@@ -52,8 +52,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The window uses 80% of the screen working area. For a 1920x1040 area at 0,0
                     // this gives 1536x832, with Top 260 and Left 480. If sizing fails, the
                     // designer size is kept.
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

@@ -46,8 +46,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // area. Any failure keeps the designer size of 788x604.
                     var currentScreen = Screen.FromControl(this);
 
-                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // This is a quarter of (top + height), not a centring. For example, a working
                     // area at 0 with height 1000 gives Top = 250.
                     Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;

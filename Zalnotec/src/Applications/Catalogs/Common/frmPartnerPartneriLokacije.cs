@@ -54,8 +54,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     Screen scr = Screen.FromControl(this);
                     // The window takes 80% of the working area. On a 1920x1040 area at the origin
                     // this gives 1536x832, centred at left 192 and top 104.
-                    this.Width = Convert.ToInt32(scr.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(scr.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(scr.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(scr.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = scr.WorkingArea.Top + (scr.WorkingArea.Height - this.Height) / 2;
                     this.Left = scr.WorkingArea.Left + (scr.WorkingArea.Width - this.Width) / 2;
                 }

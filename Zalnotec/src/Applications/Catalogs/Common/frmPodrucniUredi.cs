@@ -48,8 +48,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // The window takes 80% of the screen's working area. A sizing failure is
                     // ignored and the designer size is kept.
                     var sc = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(sc.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(sc.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(sc.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(sc.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (sc.WorkingArea.Top + sc.WorkingArea.Height) / 4;
                     this.Left = (sc.WorkingArea.Left + sc.WorkingArea.Width) / 4;
                 }

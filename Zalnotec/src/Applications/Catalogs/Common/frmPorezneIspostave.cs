@@ -53,8 +53,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     var screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - this.Height) / 2;
                     this.Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - this.Width) / 2;
                 }

@@ -34,8 +34,8 @@ public partial class frmPorezneStope : DevExpress.XtraEditors.XtraForm
             {
                 System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.FromControl(this);
 
-                int width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                int height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                int width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                int height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                 this.Top = (screen.WorkingArea.Top + (screen.WorkingArea.Height)) / 4;
                 this.Left = (screen.WorkingArea.Left + (screen.WorkingArea.Width)) / 4;
                 this.Width = width;

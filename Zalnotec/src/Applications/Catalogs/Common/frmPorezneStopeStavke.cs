@@ -50,8 +50,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 try
                 {
                     var screen = Screen.FromControl(this);
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Example: with a working area top 0 and height 1000, Top is 250.
                     Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;

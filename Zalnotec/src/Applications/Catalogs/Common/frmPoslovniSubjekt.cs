@@ -45,8 +45,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // a 1920x1040 working area at origin 0,0 gives a window of 1536x832, placed at
                     // Left 192 and Top 104. Any failure keeps the designer size.
                     Screen monitor = Screen.FromControl(this);
-                    Width = Convert.ToInt32(monitor.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(monitor.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(monitor.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(monitor.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     Top = monitor.WorkingArea.Top + (monitor.WorkingArea.Height - Height) / 2;
                     Left = monitor.WorkingArea.Left + (monitor.WorkingArea.Width - Width) / 2;

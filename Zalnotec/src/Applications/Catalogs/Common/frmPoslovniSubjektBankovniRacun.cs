@@ -32,8 +32,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     var screen = System.Windows.Forms.Screen.FromControl(this);
                     // The standalone form takes 80% of the working area. For example, 1920x1080
                     // gives 1536x864.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
                     Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
                 }

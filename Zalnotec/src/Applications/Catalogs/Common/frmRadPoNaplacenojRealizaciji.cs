@@ -80,8 +80,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     var currScreen = Screen.FromControl(this);
                     // The form takes 80% of the monitor's working area. For a 1920x1040 area at
                     // origin 0,0 this gives 1536x832, placed at left 480 and top 260.
-                    Width = Convert.ToInt32(currScreen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(currScreen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(currScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(currScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (currScreen.WorkingArea.Top + currScreen.WorkingArea.Height) / 4;
                     Left = (currScreen.WorkingArea.Left + currScreen.WorkingArea.Width) / 4;
                 }

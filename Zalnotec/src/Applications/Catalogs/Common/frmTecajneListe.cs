@@ -41,8 +41,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     Screen screen = Screen.FromControl(this);
                     // The form takes 80% of the working area. For a 1920×1040 area that is
                     // 1536×832.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // With the area's top at 0 and a height of 1040, Top is 1040 / 4 = 260.
                     Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;

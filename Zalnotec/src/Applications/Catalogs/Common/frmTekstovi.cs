@@ -40,8 +40,8 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                     // The window is 80% of the working area of its current screen. For example, a
                     // 1920 x 1040 working area gives 1536 x 832.
-                    Width = System.Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                    Height = System.Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                    Width = System.Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = System.Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
                 }

@@ -64,8 +64,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     var currentScreen = Screen.FromControl(this);
 
-                    this.Width = Convert.ToInt32((double)currentScreen.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32((double)currentScreen.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32((double)currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32((double)currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     this.Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     this.Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;

@@ -44,8 +44,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // The form takes 80% of the working area. For example, a 1920x1040 area gives
                     // 1536x832, centred with Left = (1920-1536)/2 = 192 and Top = (1040-832)/2 = 104.
                     System.Drawing.Rectangle bounds = Screen.FromControl(this).WorkingArea;
-                    Width = Convert.ToInt32(bounds.Width * 0.8);
-                    Height = Convert.ToInt32(bounds.Height * 0.8);
+                    Width = Convert.ToInt32(bounds.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(bounds.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = bounds.Top + (bounds.Height - Height) / 2;
                     Left = bounds.Left + (bounds.Width - Width) / 2;
                 }

@@ -52,8 +52,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
                     System.Windows.Forms.Screen currentScreen = System.Windows.Forms.Screen.FromControl(this);
                     // Both sizes are 80% of the working area of the monitor the form is on. Any
                     // failure here is swallowed and the designer size is kept.
-                    this.Width = System.Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                    this.Height = System.Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                    this.Width = System.Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = System.Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // The offset is a quarter of (start + size). For a 1920-wide area starting at
                     // 0, Left is 480.
                     this.Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;

@@ -44,8 +44,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 try
                 {
                     System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.FromControl(this);
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // This offsets the window by a quarter of the working area's far edge. For
                     // example, a working area at Top 0 with Height 1040 puts the form at Top 260.
                     Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;

@@ -54,8 +54,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
                     // The window is 80% of the working area in each dimension. For a 1920x1040
                     // area at 0,0 this gives 1536x832 at left 480, top 260.
-                    this.Width = System.Convert.ToInt32(srnMain.WorkingArea.Width * 0.8);
-                    this.Height = System.Convert.ToInt32(srnMain.WorkingArea.Height * 0.8);
+                    this.Width = System.Convert.ToInt32(srnMain.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = System.Convert.ToInt32(srnMain.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     this.Top = (srnMain.WorkingArea.Top + srnMain.WorkingArea.Height) / 4;
                     this.Left = (srnMain.WorkingArea.Left + srnMain.WorkingArea.Width) / 4;

@@ -72,8 +72,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     var currentScreen = Screen.FromControl(this);
                     // The form takes 80% of the working area. For a working area at 0,0 sized
                     // 1600x1040, it is 1280x832, with Left 400 and Top 260.
-                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
                 }

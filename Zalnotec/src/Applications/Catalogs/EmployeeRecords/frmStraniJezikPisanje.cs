@@ -32,8 +32,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 try
                 {
                     Screen primaryMonitor = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(primaryMonitor.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(primaryMonitor.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(primaryMonitor.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(primaryMonitor.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (primaryMonitor.WorkingArea.Top + primaryMonitor.WorkingArea.Height) / 4;
                     this.Left = (primaryMonitor.WorkingArea.Left + primaryMonitor.WorkingArea.Width) / 4;
                 }

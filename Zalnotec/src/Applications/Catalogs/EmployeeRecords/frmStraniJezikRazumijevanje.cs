@@ -32,8 +32,8 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
                 // The popup opens at 80% of the working area. For a 1920x1040 area at the origin
                 // this gives 1536x832, with Top 104 and Left 192.
                 Screen scrn = Screen.FromControl(this);
-                Width = System.Convert.ToInt32(scrn.WorkingArea.Width * 0.8);
-                Height = System.Convert.ToInt32(scrn.WorkingArea.Height * 0.8);
+                Width = System.Convert.ToInt32(scrn.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                Height = System.Convert.ToInt32(scrn.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                 Top = scrn.WorkingArea.Top + scrn.WorkingArea.Height / 10;
                 Left = scrn.WorkingArea.Left + scrn.WorkingArea.Width / 10;
             }

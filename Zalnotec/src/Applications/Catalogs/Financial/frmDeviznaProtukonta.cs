@@ -44,8 +44,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     Screen currentMonitor = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(currentMonitor.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(currentMonitor.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(currentMonitor.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(currentMonitor.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (currentMonitor.WorkingArea.Top + currentMonitor.WorkingArea.Height) / 4;
                     this.Left = (currentMonitor.WorkingArea.Left + currentMonitor.WorkingArea.Width) / 4;
                 }

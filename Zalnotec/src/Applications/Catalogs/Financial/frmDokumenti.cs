@@ -38,8 +38,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // In picker mode the form takes 80% of the working area. For example, a
                     // 1920x1040 area gives 1536x832. Any failure while sizing leaves the designer
                     // size in place.
-                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
                 }

@@ -34,8 +34,8 @@ public partial class frmKontniPlan : XtraForm
                 var currentscreen = Screen.FromControl(this);
                 // Example: a 1920x1040 working area at (0,0) gives a 1536x832 form at Top 104,
                 // Left 192.
-                this.Width = Convert.ToInt32(currentscreen.WorkingArea.Width * 0.80);
-                this.Height = Convert.ToInt32(currentscreen.WorkingArea.Height * 0.80);
+                this.Width = Convert.ToInt32(currentscreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                this.Height = Convert.ToInt32(currentscreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                 this.Top = currentscreen.WorkingArea.Top + (currentscreen.WorkingArea.Height - this.Height) / 2;
                 this.Left = currentscreen.WorkingArea.Left + (currentscreen.WorkingArea.Width - this.Width) / 2;
             }

@@ -57,8 +57,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.FromControl(this);
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.80);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.80);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Sizing failures are ignored and the form keeps its designer size. For
                     // example, a working area with Top 0 and Height 1040 gives Top = 260, and Left
                     // is found the same way from Left and Width.

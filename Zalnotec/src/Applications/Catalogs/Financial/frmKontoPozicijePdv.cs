@@ -41,8 +41,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     var workingArea = System.Windows.Forms.Screen.FromControl(this);
 
                     // Set the width and height to be 80% of the screen as whole
-                    this.Width = Convert.ToInt32(workingArea.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32(workingArea.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32(workingArea.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(workingArea.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     //Set the position to be in the middle
                     this.Top = (workingArea.WorkingArea.Top + workingArea.WorkingArea.Height) / 4;

@@ -74,8 +74,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     var screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Offsets are a quarter of (edge + extent), not of the remaining space. On a
                     // 1920x1040 area at 0,0 this gives Left 480, Top 260, so the window runs
                     // 480..2016 wide and 260..1092 high, past the right and bottom edges. Any

@@ -33,8 +33,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     Screen s = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(s.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(s.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(s.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(s.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (s.WorkingArea.Top + s.WorkingArea.Height) / 4;
                     this.Left = (s.WorkingArea.Left + s.WorkingArea.Width) / 4;
                 }

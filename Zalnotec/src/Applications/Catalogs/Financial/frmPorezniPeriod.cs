@@ -35,8 +35,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                     // The window takes 80% of the working area. For a working area at Top 0 with
                     // height 1000, Height becomes 800 and Top becomes (0 + 1000) / 4 = 250.
-                    this.Width = System.Convert.ToInt32(myScreen.WorkingArea.Width * 0.8);
-                    this.Height = System.Convert.ToInt32(myScreen.WorkingArea.Height * 0.8);
+                    this.Width = System.Convert.ToInt32(myScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = System.Convert.ToInt32(myScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (myScreen.WorkingArea.Top + myScreen.WorkingArea.Height) / 4;
                     this.Left = (myScreen.WorkingArea.Left + myScreen.WorkingArea.Width) / 4;
                 }

@@ -39,8 +39,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     Screen monitor = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(monitor.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32(monitor.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32(monitor.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(monitor.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Example: on a working area of 1920x1040 at origin 0,0 the window is 1536x832
                     // and sits at Left 192, Top 104.
                     this.Top = monitor.WorkingArea.Top + (monitor.WorkingArea.Height - this.Height) / 2;

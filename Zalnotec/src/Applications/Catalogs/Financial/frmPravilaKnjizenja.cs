@@ -46,8 +46,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     Screen fromHandle = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(fromHandle.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(fromHandle.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(fromHandle.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(fromHandle.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (fromHandle.WorkingArea.Top + fromHandle.WorkingArea.Height) / 4;
                     this.Left = (fromHandle.WorkingArea.Left + fromHandle.WorkingArea.Width) / 4;
                 }

@@ -31,8 +31,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     Screen rezolucija = Screen.FromControl(this);
 
-                    this.Width = Convert.ToInt32(rezolucija.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(rezolucija.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(rezolucija.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(rezolucija.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     // Top and left are a quarter of the working area's far edge. For a 1920x1040
                     // area at origin 0 this gives Left 480 and Top 260, which centres an 80% sized

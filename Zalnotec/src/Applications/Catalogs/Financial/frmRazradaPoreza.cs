@@ -53,8 +53,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                     // The form takes 80% of the screen it opens on. A 1920x1040 work area gives
                     // 1536x832. Any failure is swallowed and the designer size of 831x604 is kept.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     // Each offset is a quarter of working-area origin plus size, so the form is
                     // not exactly centred. For example, a work area at Top 0 with Height 1040

@@ -69,8 +69,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // area at origin 0,0 that is 1536x864, with Left = 1920/4 = 480 and Top =
                     // 1080/4 = 270. Any failure here keeps the designer size.
                     Screen primScreen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(primScreen.WorkingArea.Width * 0.80);
-                    this.Height = Convert.ToInt32(primScreen.WorkingArea.Height * 0.80);
+                    this.Width = Convert.ToInt32(primScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(primScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = ((primScreen.WorkingArea.Top + primScreen.WorkingArea.Height) / 4);
                     this.Left = ((primScreen.WorkingArea.Left + primScreen.WorkingArea.Width) / 4);
                 }

@@ -48,8 +48,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // of the area's far edge. For example, with a 1920x1040 area at 0,0, the form
                     // is 1536x832 at left 480, top 260. Failures are ignored and the designer size
                     // is kept.
-                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

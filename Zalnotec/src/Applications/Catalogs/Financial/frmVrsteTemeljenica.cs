@@ -44,8 +44,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 try
                 {
                     Screen screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // With a working area at (0,0) of 1920×1040 the form becomes 1536×832, placed
                     // at Top 260 and Left 480; any failure here keeps the designer size and
                     // position.

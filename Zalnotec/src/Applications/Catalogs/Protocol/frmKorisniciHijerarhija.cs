@@ -48,8 +48,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 try
                 {
                     Screen screen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

@@ -50,8 +50,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // The window takes 80% of the working area. Top and Left are a quarter of the
                     // working area's origin plus size; for a working area at 0 with height 1040,
                     // Top is 260. Any failure keeps the designer size and position.
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

@@ -36,8 +36,8 @@ public partial class frmStatusiDokumenata : XtraForm
             try
             {
                 var screen = System.Windows.Forms.Screen.FromControl(this);
-                this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                 // Worked example for a 1920x1080 working area at the origin: the form becomes
                 // 1536x864, Top is (0+1080)/4 = 270 and Left is (0+1920)/4 = 480.
                 this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;

@@ -51,8 +51,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // 1920x1040 area gives a 1536x832 form. Any failure here is swallowed, so the
                     // form keeps its designer size.
                     var screen = Screen.FromControl(this);
-                    this.Width = System.Convert.ToInt32(screen.WorkingArea.Width * 0.8);
-                    this.Height = System.Convert.ToInt32(screen.WorkingArea.Height * 0.8);
+                    this.Width = System.Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = System.Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     // For a working area starting at 0,0 with 1920x1040, this places the form at
                     // Left 480, Top 260.

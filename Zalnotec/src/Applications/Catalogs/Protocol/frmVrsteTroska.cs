@@ -71,8 +71,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // Sizing only applies in dialog mode. Any failure while reading the screen is
                     // ignored, so the form keeps its designer size and position.
                     Screen windowScreen = Screen.FromControl(this); 
-                    this.Width = Convert.ToInt32(windowScreen.WorkingArea.Width * 0.8);
-                    this.Height = Convert.ToInt32(windowScreen.WorkingArea.Height * 0.8);
+                    this.Width = Convert.ToInt32(windowScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(windowScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Top and Left are a quarter of the work area's far edge, not a true centring.
                     // For example, a 1920x1040 work area at origin 0,0 gives a window of 1536x832
                     // placed at Left 480 and Top 260.
