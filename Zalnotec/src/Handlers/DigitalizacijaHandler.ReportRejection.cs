@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 using System.Xml.Serialization;
 using Validators;
 using Zalnotec.Enums.eInvoice;
+using Zalnotec.Externals.FinaCommunicator.Enums;
 using Zalnotec.Externals.FinaCommunicator.Handlers;
 using Zalnotec.Externals.FinaCommunicator.Models.Internal.Receive;
 using Zalnotec.Helpers;
@@ -409,7 +410,7 @@ namespace Zalnotec.Handlers
                     {
                         // Only acknowledgement codes 10 and 90 go on to read the status item. Any
                         // other code returns the status-check error.
-                        if (resp.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10 || resp.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 90)
+                        if (resp.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED || resp.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID_XML)
                         {
                             if (resp.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusAckMsgB2BIncomingInvoiceFiskStatus finaresponse)
                             {
@@ -482,7 +483,7 @@ namespace Zalnotec.Handlers
                         // The B2G channel uses the same rules as B2B: codes 10 or 90,
                         // fiscalization is saved first, then the rejection status decides the
                         // result.
-                        if (resp.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 10 || resp.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == 90)
+                        if (resp.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED || resp.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.MSG_NOT_VALID_XML)
                         {
                             if (resp.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceFiskStatusAckMsgB2GIncomingInvoiceFiskStatus finaresponse)
                             {
