@@ -3,6 +3,7 @@ using System.Text;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1.Enums;
 using ObraRix.Providers.ePoslovanje.V1.Models;
+using ObraRix.Providers.MeR.V1.Enums;
 using ObraRix.Providers.MeR.V1.Models;
 using DevExpress.XtraPrinting.Export.Pdf;
 using Newtonsoft.Json;
@@ -209,12 +210,12 @@ public partial class DigitalizacijaHandler
 								PartnerGln = null,
 								PartnerName = ie.SenderBusinessName,
 								DocumentType = ie.DocumentTypeId == 381 ? UblDocumentTypeEnum.CreditNote : UblDocumentTypeEnum.Invoice,
-								ublStatus = ie.StatusId == 0 ? UblStatusEnum.Unknown :
-								ie.StatusId == 20 ? UblStatusEnum.Received :
-								ie.StatusId == 30 ? UblStatusEnum.Sent :
-								ie.StatusId == 40 ? UblStatusEnum.Delivered :
-								ie.StatusId == 45 ? UblStatusEnum.Storno :
-								ie.StatusId == 50 ? UblStatusEnum.Archived :
+								ublStatus = ie.StatusId == (int)MerStatusEnum.None ? UblStatusEnum.Unknown :
+								ie.StatusId == (int)MerStatusEnum.In_Process ? UblStatusEnum.Received :
+								ie.StatusId == (int)MerStatusEnum.Sent ? UblStatusEnum.Sent :
+								ie.StatusId == (int)MerStatusEnum.Delivered ? UblStatusEnum.Delivered :
+								ie.StatusId == (int)MerStatusEnum.Canceled ? UblStatusEnum.Storno :
+								ie.StatusId == (int)MerStatusEnum.Unsucessful ? UblStatusEnum.Archived :
 								UblStatusEnum.Unknown,
 							};
 
@@ -222,12 +223,12 @@ public partial class DigitalizacijaHandler
 							// StatusId; the -9876 value and any unlisted id both yield NotChanged,
 							// while 99 and 4 both yield Sended.
 							ptInboxFetchInnerResponse.UblProcessStatus = ie.DocumentProcessStatusId == -9876 ? UblProcessStatusEnum.NotChanged :
-								ie.DocumentProcessStatusId == 0 ? UblProcessStatusEnum.Delivered :
-								ie.DocumentProcessStatusId == 1 ? UblProcessStatusEnum.Rejected :
-								ie.DocumentProcessStatusId == 99 ? UblProcessStatusEnum.Sended : 
-								ie.DocumentProcessStatusId == 4? UblProcessStatusEnum.Sended : 
-								ie.DocumentProcessStatusId == 2 ? UblProcessStatusEnum.Paid : 
-								ie.DocumentProcessStatusId == 3 ? UblProcessStatusEnum.Storno : UblProcessStatusEnum.NotChanged;
+								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.APPROVED ? UblProcessStatusEnum.Delivered :
+								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.REJECTED ? UblProcessStatusEnum.Rejected :
+								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.RECEIVED ? UblProcessStatusEnum.Sended : 
+								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.RECEIVING_CONFIRMED? UblProcessStatusEnum.Sended : 
+								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.PAYMENT_FULFILLED ? UblProcessStatusEnum.Paid : 
+								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.PAYMENT_PARTIALLY_FULLFILLED ? UblProcessStatusEnum.Storno : UblProcessStatusEnum.NotChanged;
 
 							gidr.InboxFetchInnerResponses.Add(ptInboxFetchInnerResponse);
 						}

@@ -234,31 +234,31 @@ namespace Zalnotec.Handlers
                                 // MeR StatusId mapping: 0→Unsent, 20→Sent, 30→InProcess,
                                 // 40→Delivered, 45→Rejected, 50 and 70→Accepted. Any other code
                                 // falls back to Unsent.
-                                if (e.StatusId == 0)
+                                if (e.StatusId == (int)MerStatusEnum.None)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.Unsent;
                                 }
-                                else if (e.StatusId == 20)
+                                else if (e.StatusId == (int)MerStatusEnum.In_Process)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.Sent;
                                 }
-                                else if (e.StatusId == 30)
+                                else if (e.StatusId == (int)MerStatusEnum.Sent)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.InProcess;
                                 }
-                                else if (e.StatusId == 40)
+                                else if (e.StatusId == (int)MerStatusEnum.Delivered)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.Delivered;
                                 }
-                                else if (e.StatusId == 45)
+                                else if (e.StatusId == (int)MerStatusEnum.Canceled)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.Rejected;
                                 }
-                                else if (e.StatusId == 50)
+                                else if (e.StatusId == (int)MerStatusEnum.Unsucessful)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.Accepted;
                                 }
-                                else if (e.StatusId == 70)
+                                else if (e.StatusId == (int)MerStatusEnum.eReporting)
                                 {
                                     documentResponse.ublStatus = ObraRix.Providers.Common.UblStatusEnum.Accepted;
                                 }
@@ -274,27 +274,27 @@ namespace Zalnotec.Handlers
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.None;
                                 }
-                                else if (e.DocumentProcessStatusId == 0)
+                                else if (e.DocumentProcessStatusId == (int)MerProcessStatusEnum.APPROVED)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.Fiscalized;
                                 }
-                                else if (e.DocumentProcessStatusId == 1)
+                                else if (e.DocumentProcessStatusId == (int)MerProcessStatusEnum.REJECTED)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.InProcess;
                                 }
-                                else if (e.DocumentProcessStatusId == 99)
+                                else if (e.DocumentProcessStatusId == (int)MerProcessStatusEnum.RECEIVED)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.Sent;
                                 }
-                                else if(e.DocumentProcessStatusId == 4)
+                                else if(e.DocumentProcessStatusId == (int)MerProcessStatusEnum.RECEIVING_CONFIRMED)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.Sent;
                                 }
-                                else if (e.DocumentProcessStatusId == 2)
+                                else if (e.DocumentProcessStatusId == (int)MerProcessStatusEnum.PAYMENT_FULFILLED)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.Failed;
                                 }
-                                else if (e.DocumentProcessStatusId == 3)
+                                else if (e.DocumentProcessStatusId == (int)MerProcessStatusEnum.PAYMENT_PARTIALLY_FULLFILLED)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.FailedFinal;
                                 }
