@@ -222,7 +222,7 @@ public partial class DigitalizacijaHandler
 							// DocumentProcessStatusId maps to the process status separately from
 							// StatusId; the -9876 value and any unlisted id both yield NotChanged,
 							// while 99 and 4 both yield Sended.
-							ptInboxFetchInnerResponse.UblProcessStatus = ie.DocumentProcessStatusId == -9876 ? UblProcessStatusEnum.NotChanged :
+							ptInboxFetchInnerResponse.UblProcessStatus = ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.UNKNOWN ? UblProcessStatusEnum.NotChanged :
 								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.APPROVED ? UblProcessStatusEnum.Delivered :
 								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.REJECTED ? UblProcessStatusEnum.Rejected :
 								ie.DocumentProcessStatusId == (int)MerProcessStatusEnum.RECEIVED ? UblProcessStatusEnum.Sended : 

@@ -127,13 +127,13 @@ namespace Zalnotec.Handlers
                     }
                         
                     // The single-document query passes only electronicId and leaves dates,
-                    // document id, receipt and business unit null. statusId gets the cast value
-                    // -9876, which the process-status mapping below reads back as None.
+                    // document id, receipt and business unit null. statusId gets
+                    // MerProcessStatusEnum.UNKNOWN (-9876), which the process-status mapping below reads back as None.
                     result = await merHandler.QueryDocumentProcessStatusOutbox(
                         startDate: null,
                         endDate: null,
                         electronicId: electronicId,
-                        statusId: (MerProcessStatusEnum)(-9876),
+                        statusId: MerProcessStatusEnum.UNKNOWN,
                         documentHasErrorAppResponse: null,
                         documentId: null,
                         processReceipt: null,
@@ -148,7 +148,7 @@ namespace Zalnotec.Handlers
                         startDate: startDate,
                         endDate: endDate,
                         electronicId: null,
-                        statusId: (MerProcessStatusEnum)(-9876),
+                        statusId: MerProcessStatusEnum.UNKNOWN,
                         documentHasErrorAppResponse: null,
                         documentId: null,
                         processReceipt: null,
@@ -270,7 +270,7 @@ namespace Zalnotec.Handlers
                                 // A DocumentProcessStatusId equal to the same -9876 value passed
                                 // as statusId in both queries above maps to None, exactly like any
                                 // unlisted code in the final else.
-                                if (e.DocumentProcessStatusId == -9876)
+                                if (e.DocumentProcessStatusId == (int)MerProcessStatusEnum.UNKNOWN)
                                 {
                                     documentResponse.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.None;
                                 }
