@@ -329,19 +329,19 @@ public partial class DigitalizacijaHandler
                 return response;
             }
 
-            Externals.FinaCommunicator.Models.Internal.Receive.GetOutgoingInvoiceListAckMsgResponse response1 = null;
+            Externals.FinaCommunicator.Models.Internal.Receive.GetOutgoingInvoiceListAckMsgResponse result = null;
             // startDate and endDate are dereferenced with .Value, so a null date throws
             // InvalidOperationException, which the catch turns into a failed response.
-            response1 = await finaHandler.GetSentListByDateRange(GlobalSettings.currentCompany.OIB, startDate.Value, endDate.Value, "");
+            result = await finaHandler.GetSentListByDateRange(GlobalSettings.currentCompany.OIB, startDate.Value, endDate.Value, "");
 
-            if (response1 != null)
+            if (result != null)
             {
                 // Any channel other than B2B is handled as B2G.
-                if (response1.Channel == FinaChannelEnum.B2B)
+                if (result.Channel == FinaChannelEnum.B2B)
                 {
                     // Item holds either the invoice list or some other payload; anything other
                     // than the list is treated as failure, and the MessageAck text is shown.
-                    if (response1.B2BGetB2BOutgoingInvoiceListAckMsg.Item is GetB2BOutgoingInvoiceListAckMsgB2BOutgoingInvoiceList b2BOutgoingInvoiceList)
+                    if (result.B2BGetB2BOutgoingInvoiceListAckMsg.Item is GetB2BOutgoingInvoiceListAckMsgB2BOutgoingInvoiceList b2BOutgoingInvoiceList)
                     {
                         // An empty or missing list is still a success with no inner responses.
                         if (b2BOutgoingInvoiceList.B2BOutgoingInvoice != null)
@@ -405,14 +405,14 @@ public partial class DigitalizacijaHandler
                     else
                     {
                         response.IsSuccess = false;
-                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + response1.B2BGetB2BOutgoingInvoiceListAckMsg.MessageAck.AckStatusText };
+                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + result.B2BGetB2BOutgoingInvoiceListAckMsg.MessageAck.AckStatusText };
                         return response;
                     }
                 }
                 else
                 {
                     // B2G mirrors the B2B list handling with the B2G receive-service types.
-                    if (response1.B2GGetB2GOutgoingInvoiceListAckMsg.Item is GetB2GOutgoingInvoiceListAckMsgB2GOutgoingInvoiceList b2GOutgoingInvoiceList)
+                    if (result.B2GGetB2GOutgoingInvoiceListAckMsg.Item is GetB2GOutgoingInvoiceListAckMsgB2GOutgoingInvoiceList b2GOutgoingInvoiceList)
                     {
                         if (b2GOutgoingInvoiceList.B2GOutgoingInvoice != null)
                         {
@@ -470,7 +470,7 @@ public partial class DigitalizacijaHandler
                     {
                         response.IsSuccess = false;
                         // The B2G acknowledgement text is shown when Item is not the invoice list.
-                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + response1.B2GGetB2GOutgoingInvoiceListAckMsg.MessageAck.AckStatusText };
+                        response.ErrorMessages = new List<string> { AppStringProwisEInvoice.systemError + Environment.NewLine + result.B2GGetB2GOutgoingInvoiceListAckMsg.MessageAck.AckStatusText };
                         return response;
                     }
                 }
