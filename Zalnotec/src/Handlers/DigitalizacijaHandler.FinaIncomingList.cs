@@ -99,7 +99,7 @@ public partial class DigitalizacijaHandler
                                         inner.ChecksumMd5 = "---";
 
                                     // Status mapping: rejected gives ELECTRONIC_REJECT with the
-                                    // service note as the reason. Code 0 or receiving-confirmed
+                                    // service note as the reason. Received or receiving-confirmed
                                     // gives DELIVERED. Payment-received or approved gives
                                     // SUCCESSFULL_PAYMENT. Partially fulfilled gives PARTIAL.
                                     // Fulfilled gives TOTAL.
@@ -109,7 +109,7 @@ public partial class DigitalizacijaHandler
                                         inner.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.ELECTRONIC_REJECT;
                                         inner.RejectReason = invoice.InvoiceStatus.Note;
                                     }
-                                    else if ((int)invoice.InvoiceStatus.StatusCode == 0 || invoice.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.RECEIVING_CONFIRMED)
+                                    else if (invoice.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.RECEIVED || invoice.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.RECEIVING_CONFIRMED)
                                     {
                                         inner.ublStatus = ObraRix.Providers.Common.UblStatusEnum.SUCCESS;
                                         inner.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.DELIVERED;
@@ -268,7 +268,7 @@ public partial class DigitalizacijaHandler
                                         inner.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.ELECTRONIC_REJECT;
                                         inner.RejectReason = invoice.InvoiceStatus.Note;
                                     }
-                                    else if ((int)invoice.InvoiceStatus.StatusCode == 0 || invoice.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.RECEIVING_CONFIRMED)
+                                    else if (invoice.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.RECEIVED || invoice.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.RECEIVING_CONFIRMED)
                                     {
                                         inner.ublStatus = ObraRix.Providers.Common.UblStatusEnum.SUCCESS;
                                         inner.UblProcessStatus = ObraRix.Providers.Common.UblProcessStatusEnum.DELIVERED;
