@@ -412,12 +412,12 @@ public partial class DigitalizacijaHandler
 								//Odradujemo jer u ePoslovanju status history daje nam informaciju o dostavi
 								foreach(var sh in ie.statusHistory)
 								{
-									if(sh.status == 4)
+									if(sh.status == (int)ePoslovanjeStatus.Delivered)
 									{
 										ptInboxFetchInnerResponse.DateDelivered = sh.createdOn;
 									}
 
-									if(sh.status == 6)
+									if(sh.status == (int)ePoslovanjeStatus.Rejected)
 									{
 										ptInboxFetchInnerResponse.RejectReason = sh.note;
 										ptInboxFetchInnerResponse.RejectTime = sh.createdOn;

@@ -493,14 +493,14 @@ namespace Zalnotec.Handlers
                                             // The whole history is walked without stopping. When
                                             // status 4 appears more than once, the last entry's
                                             // createdOn becomes DateDelivered.
-                                            if (statusH.status == 4)
+                                            if (statusH.status == (int)ObraRix.Providers.ePoslovanje.V1.Enums.ePoslovanjeStatus.Delivered)
                                             {
                                                 documentResponse.DateDelivered = statusH.createdOn;
                                             }
 
                                             // The same last-one-wins rule applies to status 6: the
                                             // note of the last such entry becomes RejectReason.
-                                            if (statusH.status == 6)
+                                            if (statusH.status == (int)ObraRix.Providers.ePoslovanje.V1.Enums.ePoslovanjeStatus.Rejected)
                                             {
                                                 documentResponse.RejectReason = statusH.note;
                                             }
