@@ -1407,14 +1407,14 @@ namespace Zalnotec.Handlers
         }
         /// <summary>
         /// Client for service health checks. It takes its base address and credentials from the
-        /// misc settings, whose field names match the licence client's.
+        /// misc settings.
         /// </summary>
         public class MiscApi
         {
             public MiscApi(int timeoutSeconds)
             {
                 var encodedRequest =
-                        Convert.ToBase64String(Encoding.UTF8.GetBytes(MiscApiSettings.licAuthUsername + ":" + MiscApiSettings.licAuthPassword));
+                        Convert.ToBase64String(Encoding.UTF8.GetBytes(MiscApiSettings.miscAuthUsername + ":" + MiscApiSettings.miscAuthPassword));
 
                 if (timeoutSeconds > 0)
                 {
@@ -1427,9 +1427,9 @@ namespace Zalnotec.Handlers
                 {
                     client = new HttpClient();
                 }
-                client.BaseAddress = new Uri(MiscApiSettings.licBaseUrl);
+                client.BaseAddress = new Uri(MiscApiSettings.miscBaseUrl);
                 client.DefaultRequestHeaders.Accept.Clear();
-                client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(MiscApiSettings.licMediaTypeHeader));
+                client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(MiscApiSettings.miscMediaTypeHeader));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", encodedRequest);
             }
 

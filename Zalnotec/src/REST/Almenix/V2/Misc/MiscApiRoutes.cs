@@ -13,13 +13,9 @@ namespace Zalnotec.REST.Almenix.V2.Misc
 
         public static class Misc
         {
-            /// <summary>
-            /// Although it is named BaseLicence, this value points at the Misc controller, not the
-            /// licence controller.
-            /// </summary>
-            private static readonly string BaseLicence = $"{Base}/Misc";
+            private static readonly string BaseMisc = $"{Base}/Misc";
 
-            public static readonly string Ping = $"{BaseLicence}/Ping";
+            public static readonly string Ping = $"{BaseMisc}/Ping";
         }
     }
 }
