@@ -15,10 +15,10 @@ namespace Zalnotec.Externals.FinaCommunicator.Handlers
             // Only input containing ":HR99:" is parsed; anything else gives null.
             if (input.Contains(":HR99:"))
             {
-                var projNos = input.Split(':');
+                var identifierParts = input.Split(':');
 
                 // Takes the text after the last colon, so "C:HR99:X" gives "X".
-                return projNos[projNos.Length - 1];
+                return identifierParts[identifierParts.Length - 1];
             }
             else
             {
