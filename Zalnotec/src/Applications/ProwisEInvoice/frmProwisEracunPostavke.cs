@@ -156,7 +156,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 List<KeyValuePair<int, string>> tocke = EnumHandler.GetEnumDescriptionList<eInvoiceProvidersEnum>();
                 // The entry with key 0 is dropped from the list. If none exists, FirstOrDefault
                 // yields a default pair and Remove leaves the list unchanged.
-                KeyValuePair<int, string> rem = tocke.Where(x => x.Key == 0).FirstOrDefault();
+                KeyValuePair<int, string> rem = tocke.Where(x => x.Key == (int)eInvoiceProvidersEnum.None).FirstOrDefault();
                 tocke.Remove(rem);
                 mxlueEinvoiceProviders.Properties.DataSource = tocke;
                 // Selecting the first row raises EditValueChanged, which builds the settings panel
@@ -254,7 +254,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 // Unboxing the selected row throws when nothing is selected. The catch below turns
                 // that into an empty panel.
                 KeyValuePair<int, string> tockaRow = (KeyValuePair<int, string>)mxlueEinvoiceProviders.GetSelectedDataRow();
-                if (tockaRow.Key != 0)
+                if (tockaRow.Key != (int)eInvoiceProvidersEnum.None)
                 {
                     selectedProvider = (eInvoiceProvidersEnum)Enum.ToObject(typeof(eInvoiceProvidersEnum), tockaRow.Key);
                     if (selectedProvider == eInvoiceProvidersEnum.None)
