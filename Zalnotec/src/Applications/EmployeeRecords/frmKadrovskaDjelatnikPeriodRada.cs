@@ -53,8 +53,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // Size the popup to 80% of the screen's working area. Integer division sets
                     // the position, for example a 1920x1040 area at 0,0 gives 1536x832 at Left
                     // 480, Top 260.
-                    Width = Convert.ToInt32(thisScreen.WorkingArea.Width * .80);
-                    Height = Convert.ToInt32(thisScreen.WorkingArea.Height * .80);
+                    Width = Convert.ToInt32(thisScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(thisScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (thisScreen.WorkingArea.Top + thisScreen.WorkingArea.Height) / 4;
                     Left = (thisScreen.WorkingArea.Left + thisScreen.WorkingArea.Width) / 4;
                 }

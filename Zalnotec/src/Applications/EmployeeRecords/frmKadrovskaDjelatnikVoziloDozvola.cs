@@ -54,8 +54,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // The popup takes 80% of the working area. Top is a quarter of the area's
                     // bottom edge. For a working area with top 0 and height 1040, that gives a
                     // height of 832 and a top of 260.
-                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * (0.8));
-                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * (0.8));
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
                     this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }

@@ -96,8 +96,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 {
                     System.Windows.Forms.Screen scr =
                         System.Windows.Forms.Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(scr.WorkingArea.Width * .8);
-                    this.Height = Convert.ToInt32(scr.WorkingArea.Height * .8);
+                    this.Width = Convert.ToInt32(scr.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(scr.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (scr.WorkingArea.Top + scr.WorkingArea.Height) / 4;
                     this.Left = (scr.WorkingArea.Left + scr.WorkingArea.Width) / 4;
                 }
