@@ -49,6 +49,7 @@ using ObraRix.Common.Enums;
 using ObraRix.Providers.Common;
 using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.ePoslovanje.V1.Models;
+using ObraRix.Providers.ePoslovanje.V1.Enums;
 using ObraRix.Providers.MeR.V1;
 using ObraRix.Providers.MeR.V1.Enums;
 using ObraRix.Providers.MeR.V1.Models;
@@ -1048,7 +1049,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 {
                                     // The entry shown is the first eReporting request with type 1.
                                     // If there is none, the whole request list is dumped as JSON.
-                                    var lastMessage = fiscalStatusResponse.documentStatusResponse.eReportingRequests.Where(x => x.type == 1).FirstOrDefault();
+                                    var lastMessage = fiscalStatusResponse.documentStatusResponse.eReportingRequests.Where(x => x.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_IZLAZNOG_RACUNA).FirstOrDefault();
                                     if (lastMessage != null)
                                     {
                                         StringBuilder sb = new StringBuilder();

@@ -19,6 +19,7 @@ using Newtonsoft.Json;
 using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.MeR.V1.Enums;
 using ObraRix.Providers.ePoslovanje.V1.Models;
+using ObraRix.Providers.ePoslovanje.V1.Enums;
 using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.Design;
 using Zalnotec.Applications.ProwisEInvoice;
@@ -202,7 +203,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                 // whose type is 2 is shown. If none has type 2, the
                                                 // whole request list is dumped as indented JSON so
                                                 // the user still sees what the provider returned.
-                                                var messages = documentStatus.documentStatusResponse.eReportingRequests.Where(x => x.type == 2).FirstOrDefault();
+                                                var messages = documentStatus.documentStatusResponse.eReportingRequests.Where(x => x.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_ULAZNOG_RACUNA).FirstOrDefault();
                                                 if (messages != null)
                                                 {
                                                     StringBuilder sb = new StringBuilder();
