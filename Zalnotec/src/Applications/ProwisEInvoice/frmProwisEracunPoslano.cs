@@ -544,7 +544,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         // The IF EXISTS/UPDATE/ELSE INSERT pair runs as one batch, so a second
                         // call with the same keys updates the existing row instead of adding a
                         // duplicate.
-                        string insertQuery = @"
+                        string upsertQuery = @"
                                 IF EXISTS (SELECT 1 FROM AVEZAG_PLUS WHERE PPSSKL = @ppsskl AND PPSVRK = @ppsvrk AND PPKBRD = @ppkbrd)
                                      UPDATE AVEZAG_PLUS
                                          SET 
@@ -556,7 +556,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             INSERT INTO AVEZAG_PLUS (PPSSKL, PPSVRK, PPKBRD, E_Fiskaliziran)
                                             VALUES (@ppsskl, @ppsvrk, @ppkbrd, @fiskStatus);";
 
-                        dbAvezag.Execute(insertQuery, new { ppsskl = invoice.ProwisPPSSKL, ppsvrk = invoice.ProwisPPSVRK, ppkbrd = invoice.ProwisPPKBRD, fiskStatus = status });
+                        dbAvezag.Execute(upsertQuery, new { ppsskl = invoice.ProwisPPSSKL, ppsvrk = invoice.ProwisPPSVRK, ppkbrd = invoice.ProwisPPKBRD, fiskStatus = status });
                     }
                 }
             }
@@ -1049,14 +1049,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 {
                                     // The entry shown is the first eReporting request with type 1.
                                     // If there is none, the whole request list is dumped as JSON.
-                                    var lastMessage = fiscalStatusResponse.documentStatusResponse.eReportingRequests.Where(x => x.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_IZLAZNOG_RACUNA).FirstOrDefault();
-                                    if (lastMessage != null)
+                                    var eReportingRequest = fiscalStatusResponse.documentStatusResponse.eReportingRequests.Where(x => x.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_IZLAZNOG_RACUNA).FirstOrDefault();
+                                    if (eReportingRequest != null)
                                     {
                                         StringBuilder sb = new StringBuilder();
                                         sb.AppendLine(AppStringProwisEInvoice.recipient + ": " + row.PartnerNaziv);
-                                        sb.AppendLine(AppStringProwisEInvoice.channel + ": " + lastMessage.description);
+                                        sb.AppendLine(AppStringProwisEInvoice.channel + ": " + eReportingRequest.description);
                                         sb.AppendLine("");
-                                        if (lastMessage.success)
+                                        if (eReportingRequest.success)
                                         {
                                             sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.success);
                                         }
@@ -1064,11 +1064,11 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         {
                                             sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.failure);
                                         }
-                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + lastMessage.completedOn.ToString());
+                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + eReportingRequest.completedOn.ToString());
 
-                                        if (lastMessage.errorDescription != null)
+                                        if (eReportingRequest.errorDescription != null)
                                         {
-                                            sb.AppendLine(AppStringProwisEInvoice.error + ": " + lastMessage.errorDescription + " (" + lastMessage.errorCode + ")");
+                                            sb.AppendLine(AppStringProwisEInvoice.error + ": " + eReportingRequest.errorDescription + " (" + eReportingRequest.errorCode + ")");
                                         }
                                         else
                                         {
@@ -1076,9 +1076,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         }
 
                                         sb.AppendLine("");
-                                        if (!string.IsNullOrEmpty(lastMessage.referenceId))
+                                        if (!string.IsNullOrEmpty(eReportingRequest.referenceId))
                                         {
-                                            sb.AppendLine(AppStringProwisEInvoice.taxAdministrationRequestId + ": " + lastMessage.referenceId);
+                                            sb.AppendLine(AppStringProwisEInvoice.taxAdministrationRequestId + ": " + eReportingRequest.referenceId);
                                         }
 
                                         XtraMessageBox.Show(this.LookAndFeel, this, sb.ToString(), AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1319,8 +1319,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                     using (SqlConnection dbAvezag = new SqlConnection(ConnectionStrings.Prowis.DataBxxConnection))
                     {
-                        string insertQuery = "UPDATE AVEZAG SET ERACUN = 'N' WHERE PPSSKL = @ppsskl AND PPSVRK = @ppsvrk AND PPKBRD = @ppkbrd";
-                        int rowsAffected = dbAvezag.Execute(insertQuery, new { ppsskl = row.ProwisPPSSKL, ppsvrk = row.ProwisPPSVRK, ppkbrd = row.ProwisPPKBRD });
+                        string updateQuery = "UPDATE AVEZAG SET ERACUN = 'N' WHERE PPSSKL = @ppsskl AND PPSVRK = @ppsvrk AND PPKBRD = @ppkbrd";
+                        int rowsAffected = dbAvezag.Execute(updateQuery, new { ppsskl = row.ProwisPPSSKL, ppsvrk = row.ProwisPPSVRK, ppkbrd = row.ProwisPPKBRD });
 
                         if (rowsAffected > 0)
                         {
@@ -1613,15 +1613,15 @@ namespace Zalnotec.Applications.ProwisEInvoice
         {
             if (e.Column.FieldName == "StatusExp")
             {
-                var valueForeGroundColor = e.CellValue;
-                if (valueForeGroundColor is UblStatusEnum)
+                var cellValue = e.CellValue;
+                if (cellValue is UblStatusEnum)
                 {
-                    var itemForeGroundColor = (UblStatusEnum)valueForeGroundColor;
-                    if (itemForeGroundColor == UblStatusEnum.POSLANO)
+                    var status = (UblStatusEnum)cellValue;
+                    if (status == UblStatusEnum.POSLANO)
                     {
                         e.Appearance.ForeColor = DXSkinColors.ForeColors.Information;
                     }
-                    else if (itemForeGroundColor == UblStatusEnum.ODBIJENO)
+                    else if (status == UblStatusEnum.ODBIJENO)
                     {
                         e.Appearance.ForeColor = DXSkinColors.ForeColors.Critical;
                         e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
@@ -1636,11 +1636,11 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             if (e.Column.FieldName == "PoslovniStatusExp")
             {
-                var valueForeGroundColor = e.CellValue;
-                if (valueForeGroundColor is UblProcessStatusEnum)
+                var cellValue = e.CellValue;
+                if (cellValue is UblProcessStatusEnum)
                 {
-                    var itemForeGroundColor = (UblProcessStatusEnum)valueForeGroundColor;
-                    if (itemForeGroundColor == UblProcessStatusEnum.ODBIJEN)
+                    var processStatus = (UblProcessStatusEnum)cellValue;
+                    if (processStatus == UblProcessStatusEnum.ODBIJEN)
                     {
                         e.Appearance.ForeColor = DXSkinColors.ForeColors.Critical;
                         e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
