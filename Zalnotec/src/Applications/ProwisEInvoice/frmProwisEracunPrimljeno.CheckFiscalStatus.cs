@@ -118,18 +118,18 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                     // entry is the current fiscalization status. If the
                                                     // list is empty, LastOrDefault returns null, no
                                                     // dialog is shown and the handler ends silently.
-                                                    var messages = fiscalizationStatus.fiscalizationInboxResponses[0].messages.LastOrDefault();
-                                                    if (messages != null)
+                                                    var lastMessage = fiscalizationStatus.fiscalizationInboxResponses[0].messages.LastOrDefault();
+                                                    if (lastMessage != null)
                                                     {
                                                         StringBuilder sb = new StringBuilder();
                                                         sb.AppendLine(AppStringProwisEInvoice.sender + ": " + fiscalizationStatus.fiscalizationInboxResponses[0].senderName);
                                                         sb.AppendLine(AppStringProwisEInvoice.channel + ": " + fiscalizationStatus.fiscalizationInboxResponses[0].channelTypeDescription);
                                                         sb.AppendLine("");
-                                                        sb.AppendLine(AppStringProwisEInvoice.status + ": " + messages.statusDescription);
-                                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + messages.dateOfFiscalization.ToString());
-                                                        sb.AppendLine(AppStringProwisEInvoice.error + ": " + messages.errorCodeDescription);
+                                                        sb.AppendLine(AppStringProwisEInvoice.status + ": " + lastMessage.statusDescription);
+                                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + lastMessage.dateOfFiscalization.ToString());
+                                                        sb.AppendLine(AppStringProwisEInvoice.error + ": " + lastMessage.errorCodeDescription);
                                                         sb.AppendLine("");
-                                                        sb.AppendLine(AppStringProwisEInvoice.taxAdministrationRequestId + ": " + messages.fiscalizationRequestId);
+                                                        sb.AppendLine(AppStringProwisEInvoice.taxAdministrationRequestId + ": " + lastMessage.fiscalizationRequestId);
                                                         XtraMessageBox.Show(LookAndFeel, this, sb.ToString(), AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                         return;
                                                     }
@@ -203,19 +203,19 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                 // whose type is 2 is shown. If none has type 2, the
                                                 // whole request list is dumped as indented JSON so
                                                 // the user still sees what the provider returned.
-                                                var messages = documentStatus.documentStatusResponse.eReportingRequests.Where(x => x.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_ULAZNOG_RACUNA).FirstOrDefault();
-                                                if (messages != null)
+                                                var eReportingRequest = documentStatus.documentStatusResponse.eReportingRequests.Where(x => x.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_ULAZNOG_RACUNA).FirstOrDefault();
+                                                if (eReportingRequest != null)
                                                 {
                                                     StringBuilder sb = new StringBuilder();
                                                     // The provider's response carries no sender name
                                                     // here, so the partner name stored on the row is
                                                     // shown instead.
                                                     sb.AppendLine(AppStringProwisEInvoice.sender + ": " + focusedRow.PartnerNaziv);
-                                                    sb.AppendLine(AppStringProwisEInvoice.channel + ": " + messages.description);
+                                                    sb.AppendLine(AppStringProwisEInvoice.channel + ": " + eReportingRequest.description);
                                                     sb.AppendLine("");
                                                     // success is compared with true, so both false and
                                                     // null are shown as failure.
-                                                    if (messages.success == true)
+                                                    if (eReportingRequest.success == true)
                                                     {
                                                         sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.success);
                                                     }
@@ -223,13 +223,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                     {
                                                         sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.failure);
                                                     }
-                                                    sb.AppendLine(AppStringProwisEInvoice.date + ": " + messages.completedOn.ToString());
+                                                    sb.AppendLine(AppStringProwisEInvoice.date + ": " + eReportingRequest.completedOn.ToString());
                                                     // When no error description is present, the error
                                                     // line says noError. The error code is only shown
                                                     // next to a description.
-                                                    if (messages.errorDescription != null)
+                                                    if (eReportingRequest.errorDescription != null)
                                                     {
-                                                        sb.AppendLine(AppStringProwisEInvoice.error + ": " + messages.errorDescription + " (" + messages.errorCode + ")");
+                                                        sb.AppendLine(AppStringProwisEInvoice.error + ": " + eReportingRequest.errorDescription + " (" + eReportingRequest.errorCode + ")");
                                                     }
                                                     else
                                                     {
@@ -238,9 +238,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                     sb.AppendLine("");
                                                     // The tax-administration request id line is left out
                                                     // when referenceId is null or empty.
-                                                    if (!string.IsNullOrEmpty(messages.referenceId))
+                                                    if (!string.IsNullOrEmpty(eReportingRequest.referenceId))
                                                     {
-                                                        sb.AppendLine(AppStringProwisEInvoice.taxAdministrationRequestId + ": " + messages.referenceId);
+                                                        sb.AppendLine(AppStringProwisEInvoice.taxAdministrationRequestId + ": " + eReportingRequest.referenceId);
                                                     }
                                                     XtraMessageBox.Show(LookAndFeel, this, sb.ToString(), AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                     return;
@@ -300,10 +300,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             // to a raw JSON dump of the whole acknowledgement.
                                             if (response.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusAckMsgB2BIncomingInvoiceFiskStatus)
                                             {
-                                                var items = response.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item as FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusAckMsgB2BIncomingInvoiceFiskStatus;
-                                                if (items != null)
+                                                var incomingInvoiceFiskStatus = response.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item as FinaB2BReceiveService.GetB2BIncomingInvoiceFiskStatusAckMsgB2BIncomingInvoiceFiskStatus;
+                                                if (incomingInvoiceFiskStatus != null)
                                                 {
-                                                    if (items.FiskStatus != null)
+                                                    if (incomingInvoiceFiskStatus.FiskStatus != null)
                                                     {
                                                         StringBuilder sb = new StringBuilder();
                                                         sb.AppendLine(AppStringProwisEInvoice.sender + ": " + focusedRow.PartnerNaziv);
@@ -311,7 +311,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                         // are both shown as failure. Only an explicit false
                                                         // adds the no-data error line below; a null status
                                                         // gets no error line.
-                                                        if (items.FiskStatus.Status == true)
+                                                        if (incomingInvoiceFiskStatus.FiskStatus.Status == true)
                                                         {
                                                             sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.success);
                                                         }
@@ -319,8 +319,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                         {
                                                             sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.failure);
                                                         }
-                                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + items.FiskStatus.StatusTimestamp.ToString());
-                                                        if (items.FiskStatus.Status == false)
+                                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + incomingInvoiceFiskStatus.FiskStatus.StatusTimestamp.ToString());
+                                                        if (incomingInvoiceFiskStatus.FiskStatus.Status == false)
                                                         {
                                                             sb.AppendLine(AppStringProwisEInvoice.error + ": " + AppStringGlobal.noDataAvaliable);
                                                         }
@@ -344,8 +344,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             }
                                             else if (response.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item is FinaB2BReceiveService.ErrorType)
                                             {
-                                                var response2 = response.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item as FinaB2BReceiveService.ErrorType;
-                                                if (response2 != null)
+                                                var finaError = response.B2BGetB2BIncomingInvoiceFiskStatusAckMsg.Item as FinaB2BReceiveService.ErrorType;
+                                                if (finaError != null)
                                                 {
                                                     StringBuilder sb = new StringBuilder();
                                                     sb.AppendLine(AppStringProwisEInvoice.sender + ": " + focusedRow.PartnerNaziv);
@@ -353,7 +353,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                     sb.AppendLine("");
                                                     // The error line combines ErrorMessage, ErrorText
                                                     // and ErrorCode on separate lines.
-                                                    sb.AppendLine(AppStringProwisEInvoice.error + ": " + response2.ErrorMessage + Environment.NewLine + response2.ErrorText + Environment.NewLine + response2.ErrorCode);
+                                                    sb.AppendLine(AppStringProwisEInvoice.error + ": " + finaError.ErrorMessage + Environment.NewLine + finaError.ErrorText + Environment.NewLine + finaError.ErrorCode);
                                                     XtraMessageBox.Show(LookAndFeel, this, sb.ToString(), AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                     return;
                                                 }
@@ -385,10 +385,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         {
                                             if (response.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceFiskStatusAckMsgB2GIncomingInvoiceFiskStatus)
                                             {
-                                                var items = response.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item as FinaB2GReceiveService.GetB2GIncomingInvoiceFiskStatusAckMsgB2GIncomingInvoiceFiskStatus;
-                                                if (items != null)
+                                                var incomingInvoiceFiskStatus = response.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item as FinaB2GReceiveService.GetB2GIncomingInvoiceFiskStatusAckMsgB2GIncomingInvoiceFiskStatus;
+                                                if (incomingInvoiceFiskStatus != null)
                                                 {
-                                                    if (items.FiskStatus != null)
+                                                    if (incomingInvoiceFiskStatus.FiskStatus != null)
                                                     {
                                                         StringBuilder sb = new StringBuilder();
                                                         sb.AppendLine(AppStringProwisEInvoice.sender + ": " + focusedRow.PartnerNaziv);
@@ -396,7 +396,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                         // branch above: true means success, false or null
                                                         // means failure, and only an explicit false adds the
                                                         // no-data error line.
-                                                        if (items.FiskStatus.Status == true)
+                                                        if (incomingInvoiceFiskStatus.FiskStatus.Status == true)
                                                         {
                                                             sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.success);
                                                         }
@@ -404,8 +404,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                         {
                                                             sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.failure);
                                                         }
-                                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + items.FiskStatus.StatusTimestamp.ToString());
-                                                        if (items.FiskStatus.Status == false)
+                                                        sb.AppendLine(AppStringProwisEInvoice.date + ": " + incomingInvoiceFiskStatus.FiskStatus.StatusTimestamp.ToString());
+                                                        if (incomingInvoiceFiskStatus.FiskStatus.Status == false)
                                                         {
                                                             sb.AppendLine(AppStringProwisEInvoice.error + ": " + AppStringGlobal.noDataAvaliable);
                                                         }
@@ -426,14 +426,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             }
                                             else if (response.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item is FinaB2GReceiveService.ErrorType)
                                             {
-                                                var response2 = response.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item as FinaB2GReceiveService.ErrorType;
-                                                if (response2 != null)
+                                                var finaError = response.B2GGetB2GIncomingInvoiceFiskStatusAckMsg.Item as FinaB2GReceiveService.ErrorType;
+                                                if (finaError != null)
                                                 {
                                                     StringBuilder sb = new StringBuilder();
                                                     sb.AppendLine(AppStringProwisEInvoice.sender + ": " + focusedRow.PartnerNaziv);
                                                     sb.AppendLine(AppStringProwisEInvoice.status + ": " + AppStringProwisEInvoice.failure);
                                                     sb.AppendLine("");
-                                                    sb.AppendLine(AppStringProwisEInvoice.error + ": " + response2.ErrorMessage + Environment.NewLine + response2.ErrorText + Environment.NewLine + response2.ErrorCode);
+                                                    sb.AppendLine(AppStringProwisEInvoice.error + ": " + finaError.ErrorMessage + Environment.NewLine + finaError.ErrorText + Environment.NewLine + finaError.ErrorCode);
                                                     XtraMessageBox.Show(LookAndFeel, this, sb.ToString(), AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                     return;
                                                 }

@@ -438,16 +438,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             // Bulk callers are expected to reload themselves.
                             if (!isBulkLiquidation)
                             {
-                                var context = dbInvoice.EraReceived
+                                var updatedDocument = dbInvoice.EraReceived
                                     .ProjectTo<EraReceivedDto>(_mapper.ConfigurationProvider)
                                     .AsNoTracking()
                                     .FirstOrDefault(p => p.PtIdentifikator == document.PtIdentifikator);
 
-                                var sourceContext = (mxgvMain.DataSource as List<EraReceivedDto>)?.FirstOrDefault(p => p.PtIdentifikator == document.PtIdentifikator);
-                                if (sourceContext != null && context != null)
+                                var oldDocument = (mxgvMain.DataSource as List<EraReceivedDto>)?.FirstOrDefault(p => p.PtIdentifikator == document.PtIdentifikator);
+                                if (oldDocument != null && updatedDocument != null)
                                 {
-                                    var index = (mxgvMain.DataSource as List<EraReceivedDto>)?.IndexOf(sourceContext);
-                                    (mxgvMain.DataSource as List<EraReceivedDto>)[index.Value] = context;
+                                    var index = (mxgvMain.DataSource as List<EraReceivedDto>)?.IndexOf(oldDocument);
+                                    (mxgvMain.DataSource as List<EraReceivedDto>)[index.Value] = updatedDocument;
                                 }
 
                                 // The focused row is refreshed on the assumption that it is the
@@ -494,17 +494,17 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         // mode.
                         if (!isBulkLiquidation)
                         {
-                            var context = dbInvoice.EraReceived
+                            var updatedDocument = dbInvoice.EraReceived
                                 .ProjectTo<EraReceivedDto>(_mapper.ConfigurationProvider)
                                 .AsNoTracking()
                                 .FirstOrDefault(p => p.PtIdentifikator == document.PtIdentifikator);
 
-                            var sourceContext = (mxgvMain.DataSource as List<EraReceivedDto>)
+                            var oldDocument = (mxgvMain.DataSource as List<EraReceivedDto>)
                                                 ?.FirstOrDefault(p => p.PtIdentifikator == document.PtIdentifikator);
-                            if (sourceContext != null && context != null)
+                            if (oldDocument != null && updatedDocument != null)
                             {
-                                var index = (mxgvMain.DataSource as List<EraReceivedDto>)?.IndexOf(sourceContext);
-                                (mxgvMain.DataSource as List<EraReceivedDto>)[index.Value] = context;
+                                var index = (mxgvMain.DataSource as List<EraReceivedDto>)?.IndexOf(oldDocument);
+                                (mxgvMain.DataSource as List<EraReceivedDto>)[index.Value] = updatedDocument;
                             }
 
                             var handle = mxgvMain.FocusedRowHandle;

@@ -26,13 +26,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
             // Colours are set per cell, so the validation status, business status and transfer
             // flag each style only their own column; the transfer flag is read from another field
             // of the same row.
-            object obColorValue = null;                        
+            object obCellValue = null;                        
 
             if (e.Column.FieldName == "StatusExp")
             {
-                obColorValue = e.CellValue;
+                obCellValue = e.CellValue;
 
-                if (obColorValue is UblStatusEnum status)
+                if (obCellValue is UblStatusEnum status)
                 {
                     switch (status)
                     {
@@ -62,9 +62,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             if (e.Column.FieldName == "PoslovniStatusExp")
             {
-                obColorValue = e.CellValue;
+                obCellValue = e.CellValue;
 
-                if (obColorValue is UblProcessStatusEnum poslovniStatus)
+                if (obCellValue is UblProcessStatusEnum poslovniStatus)
                 {
                     switch (poslovniStatus)
                     {                        
@@ -86,9 +86,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
             {
                 // The transfer flag is a separate row field; both the partner name and the
                 // internal number turn bold hyperlink colour when it is true.
-                obColorValue = mxgvMain.GetRowCellValue(e.RowHandle, "IsZaTransferUProtokolBezLikvidacije");
+                obCellValue = mxgvMain.GetRowCellValue(e.RowHandle, "IsZaTransferUProtokolBezLikvidacije");
 
-                if ((obColorValue is bool isZaTransfer) && isZaTransfer)
+                if ((obCellValue is bool isZaTransfer) && isZaTransfer)
                 {
                     e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Hyperlink;
                     e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
@@ -103,9 +103,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
             //Plava boja dokumenata za transfer
             if (e.Column.FieldName == "InterniBrojDokumenta")
             {
-                obColorValue = mxgvMain.GetRowCellValue(e.RowHandle, "IsZaTransferUProtokolBezLikvidacije");
+                obCellValue = mxgvMain.GetRowCellValue(e.RowHandle, "IsZaTransferUProtokolBezLikvidacije");
 
-                if ((obColorValue is bool isZaTransfer) && isZaTransfer)
+                if ((obCellValue is bool isZaTransfer) && isZaTransfer)
                 {
                     e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Hyperlink;
                     e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
@@ -150,7 +150,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             // Row values are read through the sender view, not the form field, so the same rules
             // apply if this handler is attached to a detail view.
-            object obExportStatus = mxgvMain.GetRowCellValue(e.RowHandle, "PoslovniStatusExp"); ;
+            object obPoslovniStatus = mxgvMain.GetRowCellValue(e.RowHandle, "PoslovniStatusExp"); ;
             object obIzvjescenoOdbijanje = mxgvMain.GetRowCellValue(e.RowHandle, "IsIzvjescenoOdbijanje");
             object obIsLikvidiran = mxgvMain.GetRowCellValue(e.RowHandle, "IsLikvidiran");
 
@@ -161,7 +161,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             // Rows without a business status, such as group rows or a null value, keep the
             // column's default editor, so neither button column is customised for them.
-            if (obExportStatus is not UblProcessStatusEnum status)
+            if (obPoslovniStatus is not UblProcessStatusEnum status)
                 return;
 
 			// Rule for the reject column: a rejection received but not yet reported always gets

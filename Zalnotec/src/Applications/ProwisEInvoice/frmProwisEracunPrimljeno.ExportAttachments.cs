@@ -27,11 +27,11 @@ namespace Zalnotec.Applications.ProwisEInvoice
 		/// </summary>
 		private async void bbtnExportAttachmentsFromSelectedXmls_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			var selectedRowsView = (List<EraReceivedDto>)mxgvMain.DataSource;
+			var gridRows = (List<EraReceivedDto>)mxgvMain.DataSource;
 
 			// IsCheckedExp is the grid's tick column. The cast above assumes the grid is bound to
 			// a List<EraReceivedDto>.
-			var seelctedRows = selectedRowsView.Where(x => x.IsCheckedExp)?.ToList();
+			var seelctedRows = gridRows.Where(x => x.IsCheckedExp)?.ToList();
 
 			if (seelctedRows.Count > 0)
 			{
@@ -191,7 +191,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 								// name becomes the "unknown" text. ToFolderName turns an empty
 								// name into nothing, so an empty name makes the partner level drop
 								// out of Path.Combine.
-								string oib = ToFolderName(receivedInvoice.PartnerNaziv != null ? receivedInvoice.PartnerNaziv : AppStringProwisEInvoice.unknown);
+								string partnerName = ToFolderName(receivedInvoice.PartnerNaziv != null ? receivedInvoice.PartnerNaziv : AppStringProwisEInvoice.unknown);
 
 
 								UblDocumentTypeEnum documentType = new UblDocumentTypeEnum();
@@ -228,17 +228,17 @@ namespace Zalnotec.Applications.ProwisEInvoice
 													Directory.CreateDirectory(Path.Combine(putanja, currDate));
 												}
 
-												if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
+												if (!Directory.Exists(Path.Combine(putanja, currDate, partnerName)))
 												{
-													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, partnerName));
 												}
 
-												if (File.Exists(Path.Combine(putanja, currDate, oib, attName)))
+												if (File.Exists(Path.Combine(putanja, currDate, partnerName, attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
 												}
 
-												await File.WriteAllBytesAsync(Path.Combine(putanja, currDate, oib, attName), attachment.Payload);
+												await File.WriteAllBytesAsync(Path.Combine(putanja, currDate, partnerName, attName), attachment.Payload);
 
 												exportCounter++;
 											}
@@ -330,7 +330,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 							}
 							else if (odabranaShema == "P4")
 							{
-								string oib = ToFolderName(receivedInvoice.PartnerNaziv != null ? receivedInvoice.PartnerNaziv : AppStringProwisEInvoice.unknown);
+								string partnerName = ToFolderName(receivedInvoice.PartnerNaziv != null ? receivedInvoice.PartnerNaziv : AppStringProwisEInvoice.unknown);
 								var currDate = DateTime.Now.ToString("yyyy-MM-dd");
 
 								UblDocumentTypeEnum documentType = new UblDocumentTypeEnum();
@@ -362,22 +362,22 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
 											try
 											{
-												if (!Directory.Exists(Path.Combine(putanja, oib)))
+												if (!Directory.Exists(Path.Combine(putanja, partnerName)))
 												{
-													Directory.CreateDirectory(Path.Combine(putanja, oib));
+													Directory.CreateDirectory(Path.Combine(putanja, partnerName));
 												}
 
-												if (!Directory.Exists(Path.Combine(putanja, oib, currDate)))
+												if (!Directory.Exists(Path.Combine(putanja, partnerName, currDate)))
 												{
-													Directory.CreateDirectory(Path.Combine(putanja, oib, currDate));
+													Directory.CreateDirectory(Path.Combine(putanja, partnerName, currDate));
 												}
 
-												if (File.Exists(Path.Combine(putanja, oib, currDate, attName)))
+												if (File.Exists(Path.Combine(putanja, partnerName, currDate, attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
 												}
 
-												await File.WriteAllBytesAsync(Path.Combine(putanja, oib, currDate, attName), attachment.Payload);
+												await File.WriteAllBytesAsync(Path.Combine(putanja, partnerName, currDate, attName), attachment.Payload);
 
 												exportCounter++;
 											}
@@ -552,7 +552,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 							else if (odabranaShema == "P7")
 							{
 								var currDate = DateTime.Now.ToString("yyyy-MM-dd");
-								string oib = ToFolderName(receivedInvoice.PartnerNaziv != null ? receivedInvoice.PartnerNaziv : AppStringProwisEInvoice.unknown);
+								string partnerName = ToFolderName(receivedInvoice.PartnerNaziv != null ? receivedInvoice.PartnerNaziv : AppStringProwisEInvoice.unknown);
 
 								UblDocumentTypeEnum documentType = new UblDocumentTypeEnum();
 								documentType = UblDocumentTypeEnum.Undefinied;
@@ -589,22 +589,22 @@ namespace Zalnotec.Applications.ProwisEInvoice
 													Directory.CreateDirectory(Path.Combine(putanja, currDate));
 												}
 
-												if (!Directory.Exists(Path.Combine(putanja, currDate, oib)))
+												if (!Directory.Exists(Path.Combine(putanja, currDate, partnerName)))
 												{
-													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib));
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, partnerName));
 												}
 
-												if (!Directory.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus())))
+												if (!Directory.Exists(Path.Combine(putanja, currDate, partnerName, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus())))
 												{
-													Directory.CreateDirectory(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus()));
+													Directory.CreateDirectory(Path.Combine(putanja, currDate, partnerName, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus()));
 												}
 
-												if (File.Exists(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus(), attName)))
+												if (File.Exists(Path.Combine(putanja, currDate, partnerName, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus(), attName)))
 												{
 													attName = exportCounter.ToString() + "_" + attName;
 												}
 
-												await File.WriteAllBytesAsync(Path.Combine(putanja, currDate, oib, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus(), attName), attachment.Payload);
+												await File.WriteAllBytesAsync(Path.Combine(putanja, currDate, partnerName, receivedInvoice.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus(), attName), attachment.Payload);
 
 												exportCounter++;
 											}

@@ -61,17 +61,17 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             // Dohvaćamo sve zapise (u slučaju da su bile nazivi ili prezimena imena kojeg vlaza prelikvidira ddokumet)
                                             List<EraReceivedLiquidationLog> logs = pDataContextInvoice.EraReceivedLiquidationLog.Where(x => x.EraReceived_Id == row.Id).ToList();
                                             // Spremamo zapise u string u JSON obliku u listu izbrisanih zapisa kako bi ju mogli ispisati u loge
-                                            foreach (var item2 in logs)
+                                            foreach (var liquidationLog in logs)
                                             {
                                                 // A fresh instance with only these listed fields is
                                                 // serialized, so the audit JSON holds exactly these
                                                 // values. It is built before Remove, while the
                                                 // tracked entity still carries them.
-                                                allDeletedLiquidations.Add(JsonConvert.SerializeObject(new EraReceivedLiquidationLog() {Id = item2.Id, UtcTimestamp = item2.UtcTimestamp, LocalTimestamp = item2.LocalTimestamp, LiquidatorName = item2.LiquidatorName, LiquidatorSurname = item2.LiquidatorSurname, LiquidatorIdentification = item2.LiquidatorIdentification, LiquidationDate = item2.LiquidationDate, SignatureDetails = item2.SignatureDetails, SignatureType = item2.SignatureType, EraReceived_Id = item2.EraReceived_Id }, Formatting.Indented));
+                                                allDeletedLiquidations.Add(JsonConvert.SerializeObject(new EraReceivedLiquidationLog() {Id = liquidationLog.Id, UtcTimestamp = liquidationLog.UtcTimestamp, LocalTimestamp = liquidationLog.LocalTimestamp, LiquidatorName = liquidationLog.LiquidatorName, LiquidatorSurname = liquidationLog.LiquidatorSurname, LiquidatorIdentification = liquidationLog.LiquidatorIdentification, LiquidationDate = liquidationLog.LiquidationDate, SignatureDetails = liquidationLog.SignatureDetails, SignatureType = liquidationLog.SignatureType, EraReceived_Id = liquidationLog.EraReceived_Id }, Formatting.Indented));
                                                 // The removals are only marked here. They are sent
                                                 // by the SaveChanges below, inside the same
                                                 // transaction as the status update.
-                                                pDataContextInvoice.Remove(item2);
+                                                pDataContextInvoice.Remove(liquidationLog);
                                             }
                                             pDataContextInvoice.SaveChanges();
                                             // The commit comes before the grid row changes and
@@ -87,12 +87,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             // Spremamo audit
                                             LogHandler.InfoLog(ModuleEnum.PROWIS_ERACUN, $"Korisnik ID: {GlobalSettings.currentUser.Id} je poništio likvidaciju primljenog dokumenta ID: {row.Id}", nameof(bbtnLiquidationRevoke_ItemClick));
                                             // Spremanje audita o brisanju logova zbog JSON ne može se spremati AddRange
-                                            foreach (var item3 in allDeletedLiquidations)
+                                            foreach (var deletedLiquidation in allDeletedLiquidations)
                                             {
                                                 // There is one audit entry per deleted record, each
                                                 // carrying that record's full JSON. If there are no
                                                 // records, only the revoke entry above is written.
-                                                LogHandler.InfoLog(ModuleEnum.PROWIS_ERACUN, "Korisnik ID: " + GlobalSettings.currentUser.Id + " briše likvidacijski zapis: " + item3, nameof(bbtnLiquidationRevoke_ItemClick));
+                                                LogHandler.InfoLog(ModuleEnum.PROWIS_ERACUN, "Korisnik ID: " + GlobalSettings.currentUser.Id + " briše likvidacijski zapis: " + deletedLiquidation, nameof(bbtnLiquidationRevoke_ItemClick));
                                             }
 
                                             // Refreshanje zadanog reda

@@ -155,17 +155,17 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     // The active record is matched by access point identifier. If
                                     // no active record exists, nothing is saved, but the grid row
                                     // still shows the rejected state.
-                                    var tmpEra = dbInvoice.EraReceived.Where(x => x.PtIdentifikator == header.PtIdentifikator && x.IsAktivan == true).FirstOrDefault();
+                                    var eraReceived = dbInvoice.EraReceived.Where(x => x.PtIdentifikator == header.PtIdentifikator && x.IsAktivan == true).FirstOrDefault();
 
-                                    if (tmpEra is not null)
+                                    if (eraReceived is not null)
                                     {
-                                        tmpEra.PoslovniStatus_Id = (int)UblProcessStatusEnum.Rejected;
-                                        tmpEra.PoslovniStatusOpis = UblProcessStatusEnum.Rejected.ToString();
-                                        tmpEra.RazlogOdbijanja = rejectReason;
-                                        tmpEra.VrijemeOdbijanja = DateTime.Now;
-                                        tmpEra.TipOdbijanja = rejectCode;
+                                        eraReceived.PoslovniStatus_Id = (int)UblProcessStatusEnum.Rejected;
+                                        eraReceived.PoslovniStatusOpis = UblProcessStatusEnum.Rejected.ToString();
+                                        eraReceived.RazlogOdbijanja = rejectReason;
+                                        eraReceived.VrijemeOdbijanja = DateTime.Now;
+                                        eraReceived.TipOdbijanja = rejectCode;
 
-                                        dbInvoice.Update(tmpEra);
+                                        dbInvoice.Update(eraReceived);
                                         dbInvoice.SaveChanges();
                                     }
                                 }

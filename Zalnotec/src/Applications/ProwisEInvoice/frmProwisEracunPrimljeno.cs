@@ -350,27 +350,27 @@ namespace Zalnotec.Applications.ProwisEInvoice
         {
             try
             {
-                List<EracuniDatabase> vizEracunDbl;
+                List<EracuniDatabase> eracuniDatabases;
                 using (ZalnotecMasterContext dbEraBazaPodatakaContext = new ZalnotecMasterContext())
                 {
                     // Only databases of the current company are listed. They are sorted newest Id
                     // first, which the fallback to ItemIndex 0 relies on.
-                    vizEracunDbl = await dbEraBazaPodatakaContext.EracuniDatabase.Include(x => x.Tvrtka).Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id).OrderByDescending(x => x.Id).ToListAsync();
+                    eracuniDatabases = await dbEraBazaPodatakaContext.EracuniDatabase.Include(x => x.Tvrtka).Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id).OrderByDescending(x => x.Id).ToListAsync();
                 }
 
                 // ToListAsync returns an empty list rather than null, so an empty result still
                 // reports success. In that case the lookup ends with no selection, because
                 // ItemIndex 0 has no row.
-                if (vizEracunDbl != null)
+                if (eracuniDatabases != null)
                 {
                     // The cast to int? makes FirstOrDefault return null rather than 0 when no
                     // database is marked as current, so the else-if below can tell "none current"
                     // apart from an Id of 0.
-                    int? currentlyActiveDb = vizEracunDbl.Where(x => x.IsCurrent).Select(x => (int?)x.Id).FirstOrDefault();
+                    int? currentlyActiveDb = eracuniDatabases.Where(x => x.IsCurrent).Select(x => (int?)x.Id).FirstOrDefault();
 
                     mxlueEraDatabase.Properties.DisplayMember = "NazivExp";
                     mxlueEraDatabase.Properties.ValueMember = "Id";
-                    mxlueEraDatabase.Properties.DataSource = vizEracunDbl;
+                    mxlueEraDatabase.Properties.DataSource = eracuniDatabases;
                     // Selection priority: the explicitly passed database, then the one marked
                     // IsCurrent, then the first item. Because of the descending sort, the first
                     // item has the highest Id.
