@@ -362,7 +362,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // Find text, filter and scroll position are saved before rebinding and
                     // restored afterwards, so a refresh keeps the user's view. The refresh button
                     // clears them first on purpose.
-                    int focusedRowHandleSource = mxgvMain.TopRowIndex;
+                    int topRowIndex = mxgvMain.TopRowIndex;
                     string currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
 
@@ -384,7 +384,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
-                    mxgvMain.TopRowIndex = focusedRowHandleSource;
+                    mxgvMain.TopRowIndex = topRowIndex;
 
                     if (lst != null && lst.Count <= 0)
                         mxbtnSendAll.Enabled = false;

@@ -511,7 +511,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // Find text, filter and top row are saved before the data source changes and
                     // restored afterwards. Without this, a refresh would lose what the user had
                     // filtered.
-                    int selectedRowIndex = this.mxgvMain.TopRowIndex;
+                    int topRowIndex = this.mxgvMain.TopRowIndex;
                     string currentFindString = this.mxgvMain.FindFilterText;
                     string currentFilterString = this.mxgvMain.ActiveFilterString;
                     // The form stays blocked from here until the finally block unblocks it on
@@ -539,7 +539,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     this.mxgMain.DataSource = racuniZaSlanje;
                     this.mxgvMain.FindFilterText = currentFindString;
                     this.mxgvMain.ActiveFilterString = currentFilterString;
-                    this.mxgvMain.TopRowIndex = selectedRowIndex;
+                    this.mxgvMain.TopRowIndex = topRowIndex;
 
                     // Send All is disabled when the list is empty. The rights check below can
                     // disable it again even when rows exist.
@@ -1138,10 +1138,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
         {
             for (int i = 0; i < this.mxgvMain.RowCount; i++)
             {
-                int inView = this.mxgvMain.GetVisibleRowHandle(i);
-                if (inView >= 0)
+                int rowHandle = this.mxgvMain.GetVisibleRowHandle(i);
+                if (rowHandle >= 0)
                 {
-                    RacunZaSlanjeGrid? row = (RacunZaSlanjeGrid)this.mxgvMain.GetRow(inView);
+                    RacunZaSlanjeGrid? row = (RacunZaSlanjeGrid)this.mxgvMain.GetRow(rowHandle);
                     if (row != null)
                     {
                         row.IsCheckedExp = true;
@@ -1158,10 +1158,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
         {
             for (int i = 0; i < this.mxgvMain.RowCount; i++)
             {
-                int inView = this.mxgvMain.GetVisibleRowHandle(i);
-                if (inView >= 0)
+                int rowHandle = this.mxgvMain.GetVisibleRowHandle(i);
+                if (rowHandle >= 0)
                 {
-                    RacunZaSlanjeGrid? row = (RacunZaSlanjeGrid)this.mxgvMain.GetRow(inView);
+                    RacunZaSlanjeGrid? row = (RacunZaSlanjeGrid)this.mxgvMain.GetRow(rowHandle);
                     if (row != null)
                     {
                         row.IsCheckedExp = false;
@@ -1851,33 +1851,33 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // FETCH RACUN DATA
                     var racunZaSlanje = await sendDataHandler.GetSendData(currentRow);
                     // GENERATE XML
-                    XmlDocument xmlCreditNote = null;
+                    XmlDocument xmlDocument = null;
                     // The variable holds the credit note or the invoice. The type passed to the
                     // dialog says which one it is.
                     if (currentRow.Odobrenje == "1")
                     {
                         var creditNoteHandler = new CreditNoteHandler();
-                        xmlCreditNote = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlDocument = creditNoteHandler.GenerateCreditNote(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                         SplashScreenManager.CloseForm(false);
-                        var f = new frmProwisEracunAttachments(xmlCreditNote, ObraRix.Common.Enums.UblDocumentTypeEnum.CREDIT_NOTE, null, null);
+                        var f = new frmProwisEracunAttachments(xmlDocument, ObraRix.Common.Enums.UblDocumentTypeEnum.CREDIT_NOTE, null, null);
                         f.ShowDialog();
                     }
                     else
                     {
                         var invoiceHandler = new InvoiceHandler();
-                        xmlCreditNote = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
+                        xmlDocument = invoiceHandler.GenerateEInvoice(racunZaSlanje, ObraRix.Ubl.Evvaren.V1.Enums.SignOptionEnum.EmbedIfNeeded);
                         // HUB-3A BARCODE
                         if (currentRow.ERacunUplatnica != null && currentRow.ERacunUplatnica.ToUpper() == "D")
                         {
                             var hub3Handler = new HUB3Handler();
-                            var invoiceWithBarcodeAdded = hub3Handler.GenerateHUB3(xmlCreditNote, ObraRix.Common.Enums.UblDocumentTypeEnum.INVOICE);
+                            var invoiceWithBarcodeAdded = hub3Handler.GenerateHUB3(xmlDocument, ObraRix.Common.Enums.UblDocumentTypeEnum.INVOICE);
                             if (invoiceWithBarcodeAdded != null)
                             {
-                                xmlCreditNote = invoiceWithBarcodeAdded;
+                                xmlDocument = invoiceWithBarcodeAdded;
                             }
                         }
                         SplashScreenManager.CloseForm(false);
-                        var f = new frmProwisEracunAttachments(xmlCreditNote, ObraRix.Common.Enums.UblDocumentTypeEnum.INVOICE, null, null);
+                        var f = new frmProwisEracunAttachments(xmlDocument, ObraRix.Common.Enums.UblDocumentTypeEnum.INVOICE, null, null);
                         f.ShowDialog();
                     }
 
@@ -1967,14 +1967,14 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 {
                     if (e.RowHandle > -1)
                     {
-                        var message = gridView.GetRow(e.RowHandle) as RacunZaSlanjeGrid;
-                        if (string.IsNullOrEmpty(message.StatusMessage))
+                        var row = gridView.GetRow(e.RowHandle) as RacunZaSlanjeGrid;
+                        if (string.IsNullOrEmpty(row.StatusMessage))
                         {
                             XtraMessageBox.Show(AppStringProwisEInvoice.noData, AppStringProwisEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else
                         {
-                            XtraMessageBox.Show(message.StatusMessage, AppStringProwisEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show(row.StatusMessage, AppStringProwisEInvoice.report, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
                 }
@@ -2090,11 +2090,11 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 return;
             if (info.InRowCell && info.Column.FieldName == "Status" && info.RowHandle > -1)
             {
-                var message = gridView.GetRow(info.RowHandle) as RacunZaSlanjeGrid;
-                if (!string.IsNullOrEmpty(message.StatusMessage))
+                var row = gridView.GetRow(info.RowHandle) as RacunZaSlanjeGrid;
+                if (!string.IsNullOrEmpty(row.StatusMessage))
                 {
                     object key = info.Column.FieldName.ToString() + "_" + info.RowHandle.ToString();
-                    string toolString = message.StatusMessage;
+                    string toolString = row.StatusMessage;
                     e.Info = new ToolTipControlInfo(key, toolString);
                 }
             }
