@@ -47,11 +47,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // Outside MDI the form takes 75% of the current screen's working area. For a
                     // 1920x1080 area at origin 0,0 that gives 1440x810, with Left 480 and Top 270.
                     // If any of this throws, the designer size is kept.
-                    var workingArea = Screen.FromControl(this);
-                    Width = Convert.ToInt32(workingArea.WorkingArea.Width * 0.75);
-                    Height = Convert.ToInt32(workingArea.WorkingArea.Height * 0.75);
-                    Top = (workingArea.WorkingArea.Top + workingArea.WorkingArea.Height) / 4;
-                    Left = (workingArea.WorkingArea.Left + workingArea.WorkingArea.Width) / 4;
+                    var screen = Screen.FromControl(this);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * 0.75);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * 0.75);
+                    Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
+                    Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }
                 catch {}
                 // The accept button is offered only when the form stands alone and the caller
@@ -255,7 +255,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                     if (XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
-                        int deleteHandler = mxgvMain.FocusedRowHandle;
+                        int focusedRowHandle = mxgvMain.FocusedRowHandle;
                         using ZalnotecDataContext db = new ZalnotecDataContext();
                         // A failure rolls back and rethrows, so the outer handlers can tell a
                         // reference conflict from other errors.
@@ -270,8 +270,8 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                             // Focus moves to the row above the deleted one. Deleting row 0 gives
                             // -1, which LoadData ignores.
-                            deleteHandler--;
-                            await LoadData(null, deleteHandler);
+                            focusedRowHandle--;
+                            await LoadData(null, focusedRowHandle);
                         }
                         catch
                         {

@@ -204,9 +204,9 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                     // Sorting by IsAktivan descending puts active children (true) before inactive
                     // ones.
-                    List<KadDjelatnikDijete> diteUPraznici = await db.KadDjelatnikDijete.Where(x => x.KadDjelatnik_Id == kadDjelatnikId).OrderByDescending(x => x.IsAktivan).AsNoTracking().ToListAsync();
+                    List<KadDjelatnikDijete> djeca = await db.KadDjelatnikDijete.Where(x => x.KadDjelatnik_Id == kadDjelatnikId).OrderByDescending(x => x.IsAktivan).AsNoTracking().ToListAsync();
 
-                    mxgMain.DataSource = diteUPraznici;
+                    mxgMain.DataSource = djeca;
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
@@ -214,7 +214,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                     // An empty result disables Edit and Delete. The KeyDown shortcuts check
                     // Enabled, so Insert still works but F2 and Delete do nothing.
-                    if (diteUPraznici != null && diteUPraznici.Count <= 0 )
+                    if (djeca != null && djeca.Count <= 0 )
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;

@@ -68,13 +68,13 @@ namespace Zalnotec.Applications.EmployeeRecords
                 try 
                 {
                     // Size to 80% of the screen's working area
-                    var curWindow = Screen.FromControl(this);
-                    Width = Convert.ToInt32(curWindow.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
-                    Height = Convert.ToInt32(curWindow.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
+                    var screen = Screen.FromControl(this);
+                    Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // With a working area at top 0 and height 1000, the window is 800 high and its
                     // top edge is at 250.
-                    Top = (curWindow.WorkingArea.Top + curWindow.WorkingArea.Height) / 4;
-                    Left = (curWindow.WorkingArea.Left + curWindow.WorkingArea.Width) / 4;
+                    Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
+                    Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
 
                 } catch 
                 {

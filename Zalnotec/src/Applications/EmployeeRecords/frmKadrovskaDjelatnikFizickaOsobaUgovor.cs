@@ -209,7 +209,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     string? currentFilterString = mxgvMain.ActiveFilterString;
 
                     //Remote
-                    List<KadDjelatnikFizickaOsobaUgovor> czbList = await db.KadDjelatnikFizickaOsobaUgovor
+                    List<KadDjelatnikFizickaOsobaUgovor> ugovori = await db.KadDjelatnikFizickaOsobaUgovor
                         .AsNoTracking()
                         .Where(x => x.KadDjelatnik_Id == kadDjelatnikId)
                         .Include(x => x.KadDjelatnikUgovorTip)
@@ -218,14 +218,14 @@ namespace Zalnotec.Applications.EmployeeRecords
                         .ToListAsync();
 
                     // Active contracts come first, then contracts sorted by name.
-                    mxgMain.DataSource = czbList;
+                    mxgMain.DataSource = ugovori;
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
                     mxgvMain.TopRowIndex = topRowIndex;
 
                     //IsEnabled
-                    if (czbList != null && czbList.Count <= 0)
+                    if (ugovori != null && ugovori.Count <= 0)
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;

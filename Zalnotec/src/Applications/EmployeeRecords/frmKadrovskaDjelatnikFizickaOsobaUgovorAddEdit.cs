@@ -59,13 +59,13 @@ namespace Zalnotec.Applications.EmployeeRecords
             // If reading the screen fails, the form keeps its designer size and position.
             try
             {
-                var workingArea = System.Windows.Forms.Screen.FromControl(this);
-                this.Width = Convert.ToInt32(workingArea.WorkingArea.Width * 0.85);
-                this.Height = Convert.ToInt32(workingArea.WorkingArea.Height * 0.85);
+                var screen = System.Windows.Forms.Screen.FromControl(this);
+                this.Width = Convert.ToInt32(screen.WorkingArea.Width * 0.85);
+                this.Height = Convert.ToInt32(screen.WorkingArea.Height * 0.85);
                 // The result is a quarter of the working area's bottom edge, not an exact centre.
                 // For example, Top 0 and Height 1040 give 260.
-                this.Top = (workingArea.WorkingArea.Top + workingArea.WorkingArea.Height) / 4;
-                this.Left = (workingArea.WorkingArea.Left + workingArea.WorkingArea.Width) / 4;
+                this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
+                this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
 
             }
             catch { }

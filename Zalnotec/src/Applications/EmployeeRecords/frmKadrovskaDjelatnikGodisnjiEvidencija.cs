@@ -331,8 +331,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             if (e.RowHandle >= 0)
             {
                 // A null IsAktivan converts to false, so that row is painted as inactive too.
-                bool isValid_bool = Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "IsAktivan"));
-                if (isValid_bool == false)
+                bool isAktivan = Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "IsAktivan"));
+                if (isAktivan == false)
                 {
                     e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
                 }

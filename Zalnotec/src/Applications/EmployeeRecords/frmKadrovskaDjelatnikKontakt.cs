@@ -150,15 +150,15 @@ namespace Zalnotec.Applications.EmployeeRecords
                     string currentFilterString = mxgvMain.ActiveFilterString;
                     // Active contacts come first, so inactive ones (shown in the critical colour)
                     // sit at the bottom.
-                    List<KadDjelatnikKontakt> dataTable = await db.KadDjelatnikKontakt.Where(x => x.KadDjelatnik_Id == kadDjelatnikId).OrderByDescending(x => x.IsAktivan).AsNoTracking().ToListAsync();
-                    mxgMain.DataSource = dataTable;
+                    List<KadDjelatnikKontakt> kontakti = await db.KadDjelatnikKontakt.Where(x => x.KadDjelatnik_Id == kadDjelatnikId).OrderByDescending(x => x.IsAktivan).AsNoTracking().ToListAsync();
+                    mxgMain.DataSource = kontakti;
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
                     mxgvMain.TopRowIndex = currentTopRowIndex;
 
                     // An empty list disables Edit and Delete. Since the keyboard shortcuts check
                     // Enabled, this also disables Insert/F2/Delete handling.
-                    if (dataTable != null && dataTable.Count <= 0)
+                    if (kontakti != null && kontakti.Count <= 0)
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;

@@ -199,7 +199,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                         string currentFilterString = mxgvMain.ActiveFilterString;
 
                         //učitavanje data seta
-                        List<KadDjelatnikObrazovanje> myBindingListObrazovanje = await db.KadDjelatnikObrazovanje
+                        List<KadDjelatnikObrazovanje> obrazovanja = await db.KadDjelatnikObrazovanje
                                                                                         .Where(x => x.KadDjelatnik_Id == kadDjelatnikId)
                                                                                         .AsNoTracking()
                                                                                         .ToListAsync();
@@ -207,7 +207,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                         // Replacing the data source resets find text, filter and scroll position,
                         // hence they are saved first and restored right after.
-                        mxgMain.DataSource = myBindingListObrazovanje;
+                        mxgMain.DataSource = obrazovanja;
 
                         //vraćanje filtera i pozicije nakon postavljanja izvora podataka
                         mxgvMain.FindFilterText = currentFindString;
@@ -215,7 +215,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                         mxgvMain.TopRowIndex = topRowIndex;
 
                         //ako nema podataka
-                        if (myBindingListObrazovanje is not null && myBindingListObrazovanje.Count <= 0)
+                        if (obrazovanja is not null && obrazovanja.Count <= 0)
                         {
                             mxbtnEdit.Enabled = false;
                             mxbtnDelete.Enabled = false;

@@ -183,12 +183,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                     string currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
 
-                    List<KadDjelatnikPrethodniRad> p = await (from x in db.KadDjelatnikPrethodniRad
+                    List<KadDjelatnikPrethodniRad> prethodniRadovi = await (from x in db.KadDjelatnikPrethodniRad
                                                                     .Where(x => x.KadDjelatnik_Id == kadDjelatnikId)
                                                                     .AsNoTracking()
                                                               select x).ToListAsync();
 
-                    mxgMain.DataSource = p;
+                    mxgMain.DataSource = prethodniRadovi;
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
@@ -196,7 +196,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     
                     // ToListAsync returns an empty list rather than null. With no rows, edit and
                     // delete are disabled.
-                    if (p is object && p.Count <= 0)
+                    if (prethodniRadovi is object && prethodniRadovi.Count <= 0)
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;

@@ -45,14 +45,14 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
         {
             try
             {
-                var rezolucija = Screen.FromControl(this);
+                var screen = Screen.FromControl(this);
                 // The window takes 80% of the screen's working area. On a 1920x1080 area at the
                 // origin that is 1536x864, centred at left 192 and top 108. If this fails, the
                 // designer size is kept.
-                Width = Convert.ToInt32(rezolucija.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
-                Height = Convert.ToInt32(rezolucija.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
-                Top = rezolucija.WorkingArea.Top + (rezolucija.WorkingArea.Height - Height) / 2;
-                Left = rezolucija.WorkingArea.Left + (rezolucija.WorkingArea.Width - Width) / 2;
+                Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
+                Top = screen.WorkingArea.Top + (screen.WorkingArea.Height - Height) / 2;
+                Left = screen.WorkingArea.Left + (screen.WorkingArea.Width - Width) / 2;
             }
             catch
             {
