@@ -206,19 +206,19 @@ namespace ObraRix.Ubl.Evvaren.V1
                 // UBLExtension, after the fiscal one. The signature itself is applied elsewhere.
                 if (signOption == SignOptionEnum.NO_SIGNATURE_BUT_SIGNATURE_INFORMATION_NODE_INCLUDED)
                 {
-                    var el = new Documents.V1.OASIS.UBL.v21.UBLDocumentSignaturesType();
+                    var documentSignatures = new Documents.V1.OASIS.UBL.v21.UBLDocumentSignaturesType();
                     XmlDocument signatureXml = new XmlDocument();
                     XmlElement[] signatures = new XmlElement[1];
                     XmlElement signatureElement = signatureXml.CreateElement("sac", "SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2");
                     signatures[0] = signatureElement;
 
-                    el.SignatureInformation = signatures;
+                    documentSignatures.SignatureInformation = signatures;
 
-                    var ns = new Documents.V1.OASIS.UBL.v21.UBLExtensionType();
-                    ns.ExtensionContent = new Documents.V1.OASIS.UBL.v21.ExtensionContentType();
-                    ns.ExtensionContent.Item = el;
+                    var signatureExtension = new Documents.V1.OASIS.UBL.v21.UBLExtensionType();
+                    signatureExtension.ExtensionContent = new Documents.V1.OASIS.UBL.v21.ExtensionContentType();
+                    signatureExtension.ExtensionContent.Item = documentSignatures;
 
-                    ext.Add(ns);
+                    ext.Add(signatureExtension);
 
                 }
 
