@@ -72,8 +72,8 @@ public class FiskalizacijaHandler
             }
 
             // Passing the certificate makes the generator sign the document.
-            XmlDocument unsignedXmlDocument = EvidentirajERacunZahtjevGenerator(invoices, invoiceClassification, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
-            return unsignedXmlDocument;
+            XmlDocument signedXmlDocument = EvidentirajERacunZahtjevGenerator(invoices, invoiceClassification, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
+            return signedXmlDocument;
         }
         catch (Exception e)
         {
@@ -595,8 +595,8 @@ public class FiskalizacijaHandler
                     throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
             }
 
-            XmlDocument unsignedXmlDocument = EvidentirajERacunZahtjevGenerator(creditNotes, creditNoteClassification, isCreditNoteCopy, certificate, isSoapEnvelopeNeeded);
-            return unsignedXmlDocument;
+            XmlDocument signedXmlDocument = EvidentirajERacunZahtjevGenerator(creditNotes, creditNoteClassification, isCreditNoteCopy, certificate, isSoapEnvelopeNeeded);
+            return signedXmlDocument;
         }
         catch (Exception e)
         {
