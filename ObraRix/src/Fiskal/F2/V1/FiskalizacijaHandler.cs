@@ -326,20 +326,20 @@ public class FiskalizacijaHandler
                 {
                     if (hrFiskExt.HRTaxTotal != null)
                     {
-                        foreach (var hrTaxTotal in hrFiskExt.HRTaxTotal.HRTaxSubtotal)
+                        foreach (var hrTaxSubtotal in hrFiskExt.HRTaxTotal.HRTaxSubtotal)
                         {
                             RaspodjelaPdv _raspodjelaPdv = new RaspodjelaPdv();
-                            _raspodjelaPdv.kategorijaPdv = hrTaxTotal.HRTaxCategory.ID.Value;
-                            _raspodjelaPdv.oporeziviIznos = hrTaxTotal.TaxableAmount.Value;
-                            _raspodjelaPdv.iznosPoreza = hrTaxTotal.TaxAmount.Value;
-                            _raspodjelaPdv.stopa = hrTaxTotal.HRTaxCategory.Percent.Value;
-                            if (hrTaxTotal.HRTaxCategory.TaxExemptionReasonCode != null)
-                                _raspodjelaPdv.razlogOslobodenja = hrTaxTotal.HRTaxCategory.TaxExemptionReasonCode.Value;
-                            if (hrTaxTotal.HRTaxCategory.TaxExemptionReason != null)
-                                _raspodjelaPdv.tekstRazlogaOslobodenja = hrTaxTotal.HRTaxCategory.TaxExemptionReason[0].Value;
+                            _raspodjelaPdv.kategorijaPdv = hrTaxSubtotal.HRTaxCategory.ID.Value;
+                            _raspodjelaPdv.oporeziviIznos = hrTaxSubtotal.TaxableAmount.Value;
+                            _raspodjelaPdv.iznosPoreza = hrTaxSubtotal.TaxAmount.Value;
+                            _raspodjelaPdv.stopa = hrTaxSubtotal.HRTaxCategory.Percent.Value;
+                            if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode != null)
+                                _raspodjelaPdv.razlogOslobodenja = hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode.Value;
+                            if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReason != null)
+                                _raspodjelaPdv.tekstRazlogaOslobodenja = hrTaxSubtotal.HRTaxCategory.TaxExemptionReason[0].Value;
                             // The HR category label is filled only from the extension. Breakdowns
                             // built from the standard TaxTotal leave it unset.
-                            _raspodjelaPdv.hrOznakaKategorijaPdv = hrTaxTotal.HRTaxCategory.Name.Value;
+                            _raspodjelaPdv.hrOznakaKategorijaPdv = hrTaxSubtotal.HRTaxCategory.Name.Value;
                             raspodjelaPdvList.Add(_raspodjelaPdv);
                         }
                     }
@@ -821,20 +821,20 @@ public class FiskalizacijaHandler
                 {
                     if (hrFiskExt.HRTaxTotal != null)
                     {
-                        foreach (var hrTaxTotal in hrFiskExt.HRTaxTotal.HRTaxSubtotal)
+                        foreach (var hrTaxSubtotal in hrFiskExt.HRTaxTotal.HRTaxSubtotal)
                         {
                             RaspodjelaPdv _raspodjelaPdv = new RaspodjelaPdv();
-                            _raspodjelaPdv.kategorijaPdv = hrTaxTotal.HRTaxCategory.ID.Value;
-                            _raspodjelaPdv.oporeziviIznos = hrTaxTotal.TaxableAmount.Value;
-                            _raspodjelaPdv.iznosPoreza = hrTaxTotal.TaxAmount.Value;
-                            _raspodjelaPdv.stopa = hrTaxTotal.HRTaxCategory.Percent.Value;
-                            if (hrTaxTotal.HRTaxCategory.TaxExemptionReasonCode != null)
-                                _raspodjelaPdv.razlogOslobodenja = hrTaxTotal.HRTaxCategory.TaxExemptionReasonCode.Value;
-                            if (hrTaxTotal.HRTaxCategory.TaxExemptionReason != null)
-                                _raspodjelaPdv.tekstRazlogaOslobodenja = hrTaxTotal.HRTaxCategory.TaxExemptionReason[0].Value;
+                            _raspodjelaPdv.kategorijaPdv = hrTaxSubtotal.HRTaxCategory.ID.Value;
+                            _raspodjelaPdv.oporeziviIznos = hrTaxSubtotal.TaxableAmount.Value;
+                            _raspodjelaPdv.iznosPoreza = hrTaxSubtotal.TaxAmount.Value;
+                            _raspodjelaPdv.stopa = hrTaxSubtotal.HRTaxCategory.Percent.Value;
+                            if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode != null)
+                                _raspodjelaPdv.razlogOslobodenja = hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode.Value;
+                            if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReason != null)
+                                _raspodjelaPdv.tekstRazlogaOslobodenja = hrTaxSubtotal.HRTaxCategory.TaxExemptionReason[0].Value;
                             // The HR category label is set only on breakdowns taken from the
                             // extension.
-                            _raspodjelaPdv.hrOznakaKategorijaPdv = hrTaxTotal.HRTaxCategory.Name.Value;
+                            _raspodjelaPdv.hrOznakaKategorijaPdv = hrTaxSubtotal.HRTaxCategory.Name.Value;
 
                             raspodjelaPdvList.Add(_raspodjelaPdv);
                         }
