@@ -239,13 +239,13 @@ namespace Zalnotec.Applications.Catalogs.Common
                         {
                             // The entity is fetched again in a fresh context because grid rows are
                             // untracked and cannot be removed directly.
-                            var context = db.DozvolaVoziloTip.Where(x => x.Id == itemToDelete.Id).FirstOrDefault();
-                            if (context != null)
+                            var dozvolaVoziloTipToDelete = db.DozvolaVoziloTip.Where(x => x.Id == itemToDelete.Id).FirstOrDefault();
+                            if (dozvolaVoziloTipToDelete != null)
                             {
-                                db.DozvolaVoziloTip.Remove(context);
+                                db.DozvolaVoziloTip.Remove(dozvolaVoziloTipToDelete);
                                 db.SaveChanges();
                                 
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana dozvola vozilo tip: ID: {context.Id} -> Naziv: {context.Naziv}");
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana dozvola vozilo tip: ID: {dozvolaVoziloTipToDelete.Id} -> Naziv: {dozvolaVoziloTipToDelete.Naziv}");
 
                                 // Focus moves to the row above the deleted one; deleting row 0
                                 // gives -1, which LoadData ignores.
