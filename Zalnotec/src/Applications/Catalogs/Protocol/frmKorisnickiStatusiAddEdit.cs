@@ -196,7 +196,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     // re-saving never inserts a duplicate for an existing assignment. Deselecting
                     // a pre-selected status deletes nothing. Example: existing {3, 5} and selected
                     // {3, 7} add only 7.
-                    List<ProtokolStatusKorisnik> emptyprotokolStatusStavkeList = selectedRows
+                    List<ProtokolStatusKorisnik> newProtokolStatusKorisnikList = selectedRows
                         .Where(rowHandle => !existingIds.Contains(Convert.ToInt32(mxgvMain.GetRowCellValue(rowHandle, "Id"))))
                         .Select(rowHandle => new ProtokolStatusKorisnik
                         {
@@ -206,18 +206,18 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                         })
                         .ToList();
 
-					_vDContext.ProtokolStatusKorisnik.AddRange(emptyprotokolStatusStavkeList);
+					_vDContext.ProtokolStatusKorisnik.AddRange(newProtokolStatusKorisnikList);
                     _vDContext.SaveChanges();
 
 					// Subscribers get only the rows added in this save, not the full selection. If
 					// nothing new was picked, they get an empty list.
-					OnDataUpdatedProtokolStatusKorisnik(emptyprotokolStatusStavkeList);
+					OnDataUpdatedProtokolStatusKorisnik(newProtokolStatusKorisnikList);
 
                     if (isSaveAndNew)
                     {
                         // The grid selection is cleared and the rows just saved are added to a new
                         // copy of selProtokolStatusKorisnik, so they are not inserted again.
-                        selProtokolStatusKorisnik = selProtokolStatusKorisnik.Concat(emptyprotokolStatusStavkeList).ToList();
+                        selProtokolStatusKorisnik = selProtokolStatusKorisnik.Concat(newProtokolStatusKorisnikList).ToList();
                         this.ClearControls();
                     }
                     else
