@@ -244,12 +244,12 @@ namespace Zalnotec.Applications.Catalogs.Common
                         // The row is fetched again by Id because grid rows are untracked and
                         // cannot be removed directly. If another user already deleted it, nothing
                         // happens.
-                        PartnerLokacija x = db.PartnerLokacija.Where(x => x.Id == partnerLokacija.Id).FirstOrDefault();
-                        if (x != null)
+                        PartnerLokacija partnerLokacijaToDelete = db.PartnerLokacija.Where(x => x.Id == partnerLokacija.Id).FirstOrDefault();
+                        if (partnerLokacijaToDelete != null)
                         {
-                            db.PartnerLokacija.Remove(x);
+                            db.PartnerLokacija.Remove(partnerLokacijaToDelete);
                             db.SaveChanges();
-                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana partner lokacija: Id: {x.Id} Naziv: {x.Naziv} ");
+                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana partner lokacija: Id: {partnerLokacijaToDelete.Id} Naziv: {partnerLokacijaToDelete.Naziv} ");
                             // Focus moves to the row above the deleted one. For example, deleting
                             // handle 3 focuses handle 2. Deleting handle 0 gives -1, which
                             // LoadData skips, leaving the grid's default focus.
