@@ -296,7 +296,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             if (data != null)
             {
                 // Subscribers receive the focused row before the form closes.
-                OnDataSelectedStraniJezikRazina(data);
+                OnDataSelectedDozvolaVoziloTip(data);
                 this.Close();
             }
             else
@@ -384,7 +384,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             await LoadData(e);
         }
 
-        private void OnDataSelectedStraniJezikRazina(DozvolaVoziloTip mDozvolaVoziloTip)
+        private void OnDataSelectedDozvolaVoziloTip(DozvolaVoziloTip mDozvolaVoziloTip)
         {
             DataSelectedDozvolaVoziloTip?.Invoke(this, mDozvolaVoziloTip);
         }

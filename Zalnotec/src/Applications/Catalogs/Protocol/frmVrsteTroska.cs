@@ -44,7 +44,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         /// Defines DataSelectedProtokolVrsteTroska event
         /// </summary>
         /// <param name="mProtokolVrsteTroska"></param>
-        private void OnDataSelectedObrocnaPlacanjaKartice(ProtokolVrsteTroska mProtokolVrsteTroska)
+        private void OnDataSelectedProtokolVrsteTroska(ProtokolVrsteTroska mProtokolVrsteTroska)
         {
             // If no caller subscribed, as in MDI mode, nothing is raised.
             DataSelectedProtokolVrsteTroska?.Invoke(this, mProtokolVrsteTroska);
