@@ -274,9 +274,9 @@ namespace Zalnotec.Applications.Catalogs.Common
             this.IconOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("frmDozvolaVoziloTip.IconOptions.SvgImage")));
             this.KeyPreview = true;
             this.Name = "frmDozvolaVoziloTip";
-            this.Activated += new System.EventHandler(this.frmStraniJezikRazinaTip_Activated);
-            this.Shown += new System.EventHandler(this.frmStraniJezikRazinaTip_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmStraniJezikRazinaTip_KeyDown);
+            this.Activated += new System.EventHandler(this.frmDozvolaVoziloTip_Activated);
+            this.Shown += new System.EventHandler(this.frmDozvolaVoziloTip_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDozvolaVoziloTip_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
             this.mxtlpMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();

@@ -54,7 +54,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             this.isMdiChild = isMdiChild;
         }
 
-        private async void frmStraniJezikRazinaTip_Shown(object sender, EventArgs e)
+        private async void frmDozvolaVoziloTip_Shown(object sender, EventArgs e)
         {
             // Rights must be read before the first load, because LoadData refuses to read data
             // without isReadAllowed.
@@ -68,7 +68,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
         }
 
-        private async void frmStraniJezikRazinaTip_Activated(object sender, EventArgs e)
+        private async void frmDozvolaVoziloTip_Activated(object sender, EventArgs e)
         {
             if (isOpenedInMdiChildMode)
             {
@@ -86,7 +86,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
         }
 
-        private void frmStraniJezikRazinaTip_KeyDown(object sender, KeyEventArgs e)
+        private void frmDozvolaVoziloTip_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {

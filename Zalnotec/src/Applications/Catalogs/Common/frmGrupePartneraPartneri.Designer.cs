@@ -333,8 +333,8 @@ namespace Zalnotec.Applications.Catalogs.Common
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Partneri";
             Activated += frmGrupePartneraPartneri_Activated;
-            Shown += frmGrupePartneraPartneriAddEdit_Shown;
-            KeyDown += frmGrupePartneraPartneriAddEdit_KeyDown;
+            Shown += frmGrupePartneraPartneri_Shown;
+            KeyDown += frmGrupePartneraPartneri_KeyDown;
             ((System.ComponentModel.ISupportInitialize)mxtlpMain).EndInit();
             mxtlpMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)mxpanGrid).EndInit();

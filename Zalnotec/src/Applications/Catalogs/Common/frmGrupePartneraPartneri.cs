@@ -64,7 +64,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         #region Events
 
-        private async void frmGrupePartneraPartneriAddEdit_Shown(object sender, EventArgs e)
+        private async void frmGrupePartneraPartneri_Shown(object sender, EventArgs e)
         {
             // Rights must be loaded before the first LoadData, because LoadData checks them and
             // returns early without read rights.
@@ -96,7 +96,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
         }
 
-        private void frmGrupePartneraPartneriAddEdit_KeyDown(object sender, KeyEventArgs e)
+        private void frmGrupePartneraPartneri_KeyDown(object sender, KeyEventArgs e)
         {
 
             // Ctrl+F2 is checked before plain F2 so the bulk editor opens instead of the

@@ -290,9 +290,9 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             IconOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("frmMedicinaPregledTip.IconOptions.SvgImage");
             KeyPreview = true;
             Name = "frmMedicinaPregledTip";
-            Activated += frmMedicinaRadaUstanova_Activated;
-            Shown += frmMedicinaRadaUstanova_Shown;
-            KeyDown += frmMedicinaRadaUstanova_KeyDown;
+            Activated += frmMedicinaPregledTip_Activated;
+            Shown += frmMedicinaPregledTip_Shown;
+            KeyDown += frmMedicinaPregledTip_KeyDown;
             ((System.ComponentModel.ISupportInitialize)mxtlpMain).EndInit();
             mxtlpMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)mxpanGrid).EndInit();

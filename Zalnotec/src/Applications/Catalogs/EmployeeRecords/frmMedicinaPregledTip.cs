@@ -59,7 +59,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
         /// form is first shown. isOpenedInMdiChildMode is set only after a successful first load as
         /// an MDI child, which keeps Activated from reloading before Shown has finished.
         /// </summary>
-        private async void frmMedicinaRadaUstanova_Shown(object sender, EventArgs e)
+        private async void frmMedicinaPregledTip_Shown(object sender, EventArgs e)
         {
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMR001");
             if (await LoadData(null) == true && IsMdiChild == true) { isOpenedInMdiChildMode = true; }
@@ -70,7 +70,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
         /// other windows show up. The focused row is passed along so focus returns to the same
         /// record by Id.
         /// </summary>
-        private async void frmMedicinaRadaUstanova_Activated(object sender, EventArgs e)
+        private async void frmMedicinaPregledTip_Activated(object sender, EventArgs e)
         {
             if (isOpenedInMdiChildMode == true)
             {
@@ -86,7 +86,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             }
         }
 
-        private void frmMedicinaRadaUstanova_KeyDown(object sender, KeyEventArgs e)
+        private void frmMedicinaPregledTip_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled == true)
             {

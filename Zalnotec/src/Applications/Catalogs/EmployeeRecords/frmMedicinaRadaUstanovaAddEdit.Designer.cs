@@ -391,8 +391,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 			this.KeyPreview = true;
 			this.Name = "frmMedicinaRadaUstanovaAddEdit";
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-			this.Shown += new System.EventHandler(this.frmKadrovskaDjelatnikTipAddEdit_Shown);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikTipAddEdit_KeyDown);
+			this.Shown += new System.EventHandler(this.frmMedicinaRadaUstanovaAddEdit_Shown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMedicinaRadaUstanovaAddEdit_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.mxtsAktivno.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.mxtbEmail.Properties)).EndInit();

@@ -42,7 +42,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 		}
 
 		//Initial fill of all controls
-		private async void frmKadrovskaDjelatnikTipAddEdit_Shown(object sender, EventArgs e) {
+		private async void frmMedicinaRadaUstanovaAddEdit_Shown(object sender, EventArgs e) {
 			//User Rights 
 			this.userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMR001");
 			if(!this.userRights.isWriteAllowed || this.userRights.isProgramInReadOnlyMode) {
@@ -93,7 +93,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 		}
 
 		//Shortcuts
-		private void frmKadrovskaDjelatnikTipAddEdit_KeyDown(object sender,System.Windows.Forms.KeyEventArgs e) {
+		private void frmMedicinaRadaUstanovaAddEdit_KeyDown(object sender,System.Windows.Forms.KeyEventArgs e) {
 			// KeyPreview is on, so the form sees Ctrl+Enter before the focused editor. It always
 			// saves and starts a new entry, even in edit mode, where the edit branch saves and
 			// closes.

@@ -174,8 +174,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             this.KeyPreview = true;
             this.Name = "frmStraniJezikGovorAddEdit";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-            this.Shown += new System.EventHandler(this.frmBankaAddEdit_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBankaAddEdit_KeyDown);
+            this.Shown += new System.EventHandler(this.frmStraniJezikGovorAddEdit_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmStraniJezikGovorAddEdit_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.mxtbOznaka.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mxmemoNapomena.Properties)).EndInit();

@@ -47,7 +47,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
         /// Rights and field values are applied on Shown rather than in the constructor, so they are
         /// in place before the user can interact.
         /// </summary>
-        private async void frmBankaAddEdit_Shown(object sender, EventArgs e)
+        private async void frmStraniJezikGovorAddEdit_Shown(object sender, EventArgs e)
         {
             //check user rights to edit
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
@@ -77,7 +77,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             mxbtnConfirmAndNew.Enabled = !isEdit && mxbtnConfirm.Enabled;
         }
 
-        private void frmBankaAddEdit_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmStraniJezikGovorAddEdit_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //save and add new with control+enter
             if (e.KeyData == (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Enter) && mxbtnConfirm.Enabled)

@@ -359,7 +359,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             Name = "frmDokumenti";
             Activated += frmDokumenti_Activated;
             Shown += frmDokumenti_Shown;
-            KeyDown += frmValute_KeyDown;
+            KeyDown += frmDokumenti_KeyDown;
             ((System.ComponentModel.ISupportInitialize)mxgMain).EndInit();
             ((System.ComponentModel.ISupportInitialize)mxgvMain).EndInit();
             ((System.ComponentModel.ISupportInitialize)mxtlpMain).EndInit();

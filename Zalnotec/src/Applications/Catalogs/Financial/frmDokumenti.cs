@@ -65,7 +65,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// below must tolerate no focused row. Delete is left to a text editor (find panel, filter
         /// row) that has focus.
         /// </summary>
-        private void frmValute_KeyDown(object sender, KeyEventArgs e)
+        private void frmDokumenti_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert && !userRights.isProgramInReadOnlyMode && userRights.isWriteAllowed)
             {
