@@ -323,7 +323,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         {
             // The grid passes mouse details through EventArgs, so the click location is recovered
             // by casting.
-            var mouseEventArgs = (e as object) as DevExpress.Utils.DXMouseEventArgs;
+            var mouseEventArgs = e as DevExpress.Utils.DXMouseEventArgs;
             GridHitInfo info = ((sender as GridView).CalcHitInfo((mouseEventArgs.Location)));
             // Only a double-click on a row or the empty area below it opens the editor, never one
             // on headers or the find panel.
