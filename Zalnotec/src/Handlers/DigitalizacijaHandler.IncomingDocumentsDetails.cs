@@ -429,7 +429,7 @@ public partial class DigitalizacijaHandler
 								foreach(EReportingRequest er in ie.eReportingRequests)
 								{
 									//2 - Finalization, 1 - Receive
-									if(er.type == 2)
+									if(er.type == (int)ePoslovanjeEreportingEnum.EVIDENCIJA_ULAZNOG_RACUNA)
 									{ //Fiskalizacija
 										ptInboxFetchInnerResponse.fiscalizationStatus = new() { IsSuccess = er.success, FiscalizationTime = er.completedOn, EncodedFiscalMessage = JsonConvert.SerializeObject(er)};
 									}

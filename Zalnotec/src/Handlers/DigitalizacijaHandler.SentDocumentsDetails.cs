@@ -518,14 +518,14 @@ namespace Zalnotec.Handlers
                                             // eReportingStatus, and other types are ignored. With
                                             // repeats of a type, the last request wins. The whole
                                             // request is kept as JSON in EncodedFiscalMessage.
-                                            if (eReporting.type == 1)
+                                            if (eReporting.type == (int)ObraRix.Providers.ePoslovanje.V1.Enums.ePoslovanjeEreportingEnum.EVIDENCIJA_IZLAZNOG_RACUNA)
                                             {
                                                 documentResponse.fiscalizationStatus = new PtFiscalizationStatusResponse();
                                                 documentResponse.fiscalizationStatus.IsSuccess = eReporting.success;
                                                 documentResponse.fiscalizationStatus.FiscalizationTime = eReporting.completedOn;
                                                 documentResponse.fiscalizationStatus.EncodedFiscalMessage = Newtonsoft.Json.JsonConvert.SerializeObject(eReporting);
                                             }
-                                            else if (eReporting.type == 3)
+                                            else if (eReporting.type == (int)ObraRix.Providers.ePoslovanje.V1.Enums.ePoslovanjeEreportingEnum.EVIDENCIJA_ISPORUKE_ZA_KOJU_NIJE_IZDAN_ERACUN)
                                             {
                                                 documentResponse.eReportingStatus = new PtFiscalizationStatusResponse();
                                                 documentResponse.eReportingStatus.IsSuccess = eReporting.success;
