@@ -208,11 +208,11 @@ namespace Zalnotec.MainForms.Administration
                 FirstRunWizardMethods fr = new FirstRunWizardMethods();
 
                 //servis koji će nam kreirati novu eRačune bazu za novu godinu
-                Models.Custom.NXWizard.DatabaseCreateResult connectMessage = await fr.CreateEInvoiceDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
+                Models.Custom.NXWizard.DatabaseCreateResult createResult = await fr.CreateEInvoiceDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
 
                 // Database rows are only changed after the service reports success. On failure,
                 // nothing here is written to the master database.
-                if (connectMessage.isSuccess)
+                if (createResult.isSuccess)
                 {
                     //restriktiramo dolazne poruke u zatvorene baze
                     foreach (var db in eraDbs)
@@ -313,9 +313,9 @@ namespace Zalnotec.MainForms.Administration
                 FirstRunWizardMethods fr = new FirstRunWizardMethods();
 
                 //servis koji će nam kreirati novu dokumente bazu za novu godinu
-                Models.Custom.NXWizard.DatabaseCreateResult connectMessage = await fr.CreateDocumentDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
+                Models.Custom.NXWizard.DatabaseCreateResult createResult = await fr.CreateDocumentDatabase(GlobalSettings.currentCompany, nextDatabaseNumber, false);
 
-                if (connectMessage.isSuccess)
+                if (createResult.isSuccess)
                 {
                     //restriktiramo dolazne poruke u zatvorene baze
                     foreach (var db in docsDbs)
