@@ -277,10 +277,10 @@ namespace Zalnotec.MainForms.Sistem
                     return false;
                 }
 
-                GlobalHelper myH = new GlobalHelper();
+                GlobalHelper globalHelper = new GlobalHelper();
                 // Runs on every load so the invoice context uses whichever database is selected at
                 // that moment.
-                var eraRes = myH.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase);
+                var eraRes = globalHelper.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase);
                 if (!eraRes)
                 {
                     return false;
@@ -404,10 +404,10 @@ namespace Zalnotec.MainForms.Sistem
                     return false;
                 }
 
-                GlobalHelper myH = new GlobalHelper();
+                GlobalHelper globalHelper = new GlobalHelper();
                 // Runs on every load so the invoice context uses whichever database is selected at
                 // that moment.
-                var eraRes = myH.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase);
+                var eraRes = globalHelper.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase);
                 if (!eraRes)
                 {
                     return false;
@@ -532,8 +532,8 @@ namespace Zalnotec.MainForms.Sistem
                     return false;
                 }
 
-                GlobalHelper myH = new GlobalHelper();
-                var eraRes = myH.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase);
+                GlobalHelper globalHelper = new GlobalHelper();
+                var eraRes = globalHelper.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase);
                 if (!eraRes)
                 {
                     return false;
