@@ -117,8 +117,8 @@ namespace Zalnotec.MainForms.Misc
                               AppStringGlobal.passwordResetMailFooter1 + "\n" + AppStringGlobal.passwordResetMailFooter2;
 
                 //Handler koji send agirani mail
-                MailHandler ihandler = new MailHandler();
-                if (!await ihandler.SendMailAsync(mailSettings, korisnik.fullName, korisnik.Email, AppStringGlobal.passwordResetMailTitle, MailMimeTextPartEnum.plain, Body))
+                MailHandler mailHandler = new MailHandler();
+                if (!await mailHandler.SendMailAsync(mailSettings, korisnik.fullName, korisnik.Email, AppStringGlobal.passwordResetMailTitle, MailMimeTextPartEnum.plain, Body))
                 {
                     XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.passwordResetMailSendFailed + "\n" + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     await HandleControls(true);
