@@ -117,13 +117,13 @@ namespace Zalnotec.MainForms.Administration
         {
             if (sender is mxSimpleButton)
             {
-                mxSimpleButton tmp = (mxSimpleButton)sender;
+                mxSimpleButton stepButton = (mxSimpleButton)sender;
 
-                switch (tmp.Tag)
+                switch (stepButton.Tag)
                 {
                     case "0":
                         {
-                            HandleArrows(string.Concat(tmp.Tag));
+                            HandleArrows(string.Concat(stepButton.Tag));
 
                             frmAdminCenterInstallationType f = new(tipInstalacije != null,
                                                                    true,
@@ -140,7 +140,7 @@ namespace Zalnotec.MainForms.Administration
                         break;
                     case "1":
                         {
-                            HandleArrows(string.Concat(tmp.Tag));
+                            HandleArrows(string.Concat(stepButton.Tag));
 
                             frmAdminCenterAddEditUser f = new(initKorisnik != null,
                                                               true,
@@ -160,7 +160,7 @@ namespace Zalnotec.MainForms.Administration
                         break;
                     case "2":
                         {
-                            HandleArrows(string.Concat(tmp.Tag));
+                            HandleArrows(string.Concat(stepButton.Tag));
 
                             frmAdminCenterAddCompany f = new(initTvrtka != null,
                                                              true,
@@ -191,7 +191,7 @@ namespace Zalnotec.MainForms.Administration
                                 return;
                             }
 
-                            HandleArrows(string.Concat(tmp.Tag));
+                            HandleArrows(string.Concat(stepButton.Tag));
 
                             frmAdminCenterAddEditElectronicInvoice f = new(initEracunPostavke != null,
                                                                            true,
