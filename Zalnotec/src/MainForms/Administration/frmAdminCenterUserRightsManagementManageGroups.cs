@@ -50,9 +50,9 @@ namespace Zalnotec.MainForms.Administration
                     return;
 
                 //remove rights groups that cannot be customized
-                Prava_Razina? Groupug = listaRazina.Where(x => x.Sifra == "0").FirstOrDefault();
-                if (Groupug != null)
-                    listaRazina.Remove(Groupug);
+                Prava_Razina? group0 = listaRazina.Where(x => x.Sifra == "0").FirstOrDefault();
+                if (group0 != null)
+                    listaRazina.Remove(group0);
 
                 Prava_Razina? group1 = listaRazina.Where(x => x.Sifra == 1.ToString()).FirstOrDefault();
                 if (group1 != null)
