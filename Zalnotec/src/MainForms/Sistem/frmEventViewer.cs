@@ -259,22 +259,22 @@ namespace Zalnotec.MainForms.Sistem
             {
                 // Rows with an empty LogLevel convert to 0 and take whichever branch matches that
                 // value, usually the plain text colour.
-                int? logColor = Convert.ToInt32(mxgvMain.GetRowCellValue(e.RowHandle, "LogLevel"));
-                if (logColor != null)
+                int? logLevel = Convert.ToInt32(mxgvMain.GetRowCellValue(e.RowHandle, "LogLevel"));
+                if (logLevel != null)
                 {
-                    if (logColor == (int)NotificationCategoriesEnum.INFORMATION)
+                    if (logLevel == (int)NotificationCategoriesEnum.INFORMATION)
                     {
                         e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Information;
                     }
                     else
                     {
-                        if (logColor == (int)NotificationCategoriesEnum.WARNING)
+                        if (logLevel == (int)NotificationCategoriesEnum.WARNING)
                         {
                             e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Warning;
                         }
                         else
                         {
-                            if (logColor == (int)NotificationCategoriesEnum.ERROR)
+                            if (logLevel == (int)NotificationCategoriesEnum.ERROR)
                             {
                                 e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
                             }
@@ -283,7 +283,7 @@ namespace Zalnotec.MainForms.Sistem
                                 // Fatal entries and exceptions share the critical colour with
                                 // errors but are also drawn bold to stand out from ordinary
                                 // errors.
-                                if (logColor == (int)NotificationCategoriesEnum.FATAL || logColor == (int)NotificationCategoriesEnum.EXCEPTION)
+                                if (logLevel == (int)NotificationCategoriesEnum.FATAL || logLevel == (int)NotificationCategoriesEnum.EXCEPTION)
                                 {
                                     e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
                                     e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
@@ -301,16 +301,16 @@ namespace Zalnotec.MainForms.Sistem
 
         private void mxgvMain_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            var job = (EventLog)mxgvMain.GetRow(e.FocusedRowHandle);
-            if (job != null)
+            var logEntry = (EventLog)mxgvMain.GetRow(e.FocusedRowHandle);
+            if (logEntry != null)
             {
                 this.mxmemoDetails.Clear();
-                string logJson = job.LogDescription;
+                string logJson = logEntry.LogDescription;
                 try
                 {
                     // The description is parsed and re-serialised only to indent it; if it is not
                     // valid JSON the raw text is shown unchanged.
-                    logJson = JsonConvert.SerializeObject(JsonConvert.DeserializeObject(job.LogDescription), Newtonsoft.Json.Formatting.Indented);
+                    logJson = JsonConvert.SerializeObject(JsonConvert.DeserializeObject(logEntry.LogDescription), Newtonsoft.Json.Formatting.Indented);
                 }
                 catch
                 {
@@ -318,9 +318,9 @@ namespace Zalnotec.MainForms.Sistem
 
                 // Extras are appended below a divider and never reformatted, so they show exactly
                 // as stored.
-                if (!string.IsNullOrEmpty(job.LogExtras))
+                if (!string.IsNullOrEmpty(logEntry.LogExtras))
                 {
-                    logJson += System.Environment.NewLine + "---------------------------" + System.Environment.NewLine + job.LogExtras;
+                    logJson += System.Environment.NewLine + "---------------------------" + System.Environment.NewLine + logEntry.LogExtras;
                 }
 
                 this.mxmemoDetails.Text = logJson;
