@@ -217,11 +217,11 @@ namespace Zalnotec.MainForms.Reports
                 {
                     foreach (ReportSettingsSolutions item in list)
                     {
-                        foreach (ReportLite grp in listReports)
+                        foreach (ReportLite report in listReports)
                         {
-                            if (grp.CodeApp == item.CodeApp && grp.CodeModule == item.CodeModule && grp.CodeNr == item.CodeNr)
+                            if (report.CodeApp == item.CodeApp && report.CodeModule == item.CodeModule && report.CodeNr == item.CodeNr)
                             {
-                                grp.isHidden = true;
+                                report.isHidden = true;
                                 break;
                             }
                         }
@@ -316,8 +316,8 @@ namespace Zalnotec.MainForms.Reports
         {
             using (ZalnotecDataContext data = new ZalnotecDataContext())
             {
-                ReportLite grp = (ReportLite)mxgvReports.GetFocusedRow();
-                if (grp == null)
+                ReportLite report = (ReportLite)mxgvReports.GetFocusedRow();
+                if (report == null)
                 {
                     return;
                 }
@@ -328,14 +328,14 @@ namespace Zalnotec.MainForms.Reports
                     if (!((DevExpress.XtraEditors.ToggleSwitch)sender).IsOn)
                     {
                         ReportSettingsSolutions find = null;
-                        find = data.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Ispis == true && x.CodeApp == grp.CodeApp && x.CodeModule == grp.CodeModule && x.CodeNr == grp.CodeNr).FirstOrDefault();
+                        find = data.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Ispis == true && x.CodeApp == report.CodeApp && x.CodeModule == report.CodeModule && x.CodeNr == report.CodeNr).FirstOrDefault();
                         if (find == null)
                         {
                             find = new ReportSettingsSolutions();
                             find.UserId = GlobalSettings.currentUser.Id;
-                            find.CodeApp = grp.CodeApp;
-                            find.CodeModule = grp.CodeModule;
-                            find.CodeNr = grp.CodeNr;
+                            find.CodeApp = report.CodeApp;
+                            find.CodeModule = report.CodeModule;
+                            find.CodeNr = report.CodeNr;
                             find.Grupa = false;
                             find.Ispis = true;
                             data.ReportSettingsSolutions.Add(find);
@@ -345,7 +345,7 @@ namespace Zalnotec.MainForms.Reports
                     else
                     {
                         ReportSettingsSolutions find = null;
-                        find = data.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Ispis == true && x.CodeApp == grp.CodeApp && x.CodeModule == grp.CodeModule && x.CodeNr == grp.CodeNr).FirstOrDefault();
+                        find = data.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Ispis == true && x.CodeApp == report.CodeApp && x.CodeModule == report.CodeModule && x.CodeNr == report.CodeNr).FirstOrDefault();
                         if (find != null)
                         {
                             data.ReportSettingsSolutions.Remove(find);
