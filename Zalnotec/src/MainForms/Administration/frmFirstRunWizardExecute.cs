@@ -229,8 +229,8 @@ namespace Zalnotec.MainForms.Administration
                 var drCountriesCreated = new Custom.DatabaseCreateResult();
                 var drCitiesCreated = new Custom.DatabaseCreateResult();
 
-                // An Id of 0 means no chart of accounts was selected, so none is imported.
-                if (initTvrtka.KontniPlanSelected.Id != 0)
+                // An Id of None (0) means no chart of accounts was selected, so none is imported.
+                if (initTvrtka.KontniPlanSelected.Id != Enums.KontniPlan.avaliableKontniPlanEnum.None)
                 {
                     drKontniPlanCreated = await wizardMethods.CreateKontniPlan(initTvrtka.KontniPlanSelected);
                 }
