@@ -1845,9 +1845,9 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
                         EPTPNew.EraPristupnaTocka_Id = EPTNew.Id;
 
-                        EPTPNew.DemoKanal = 0;
+                        EPTPNew.DemoKanal = (int)FinaChannelEnum.NONE;
                         EPTPNew.DemoKanalOpis = null;
-                        EPTPNew.Kanal = 0;
+                        EPTPNew.Kanal = (int)FinaChannelEnum.NONE;
                         EPTPNew.KanalOpis = null;
 
 
@@ -1895,9 +1895,9 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
                         EPTPNew.EraPristupnaTocka_Id = EPTNew.Id;
 
-                        EPTPNew.DemoKanal = 0;
+                        EPTPNew.DemoKanal = (int)FinaChannelEnum.NONE;
                         EPTPNew.DemoKanalOpis = null;
-                        EPTPNew.Kanal = 0;
+                        EPTPNew.Kanal = (int)FinaChannelEnum.NONE;
                         EPTPNew.KanalOpis = null;
 
 
