@@ -210,8 +210,7 @@ namespace Zalnotec.MainForms.Administration.UserControls
                 // leaves nothing in the user's key store.
                 X509Certificate2 cert = X509CertificateLoader.LoadPkcs12(Convert.FromBase64String(certifikat), passwd, X509KeyStorageFlags.EphemeralKeySet);
 
-                string copiraniCertNazivZaGrid = $"({AppStringGlobal.validTo} {cert.NotAfter.ToShortDateString()} {cert.NotAfter.ToShortTimeString()})";
-                targetLabel.Text = copiraniCertNazivZaGrid;
+                targetLabel.Text = $"({AppStringGlobal.validTo} {cert.NotAfter.ToShortDateString()} {cert.NotAfter.ToShortTimeString()})";
                 PlaceNextTo(baseLabel, targetLabel);
                 targetLabel.Visible = true;
             }
