@@ -514,8 +514,8 @@ namespace Zalnotec.MainForms.Administration
 
                             // This switches the shared data connection string to the new company's
                             // OIB, so every wizard step below writes into the new company's
-                            // database. The current company's string is put back at 517 on success
-                            // and at 556 on exception.
+                            // database. The current company's string is put back after the steps on
+                            // success and in the catch on exception.
                             ConnectionStrings.Zalnotec.SetupMainDataConnectionString(_poslovniSubjekt.OIB);
 
                             FirstRunWizardMethods wizardMethods = new();

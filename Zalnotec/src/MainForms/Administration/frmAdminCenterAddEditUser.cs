@@ -192,7 +192,7 @@ namespace Zalnotec.MainForms.Administration
                     korisnik.PasswordHash = pass.Item1;
                     korisnik.PasswordSalt = pass.Item2;
                     // The Id is assigned only after the hash above has been computed straight from
-                    // the box text, and before the settings below copy it. Lines 164 onward depend
+                    // the box text, and before the settings below copy it. The settings lines depend
                     // on this order, because KorisnikId must carry the newly typed value.
                     korisnik.Id = mxtbOib.Text;
 
