@@ -1104,14 +1104,14 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
                     Prava_Razina_Korisnik NextKorisnik_Role = new Prava_Razina_Korisnik();
                     NextKorisnik_Role.Korisnik_id = oibKorisnik;
-                    Prava_Razina tmpRazt = new Prava_Razina();
+                    Prava_Razina administratorRazina = new Prava_Razina();
                     using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                     {
-                        // Level code "1" is looked up by Sifra. If it is missing, tmpRazt is null,
-                        // the next line throws, and the inner catch swallows the error.
-                        tmpRazt = vzd.Prava_Razina.Where(x => x.Sifra == "1").FirstOrDefault();
+                        // Level code "1" is looked up by Sifra. If it is missing, administratorRazina
+                        // is null, the next line throws, and the inner catch swallows the error.
+                        administratorRazina = vzd.Prava_Razina.Where(x => x.Sifra == "1").FirstOrDefault();
                     }
-                    NextKorisnik_Role.Razina_Id = tmpRazt.Id;
+                    NextKorisnik_Role.Razina_Id = administratorRazina.Id;
                     NextKorisnik_Role.Aplikacija_Id = aplikacija_Id;
                     using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                     {
@@ -1119,14 +1119,14 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                         vzd.SaveChanges();
                     }
 
-                    List<Prava_Razina_Objekt> prtn = new List<Prava_Razina_Objekt>();
+                    List<Prava_Razina_Objekt> sourceRights = new List<Prava_Razina_Objekt>();
                     try
                     {
                         using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                         {
-                            // prtn is the source list. When this read fails it stays empty and the
-                            // insert branch below adds nothing.
-                            prtn = vzd.Prava_Razina_Objekt.Where(x => x.Razina_id == Razina && x.Objekt.Aplikacija_id == aplikacija_Id).ToList();
+                            // sourceRights is the source list. When this read fails it stays empty and
+                            // the insert branch below adds nothing.
+                            sourceRights = vzd.Prava_Razina_Objekt.Where(x => x.Razina_id == Razina && x.Objekt.Aplikacija_id == aplikacija_Id).ToList();
                         }
                     }
                     catch (Exception ex)
@@ -1136,22 +1136,22 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
 
 
-                    List<Prava_Razina_Objekt> test = new List<Prava_Razina_Objekt>();
+                    List<Prava_Razina_Objekt> existingRights = new List<Prava_Razina_Objekt>();
                     using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                     {
-                        // Both this query and the one for prtn use the same filter, so test and
-                        // prtn hold the same rows. The update branch therefore writes back the
-                        // values each row already has.
-                        test = vzd.Prava_Razina_Objekt.Where(x => x.Razina_id == Razina && x.Objekt.Aplikacija_id == aplikacija_Id).ToList();
+                        // Both this query and the one for sourceRights use the same filter, so
+                        // existingRights and sourceRights hold the same rows. The update branch
+                        // therefore writes back the values each row already has.
+                        existingRights = vzd.Prava_Razina_Objekt.Where(x => x.Razina_id == Razina && x.Objekt.Aplikacija_id == aplikacija_Id).ToList();
                     }
 
 
-                    // When level 1 has no objects for this application, copies of prtn would be
-                    // added. prtn is empty in that case too, so nothing is added.
-                    if (test == null || test.Count == 0)
+                    // When level 1 has no objects for this application, copies of sourceRights would
+                    // be added. sourceRights is empty in that case too, so nothing is added.
+                    if (existingRights == null || existingRights.Count == 0)
                     {
                         List<Prava_Razina_Objekt> list = new List<Prava_Razina_Objekt>();
-                        foreach (Prava_Razina_Objekt p in prtn)
+                        foreach (Prava_Razina_Objekt p in sourceRights)
                         {
                             Prava_Razina_Objekt prt = new Prava_Razina_Objekt();
                             prt.Razina_id = Razina;
@@ -1169,23 +1169,23 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                     }
                     else
                     {
-                        foreach (Prava_Razina_Objekt test_r in test)
+                        foreach (Prava_Razina_Objekt existingRight in existingRights)
                         {
-                            Prava_Razina_Objekt new_r = prtn.Where(x => x.Objekt_id == test_r.Objekt_id).FirstOrDefault();
-                            if (new_r != null)
+                            Prava_Razina_Objekt sourceRight = sourceRights.Where(x => x.Objekt_id == existingRight.Objekt_id).FirstOrDefault();
+                            if (sourceRight != null)
                             {
-                                test_r.Pisanje = new_r.Pisanje;
-                                test_r.Pristup = new_r.Pristup;
-                                test_r.Citanje = new_r.Citanje;
+                                existingRight.Pisanje = sourceRight.Pisanje;
+                                existingRight.Pristup = sourceRight.Pristup;
+                                existingRight.Citanje = sourceRight.Citanje;
 
                                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                                 {
                                     var entry = db.Prava_Razina_Objekt
-                                        .Where(x => x.Razina_id == test_r.Razina_id && x.Objekt_id == test_r.Objekt_id)
+                                        .Where(x => x.Razina_id == existingRight.Razina_id && x.Objekt_id == existingRight.Objekt_id)
                                         .Single();
                                     if (entry != null)
                                     {
-                                        db.Entry(entry).CurrentValues.SetValues(test_r);
+                                        db.Entry(entry).CurrentValues.SetValues(existingRight);
                                         db.SaveChanges();
                                     }
                                 }
