@@ -422,14 +422,14 @@ namespace Zalnotec.MainForms.Administration
                 if (isEdit == false)
                 {
                     // Dodavanje nove tvrtke
-                    GradoviMjesta selectedData = this.mxlueCity.GetSelectedDataRow() as GradoviMjesta;
-                    GradoviMjesta selectedCompenseMjesto = this.mxlueDefaultMjestoTroska.GetSelectedDataRow() as GradoviMjesta;
+                    GradoviMjesta selectedCity = this.mxlueCity.GetSelectedDataRow() as GradoviMjesta;
+                    GradoviMjesta selectedMjestoTroska = this.mxlueDefaultMjestoTroska.GetSelectedDataRow() as GradoviMjesta;
 
                     // A fresh FullTvrtka replaces whatever was passed in. The company Id is the
                     // trimmed OIB, so the OIB is also the key for the new company.
                     tvrtka = new FullTvrtka();
-                    tvrtka.odabranoMjesto = selectedData;
-                    tvrtka.odabranoOsnovnoMjestoTroska = selectedCompenseMjesto;
+                    tvrtka.odabranoMjesto = selectedCity;
+                    tvrtka.odabranoOsnovnoMjestoTroska = selectedMjestoTroska;
 
                     Tvrtka mTvrtka = new()
                     {
@@ -437,7 +437,7 @@ namespace Zalnotec.MainForms.Administration
                         OIB = mxtbOib.Text.Trim(),
                         Naziv = mxtbCompany.Text.Trim(),
                         Aktivan = true,
-                        Mjesto = selectedData.NazivPU
+                        Mjesto = selectedCity.NazivPU
                     };
 
                     tvrtka.tvrtka = mTvrtka;
@@ -635,12 +635,12 @@ namespace Zalnotec.MainForms.Administration
                 else
                 {
                     // Promjena podataka
-                    GradoviMjesta selectedData = this.mxlueCity.GetSelectedDataRow() as GradoviMjesta;
-                    GradoviMjesta selectedCompenseMjesto = this.mxlueDefaultMjestoTroska.GetSelectedDataRow() as GradoviMjesta;
+                    GradoviMjesta selectedCity = this.mxlueCity.GetSelectedDataRow() as GradoviMjesta;
+                    GradoviMjesta selectedMjestoTroska = this.mxlueDefaultMjestoTroska.GetSelectedDataRow() as GradoviMjesta;
 
                     tvrtka = new FullTvrtka();
-                    tvrtka.odabranoMjesto = selectedData;
-                    tvrtka.odabranoOsnovnoMjestoTroska = selectedCompenseMjesto;
+                    tvrtka.odabranoMjesto = selectedCity;
+                    tvrtka.odabranoOsnovnoMjestoTroska = selectedMjestoTroska;
 
                     Tvrtka mTvrtka = new()
                     {
@@ -648,7 +648,7 @@ namespace Zalnotec.MainForms.Administration
                         OIB = mxtbOib.Text.Trim(),
                         Naziv = mxtbCompany.Text.Trim(),
                         Aktivan = true,
-                        Mjesto = selectedData.NazivPU
+                        Mjesto = selectedCity.NazivPU
                     };
 
                     tvrtka.tvrtka = mTvrtka;
