@@ -183,8 +183,8 @@ public partial class ucEposlovanjeSettings : XtraUserControl
                             // Only one active access point may hold the receive permission. This
                             // point's own row is excluded so that re-saving it does not count as a
                             // conflict. Inactive points are ignored.
-                            var otherPristupnaTockaOvlasti = zalnotecDataContext.EraPristupnaTockaOvlasti.Where(x => x.EraPristupnaTocka.IsAktivan == true && x.OvlastenjeZaPrimanjeUblDokumenata == true && x.EraPristupnaTocka_Id != selPristupnaTocka.Id).Count();
-                            if (otherPristupnaTockaOvlasti > 0)
+                            var otherPristupnaTockaOvlastiCount = zalnotecDataContext.EraPristupnaTockaOvlasti.Where(x => x.EraPristupnaTocka.IsAktivan == true && x.OvlastenjeZaPrimanjeUblDokumenata == true && x.EraPristupnaTocka_Id != selPristupnaTocka.Id).Count();
+                            if (otherPristupnaTockaOvlastiCount > 0)
                             {
                                 XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.duplicateUblAccessPointPermissionReceive + Environment.NewLine + AppStringGlobal.duplicateUblAccessPointPermissionReceiveAnotherSet + Environment.NewLine + AppStringGlobal.pleaseCheckYourSettings, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 

@@ -346,9 +346,9 @@ namespace Zalnotec.MainForms.Administration.UserControls
                                 // Only one active access point may receive UBL documents. This
                                 // row's own Id is excluded so that re-saving it does not count as
                                 // a duplicate.
-                                var duplicatePristupnaTocka = context.EraPristupnaTockaOvlasti.Where(x => x.EraPristupnaTocka.IsAktivan == true && x.OvlastenjeZaPrimanjeUblDokumenata == true && x.EraPristupnaTocka_Id != selPristupnaTocka.Id).Count();
+                                var duplicatePristupnaTockaCount = context.EraPristupnaTockaOvlasti.Where(x => x.EraPristupnaTocka.IsAktivan == true && x.OvlastenjeZaPrimanjeUblDokumenata == true && x.EraPristupnaTocka_Id != selPristupnaTocka.Id).Count();
 
-                                if (duplicatePristupnaTocka > 0)
+                                if (duplicatePristupnaTockaCount > 0)
                                 {
                                     XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.duplicateUblAccessPointPermissionReceive + Environment.NewLine +
                                                                                AppStringGlobal.duplicateUblAccessPointPermissionReceiveAnotherSet + Environment.NewLine +
