@@ -27,7 +27,7 @@ namespace ObraRix.Tests
 
             sender = new MerHandler(EnvironmentEnum.TEST, "supplier", "secret", Providers.Supplier, null, "SW-1");
             var status = await sender.QueryDocumentProcessStatusOutbox(startDate: null, endDate: null, electronicId: id,
-                statusId: (MerProcessStatusEnum)(-9876), documentHasErrorAppResponse: null, documentId: null, processReceipt: null, businessUnitOib: null);
+                statusId: MerProcessStatusEnum.UNKNOWN, documentHasErrorAppResponse: null, documentId: null, processReceipt: null, businessUnitOib: null);
             var row = Assert.Single(status.queryDocumentProcessStatusOutboxResponses);
             Assert.Equal(MerStatusEnum.Delivered, row.StatusExp);
             Assert.Equal((int)MerProcessStatusEnum.REJECTED, row.DocumentProcessStatusId);
