@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Utils.Svg;
 using Zalnotec.MainForms.Administration.FirstRunWizardHelpers;
 using Models = Zalnotec.Models;
 using Localization = Zalnotec.Localization;
