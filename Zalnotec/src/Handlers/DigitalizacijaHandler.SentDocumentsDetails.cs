@@ -128,7 +128,8 @@ namespace Zalnotec.Handlers
                         
                     // The single-document query passes only electronicId and leaves dates,
                     // document id, receipt and business unit null. statusId gets
-                    // MerProcessStatusEnum.UNKNOWN (-9876), which the process-status mapping below reads back as None.
+                    // MerProcessStatusEnum.UNKNOWN (-9876), which the process-status mapping
+                    // below reads back as None.
                     result = await merHandler.QueryDocumentProcessStatusOutbox(
                         startDate: null,
                         endDate: null,
