@@ -31,14 +31,14 @@ namespace RepxConverter
                     // Loading must succeed before anything is written.
                     XtraReport loadBaseReport = XtraReport.FromFile(repfilename, true);
 
-                    string getPathOnly = Path.GetDirectoryName(repfilename);
+                    string directoryName = Path.GetDirectoryName(repfilename);
                     string fileName = Path.GetFileName(repfilename);
 
                     // The output keeps the input's extension and folder, so C:\r\a.repx is written
                     // as C:\r\xa.repx. A bare file name gives an empty folder, and the output goes
                     // to the working directory.
-                    loadBaseReport.SaveLayoutToXml(Path.Combine(getPathOnly, "x" + fileName));
-                    Console.WriteLine(Path.Combine(getPathOnly, "x" + fileName));
+                    loadBaseReport.SaveLayoutToXml(Path.Combine(directoryName, "x" + fileName));
+                    Console.WriteLine(Path.Combine(directoryName, "x" + fileName));
 
                     Environment.Exit(0);
                 }
