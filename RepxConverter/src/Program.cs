@@ -29,7 +29,7 @@ namespace RepxConverter
                 else
                 {
                     // Loading must succeed before anything is written.
-                    XtraReport loadBaseReport = XtraReport.FromFile(repfilename, true);
+                    XtraReport baseReport = XtraReport.FromFile(repfilename, true);
 
                     string directoryName = Path.GetDirectoryName(repfilename);
                     string fileName = Path.GetFileName(repfilename);
@@ -37,7 +37,7 @@ namespace RepxConverter
                     // The output keeps the input's extension and folder, so C:\r\a.repx is written
                     // as C:\r\xa.repx. A bare file name gives an empty folder, and the output goes
                     // to the working directory.
-                    loadBaseReport.SaveLayoutToXml(Path.Combine(directoryName, "x" + fileName));
+                    baseReport.SaveLayoutToXml(Path.Combine(directoryName, "x" + fileName));
                     Console.WriteLine(Path.Combine(directoryName, "x" + fileName));
 
                     Environment.Exit(0);
