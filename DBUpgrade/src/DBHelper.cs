@@ -63,7 +63,7 @@ namespace DBUpgrade
                 using (SqlCommand cmd = new SqlCommand("select case when exists((select * from information_schema.tables where table_name = @tableName)) then 1 else 0 end"))
                 {
                     // A null name is sent as the empty string, which matches no table.
-                    cmd.Parameters.AddWithValue("@tableName", (object)tableName ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@tableName", tableName ?? string.Empty);
 
                     cmd.Connection = conn;
                     cmd.Connection.Open();
@@ -94,8 +94,8 @@ namespace DBUpgrade
                                                        "WHERE  TABLE_NAME = @tableName " +
                                                        "AND COLUMN_NAME = @columnName)) then 1 else 0 end"))
                 {
-                    cmd.Parameters.AddWithValue("@tableName", (object)tableName ?? string.Empty);
-                    cmd.Parameters.AddWithValue("@columnName", (object)columnName ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@tableName", tableName ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@columnName", columnName ?? string.Empty);
 
                     cmd.Connection = conn;
                     cmd.Connection.Open();
