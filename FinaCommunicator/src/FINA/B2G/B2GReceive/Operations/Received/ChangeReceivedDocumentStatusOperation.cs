@@ -18,7 +18,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Operations.Received
             InvoiceStatusTypeStatusCode status,
             InvoiceStatusTypeCodeReason? reasonCode, string? reasonNote, string? buyerBusinessUnitId)
         {
-            var getB2GIncomingInvoiceStatusMessage = new ChangeB2GIncomingInvoiceStatusMsg();
+            var changeB2GIncomingInvoiceStatusMessage = new ChangeB2GIncomingInvoiceStatusMsg();
             var headerBuyer = new HeaderBuyerType
             {
                 MessageID = Guid.NewGuid().ToString(),
@@ -31,29 +31,29 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Operations.Received
 
             }
 
-            getB2GIncomingInvoiceStatusMessage.HeaderBuyer = headerBuyer;
-            var getData = new ChangeB2GIncomingInvoiceStatusMsgData();
+            changeB2GIncomingInvoiceStatusMessage.HeaderBuyer = headerBuyer;
+            var changeData = new ChangeB2GIncomingInvoiceStatusMsgData();
 
-            var getB2GIncomingInvoiceStatus = new ChangeB2GIncomingInvoiceStatusMsgDataB2GIncomingInvoiceStatus();
-            var getStatus = new InvoiceStatusType();
-            getStatus.StatusCode = status;
+            var changeB2GIncomingInvoiceStatus = new ChangeB2GIncomingInvoiceStatusMsgDataB2GIncomingInvoiceStatus();
+            var receivedInvoiceStatus = new InvoiceStatusType();
+            receivedInvoiceStatus.StatusCode = status;
             // CodeReasonSpecified must be set to true or CodeReason is left out of the message,
             // because it is a value-type field.
             if (reasonCode.HasValue)
             {
-                getStatus.CodeReasonSpecified = true;
-                getStatus.CodeReason = reasonCode.Value;
+                receivedInvoiceStatus.CodeReasonSpecified = true;
+                receivedInvoiceStatus.CodeReason = reasonCode.Value;
                 // The note is sent only together with a reason code; a note passed without a code
                 // is dropped.
-                getStatus.Note = reasonNote;
+                receivedInvoiceStatus.Note = reasonNote;
             }
 
-            getB2GIncomingInvoiceStatus.InvoiceID = invoiceID;
-            getB2GIncomingInvoiceStatus.InvoiceStatus = getStatus;
+            changeB2GIncomingInvoiceStatus.InvoiceID = invoiceID;
+            changeB2GIncomingInvoiceStatus.InvoiceStatus = receivedInvoiceStatus;
 
-            getData.B2GIncomingInvoiceStatus = getB2GIncomingInvoiceStatus;
-            getB2GIncomingInvoiceStatusMessage.Data = getData;
-            return getB2GIncomingInvoiceStatusMessage;
+            changeData.B2GIncomingInvoiceStatus = changeB2GIncomingInvoiceStatus;
+            changeB2GIncomingInvoiceStatusMessage.Data = changeData;
+            return changeB2GIncomingInvoiceStatusMessage;
         }
     }
 }
