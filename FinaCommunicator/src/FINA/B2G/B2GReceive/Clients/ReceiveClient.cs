@@ -79,19 +79,19 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
             try
             {
                 // Test datuma u formatu dd.MM.yyyy. hh:mm:s
-                DateTime pdfrom = DateTime.Now.AddDays(-30);
+                DateTime dateFrom = DateTime.Now.AddDays(-30);
                 // The date must match "dd.MM.yyyy. HH:mm:ss" exactly, including the dot after the
                 // year and the 24-hour clock, under invariant culture. A null or differently
-                // shaped input fails and throws, so the initial value of pdfrom is never used.
-                if (!DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out pdfrom))
+                // shaped input fails and throws, so the initial value of dateFrom is never used.
+                if (!DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateFrom))
                 {
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 }
 
-                DateTime pdto = DateTime.Now.AddDays(30);
+                DateTime dateTo = DateTime.Now.AddDays(30);
                 // Same exact-format rule as the start date. On failure the method throws before
                 // any request is sent.
-                if (!DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out pdto))
+                if (!DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo))
                 {
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 }
@@ -121,7 +121,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                 // covered. For example, an end of "…. 10:00:00" is sent as 00:00:00 of the
                 // following day.
                 GetB2GIncomingInvoiceListMsg receivedInvoiceByIdMsg = invoiceListGetOperation.GetReceivedInvoiceList(
-                    receiverId, pdfrom.Date, pdto.AddDays(1).Date, receiverBusinessUnitId);
+                    receiverId, dateFrom.Date, dateTo.AddDays(1).Date, receiverBusinessUnitId);
 
                 // The list request goes to the receive endpoint configured in the settings.
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GIncomingInvoiceList(receivedInvoiceByIdMsg)));
@@ -296,15 +296,15 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
             try
             {
                 // Test datuma u formatu dd.MM.yyyy. hh:mm:s
-                DateTime pdfrom = DateTime.Now.AddDays(-30);
+                DateTime dateFrom = DateTime.Now.AddDays(-30);
                 // Same exact date format as for received lists; see GetReceivedInvoiceListByDate.
-                if (!DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out pdfrom))
+                if (!DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateFrom))
                 {
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 }
 
-                DateTime pdto = DateTime.Now.AddDays(30);
-                if (!DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out pdto))
+                DateTime dateTo = DateTime.Now.AddDays(30);
+                if (!DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo))
                 {
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 }
@@ -333,7 +333,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                 // Start at midnight of the start day, end at midnight after the end day, as for
                 // received lists.
                 GetB2GOutgoingInvoiceListMsg sentInvoiceByIdMsg = invoiceListGetOperation.GetSentInvoiceList(
-                    senderId, pdfrom.Date, pdto.AddDays(1).Date, senderBusinessUnitId);
+                    senderId, dateFrom.Date, dateTo.AddDays(1).Date, senderBusinessUnitId);
 
                 Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GOutgoingInvoiceList(sentInvoiceByIdMsg)));
             }
