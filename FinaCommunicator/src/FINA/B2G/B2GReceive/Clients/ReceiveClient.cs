@@ -120,11 +120,11 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                 // end becomes midnight of the day after the end day, so the whole end day is
                 // covered. For example, an end of "…. 10:00:00" is sent as 00:00:00 of the
                 // following day.
-                GetB2GIncomingInvoiceListMsg receivedInvoiceByIdMsg = invoiceListGetOperation.GetReceivedInvoiceList(
+                GetB2GIncomingInvoiceListMsg receivedInvoiceListMsg = invoiceListGetOperation.GetReceivedInvoiceList(
                     receiverId, dateFrom.Date, dateTo.AddDays(1).Date, receiverBusinessUnitId);
 
                 // The list request goes to the receive endpoint configured in the settings.
-                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GIncomingInvoiceList(receivedInvoiceByIdMsg)));
+                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GIncomingInvoiceList(receivedInvoiceListMsg)));
             }
             catch (Exception ex)
             {
@@ -332,10 +332,10 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                 SentInvoiceListGetOperation invoiceListGetOperation = new SentInvoiceListGetOperation();
                 // Start at midnight of the start day, end at midnight after the end day, as for
                 // received lists.
-                GetB2GOutgoingInvoiceListMsg sentInvoiceByIdMsg = invoiceListGetOperation.GetSentInvoiceList(
+                GetB2GOutgoingInvoiceListMsg sentInvoiceListMsg = invoiceListGetOperation.GetSentInvoiceList(
                     senderId, dateFrom.Date, dateTo.AddDays(1).Date, senderBusinessUnitId);
 
-                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GOutgoingInvoiceList(sentInvoiceByIdMsg)));
+                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getB2GOutgoingInvoiceList(sentInvoiceListMsg)));
             }
             catch (Exception ex)
             {
