@@ -509,12 +509,12 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
                     MyEnvironmentSettings.clientCertificatePath,
                     MyEnvironmentSettings.clientCertificatePassword);
 
-                CheckReceiverStatusByOibOperation invoiceGetStatusOperation = new CheckReceiverStatusByOibOperation();
+                CheckReceiverStatusByOibOperation receiverStatusOperation = new CheckReceiverStatusByOibOperation();
                 // What the service returns when nothing matches exactly is decided by the service,
                 // not here.
-                GetReceiverListMsg invoiceGetStatusMsg = invoiceGetStatusOperation.GetReceiverStatus(senderId, mBuyerOib, senderBusinessUnitId);
+                GetReceiverListMsg receiverListMsg = receiverStatusOperation.GetReceiverStatus(senderId, mBuyerOib, senderBusinessUnitId);
 
-                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getReceiverList(invoiceGetStatusMsg)));
+                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(wsClient.getReceiverList(receiverListMsg)));
             }
             catch (Exception ex)
             {
