@@ -36,8 +36,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Operations.Additional
             // its format is not checked here.
             textSearch.SearchField = "OIB";
             textSearch.SearchValue = buyerOib;
-            object[] itms = { textSearch };
-            filter.Items = itms;
+            filter.Items = new object[] { textSearch };
             // Unlike the invoice lists, the receiver list takes its filter through the Filter
             // property instead of Item.
             getReceiverList.Filter = filter;

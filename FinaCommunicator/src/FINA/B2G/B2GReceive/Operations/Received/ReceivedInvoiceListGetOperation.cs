@@ -38,8 +38,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Operations.Received
             dateRange.To = dateTo;
             // The filter holds a single DateRangeType item; the dates keep whatever DateTimeKind
             // the caller passed.
-            object[] itms = { dateRange };
-            filter.Items = itms;
+            filter.Items = new object[] { dateRange };
             getB2GIncomingInvoiceList.Item = filter;
             getData.B2GIncomingInvoiceList = getB2GIncomingInvoiceList;
 

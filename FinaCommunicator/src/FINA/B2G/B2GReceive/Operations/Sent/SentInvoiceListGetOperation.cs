@@ -37,8 +37,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Operations.Sent
             dateRange.To = dateTo;
             // The filter holds exactly one item, the date range; From and To are passed through as
             // given, with no check that From comes before To.
-            object[] itms = { dateRange };
-            filter.Items = itms;
+            filter.Items = new object[] { dateRange };
             getB2GOutgoingInvoiceList.Item = filter;
             getData.B2GOutgoingInvoiceList = getB2GOutgoingInvoiceList;
 
