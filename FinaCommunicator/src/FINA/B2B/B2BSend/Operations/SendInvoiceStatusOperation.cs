@@ -42,14 +42,14 @@ namespace FinaCommunicator.FINA.B2B.B2BSend.Operations
             getB2BOutgoingInvoiceStatusMsg.HeaderSupplier = header;
 
             GetB2BOutgoingInvoiceStatusMsgData data = new GetB2BOutgoingInvoiceStatusMsgData();
-            GetB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatus bOutgoingInvoiceStatus = new GetB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatus();
-            bOutgoingInvoiceStatus.SupplierInvoiceID = supplierInvoiceID;
-            bOutgoingInvoiceStatus.InvoiceYear = invoiceYear;
+            GetB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatus b2BOutgoingInvoiceStatus = new GetB2BOutgoingInvoiceStatusMsgDataB2BOutgoingInvoiceStatus();
+            b2BOutgoingInvoiceStatus.SupplierInvoiceID = supplierInvoiceID;
+            b2BOutgoingInvoiceStatus.InvoiceYear = invoiceYear;
             // True asks the service to also return the invoice currency; the bool is assigned
             // directly to DocumentCurrencyCode.
-            bOutgoingInvoiceStatus.DocumentCurrencyCode = isGetCurrencyInResponse;
+            b2BOutgoingInvoiceStatus.DocumentCurrencyCode = isGetCurrencyInResponse;
 
-            data.B2BOutgoingInvoiceStatus = bOutgoingInvoiceStatus;
+            data.B2BOutgoingInvoiceStatus = b2BOutgoingInvoiceStatus;
             getB2BOutgoingInvoiceStatusMsg.Data = data;
 
           
