@@ -445,7 +445,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
 
                 ChangeSentDocumentStatusOperation mChangeSentInvoice = new ChangeSentDocumentStatusOperation();
                 
-                ChangeB2BOutgoingInvoiceStatusMsg mInvoice = 
+                ChangeB2BOutgoingInvoiceStatusMsg mRequest = 
                     mChangeSentInvoice.ChangeSentInvoiceStatus(
                         supplierId,
                         mSupplierInvoiceID,
@@ -455,7 +455,7 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                         payedDate, 
                         supplierBusinessUnitId);
                 
-                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.changeB2BOutgoingInvoiceStatus(mInvoice)));
+                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.changeB2BOutgoingInvoiceStatus(mRequest)));
                 
             }
             catch (Exception e)
