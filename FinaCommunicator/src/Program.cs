@@ -48,18 +48,9 @@ namespace FinaCommunicator
         /// </summary>
         private static void RunApp(Options o)
         {
-            var environment = o.Environment;
-            var command = o.Command;
-            var supplierId = o.SupplierId;
-            var buyerId = o.BuyerId;
-
-            var serviceCertificatePath = o.ServiceCertificatePath;
-            var clientCertificatePath = o.ClientCertificatePath;
-            var clientCertificatePassword = o.ClientCertificatePassword;
-
             // This must precede any client call, or the clients would use the demo B2B endpoints
             // and null certificate paths.
-            MyEnvironmentHandler.SetEnvironmentVariables(environment, serviceCertificatePath, clientCertificatePath, clientCertificatePassword);
+            MyEnvironmentHandler.SetEnvironmentVariables(o.Environment, o.ServiceCertificatePath, o.ClientCertificatePath, o.ClientCertificatePassword);
 
             #region B2B SEND ECHO
 
