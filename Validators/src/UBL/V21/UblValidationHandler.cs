@@ -61,7 +61,7 @@ namespace Validators.UBL.V21
                     rootElementName = reader.LocalName;
                     // This pass consumes the reader to the end. Deserialization below works from
                     // the original string, not from this reader.
-                    readerErrors = ValidateNoEmptyElements2(reader);
+                    readerErrors = ValidateEmptyElementsAndIssueTime(reader);
                 }
 
                 switch (rootElementName)
@@ -127,7 +127,7 @@ namespace Validators.UBL.V21
                 {
                     reader.MoveToContent();
                     rootElementName = reader.LocalName;
-                    readerErrors = ValidateNoEmptyElements2(reader);
+                    readerErrors = ValidateEmptyElementsAndIssueTime(reader);
                 }
 
                 switch (rootElementName)
@@ -276,7 +276,7 @@ namespace Validators.UBL.V21
         /// Collects every empty element name instead of stopping at the first. Any exception is
         /// logged and returns null rather than a list.
         /// </summary>
-        private List<string> ValidateNoEmptyElements2(XmlReader reader)
+        private List<string> ValidateEmptyElementsAndIssueTime(XmlReader reader)
         {
             try
             {
