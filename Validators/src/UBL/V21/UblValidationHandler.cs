@@ -292,7 +292,7 @@ namespace Validators.UBL.V21
                         // The recursive call reads a whole element subtree, so the outer loop only
                         // sees top-level siblings of the root's children and their descendants
                         // through recursion.
-                        var result = ValidateElementRecursive(reader, "", ref emptyElements, ref issueTimeError);
+                        ValidateElementRecursive(reader, "", ref emptyElements, ref issueTimeError);
                     }
                 }
 
