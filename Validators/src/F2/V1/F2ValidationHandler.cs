@@ -422,7 +422,7 @@ namespace Validators.F2.V1
         /// </summary>
         internal ValidationResult ExtraChecks(string xml, ValidationResult res)
         {
-            bool foundBrojPonudeRelacija = false;
+            bool indikatorKopijeErrorAdded = false;
 
             using (var stringReader = new StringReader(xml))
             using (var reader = XmlReader.Create(stringReader, new XmlReaderSettings { IgnoreWhitespace = true }))
@@ -459,10 +459,10 @@ namespace Validators.F2.V1
                                         // Acts as a once-only flag, so the missing-indicator error
                                         // is added at most once however many ERacun elements lack
                                         // it.
-                                        if (!foundBrojPonudeRelacija)
+                                        if (!indikatorKopijeErrorAdded)
                                         {
                                             res.errors.Add("IR 3.1.3.18: Svaki eRačun mora imati indikator kopije");
-                                            foundBrojPonudeRelacija = true;
+                                            indikatorKopijeErrorAdded = true;
                                         }
                                     }
                                 }
@@ -511,10 +511,10 @@ namespace Validators.F2.V1
                                     {
                                         // Same once-only flag as in the eRačun case: one error no
                                         // matter how many Racun elements lack the indicator.
-                                        if (!foundBrojPonudeRelacija)
+                                        if (!indikatorKopijeErrorAdded)
                                         {
                                             res.errors.Add("IR 3.1.3.18: Svaki račun mora imati indikator kopije");
-                                            foundBrojPonudeRelacija = true;
+                                            indikatorKopijeErrorAdded = true;
                                         }
                                     }
                                 }
