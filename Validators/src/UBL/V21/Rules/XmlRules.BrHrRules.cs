@@ -636,9 +636,9 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine za tu kategoriju
                     foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<InvoiceLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.AE.ToString())
+                            if (category.ID?.Value == KategorijaPdv.AE.ToString())
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -699,9 +699,9 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine za tu kategoriju
                     foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<CreditNoteLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.AE.ToString())
+                            if (category.ID?.Value == KategorijaPdv.AE.ToString())
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -757,9 +757,9 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine za tu kategoriju
                     foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<InvoiceLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.O.ToString())
+                            if (category.ID?.Value == KategorijaPdv.O.ToString())
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -815,9 +815,9 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine za tu kategoriju
                     foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<CreditNoteLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.O.ToString())
+                            if (category.ID?.Value == KategorijaPdv.O.ToString())
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -876,10 +876,10 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine s istom stopom poreza
                     foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<InvoiceLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.S.ToString() &&
-                                item.Percent?.Value == st.TaxCategory.Percent.Value)
+                            if (category.ID?.Value == KategorijaPdv.S.ToString() &&
+                                category.Percent?.Value == st.TaxCategory.Percent.Value)
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -938,10 +938,10 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine s istom stopom poreza
                     foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<CreditNoteLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.S.ToString() &&
-                                item.Percent?.Value == st.TaxCategory.Percent.Value)
+                            if (category.ID?.Value == KategorijaPdv.S.ToString() &&
+                                category.Percent?.Value == st.TaxCategory.Percent.Value)
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -998,9 +998,9 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine za Z
                     foreach (var line in inv.InvoiceLine ?? Enumerable.Empty<InvoiceLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.Z.ToString())
+                            if (category.ID?.Value == KategorijaPdv.Z.ToString())
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -1055,9 +1055,9 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine za Z
                     foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<CreditNoteLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.Z.ToString())
+                            if (category.ID?.Value == KategorijaPdv.Z.ToString())
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
@@ -1114,10 +1114,10 @@ namespace Validators.UBL.V21.Rules
                     // 1. Zbroj InvoiceLine s istom stopom poreza
                     foreach (var line in inv.CreditNoteLine ?? Enumerable.Empty<CreditNoteLineType>())
                     {
-                        foreach (var item in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
+                        foreach (var category in line.Item?.ClassifiedTaxCategory ?? Enumerable.Empty<TaxCategoryType>())
                         {
-                            if (item.ID?.Value == KategorijaPdv.S.ToString() &&
-                                item.Percent?.Value == st.TaxCategory.Percent.Value)
+                            if (category.ID?.Value == KategorijaPdv.S.ToString() &&
+                                category.Percent?.Value == st.TaxCategory.Percent.Value)
                             {
                                 lineSum += line.LineExtensionAmount?.Value ?? 0m;
                             }
