@@ -505,17 +505,17 @@ namespace Validators.UBL.V21.Rules
         [CreditNoteRule(Code = "BR-HR-22", RuleType = RuleTypes.Xml, Notice = "Kategorija poreza na dodanu vrijednost i naslovna kategorija moraju se poklapati i moraju biti jedan od predefiniranih naziva kombinacija Kategorije i PDV-a za Hrvatsku.")]
         internal static bool BR_HR_22(CreditNoteType inv)
         {
-            var invoiceLines = inv.CreditNoteLine;
+            var creditNoteLines = inv.CreditNoteLine;
             var naslov_kategorija = inv.HRFISK20Data?.NaslovKategorija.ToString();
 
-            if (invoiceLines == null || invoiceLines.Count() == 0)
+            if (creditNoteLines == null || creditNoteLines.Count() == 0)
                 return true;
 
             // Title categories 11, 12 and 20 need only one fully valid line. Other title
             // categories need every line to be valid.
             if (naslov_kategorija == HRFISK20NaslovKategorijaTypeContentCode._11 || naslov_kategorija == HRFISK20NaslovKategorijaTypeContentCode._12 || naslov_kategorija == HRFISK20NaslovKategorijaTypeContentCode._20)
             {
-                return invoiceLines.Any(line =>
+                return creditNoteLines.Any(line =>
                 {
                     var item = line.Item;
                     if (item == null) return false;
@@ -541,7 +541,7 @@ namespace Validators.UBL.V21.Rules
             {
                 // Every credit note line must carry at least one category with a name listed
                 // for its ID.
-                return invoiceLines.All(line =>
+                return creditNoteLines.All(line =>
                 {
                     var item = line.Item;
                     if (item == null) return false;
