@@ -33,7 +33,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 namespaces.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2");
                 namespaces.Add("hrextac", "urn:mfin.gov.hr:schema:xsd:HRExtensionAggregateComponents-1");
                 namespaces.Add("p3", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2");
-                var obj = new Documents.V1.OASIS.UBL.v21.CreditNoteType();
+                var creditNote = new Documents.V1.OASIS.UBL.v21.CreditNoteType();
 
                 var ext = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.UBLExtensionType>();
 
@@ -225,12 +225,12 @@ namespace ObraRix.Ubl.Evvaren.V1
                 // UBLExtensions is left null when the list is empty, so no empty ext:UBLExtensions
                 // element is written.
                 if (ext.Count > 0)
-                    obj.UBLExtensions = ext.ToArray();
+                    creditNote.UBLExtensions = ext.ToArray();
 
-                obj.CustomizationID = new Documents.V1.OASIS.UBL.v21.CustomizationIDType();
+                creditNote.CustomizationID = new Documents.V1.OASIS.UBL.v21.CustomizationIDType();
                 // The CustomizationID is fixed and identifies the EN 16931 CIUS and the national
                 // extension this document claims to follow.
-                obj.CustomizationID.Value = "urn:cen.eu:en16931:2017#compliant#urn:mfin.gov.hr:cius-2025:1.0#conformant#urn:mfin.gov.hr:ext-2025:1.0";
+                creditNote.CustomizationID.Value = "urn:cen.eu:en16931:2017#compliant#urn:mfin.gov.hr:cius-2025:1.0#conformant#urn:mfin.gov.hr:ext-2025:1.0";
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.ProfileID))
                 {
@@ -244,7 +244,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                     else
                         id1.Value = odobrenje.zaglavlje.ProfileID;
 
-                    obj.ProfileID = id1;
+                    creditNote.ProfileID = id1;
                 }
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.ID))
@@ -253,28 +253,28 @@ namespace ObraRix.Ubl.Evvaren.V1
                     // Leading zeros are stripped, so "000123" becomes "123". An ID made only of
                     // zeros becomes an empty string.
                     id.Value = odobrenje.zaglavlje.ID.TrimStart(new char[] { '0' });
-                    obj.ID = id;
+                    creditNote.ID = id;
                 }
 
-                obj.IssueDate = new Documents.V1.OASIS.UBL.v21.IssueDateType();
-                obj.IssueDate.Value = odobrenje.zaglavlje.IssueDate;
+                creditNote.IssueDate = new Documents.V1.OASIS.UBL.v21.IssueDateType();
+                creditNote.IssueDate.Value = odobrenje.zaglavlje.IssueDate;
 
-                obj.IssueTime = new Documents.V1.OASIS.UBL.v21.IssueTimeType();
-                obj.IssueTime.Value = odobrenje.zaglavlje.IssueTime;
+                creditNote.IssueTime = new Documents.V1.OASIS.UBL.v21.IssueTimeType();
+                creditNote.IssueTime.Value = odobrenje.zaglavlje.IssueTime;
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.InvoiceTypeCode))
                 {
-                    obj.CreditNoteTypeCode = new Documents.V1.OASIS.UBL.v21.CreditNoteTypeCodeType();
-                    obj.CreditNoteTypeCode.Value = odobrenje.zaglavlje.InvoiceTypeCode;
+                    creditNote.CreditNoteTypeCode = new Documents.V1.OASIS.UBL.v21.CreditNoteTypeCodeType();
+                    creditNote.CreditNoteTypeCode.Value = odobrenje.zaglavlje.InvoiceTypeCode;
                 }
 
-                obj.DocumentCurrencyCode = new Documents.V1.OASIS.UBL.v21.DocumentCurrencyCodeType();
-                obj.DocumentCurrencyCode.Value = odobrenje.zaglavlje.DocumentCurrencyCode;
+                creditNote.DocumentCurrencyCode = new Documents.V1.OASIS.UBL.v21.DocumentCurrencyCodeType();
+                creditNote.DocumentCurrencyCode.Value = odobrenje.zaglavlje.DocumentCurrencyCode;
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.Note))
                 {
-                    obj.Note = new Documents.V1.OASIS.UBL.v21.NoteType[1];
-                    obj.Note[0] = new Documents.V1.OASIS.UBL.v21.NoteType() { Value = odobrenje.zaglavlje.Note.Trim() };
+                    creditNote.Note = new Documents.V1.OASIS.UBL.v21.NoteType[1];
+                    creditNote.Note[0] = new Documents.V1.OASIS.UBL.v21.NoteType() { Value = odobrenje.zaglavlje.Note.Trim() };
                 }
 
                 if (odobrenje.vezniDokumenti != null && odobrenje.vezniDokumenti.Count > 0)
@@ -302,14 +302,14 @@ namespace ObraRix.Ubl.Evvaren.V1
                         }
                     }
                     if (br.Count > 0)
-                        obj.BillingReference = br.ToArray();
+                        creditNote.BillingReference = br.ToArray();
                 }
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.ContractDocumentReference_ID))
                 {
                     Documents.V1.OASIS.UBL.v21.DocumentReferenceType ContractDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType();
                     ContractDocumentReference.ID = new Documents.V1.OASIS.UBL.v21.IDType() { Value = odobrenje.zaglavlje.ContractDocumentReference_ID.Trim() };
-                    obj.ContractDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType[] { ContractDocumentReference };
+                    creditNote.ContractDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType[] { ContractDocumentReference };
                 }
 
                 if (odobrenje.prilozi != null && odobrenje.prilozi.Count > 0)
@@ -335,7 +335,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                         ads.Add(docReference);
                         counter++;
                     }
-                    obj.AdditionalDocumentReference = ads.ToArray();
+                    creditNote.AdditionalDocumentReference = ads.ToArray();
                 }
 
                 var acps = new Documents.V1.OASIS.UBL.v21.SupplierPartyType();
@@ -468,7 +468,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                         acps.SellerContact.Name.Value = odobrenje.zaglavlje.AccountingSupplierParty_SellerContact_Name.Trim();
                     }
                 }
-                obj.AccountingSupplierParty = acps;
+                creditNote.AccountingSupplierParty = acps;
 
                 var acpc = new Documents.V1.OASIS.UBL.v21.CustomerPartyType();
                 var cParty = new Documents.V1.OASIS.UBL.v21.PartyType();
@@ -560,7 +560,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                     }
                     acpc.AccountingContact = accontactc;
                 }
-                obj.AccountingCustomerParty = acpc;
+                creditNote.AccountingCustomerParty = acpc;
 
                 var delev = new Documents.V1.OASIS.UBL.v21.DeliveryType();
                 delev.ActualDeliveryDate = new Documents.V1.OASIS.UBL.v21.ActualDeliveryDateType() { Value = odobrenje.zaglavlje.Delivery_ActualDeliveryDate };
@@ -629,7 +629,7 @@ namespace ObraRix.Ubl.Evvaren.V1
 
                 // Delivery is always emitted with ActualDeliveryDate, even when no location or
                 // party data exist.
-                obj.Delivery = new Documents.V1.OASIS.UBL.v21.DeliveryType[] { delev };
+                creditNote.Delivery = new Documents.V1.OASIS.UBL.v21.DeliveryType[] { delev };
 
                 var pm = new Documents.V1.OASIS.UBL.v21.PaymentMeansType();
                 pm.PaymentMeansCode = new Documents.V1.OASIS.UBL.v21.PaymentMeansCodeType();
@@ -657,7 +657,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 fa.ID = new Documents.V1.OASIS.UBL.v21.IDType();
                 fa.ID.Value = odobrenje.zaglavlje.PaymentMeans_PayeeFinancialAccount_ID;
                 pm.PayeeFinancialAccount = fa;
-                obj.PaymentMeans = new Documents.V1.OASIS.UBL.v21.PaymentMeansType[] { pm };
+                creditNote.PaymentMeans = new Documents.V1.OASIS.UBL.v21.PaymentMeansType[] { pm };
 
                 var ttot = new Documents.V1.OASIS.UBL.v21.TaxTotalType();
                 ttot.TaxAmount = new Documents.V1.OASIS.UBL.v21.TaxAmountType();
@@ -785,9 +785,9 @@ namespace ObraRix.Ubl.Evvaren.V1
                 // MathHandler returns one, otherwise the original ttot.
                 var taxSubtotalFixed = MathHandler.EvvarenFixTaxSubtotals(ttot);
                 if (taxSubtotalFixed != null)
-                    obj.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { taxSubtotalFixed };
+                    creditNote.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { taxSubtotalFixed };
                 else
-                    obj.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { ttot };
+                    creditNote.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { ttot };
 
                 // All legal monetary totals are always emitted as absolute values, including zero
                 // charge, allowance, prepaid and rounding amounts.
@@ -823,7 +823,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 lmt.PayableRoundingAmount = new Documents.V1.OASIS.UBL.v21.PayableRoundingAmountType();
                 lmt.PayableRoundingAmount.Value = Math.Abs(odobrenje.total.LegalMonetaryTotal_PayableRoundingAmount);
                 lmt.PayableRoundingAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode;
-                obj.LegalMonetaryTotal = lmt;
+                creditNote.LegalMonetaryTotal = lmt;
 
                 // Document-level allowances come from each tax row with a nonzero
                 // AllowanceCharge_Amount, plus the PPMV charge. These are always emitted as
@@ -910,7 +910,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                     }
 
                     if (acO.Count > 0)
-                        obj.AllowanceCharge = acO.ToArray();
+                        creditNote.AllowanceCharge = acO.ToArray();
                 }
 
 
@@ -1097,23 +1097,23 @@ namespace ObraRix.Ubl.Evvaren.V1
                         if (stavka2 != null) stavke.Add(stavka2);
                         counter++;
                     }
-                    obj.CreditNoteLine = stavke.ToArray();
+                    creditNote.CreditNoteLine = stavke.ToArray();
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.OrderReference_ID))
                 {
                     Documents.V1.OASIS.UBL.v21.OrderReferenceType orderReference = new Documents.V1.OASIS.UBL.v21.OrderReferenceType();
                     orderReference.ID = new Documents.V1.OASIS.UBL.v21.IDType() { Value = odobrenje.zaglavlje.OrderReference_ID.Trim() };
-                    obj.OrderReference = orderReference;
+                    creditNote.OrderReference = orderReference;
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.DespatchDocumentReference_ID))
                 {
                     Documents.V1.OASIS.UBL.v21.DocumentReferenceType DespatchDocumentReferences = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType();
                     DespatchDocumentReferences.ID = new Documents.V1.OASIS.UBL.v21.IDType() { Value = odobrenje.zaglavlje.DespatchDocumentReference_ID.Trim() };
-                    obj.DespatchDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType[] { DespatchDocumentReferences };
+                    creditNote.DespatchDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType[] { DespatchDocumentReferences };
                 }
                 // XmlHandler serializes the object tree with the declared prefixes and formats the
                 // time values.
-                XmlDocument doc = XmlHandler.SerializeObjectIntoXmlDocumentAndFormatTimeValues(obj, namespaces, false);
+                XmlDocument doc = XmlHandler.SerializeObjectIntoXmlDocumentAndFormatTimeValues(creditNote, namespaces, false);
                 return doc;
             }
             catch (Exception ex)
