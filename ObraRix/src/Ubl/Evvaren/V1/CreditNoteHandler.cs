@@ -234,17 +234,17 @@ namespace ObraRix.Ubl.Evvaren.V1
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.ProfileID))
                 {
-                    var id1 = new Documents.V1.OASIS.UBL.v21.ProfileIDType();
+                    var profileId = new Documents.V1.OASIS.UBL.v21.ProfileIDType();
 
                     // For a "P99:" profile (any case), the payment means code is appended. For
                     // example, "P99:" with code "30" gives "P99:30". Other profiles are copied
                     // unchanged.
                     if (odobrenje.zaglavlje.ProfileID.ToUpper() == "P99:")
-                        id1.Value = odobrenje.zaglavlje.ProfileID + odobrenje.zaglavlje.PaymentMeans_PaymentMeansCode;
+                        profileId.Value = odobrenje.zaglavlje.ProfileID + odobrenje.zaglavlje.PaymentMeans_PaymentMeansCode;
                     else
-                        id1.Value = odobrenje.zaglavlje.ProfileID;
+                        profileId.Value = odobrenje.zaglavlje.ProfileID;
 
-                    creditNote.ProfileID = id1;
+                    creditNote.ProfileID = profileId;
                 }
 
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.ID))
