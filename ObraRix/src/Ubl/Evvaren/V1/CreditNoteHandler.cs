@@ -921,40 +921,40 @@ namespace ObraRix.Ubl.Evvaren.V1
                     var counter = 1;
                     foreach (RacunZaSlanjeStavke stavka in odobrenje.stavke)
                     {
-                        var stavka1 = new Documents.V1.OASIS.UBL.v21.CreditNoteLineType();
+                        var creditNoteLine = new Documents.V1.OASIS.UBL.v21.CreditNoteLineType();
 
-                        Documents.V1.OASIS.UBL.v21.CreditNoteLineType stavka2 = null;
+                        Documents.V1.OASIS.UBL.v21.CreditNoteLineType petCreditNoteLine = null;
 
-                        stavka1.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                        stavka1.ID.Value = counter.ToString();
+                        creditNoteLine.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                        creditNoteLine.ID.Value = counter.ToString();
 
-                        stavka1.CreditedQuantity = new Documents.V1.OASIS.UBL.v21.CreditedQuantityType();
-                        stavka1.CreditedQuantity.unitCode = stavka.InvoiceLine_unitCode;
-                        stavka1.CreditedQuantity.Value = Math.Abs(stavka.InvoiceLine_InvoicedQuantity);
+                        creditNoteLine.CreditedQuantity = new Documents.V1.OASIS.UBL.v21.CreditedQuantityType();
+                        creditNoteLine.CreditedQuantity.unitCode = stavka.InvoiceLine_unitCode;
+                        creditNoteLine.CreditedQuantity.Value = Math.Abs(stavka.InvoiceLine_InvoicedQuantity);
 
-                        stavka1.LineExtensionAmount = new Documents.V1.OASIS.UBL.v21.LineExtensionAmountType();
-                        stavka1.LineExtensionAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
-                        stavka1.LineExtensionAmount.Value = Math.Abs(stavka.InvoiceLine_LineExtensionAmount);
+                        creditNoteLine.LineExtensionAmount = new Documents.V1.OASIS.UBL.v21.LineExtensionAmountType();
+                        creditNoteLine.LineExtensionAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
+                        creditNoteLine.LineExtensionAmount.Value = Math.Abs(stavka.InvoiceLine_LineExtensionAmount);
 
-                        stavka1.Item = new Documents.V1.OASIS.UBL.v21.ItemType();
-                        stavka1.Item.Name = new Documents.V1.OASIS.UBL.v21.NameType1();
-                        stavka1.Item.Name.Value = stavka.InvoiceLine_Item_Name;
+                        creditNoteLine.Item = new Documents.V1.OASIS.UBL.v21.ItemType();
+                        creditNoteLine.Item.Name = new Documents.V1.OASIS.UBL.v21.NameType1();
+                        creditNoteLine.Item.Name.Value = stavka.InvoiceLine_Item_Name;
 
                         // The standard item identification is written only when both the ID and
                         // its scheme are present, because the schemeID attribute goes with the
                         // value.
                         if (!string.IsNullOrEmpty(stavka.InvoiceLine_StandardItemIdentification_ID) && !string.IsNullOrEmpty(stavka.InvoiceLine_StandardItemIdentification_SchemeID))
                         {
-                            stavka1.Item.StandardItemIdentification = new Documents.V1.OASIS.UBL.v21.ItemIdentificationType();
-                            stavka1.Item.StandardItemIdentification.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                            stavka1.Item.StandardItemIdentification.ID.schemeID = stavka.InvoiceLine_StandardItemIdentification_SchemeID.Trim();
-                            stavka1.Item.StandardItemIdentification.ID.Value = stavka.InvoiceLine_StandardItemIdentification_ID.Trim();
+                            creditNoteLine.Item.StandardItemIdentification = new Documents.V1.OASIS.UBL.v21.ItemIdentificationType();
+                            creditNoteLine.Item.StandardItemIdentification.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                            creditNoteLine.Item.StandardItemIdentification.ID.schemeID = stavka.InvoiceLine_StandardItemIdentification_SchemeID.Trim();
+                            creditNoteLine.Item.StandardItemIdentification.ID.Value = stavka.InvoiceLine_StandardItemIdentification_ID.Trim();
                         }
                         if (!string.IsNullOrEmpty(stavka.InvoiceLine_SellersItemIdentification_ID))
                         {
-                            stavka1.Item.SellersItemIdentification = new Documents.V1.OASIS.UBL.v21.ItemIdentificationType();
-                            stavka1.Item.SellersItemIdentification.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                            stavka1.Item.SellersItemIdentification.ID.Value = stavka.InvoiceLine_SellersItemIdentification_ID.Trim();
+                            creditNoteLine.Item.SellersItemIdentification = new Documents.V1.OASIS.UBL.v21.ItemIdentificationType();
+                            creditNoteLine.Item.SellersItemIdentification.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                            creditNoteLine.Item.SellersItemIdentification.ID.Value = stavka.InvoiceLine_SellersItemIdentification_ID.Trim();
                         }
 
                         var cClass = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.CommodityClassificationType>();
@@ -970,7 +970,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 cClass.Add(c);
                         }
                         if (cClass.Count > 0)
-                            stavka1.Item.CommodityClassification = cClass.ToArray();
+                            creditNoteLine.Item.CommodityClassification = cClass.ToArray();
 
                         var tc = new Documents.V1.OASIS.UBL.v21.TaxCategoryType();
                         tc.ID = new Documents.V1.OASIS.UBL.v21.IDType();
@@ -996,22 +996,22 @@ namespace ObraRix.Ubl.Evvaren.V1
                             t.Value = stavka.InvoiceLine_Item_ClassifiedTaxCategory_TaxExemptionReason;
                             tc.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { t };
                         }
-                        stavka1.Item.ClassifiedTaxCategory = new Documents.V1.OASIS.UBL.v21.TaxCategoryType[] { tc };
+                        creditNoteLine.Item.ClassifiedTaxCategory = new Documents.V1.OASIS.UBL.v21.TaxCategoryType[] { tc };
 
-                        stavka1.Price = new Documents.V1.OASIS.UBL.v21.PriceType();
-                        stavka1.Price.PriceAmount = new Documents.V1.OASIS.UBL.v21.PriceAmountType();
-                        stavka1.Price.PriceAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
-                        stavka1.Price.PriceAmount.Value = Math.Abs(stavka.InvoiceLine_Price_PriceAmount);
+                        creditNoteLine.Price = new Documents.V1.OASIS.UBL.v21.PriceType();
+                        creditNoteLine.Price.PriceAmount = new Documents.V1.OASIS.UBL.v21.PriceAmountType();
+                        creditNoteLine.Price.PriceAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
+                        creditNoteLine.Price.PriceAmount.Value = Math.Abs(stavka.InvoiceLine_Price_PriceAmount);
 
                         // A line without a unit code aborts the whole document. The message
                         // includes the item name for the user. This check runs after
                         // CreditedQuantity has already copied the untrimmed code.
                         if (string.IsNullOrEmpty(stavka.InvoiceLine_unitCode))
-                            throw new Exception(" - UnitCode cannot be null. (Mjerna jedinica ne može biti prazna.)" + "\nStavka: " + stavka1.Item.Name.Value);
+                            throw new Exception(" - UnitCode cannot be null. (Mjerna jedinica ne može biti prazna.)" + "\nStavka: " + creditNoteLine.Item.Name.Value);
 
-                        stavka1.Price.BaseQuantity = new Documents.V1.OASIS.UBL.v21.BaseQuantityType();
-                        stavka1.Price.BaseQuantity.unitCode = stavka.InvoiceLine_unitCode.Trim();
-                        stavka1.Price.BaseQuantity.Value = Math.Abs(stavka.InvoiceLine_Price_BaseQuantity);
+                        creditNoteLine.Price.BaseQuantity = new Documents.V1.OASIS.UBL.v21.BaseQuantityType();
+                        creditNoteLine.Price.BaseQuantity.unitCode = stavka.InvoiceLine_unitCode.Trim();
+                        creditNoteLine.Price.BaseQuantity.Value = Math.Abs(stavka.InvoiceLine_Price_BaseQuantity);
 
                         // A line-level allowance is added only when the indicator string is
                         // "false" (any case). Any other value, including "true", adds nothing.
@@ -1032,7 +1032,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 acl.BaseAmount = new Documents.V1.OASIS.UBL.v21.BaseAmountType();
                                 acl.BaseAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode;
                                 acl.BaseAmount.Value = Math.Abs(stavka.InvoiceLine_AllowanceCharge_BaseAmount);
-                                stavka1.AllowanceCharge = new Documents.V1.OASIS.UBL.v21.AllowanceChargeType[] { acl };
+                                creditNoteLine.AllowanceCharge = new Documents.V1.OASIS.UBL.v21.AllowanceChargeType[] { acl };
                             }
 
                         // A PET companion line is emitted directly after its source line, only
@@ -1045,18 +1045,18 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 // carries a PET companion, come out as IDs 1, 2 (PET) and 3.
                                 counter++;
 
-                                stavka2 = new Documents.V1.OASIS.UBL.v21.CreditNoteLineType();
-                                stavka2.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                                stavka2.ID.Value = counter.ToString();
-                                stavka2.CreditedQuantity = new Documents.V1.OASIS.UBL.v21.CreditedQuantityType();
-                                stavka2.CreditedQuantity.unitCode = stavka.PetStavka.InvoiceLine_unitCode;
-                                stavka2.CreditedQuantity.Value = Math.Abs(stavka.PetStavka.InvoiceLine_InvoicedQuantity);
-                                stavka2.LineExtensionAmount = new Documents.V1.OASIS.UBL.v21.LineExtensionAmountType();
-                                stavka2.LineExtensionAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
-                                stavka2.LineExtensionAmount.Value = Math.Abs(stavka.PetStavka.InvoiceLine_LineExtensionAmount);
-                                stavka2.Item = new Documents.V1.OASIS.UBL.v21.ItemType();
-                                stavka2.Item.Name = new Documents.V1.OASIS.UBL.v21.NameType1();
-                                stavka2.Item.Name.Value = stavka.PetStavka.InvoiceLine_Item_Name;
+                                petCreditNoteLine = new Documents.V1.OASIS.UBL.v21.CreditNoteLineType();
+                                petCreditNoteLine.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                                petCreditNoteLine.ID.Value = counter.ToString();
+                                petCreditNoteLine.CreditedQuantity = new Documents.V1.OASIS.UBL.v21.CreditedQuantityType();
+                                petCreditNoteLine.CreditedQuantity.unitCode = stavka.PetStavka.InvoiceLine_unitCode;
+                                petCreditNoteLine.CreditedQuantity.Value = Math.Abs(stavka.PetStavka.InvoiceLine_InvoicedQuantity);
+                                petCreditNoteLine.LineExtensionAmount = new Documents.V1.OASIS.UBL.v21.LineExtensionAmountType();
+                                petCreditNoteLine.LineExtensionAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
+                                petCreditNoteLine.LineExtensionAmount.Value = Math.Abs(stavka.PetStavka.InvoiceLine_LineExtensionAmount);
+                                petCreditNoteLine.Item = new Documents.V1.OASIS.UBL.v21.ItemType();
+                                petCreditNoteLine.Item.Name = new Documents.V1.OASIS.UBL.v21.NameType1();
+                                petCreditNoteLine.Item.Name.Value = stavka.PetStavka.InvoiceLine_Item_Name;
                                 var cClassPet = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.CommodityClassificationType>();
                                 // KpdPetOznake is read on the source line and must be non-null
                                 // whenever a PET companion exists.
@@ -1070,7 +1070,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                                         cClassPet.Add(cp);
                                 }
                                 if (cClassPet.Count > 0)
-                                    stavka2.Item.CommodityClassification = cClassPet.ToArray();
+                                    petCreditNoteLine.Item.CommodityClassification = cClassPet.ToArray();
                                 var tcPet = new Documents.V1.OASIS.UBL.v21.TaxCategoryType();
                                 tcPet.ID = new Documents.V1.OASIS.UBL.v21.IDType();
                                 tcPet.ID.Value = stavka.PetStavka.InvoiceLine_Item_ClassifiedTaxCategory_ID;
@@ -1084,17 +1084,17 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 var tcTaxEx = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
                                 tcTaxEx.Value = stavka.PetStavka.InvoiceLine_Item_ClassifiedTaxCategory_TaxExemptionReason;
                                 tcPet.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { tcTaxEx };
-                                stavka2.Item.ClassifiedTaxCategory = new Documents.V1.OASIS.UBL.v21.TaxCategoryType[] { tcPet };
-                                stavka2.Price = new Documents.V1.OASIS.UBL.v21.PriceType();
-                                stavka2.Price.PriceAmount = new Documents.V1.OASIS.UBL.v21.PriceAmountType();
-                                stavka2.Price.PriceAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
-                                stavka2.Price.PriceAmount.Value = Math.Abs(stavka.PetStavka.InvoiceLine_Price_PriceAmount);
-                                stavka2.Price.BaseQuantity = new Documents.V1.OASIS.UBL.v21.BaseQuantityType();
-                                stavka2.Price.BaseQuantity.unitCode = stavka.PetStavka.InvoiceLine_unitCode.Trim();
-                                stavka2.Price.BaseQuantity.Value = Math.Abs(stavka.PetStavka.InvoiceLine_Price_BaseQuantity);
+                                petCreditNoteLine.Item.ClassifiedTaxCategory = new Documents.V1.OASIS.UBL.v21.TaxCategoryType[] { tcPet };
+                                petCreditNoteLine.Price = new Documents.V1.OASIS.UBL.v21.PriceType();
+                                petCreditNoteLine.Price.PriceAmount = new Documents.V1.OASIS.UBL.v21.PriceAmountType();
+                                petCreditNoteLine.Price.PriceAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
+                                petCreditNoteLine.Price.PriceAmount.Value = Math.Abs(stavka.PetStavka.InvoiceLine_Price_PriceAmount);
+                                petCreditNoteLine.Price.BaseQuantity = new Documents.V1.OASIS.UBL.v21.BaseQuantityType();
+                                petCreditNoteLine.Price.BaseQuantity.unitCode = stavka.PetStavka.InvoiceLine_unitCode.Trim();
+                                petCreditNoteLine.Price.BaseQuantity.Value = Math.Abs(stavka.PetStavka.InvoiceLine_Price_BaseQuantity);
                             }
-                        stavke.Add(stavka1);
-                        if (stavka2 != null) stavke.Add(stavka2);
+                        stavke.Add(creditNoteLine);
+                        if (petCreditNoteLine != null) stavke.Add(petCreditNoteLine);
                         counter++;
                     }
                     creditNote.CreditNoteLine = stavke.ToArray();
