@@ -783,9 +783,9 @@ namespace ObraRix.Ubl.Evvaren.V1
                     ttot.TaxSubtotal = tsubl.ToArray();
                 // Same pattern for the standard TaxTotal: the adjusted copy is used when
                 // MathHandler returns one, otherwise the original ttot.
-                var taxSubtotalFixed = MathHandler.EvvarenFixTaxSubtotals(ttot);
-                if (taxSubtotalFixed != null)
-                    creditNote.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { taxSubtotalFixed };
+                var taxTotalFixed = MathHandler.EvvarenFixTaxSubtotals(ttot);
+                if (taxTotalFixed != null)
+                    creditNote.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { taxTotalFixed };
                 else
                     creditNote.TaxTotal = new Documents.V1.OASIS.UBL.v21.TaxTotalType[] { ttot };
 
