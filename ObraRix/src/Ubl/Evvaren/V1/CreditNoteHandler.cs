@@ -60,37 +60,37 @@ namespace ObraRix.Ubl.Evvaren.V1
                     hrFisk.HRTaxTotal.TaxAmount.Value = Math.Abs(odobrenje.total.TaxTotal_TaxAmount);
 
                     var hrTaxSubtotals = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.HRTaxSubtotalType>();
-                    foreach (RacunZaSlanjePorez porezi in odobrenje.porezi)
+                    foreach (RacunZaSlanjePorez porez in odobrenje.porezi)
                     {
                         var hrTaxSubtotal = new Documents.V1.OASIS.UBL.v21.HRTaxSubtotalType();
                         hrTaxSubtotal.TaxableAmount = new Documents.V1.OASIS.UBL.v21.TaxableAmountType();
                         hrTaxSubtotal.TaxableAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode;
-                        hrTaxSubtotal.TaxableAmount.Value = Math.Abs(porezi.TaxTotal_TaxSubtotal_TaxableAmount);
+                        hrTaxSubtotal.TaxableAmount.Value = Math.Abs(porez.TaxTotal_TaxSubtotal_TaxableAmount);
                         hrTaxSubtotal.TaxAmount = new Documents.V1.OASIS.UBL.v21.TaxAmountType();
                         hrTaxSubtotal.TaxAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode;
-                        hrTaxSubtotal.TaxAmount.Value = Math.Abs(porezi.TaxTotal_TaxSubtotal_TaxAmount);
+                        hrTaxSubtotal.TaxAmount.Value = Math.Abs(porez.TaxTotal_TaxSubtotal_TaxAmount);
 
                         hrTaxSubtotal.HRTaxCategory = new Documents.V1.OASIS.UBL.v21.HRTaxCategoryType();
                         hrTaxSubtotal.HRTaxCategory.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                        hrTaxSubtotal.HRTaxCategory.ID.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_ID;
+                        hrTaxSubtotal.HRTaxCategory.ID.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_ID;
                         // The HR tax category name is written only for PET documents. For the
                         // other indicators the Name element is absent.
                         if (odobrenje.zaglavlje.PET_Indikator == 1)
                         {
                             hrTaxSubtotal.HRTaxCategory.Name = new Documents.V1.OASIS.UBL.v21.NameType1();
-                            hrTaxSubtotal.HRTaxCategory.Name.Value = porezi.HRFISK20Data_HRTaxSubtotal_HRTaxCategory_Name;
+                            hrTaxSubtotal.HRTaxCategory.Name.Value = porez.HRFISK20Data_HRTaxSubtotal_HRTaxCategory_Name;
                         }
                         hrTaxSubtotal.HRTaxCategory.Percent = new Documents.V1.OASIS.UBL.v21.PercentType1();
-                        hrTaxSubtotal.HRTaxCategory.Percent.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_Percent;
-                        if (!string.IsNullOrEmpty(porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxExemptionReason))
+                        hrTaxSubtotal.HRTaxCategory.Percent.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_Percent;
+                        if (!string.IsNullOrEmpty(porez.TaxTotal_TaxSubtotal_TaxCategory_TaxExemptionReason))
                         {
                             var exemReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
-                            exemReason.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxExemptionReason;
+                            exemReason.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_TaxExemptionReason;
                             hrTaxSubtotal.HRTaxCategory.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { exemReason };
                         }
                         hrTaxSubtotal.HRTaxCategory.HRTaxScheme = new Documents.V1.OASIS.UBL.v21.HRTaxSchemeType();
                         hrTaxSubtotal.HRTaxCategory.HRTaxScheme.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                        hrTaxSubtotal.HRTaxCategory.HRTaxScheme.ID.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID;
+                        hrTaxSubtotal.HRTaxCategory.HRTaxScheme.ID.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID;
 
                         hrTaxSubtotals.Add(hrTaxSubtotal);
                     }
@@ -666,37 +666,37 @@ namespace ObraRix.Ubl.Evvaren.V1
                 var tsubl = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.TaxSubtotalType>();
                 if (odobrenje.porezi != null && odobrenje.porezi.Count > 0)
                 {
-                    foreach (RacunZaSlanjePorez porezi in odobrenje.porezi)
+                    foreach (RacunZaSlanjePorez porez in odobrenje.porezi)
                     {
                         var tsub = new Documents.V1.OASIS.UBL.v21.TaxSubtotalType();
                         tsub.TaxableAmount = new Documents.V1.OASIS.UBL.v21.TaxableAmountType();
                         tsub.TaxableAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
-                        tsub.TaxableAmount.Value = Math.Abs(porezi.TaxTotal_TaxSubtotal_TaxableAmount);
+                        tsub.TaxableAmount.Value = Math.Abs(porez.TaxTotal_TaxSubtotal_TaxableAmount);
                         tsub.TaxAmount = new Documents.V1.OASIS.UBL.v21.TaxAmountType();
                         tsub.TaxAmount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode.ToString().Trim();
-                        tsub.TaxAmount.Value = Math.Abs(porezi.TaxTotal_TaxSubtotal_TaxAmount);
+                        tsub.TaxAmount.Value = Math.Abs(porez.TaxTotal_TaxSubtotal_TaxAmount);
 
                         // TaxCategory is created only when the category ID is non-empty, and the
                         // following Percent assignment dereferences it.
-                        if (!string.IsNullOrEmpty(porezi.TaxTotal_TaxSubtotal_TaxCategory_ID))
+                        if (!string.IsNullOrEmpty(porez.TaxTotal_TaxSubtotal_TaxCategory_ID))
                         {
                             tsub.TaxCategory = new Documents.V1.OASIS.UBL.v21.TaxCategoryType();
                             tsub.TaxCategory.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                            tsub.TaxCategory.ID.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_ID.ToString().Trim();
+                            tsub.TaxCategory.ID.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_ID.ToString().Trim();
                         }
 
                         tsub.TaxCategory.Percent = new Documents.V1.OASIS.UBL.v21.PercentType1();
-                        tsub.TaxCategory.Percent.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_Percent;
+                        tsub.TaxCategory.Percent.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_Percent;
 
                         // An exemption reason is attached only for these category codes, and only
                         // when the rate is exactly 0. Other categories never carry a reason here,
                         // even if one is supplied.
-                        if ((porezi.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "K" || porezi.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "G" || porezi.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "E" || porezi.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "AE" || porezi.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "O") && porezi.TaxTotal_TaxSubtotal_TaxCategory_Percent == 0)
+                        if ((porez.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "K" || porez.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "G" || porez.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "E" || porez.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "AE" || porez.TaxTotal_TaxSubtotal_TaxCategory_ID.ToUpper() == "O") && porez.TaxTotal_TaxSubtotal_TaxCategory_Percent == 0)
                         {
 
                             var codeTaxexemptions = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType>();
                             var codeTaxexemption = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
-                            codeTaxexemption.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxExemptionReason;
+                            codeTaxexemption.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_TaxExemptionReason;
                             codeTaxexemptions.Add(codeTaxexemption);
                             tsub.TaxCategory.TaxExemptionReason = codeTaxexemptions.ToArray();
 
@@ -704,11 +704,11 @@ namespace ObraRix.Ubl.Evvaren.V1
 
 
 
-                        if (!string.IsNullOrEmpty(porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID))
+                        if (!string.IsNullOrEmpty(porez.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID))
                         {
                             tsub.TaxCategory.TaxScheme = new Documents.V1.OASIS.UBL.v21.TaxSchemeType();
                             tsub.TaxCategory.TaxScheme.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                            tsub.TaxCategory.TaxScheme.ID.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID.ToString().Trim();
+                            tsub.TaxCategory.TaxScheme.ID.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID.ToString().Trim();
                         }
 
                         tsubl.Add(tsub);
@@ -832,11 +832,11 @@ namespace ObraRix.Ubl.Evvaren.V1
                 {
                     var acO = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.AllowanceChargeType>();
                     if (odobrenje.porezi != null)
-                    foreach (RacunZaSlanjePorez porezi in odobrenje.porezi)
+                    foreach (RacunZaSlanjePorez porez in odobrenje.porezi)
                     {
                         // Rows with a zero amount produce no AllowanceCharge. If every row is zero
                         // and there is no PPMV entry, the element is omitted.
-                        if (porezi.AllowanceCharge_Amount != 0)
+                        if (porez.AllowanceCharge_Amount != 0)
                         {
                             var ac = new Documents.V1.OASIS.UBL.v21.AllowanceChargeType();
 
@@ -844,23 +844,23 @@ namespace ObraRix.Ubl.Evvaren.V1
                             ac.ChargeIndicator.Value = false;
 
                             ac.AllowanceChargeReasonCode = new Documents.V1.OASIS.UBL.v21.AllowanceChargeReasonCodeType();
-                            ac.AllowanceChargeReasonCode.Value = porezi.AllowanceCharge_AllowanceChargeReasonCode;
+                            ac.AllowanceChargeReasonCode.Value = porez.AllowanceCharge_AllowanceChargeReasonCode;
 
                             var acrtype = new Documents.V1.OASIS.UBL.v21.AllowanceChargeReasonType();
-                            acrtype.Value = porezi.AllowanceCharge_AllowanceChargeReason;
+                            acrtype.Value = porez.AllowanceCharge_AllowanceChargeReason;
                             ac.AllowanceChargeReason = new Documents.V1.OASIS.UBL.v21.AllowanceChargeReasonType[] { acrtype };
                             ac.Amount = new Documents.V1.OASIS.UBL.v21.AmountType2();
                             ac.Amount.currencyID = odobrenje.zaglavlje.DocumentCurrencyCode;
-                            ac.Amount.Value = Math.Abs(porezi.AllowanceCharge_Amount);
+                            ac.Amount.Value = Math.Abs(porez.AllowanceCharge_Amount);
                             var acTaxCat = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.TaxCategoryType>();
                             var acTaxCatI = new Documents.V1.OASIS.UBL.v21.TaxCategoryType();
                             acTaxCatI.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                            acTaxCatI.ID.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_ID;
+                            acTaxCatI.ID.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_ID;
                             acTaxCatI.Percent = new Documents.V1.OASIS.UBL.v21.PercentType1();
-                            acTaxCatI.Percent.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_Percent;
+                            acTaxCatI.Percent.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_Percent;
                             acTaxCatI.TaxScheme = new Documents.V1.OASIS.UBL.v21.TaxSchemeType();
                             acTaxCatI.TaxScheme.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                            acTaxCatI.TaxScheme.ID.Value = porezi.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID;
+                            acTaxCatI.TaxScheme.ID.Value = porez.TaxTotal_TaxSubtotal_TaxCategory_TaxScheme_ID;
                             acTaxCat.Add(acTaxCatI);
                             ac.TaxCategory = acTaxCat.ToArray();
                             acO.Add(ac);
