@@ -1113,8 +1113,7 @@ namespace ObraRix.Ubl.Evvaren.V1
                 }
                 // XmlHandler serializes the object tree with the declared prefixes and formats the
                 // time values.
-                XmlDocument doc = XmlHandler.SerializeObjectIntoXmlDocumentAndFormatTimeValues(creditNote, namespaces, false);
-                return doc;
+                return XmlHandler.SerializeObjectIntoXmlDocumentAndFormatTimeValues(creditNote, namespaces, false);
             }
             catch (Exception ex)
             {
@@ -1129,8 +1128,7 @@ namespace ObraRix.Ubl.Evvaren.V1
         {
             try
             {
-                Documents.V1.OASIS.UBL.v21.CreditNoteType eRacun = XmlHandler.DeserializeXmlDocumentIntoObject<Documents.V1.OASIS.UBL.v21.CreditNoteType>(xmlDocument);
-                return eRacun;
+                return XmlHandler.DeserializeXmlDocumentIntoObject<Documents.V1.OASIS.UBL.v21.CreditNoteType>(xmlDocument);
             }
             catch (Exception ex)
             {
