@@ -1531,8 +1531,7 @@ namespace ObraRix.Ubl.Evvaren.V1 {
 
         #region GenerateXmlDocument
         // Generate output
-        XmlDocument xmlDocument = XmlHandler.SerializeObjectIntoXmlDocumentAndFormatTimeValues(invoice, xsn, false);
-        return xmlDocument;
+        return XmlHandler.SerializeObjectIntoXmlDocumentAndFormatTimeValues(invoice, xsn, false);
         #endregion GenerateXmlDocument
       } catch (Exception exc) {
         // Rethrowing with "throw exc" resets the stack trace to this line, so failures seen by
@@ -1551,8 +1550,7 @@ namespace ObraRix.Ubl.Evvaren.V1 {
       try {
         // Deserialization is delegated to the helper. Its exceptions are passed on to the caller
         // unchanged.
-        InvoiceType formattedInvoice = XmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xmlDocument);
-        return formattedInvoice;
+        return XmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xmlDocument);
       } catch (Exception exc) {
         throw exc;
       }
