@@ -152,8 +152,7 @@ namespace ObraRix.Providers.MeR.V1.Models
                     {
                         var envelope = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
                         // Only the first element inside the SOAP body is read as the reply.
-                        var odgovor = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(envelope.Body.Any[0]);
-                        return odgovor;
+                        return XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(envelope.Body.Any[0]);
                     }
                 }
                 catch
@@ -186,8 +185,7 @@ namespace ObraRix.Providers.MeR.V1.Models
                     using (StringReader reader = new StringReader(encodedXml))
                     {
                         var envelope = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
-                        var odgovor = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(envelope.Body.Any[0]);
-                        return odgovor;
+                        return XmlHandler.DeserializeXmlElementIntoObject<EvidentirajERacunOdgovor>(envelope.Body.Any[0]);
                     }
                 }
                 catch
@@ -525,8 +523,7 @@ namespace ObraRix.Providers.MeR.V1.Models
                     using (StringReader reader = new StringReader(encodedXml))
                     {
                         var envelope = (ObraRix.Fiskal.F2.V1.Models.eFiskalizacija.Envelope)serializer.Deserialize(reader);
-                        var odgovor = XmlHandler.DeserializeXmlElementIntoObject<EvidentirajOdbijanjeOdgovor>(envelope.Body.Any[0]);
-                        return odgovor;
+                        return XmlHandler.DeserializeXmlElementIntoObject<EvidentirajOdbijanjeOdgovor>(envelope.Body.Any[0]);
                     }
                 }
                 catch
