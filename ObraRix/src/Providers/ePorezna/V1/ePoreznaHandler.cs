@@ -50,8 +50,7 @@ namespace ObraRix.Providers.ePorezna.V1
                 var mResponse = (eFiskalizacija.Envelope)serializer.Deserialize(rdr);
                 // Only the first element of the SOAP Body is read. An empty Body throws when
                 // indexing, and that error reaches the caller.
-                eFiskalizacija.EvidentirajERacunOdgovor poreznaResponse = XmlHandler.DeserializeXmlElementIntoObject<eFiskalizacija.EvidentirajERacunOdgovor>(mResponse.Body.Any[0]);
-                return poreznaResponse;
+                return XmlHandler.DeserializeXmlElementIntoObject<eFiskalizacija.EvidentirajERacunOdgovor>(mResponse.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -82,8 +81,7 @@ namespace ObraRix.Providers.ePorezna.V1
 
                 var rdr = new StringReader(responseBody);
                 var mResponse = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
-                eIzvjestavanje.EvidentirajNaplatuOdgovor poreznaResponse = XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajNaplatuOdgovor>(mResponse.Body.Any[0]);
-                return poreznaResponse;
+                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajNaplatuOdgovor>(mResponse.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -111,8 +109,7 @@ namespace ObraRix.Providers.ePorezna.V1
 
                 var rdr = new StringReader(responseBody);
                 var mResponse = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
-                eIzvjestavanje.EvidentirajOdbijanjeOdgovor poreznaResponse = XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajOdbijanjeOdgovor>(mResponse.Body.Any[0]);
-                return poreznaResponse;
+                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajOdbijanjeOdgovor>(mResponse.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -140,8 +137,7 @@ namespace ObraRix.Providers.ePorezna.V1
 
                 var rdr = new StringReader(responseBody);
                 var mResponse = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
-                eIzvjestavanje.EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor poreznaResponse = XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor>(mResponse.Body.Any[0]);
-                return poreznaResponse;
+                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor>(mResponse.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -167,8 +163,7 @@ namespace ObraRix.Providers.ePorezna.V1
             {
                 // Only DEMO selects the test endpoint. Every other environment value posts to the
                 // live service.
-                string url = (ENVIRONMENT == EnvironmentEnum.DEMO) ? "https://cistest.apis-it.hr:8509/FiskalizacijaServiceEprod" : "https://cis.porezna-uprava.hr:8509/FiskalizacijaService";
-                return url;
+                return (ENVIRONMENT == EnvironmentEnum.DEMO) ? "https://cistest.apis-it.hr:8509/FiskalizacijaServiceEprod" : "https://cis.porezna-uprava.hr:8509/FiskalizacijaService";
             }
         }
     }
