@@ -27,8 +27,7 @@ namespace ObraRix.Providers.MeR.V1
         {
             get
             {
-                string server = Environment.GetEnvironmentVariable("OBRARIX_MER_SERVER") ?? (ENVIRONMENT == EnvironmentEnum.DEMO ? "https://demo.moj-eracun.hr" : "https://www.moj-eracun.hr");
-                return server;
+                return Environment.GetEnvironmentVariable("OBRARIX_MER_SERVER") ?? (ENVIRONMENT == EnvironmentEnum.DEMO ? "https://demo.moj-eracun.hr" : "https://www.moj-eracun.hr");
             }
         }
     }
