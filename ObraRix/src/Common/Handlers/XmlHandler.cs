@@ -196,8 +196,7 @@ namespace ObraRix.Common.Handlers {
           envelopeFisk.Body.Any = xmlElementList.ToArray();
           XmlSerializerNamespaces ns_ = new XmlSerializerNamespaces();
           ns_.Add( "soapenv", "http://schemas.xmlsoap.org/soap/envelope/" );
-          XmlDocument doc = SerializeObjectIntoXmlDocument( envelopeFisk, ns_, false );
-          return doc;
+          return SerializeObjectIntoXmlDocument( envelopeFisk, ns_, false );
         } else
         if( envelopeType == ReportBranchEnum.eIzvjestavanje ) {
           Fiskal.F2.V1.Models.eIzvjestavanje.Envelope envelopeIzv = new Fiskal.F2.V1.Models.eIzvjestavanje.Envelope();
@@ -206,8 +205,7 @@ namespace ObraRix.Common.Handlers {
           envelopeIzv.Body.Any = xmlElementList.ToArray();
           XmlSerializerNamespaces ns_ = new XmlSerializerNamespaces();
           ns_.Add( "soapenv", "http://schemas.xmlsoap.org/soap/envelope/" );
-          XmlDocument doc = SerializeObjectIntoXmlDocument( envelopeIzv, ns_, false );
-          return doc;
+          return SerializeObjectIntoXmlDocument( envelopeIzv, ns_, false );
         }
         return null;
       } catch( Exception ex ) {
