@@ -124,8 +124,7 @@ public class FiskalizacijaHandler
                 //Step two, pass XML to a service
                 var ePorezna = new ObraRix.Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
                 // The caller receives the response as returned by the service handler.
-                EvidentirajERacunOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajERacun(xml);
-                return ePoreznaOdgovor;
+                return await ePorezna.EvidentirajERacun(xml);
             }
             else
             {
@@ -643,8 +642,7 @@ public class FiskalizacijaHandler
             {
                 //Step two, pass XML to a service
                 var ePorezna = new ObraRix.Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
-                EvidentirajERacunOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajERacun(xml);
-                return ePoreznaOdgovor;
+                return await ePorezna.EvidentirajERacun(xml);
             }
             else
             {
