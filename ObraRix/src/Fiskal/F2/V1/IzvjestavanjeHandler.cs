@@ -180,8 +180,7 @@ namespace ObraRix.Fiskal.F2.V1
                     Providers.ePorezna.V1.ePoreznaHandler ePorezna = new Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
                     // Only the document is sent; the environment chosen above decides which
                     // endpoint receives it.
-                    EvidentirajNaplatuOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajNaplatuERacuna(xmlDocument);
-                    return ePoreznaOdgovor;
+                    return await ePorezna.EvidentirajNaplatuERacuna(xmlDocument);
                 }
 
                 throw new Exception("XmlDocument je null. Izvještavanje nije moguće.");
@@ -287,8 +286,7 @@ namespace ObraRix.Fiskal.F2.V1
                 if (xmlDocument != null)
                 {
                     Providers.ePorezna.V1.ePoreznaHandler ePorezna = new Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
-                    EvidentirajOdbijanjeOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajOdbijanjeERacuna(xmlDocument);
-                    return ePoreznaOdgovor;
+                    return await ePorezna.EvidentirajOdbijanjeERacuna(xmlDocument);
                 }
 
                 throw new Exception("XmlDocument je null. Izvještavanje nije moguće.");
@@ -390,8 +388,7 @@ namespace ObraRix.Fiskal.F2.V1
                 if (xmlDocument != null)
                 {
                     Providers.ePorezna.V1.ePoreznaHandler ePorezna = new Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
-                    EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajIsporukuZaKojuNijeIzdanERacun(xmlDocument);
-                    return ePoreznaOdgovor;
+                    return await ePorezna.EvidentirajIsporukuZaKojuNijeIzdanERacun(xmlDocument);
                 }
 
                 throw new Exception("XmlDocument je null. Izvještavanje nije moguće.");

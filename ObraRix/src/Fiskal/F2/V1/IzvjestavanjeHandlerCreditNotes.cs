@@ -111,8 +111,7 @@ namespace ObraRix.Fiskal.F2.V1
                     // The signing certificate also goes to the ePorezna handler for sending, so
                     // both steps always use the same certificate.
                     Providers.ePorezna.V1.ePoreznaHandler ePorezna = new Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
-                    EvidentirajNaplatuOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajNaplatuERacuna(xmlDocument);
-                    return ePoreznaOdgovor;
+                    return await ePorezna.EvidentirajNaplatuERacuna(xmlDocument);
                 }
 
                 throw new Exception("XmlDocument je null. Izvještavanje nije moguće.");
@@ -218,8 +217,7 @@ namespace ObraRix.Fiskal.F2.V1
                     Providers.ePorezna.V1.ePoreznaHandler ePorezna = new Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
                     // The rejection is sent to the environment given by environmentEnum and the
                     // service's response is returned unchanged.
-                    EvidentirajOdbijanjeOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajOdbijanjeERacuna(xmlDocument);
-                    return ePoreznaOdgovor;
+                    return await ePorezna.EvidentirajOdbijanjeERacuna(xmlDocument);
                 }
 
                 throw new Exception("XmlDocument je null. Izvještavanje nije moguće.");
@@ -318,8 +316,7 @@ namespace ObraRix.Fiskal.F2.V1
                 if (xmlDocument != null)
                 {
                     Providers.ePorezna.V1.ePoreznaHandler ePorezna = new Providers.ePorezna.V1.ePoreznaHandler(environmentEnum, certificate);
-                    EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor ePoreznaOdgovor = await ePorezna.EvidentirajIsporukuZaKojuNijeIzdanERacun(xmlDocument);
-                    return ePoreznaOdgovor;
+                    return await ePorezna.EvidentirajIsporukuZaKojuNijeIzdanERacun(xmlDocument);
                 }
 
                 throw new Exception("XmlDocument je null. Izvještavanje nije moguće.");
