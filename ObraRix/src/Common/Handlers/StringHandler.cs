@@ -23,8 +23,7 @@ namespace ObraRix.Common.Handlers {
       // just with the substring removed: "Abc-x" minus "x" gives "ABC-". A null substringToRemove
       // throws here.
       if( input.ToUpper().Contains( substringToRemove.ToUpper() ) ) {
-        string inputWithoutSubstring = input.ToUpper().Replace( substringToRemove.ToUpper(), "" );
-        return inputWithoutSubstring;
+        return input.ToUpper().Replace( substringToRemove.ToUpper(), "" );
       }
       return input;
     }
