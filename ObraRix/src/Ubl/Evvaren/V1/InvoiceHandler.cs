@@ -1046,10 +1046,10 @@ namespace ObraRix.Ubl.Evvaren.V1 {
         // The same pattern applies to the standard tax total: a non-null result replaces the
         // object built above, and null keeps it unchanged. The subtotal array must already be set
         // here, so this call cannot move above the assignment.
-        TaxTotalType taxTotal1 = MathHandler.EvvarenFixTaxSubtotals(taxTotal);
-        if (taxTotal1 != null) {
+        TaxTotalType fixedTaxTotal = MathHandler.EvvarenFixTaxSubtotals(taxTotal);
+        if (fixedTaxTotal != null) {
           //Fixed TaxTotal object is created into an array
-          invoice.TaxTotal = new TaxTotalType[] { taxTotal1 };
+          invoice.TaxTotal = new TaxTotalType[] { fixedTaxTotal };
         } else {
           //TaxTotal object is created into an array
           invoice.TaxTotal = new TaxTotalType[] { taxTotal };
