@@ -1387,36 +1387,36 @@ namespace ObraRix.Ubl.Evvaren.V1 {
 
             //AllowanceCharge - OPTIONAL for EN16931
             if (stavka.InvoiceLine_AllowanceCharge_ChargeIndicator != null && stavka.InvoiceLine_AllowanceCharge_ChargeIndicator.ToLower() == "false") {
-              AllowanceChargeType allowanceCharge1 = new AllowanceChargeType();
+              AllowanceChargeType lineAllowanceCharge = new AllowanceChargeType();
 
               //Indikator doplate - MANDATORY for EN16931
-              allowanceCharge1.ChargeIndicator = new ChargeIndicatorType() {
+              lineAllowanceCharge.ChargeIndicator = new ChargeIndicatorType() {
                 Value = false
               };
 
               //Kod razloga - MANDATORY for EN16931
               AllowanceChargeReasonCodeType allowanceChargeReasonCode = new AllowanceChargeReasonCodeType();
               allowanceChargeReasonCode.Value = stavka.InvoiceLine_AllowanceCharge_AllowanceChargeReasonCode;
-              allowanceCharge1.AllowanceChargeReasonCode = allowanceChargeReasonCode;
+              lineAllowanceCharge.AllowanceChargeReasonCode = allowanceChargeReasonCode;
 
               //MultiplierFactorNumeric - OPTIONAL for EN16931
               MultiplierFactorNumericType multiplierFactorNumeric = new MultiplierFactorNumericType();
               multiplierFactorNumeric.Value = stavka.InvoiceLine_AllowanceCharge_MultiplierFactorNumeric;
-              allowanceCharge1.MultiplierFactorNumeric = multiplierFactorNumeric;
+              lineAllowanceCharge.MultiplierFactorNumeric = multiplierFactorNumeric;
 
               //Svota popusta - Amount - MANDATORY for EN16931
-              AmountType2 allowanceChargeAmount2 = new AmountType2();
-              allowanceChargeAmount2.currencyID = racun.zaglavlje.DocumentCurrencyCode;
-              allowanceChargeAmount2.Value = stavka.InvoiceLine_AllowanceCharge_Amount;
-              allowanceCharge1.Amount = allowanceChargeAmount2;
+              AmountType2 allowanceChargeAmount = new AmountType2();
+              allowanceChargeAmount.currencyID = racun.zaglavlje.DocumentCurrencyCode;
+              allowanceChargeAmount.Value = stavka.InvoiceLine_AllowanceCharge_Amount;
+              lineAllowanceCharge.Amount = allowanceChargeAmount;
 
               //Osnovica za popust - BaseAmount - MANDATORY for EN16931
               BaseAmountType allowanceChargeBase = new BaseAmountType();
               allowanceChargeBase.currencyID = racun.zaglavlje.DocumentCurrencyCode;
               allowanceChargeBase.Value = stavka.InvoiceLine_AllowanceCharge_BaseAmount;
-              allowanceCharge1.BaseAmount = allowanceChargeBase;
+              lineAllowanceCharge.BaseAmount = allowanceChargeBase;
 
-              invoiceLine.AllowanceCharge = new AllowanceChargeType[] { allowanceCharge1 };
+              invoiceLine.AllowanceCharge = new AllowanceChargeType[] { lineAllowanceCharge };
             }
 
             #endregion AllowanceCharge
