@@ -371,23 +371,23 @@ namespace ObraRix.Fiskal.F2.V1
 
                 // Each credit note becomes one Naplata entry with the same payment date, amount
                 // and method; the amount is not split between them.
-                foreach (var invoice in creditNotes)
+                foreach (var creditNote in creditNotes)
                 {
                     Naplata naplata = new()
                     {
-                        brojDokumenta = invoice.ID.Value.TrimStart('0'),
-                        datumIzdavanja = invoice.IssueDate.Value
+                        brojDokumenta = creditNote.ID.Value.TrimStart('0'),
+                        datumIzdavanja = creditNote.IssueDate.Value
                     };
 
-                    if (invoice.AccountingSupplierParty.Party != null)
+                    if (creditNote.AccountingSupplierParty.Party != null)
                     {
-                        if (invoice.AccountingSupplierParty.Party.PartyTaxScheme != null)
-                            naplata.oibPorezniBrojIzdavatelja = stringHandler.RemoveSubstringFromString("HR", invoice.AccountingSupplierParty.Party.PartyTaxScheme[0].CompanyID.Value);
+                        if (creditNote.AccountingSupplierParty.Party.PartyTaxScheme != null)
+                            naplata.oibPorezniBrojIzdavatelja = stringHandler.RemoveSubstringFromString("HR", creditNote.AccountingSupplierParty.Party.PartyTaxScheme[0].CompanyID.Value);
                     }
-                    if (invoice.AccountingCustomerParty.Party != null)
+                    if (creditNote.AccountingCustomerParty.Party != null)
                     {
-                        if (invoice.AccountingCustomerParty.Party.PartyIdentification != null)
-                            naplata.oibPorezniBrojPrimatelja = stringHandler.GetSubstringAfterLastOccurrenceOfCharacter(':', invoice.AccountingCustomerParty.Party.PartyIdentification[0].ID.Value);     //HR:OIB
+                        if (creditNote.AccountingCustomerParty.Party.PartyIdentification != null)
+                            naplata.oibPorezniBrojPrimatelja = stringHandler.GetSubstringAfterLastOccurrenceOfCharacter(':', creditNote.AccountingCustomerParty.Party.PartyIdentification[0].ID.Value);     //HR:OIB
                     }
 
                     naplata.datumNaplate = receivedPaymentDate;
@@ -486,23 +486,23 @@ namespace ObraRix.Fiskal.F2.V1
 
                 List<Odbijanje> odbijanja = new();
 
-                foreach (var invoice in creditNotes)
+                foreach (var creditNote in creditNotes)
                 {
                     Odbijanje odbijanje = new()
                     {
-                        brojDokumenta = invoice.ID.Value.TrimStart('0'),
-                        datumIzdavanja = invoice.IssueDate.Value
+                        brojDokumenta = creditNote.ID.Value.TrimStart('0'),
+                        datumIzdavanja = creditNote.IssueDate.Value
                     };
 
-                    if (invoice.AccountingSupplierParty.Party != null)
+                    if (creditNote.AccountingSupplierParty.Party != null)
                     {
-                        if (invoice.AccountingSupplierParty.Party.PartyTaxScheme != null)
-                            odbijanje.oibPorezniBrojIzdavatelja = stringHandler.RemoveSubstringFromString("HR", invoice.AccountingSupplierParty.Party.PartyTaxScheme[0].CompanyID.Value);
+                        if (creditNote.AccountingSupplierParty.Party.PartyTaxScheme != null)
+                            odbijanje.oibPorezniBrojIzdavatelja = stringHandler.RemoveSubstringFromString("HR", creditNote.AccountingSupplierParty.Party.PartyTaxScheme[0].CompanyID.Value);
                     }
-                    if (invoice.AccountingCustomerParty.Party != null)
+                    if (creditNote.AccountingCustomerParty.Party != null)
                     {
-                        if (invoice.AccountingCustomerParty.Party.PartyIdentification != null)
-                            odbijanje.oibPorezniBrojPrimatelja = stringHandler.GetSubstringAfterLastOccurrenceOfCharacter(':', invoice.AccountingCustomerParty.Party.PartyIdentification[0].ID.Value);     //HR:OIB
+                        if (creditNote.AccountingCustomerParty.Party.PartyIdentification != null)
+                            odbijanje.oibPorezniBrojPrimatelja = stringHandler.GetSubstringAfterLastOccurrenceOfCharacter(':', creditNote.AccountingCustomerParty.Party.PartyIdentification[0].ID.Value);     //HR:OIB
                     }
 
                     // The rejection date, code and description are the same for all entries.
