@@ -875,45 +875,45 @@ namespace ObraRix.Fiskal.F2.V1
 
                     // CreditNoteLine must be non-null, and CreditedQuantity supplies the quantity
                     // and unit.
-                    foreach (var invoiceLine in ublRacun.CreditNoteLine)
+                    foreach (var creditNoteLine in ublRacun.CreditNoteLine)
                     {
                         StavkaRacuna sr = new()
                         {
-                            kolicina = invoiceLine.CreditedQuantity.Value,
-                            jedinicaMjere = invoiceLine.CreditedQuantity.unitCode,
-                            neto = invoiceLine.LineExtensionAmount.Value,
-                            artiklNetoCijena = invoiceLine.Price.PriceAmount.Value,
+                            kolicina = creditNoteLine.CreditedQuantity.Value,
+                            jedinicaMjere = creditNoteLine.CreditedQuantity.unitCode,
+                            neto = creditNoteLine.LineExtensionAmount.Value,
+                            artiklNetoCijena = creditNoteLine.Price.PriceAmount.Value,
                         };
 
-                        if (invoiceLine.Price.BaseQuantity != null)
+                        if (creditNoteLine.Price.BaseQuantity != null)
                         {
-                            sr.artiklOsnovnaKolicina = invoiceLine.Price.BaseQuantity.Value;
-                            sr.artiklJedinicaMjereZaOsnovnuKolicinu = invoiceLine.Price.BaseQuantity.unitCode;
+                            sr.artiklOsnovnaKolicina = creditNoteLine.Price.BaseQuantity.Value;
+                            sr.artiklJedinicaMjereZaOsnovnuKolicinu = creditNoteLine.Price.BaseQuantity.unitCode;
                         }
 
-                        if (invoiceLine.Item.ClassifiedTaxCategory != null)
+                        if (creditNoteLine.Item.ClassifiedTaxCategory != null)
                         {
-                            sr.artiklKategorijaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].ID.Value;
-                            sr.artiklStopaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].Percent.Value;
+                            sr.artiklKategorijaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].ID.Value;
+                            sr.artiklStopaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].Percent.Value;
                         }
 
-                        sr.artiklNaziv = invoiceLine.Item.Name.Value;
+                        sr.artiklNaziv = creditNoteLine.Item.Name.Value;
 
-                        if (invoiceLine.Item.Description != null)
-                            sr.artiklOpis = invoiceLine.Item.Description[0].Value;
+                        if (creditNoteLine.Item.Description != null)
+                            sr.artiklOpis = creditNoteLine.Item.Description[0].Value;
 
                         // The HR category name comes from the first ClassifiedTaxCategory; its
                         // Name must exist when the array does.
-                        if (invoiceLine.Item.ClassifiedTaxCategory != null)
-                            sr.artiklHrOznakaKategorijaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].Name.Value;
+                        if (creditNoteLine.Item.ClassifiedTaxCategory != null)
+                            sr.artiklHrOznakaKategorijaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].Name.Value;
 
                         #region ArtiklIdentifikatorKlasifikacija
 
                         List<ArtiklIdentifikatorKlasifikacija> artiklIdentifikatorKlasifikacija = new();
 
-                        if (invoiceLine.Item.CommodityClassification != null)
+                        if (creditNoteLine.Item.CommodityClassification != null)
                         {
-                            foreach (var commodityClassification in invoiceLine.Item.CommodityClassification)
+                            foreach (var commodityClassification in creditNoteLine.Item.CommodityClassification)
                             {
                                 ArtiklIdentifikatorKlasifikacija aik = new()
                                 {
