@@ -27,9 +27,7 @@ namespace ObraRix.Fiskal.F2.V1
         {
             try
             {
-                XmlDocument xmlDocument = EvidentirajNaplatuZahtjevGenerator(invoices, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajNaplatuZahtjevGenerator(invoices, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -92,9 +90,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                 // Passing a null certificate skips the signing block in the generator, so the
                 // result is unsigned.
-                XmlDocument xmlDocument = EvidentirajNaplatuZahtjevGenerator(invoices, paymentDate, paidAmount, paymentType, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajNaplatuZahtjevGenerator(invoices, paymentDate, paidAmount, paymentType, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -133,9 +129,7 @@ namespace ObraRix.Fiskal.F2.V1
                         throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
                 }
 
-                XmlDocument xmlDocument = EvidentirajNaplatuZahtjevGenerator(invoices, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, certificate, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajNaplatuZahtjevGenerator(invoices, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, certificate, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -206,9 +200,7 @@ namespace ObraRix.Fiskal.F2.V1
         {
             try
             {
-                XmlDocument xmlDocument = EvidentirajOdbijanjeZahtjevGenerator(invoices, rejectionDate, rejectionReasonCode, rejectionDescription, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajOdbijanjeZahtjevGenerator(invoices, rejectionDate, rejectionReasonCode, rejectionDescription, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -243,9 +235,7 @@ namespace ObraRix.Fiskal.F2.V1
                         throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
                 }
 
-                XmlDocument xmlDocument = EvidentirajOdbijanjeZahtjevGenerator(invoices, rejectionDate, rejectionReasonCode, rejectionDescription, certificate, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajOdbijanjeZahtjevGenerator(invoices, rejectionDate, rejectionReasonCode, rejectionDescription, certificate, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -314,9 +304,7 @@ namespace ObraRix.Fiskal.F2.V1
             {
                 // This overload never signs because the certificate is null; the caller must sign
                 // the result before sending it.
-                XmlDocument xmlDocument = EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(invoices, isInvoiceCopy, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(invoices, isInvoiceCopy, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -347,9 +335,7 @@ namespace ObraRix.Fiskal.F2.V1
                         throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
                 }
 
-                XmlDocument xmlDocument = EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(invoices, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(invoices, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {

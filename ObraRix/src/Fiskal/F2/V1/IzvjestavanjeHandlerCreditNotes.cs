@@ -29,9 +29,7 @@ namespace ObraRix.Fiskal.F2.V1
             {
                 // Credit notes go through their own generator overload, which reads the same
                 // fields the invoice version does.
-                XmlDocument xmlDocument = EvidentirajNaplatuZahtjevGenerator(creditNotes, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajNaplatuZahtjevGenerator(creditNotes, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -68,9 +66,7 @@ namespace ObraRix.Fiskal.F2.V1
                         throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
                 }
 
-                XmlDocument xmlDocument = EvidentirajNaplatuZahtjevGenerator(creditNotes, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, certificate, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajNaplatuZahtjevGenerator(creditNotes, receivedPaymentDate, receivedPaymentAmount, receivedPaymentType, certificate, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -139,9 +135,7 @@ namespace ObraRix.Fiskal.F2.V1
             {
                 // A null certificate skips signing, so the returned rejection document is
                 // unsigned.
-                XmlDocument xmlDocument = EvidentirajOdbijanjeZahtjevGenerator(creditNotes, rejectionDate, rejectionReasonCode, rejectionDescription, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajOdbijanjeZahtjevGenerator(creditNotes, rejectionDate, rejectionReasonCode, rejectionDescription, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -174,9 +168,7 @@ namespace ObraRix.Fiskal.F2.V1
                         throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
                 }
 
-                XmlDocument xmlDocument = EvidentirajOdbijanjeZahtjevGenerator(creditNotes, rejectionDate, rejectionReasonCode, rejectionDescription, certificate, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajOdbijanjeZahtjevGenerator(creditNotes, rejectionDate, rejectionReasonCode, rejectionDescription, certificate, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -244,9 +236,7 @@ namespace ObraRix.Fiskal.F2.V1
         {
             try
             {
-                XmlDocument xmlDocument = EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(creditNotes, isInvoiceCopy, null, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(creditNotes, isInvoiceCopy, null, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
@@ -277,9 +267,7 @@ namespace ObraRix.Fiskal.F2.V1
                         throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
                 }
 
-                XmlDocument xmlDocument = EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(creditNotes, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
-
-                return xmlDocument;
+                return EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjevGenerator(creditNotes, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
             }
             catch (Exception ex)
             {
