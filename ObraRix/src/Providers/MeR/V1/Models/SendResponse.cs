@@ -54,9 +54,7 @@ namespace ObraRix.Providers.MeR.V1.Models
 					// falls through to None.
 					if (Enum.IsDefined(typeof(MerStatusEnum), StatusId))
 					{
-						var value = (MerStatusEnum)Enum.ToObject(typeof(MerStatusEnum), StatusId);
-
-						return value;
+						return (MerStatusEnum)Enum.ToObject(typeof(MerStatusEnum), StatusId);
 					}
 					else
 					{

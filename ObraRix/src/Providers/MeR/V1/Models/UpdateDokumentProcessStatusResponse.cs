@@ -30,9 +30,7 @@ namespace ObraRix.Providers.MeR.V1.Models
 					// with no named member.
 					if (Enum.IsDefined(typeof(MerProcessStatusEnum), dokumentProcessStatus))
 					{
-						var value = (MerProcessStatusEnum)Enum.ToObject(typeof(MerProcessStatusEnum), dokumentProcessStatus);
-
-						return value;
+						return (MerProcessStatusEnum)Enum.ToObject(typeof(MerProcessStatusEnum), dokumentProcessStatus);
 					}
 					else
 					{
