@@ -71,7 +71,7 @@ namespace ObraRix.Providers.MeR.V1.Models
         /// Only 0 maps to Fiskalizacija. Any other channel value, including unknown ones, is
         /// treated as eIzvjestavanje.
         /// </summary>
-        public MerChannelTypeEnum ChannelTypeExp => channelType == 0 ? MerChannelTypeEnum.Fiskalizacija : MerChannelTypeEnum.eIzvjestavanje;
+        public MerChannelTypeEnum ChannelTypeExp => channelType == (int)MerChannelTypeEnum.Fiskalizacija ? MerChannelTypeEnum.Fiskalizacija : MerChannelTypeEnum.eIzvjestavanje;
         public class FiscalizationMessage
         {
             public int status { get; set; }
@@ -88,7 +88,7 @@ namespace ObraRix.Providers.MeR.V1.Models
             /// 0 is Successful and 1 is Unsuccessful. Any other code, for example 2 or 7, reads as
             /// Waiting.
             /// </summary>
-            public MerStatusFiskalizacijaEnum StatusExp => status == 0 ? MerStatusFiskalizacijaEnum.Successful : status == 1 ? MerStatusFiskalizacijaEnum.Unsuccessful: MerStatusFiskalizacijaEnum.Waiting;
+            public MerStatusFiskalizacijaEnum StatusExp => status == (int)MerStatusFiskalizacijaEnum.Successful ? MerStatusFiskalizacijaEnum.Successful : status == (int)MerStatusFiskalizacijaEnum.Unsuccessful ? MerStatusFiskalizacijaEnum.Unsuccessful: MerStatusFiskalizacijaEnum.Waiting;
         }
     }
 
@@ -108,7 +108,7 @@ namespace ObraRix.Providers.MeR.V1.Models
         /// <summary>
         /// Only 0 maps to Fiskalizacija. Any other channel value is treated as eIzvjestavanje.
         /// </summary>
-        public MerChannelTypeEnum ChannelTypeExp => channelType == 0 ? MerChannelTypeEnum.Fiskalizacija : MerChannelTypeEnum.eIzvjestavanje;
+        public MerChannelTypeEnum ChannelTypeExp => channelType == (int)MerChannelTypeEnum.Fiskalizacija ? MerChannelTypeEnum.Fiskalizacija : MerChannelTypeEnum.eIzvjestavanje;
         public class FiscalizationMessage
         {
             public int status { get; set; }
@@ -124,7 +124,7 @@ namespace ObraRix.Providers.MeR.V1.Models
             /// <summary>
             /// 0 is Successful and 1 is Unsuccessful. Any other code reads as Waiting.
             /// </summary>
-            public MerStatusFiskalizacijaEnum StatusExp => status == 0 ? MerStatusFiskalizacijaEnum.Successful : status == 1 ? MerStatusFiskalizacijaEnum.Unsuccessful : MerStatusFiskalizacijaEnum.Waiting;
+            public MerStatusFiskalizacijaEnum StatusExp => status == (int)MerStatusFiskalizacijaEnum.Successful ? MerStatusFiskalizacijaEnum.Successful : status == (int)MerStatusFiskalizacijaEnum.Unsuccessful ? MerStatusFiskalizacijaEnum.Unsuccessful : MerStatusFiskalizacijaEnum.Waiting;
         }
     }
 
