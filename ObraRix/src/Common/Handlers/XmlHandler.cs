@@ -194,18 +194,18 @@ namespace ObraRix.Common.Handlers {
           envelopeFisk.Header = new Header();
           envelopeFisk.Body = new Body();
           envelopeFisk.Body.Any = xmlElementList.ToArray();
-          XmlSerializerNamespaces ns_ = new XmlSerializerNamespaces();
-          ns_.Add( "soapenv", "http://schemas.xmlsoap.org/soap/envelope/" );
-          return SerializeObjectIntoXmlDocument( envelopeFisk, ns_, false );
+          XmlSerializerNamespaces envelopeNamespaces = new XmlSerializerNamespaces();
+          envelopeNamespaces.Add( "soapenv", "http://schemas.xmlsoap.org/soap/envelope/" );
+          return SerializeObjectIntoXmlDocument( envelopeFisk, envelopeNamespaces, false );
         } else
         if( envelopeType == ReportBranchEnum.eIzvjestavanje ) {
           Fiskal.F2.V1.Models.eIzvjestavanje.Envelope envelopeIzv = new Fiskal.F2.V1.Models.eIzvjestavanje.Envelope();
           envelopeIzv.Header = new Fiskal.F2.V1.Models.eIzvjestavanje.Header();
           envelopeIzv.Body = new Fiskal.F2.V1.Models.eIzvjestavanje.Body();
           envelopeIzv.Body.Any = xmlElementList.ToArray();
-          XmlSerializerNamespaces ns_ = new XmlSerializerNamespaces();
-          ns_.Add( "soapenv", "http://schemas.xmlsoap.org/soap/envelope/" );
-          return SerializeObjectIntoXmlDocument( envelopeIzv, ns_, false );
+          XmlSerializerNamespaces envelopeNamespaces = new XmlSerializerNamespaces();
+          envelopeNamespaces.Add( "soapenv", "http://schemas.xmlsoap.org/soap/envelope/" );
+          return SerializeObjectIntoXmlDocument( envelopeIzv, envelopeNamespaces, false );
         }
         return null;
       } catch( Exception ex ) {
