@@ -23,8 +23,8 @@ namespace ObraRix.Common.Handlers {
         string xmlString = "";
         // The writer reports UTF-8, so the XML declaration says encoding="utf-8" instead of the
         // UTF-16 a plain StringWriter would report.
-        using( var sm = new Utf8StringWriter() ) {
-          using( XmlWriter writer = XmlWriter.Create( sm, settings ) ) {
+        using( var stringWriter = new Utf8StringWriter() ) {
+          using( XmlWriter writer = XmlWriter.Create( stringWriter, settings ) ) {
             if( ns != null ) {
               ser.Serialize( writer, obj, ns );
             } else {
@@ -32,7 +32,7 @@ namespace ObraRix.Common.Handlers {
             }
             // Read while the XmlWriter is still open; this works because Serialize flushes the
             // writer when it finishes.
-            xmlString = sm.ToString();
+            xmlString = stringWriter.ToString();
           }
         }
         XmlDocument xmlDoc = new XmlDocument();
@@ -59,14 +59,14 @@ namespace ObraRix.Common.Handlers {
           OmitXmlDeclaration = isOmitXmlDeclaration,
         };
         string xmlString = "";
-        using( var sm = new Utf8StringWriter() ) {
-          using( XmlWriter writer = XmlWriter.Create( sm, settings ) ) {
+        using( var stringWriter = new Utf8StringWriter() ) {
+          using( XmlWriter writer = XmlWriter.Create( stringWriter, settings ) ) {
             if( ns != null ) {
               ser.Serialize( writer, obj, ns );
             } else {
               ser.Serialize( writer, obj );
             }
-            xmlString = sm.ToString();
+            xmlString = stringWriter.ToString();
           }
         }
         XDocument xDocument = XDocument.Parse( xmlString );
@@ -105,13 +105,13 @@ namespace ObraRix.Common.Handlers {
           NewLineHandling = NewLineHandling.None
         };
         string xmlString = "";
-        using( var sm = new Utf8StringWriter() ) {
-          using( XmlWriter writer = XmlWriter.Create( sm, settings ) ) {
+        using( var stringWriter = new Utf8StringWriter() ) {
+          using( XmlWriter writer = XmlWriter.Create( stringWriter, settings ) ) {
             if( ns == null )
               ser.Serialize( writer, obj );
             else
               ser.Serialize( writer, obj, ns );
-            xmlString = sm.ToString();
+            xmlString = stringWriter.ToString();
           }
         }
         // AppendChild on the empty document's navigator; the LoadXml call below replaces the
