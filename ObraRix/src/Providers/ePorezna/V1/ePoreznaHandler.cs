@@ -47,10 +47,10 @@ namespace ObraRix.Providers.ePorezna.V1
                 var serializer = new XmlSerializer(typeof(eFiskalizacija.Envelope));
 
                 var rdr = new StringReader(responseBody);
-                var mResponse = (eFiskalizacija.Envelope)serializer.Deserialize(rdr);
+                var responseEnvelope = (eFiskalizacija.Envelope)serializer.Deserialize(rdr);
                 // Only the first element of the SOAP Body is read. An empty Body throws when
                 // indexing, and that error reaches the caller.
-                return XmlHandler.DeserializeXmlElementIntoObject<eFiskalizacija.EvidentirajERacunOdgovor>(mResponse.Body.Any[0]);
+                return XmlHandler.DeserializeXmlElementIntoObject<eFiskalizacija.EvidentirajERacunOdgovor>(responseEnvelope.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -80,8 +80,8 @@ namespace ObraRix.Providers.ePorezna.V1
                 var serializer = new XmlSerializer(typeof(eIzvjestavanje.Envelope));
 
                 var rdr = new StringReader(responseBody);
-                var mResponse = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
-                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajNaplatuOdgovor>(mResponse.Body.Any[0]);
+                var responseEnvelope = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
+                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajNaplatuOdgovor>(responseEnvelope.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -108,8 +108,8 @@ namespace ObraRix.Providers.ePorezna.V1
                 var serializer = new XmlSerializer(typeof(eIzvjestavanje.Envelope));
 
                 var rdr = new StringReader(responseBody);
-                var mResponse = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
-                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajOdbijanjeOdgovor>(mResponse.Body.Any[0]);
+                var responseEnvelope = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
+                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajOdbijanjeOdgovor>(responseEnvelope.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
@@ -136,8 +136,8 @@ namespace ObraRix.Providers.ePorezna.V1
                 var serializer = new XmlSerializer(typeof(eIzvjestavanje.Envelope));
 
                 var rdr = new StringReader(responseBody);
-                var mResponse = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
-                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor>(mResponse.Body.Any[0]);
+                var responseEnvelope = (eIzvjestavanje.Envelope)serializer.Deserialize(rdr);
+                return XmlHandler.DeserializeXmlElementIntoObject<eIzvjestavanje.EvidentirajIsporukuZaKojuNijeIzdanERacunOdgovor>(responseEnvelope.Body.Any[0]);
             }
             catch (HttpRequestException e)
             {
