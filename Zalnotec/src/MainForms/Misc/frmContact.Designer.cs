@@ -173,7 +173,7 @@ namespace Zalnotec.MainForms.Misc
             this.Controls.Add(this.mxtbFullName);
             this.Controls.Add(this.mxlblFullName);
             this.Name = "frmContact";
-            this.Shown += new System.EventHandler(this.frmContactManufacturer_Shown);
+            this.Shown += new System.EventHandler(this.frmContact_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.mxtbFullName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mxtbEmail.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mxtbPhone.Properties)).EndInit();

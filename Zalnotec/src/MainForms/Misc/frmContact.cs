@@ -35,7 +35,7 @@ namespace Zalnotec.MainForms.Misc
         /// <summary>
         /// Prikaz forme
         /// </summary>
-        private void frmContactManufacturer_Shown(object sender, EventArgs e)
+        private void frmContact_Shown(object sender, EventArgs e)
         {
             // Focus is set on Shown rather than in the constructor because the form has no visible
             // window before then; the caret lands in the message, the one field never prefilled.

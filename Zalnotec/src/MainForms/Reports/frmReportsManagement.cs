@@ -65,7 +65,7 @@ namespace Zalnotec.MainForms.Reports
         /// The lookups are filled when the form is first shown. The category list holds only
         /// catalogue entries marked as shown, sorted by description.
         /// </summary>
-        private async void frmReports_Shown(object sender, EventArgs e)
+        private async void frmReportsManagement_Shown(object sender, EventArgs e)
         {
             mxlueLanguage.Properties.DataSource = Zalnotec.Settings.Global.GlobalSettings.languageReportsCatalog;
             mxlueLanguage.Properties.DisplayMember = "languageName";
@@ -1041,7 +1041,7 @@ namespace Zalnotec.MainForms.Reports
             this.Controls.Add(this.mxtpContainer);
             this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("frmReportsManagement.IconOptions.Icon")));
             this.Name = "frmReportsManagement";
-            this.Shown += new System.EventHandler(this.frmReports_Shown);
+            this.Shown += new System.EventHandler(this.frmReportsManagement_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.mxtpContainer)).EndInit();
             this.mxtpContainer.ResumeLayout(false);
             this.mxtpContainer.PerformLayout();
