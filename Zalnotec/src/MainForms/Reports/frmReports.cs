@@ -215,22 +215,22 @@ namespace Zalnotec.MainForms.Reports
                 }
             }
 
-            List<ReportSettingsSolutions> receReportSettings = new List<ReportSettingsSolutions>();
+            List<ReportSettingsSolutions> hideSettings = new List<ReportSettingsSolutions>();
             using ZalnotecDataContext dbData = new ZalnotecDataContext();
             // Rows with Grupa set are category hides for this user and match on CodeApp and
             // CodeModule only.
-            receReportSettings = dbData.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Grupa == true).ToList();
+            hideSettings = dbData.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Grupa == true).ToList();
 
-            var reportParamSetting = new List<ReportSubcategory>();
-            if (receReportSettings.Count > 0)
+            var hiddenCategories = new List<ReportSubcategory>();
+            if (hideSettings.Count > 0)
             {
-                foreach (ReportSettingsSolutions item in receReportSettings)
+                foreach (ReportSettingsSolutions item in hideSettings)
                 {
                     foreach (ReportSubcategory subItem in reportCategoriesList)
                     {
                         if (item.CodeApp == subItem.CodeApp && item.CodeModule == subItem.CodeModule)
                         {
-                            reportParamSetting.Add(subItem);
+                            hiddenCategories.Add(subItem);
                             // One category hide setting removes at most one subcategory, the first
                             // one matching on CodeApp and CodeModule.
                             break;
@@ -241,7 +241,7 @@ namespace Zalnotec.MainForms.Reports
                 // The removed entries are the same instances taken from reportCategoriesList, so
                 // Except drops them whatever equality ReportSubcategory uses. Except also
                 // collapses duplicates among the remaining entries.
-                reportCategoriesList = reportCategoriesList.Except(reportParamSetting).ToList();
+                reportCategoriesList = reportCategoriesList.Except(hiddenCategories).ToList();
             }
 
             this.mxgCategories.DataSource = reportCategoriesList;
@@ -310,29 +310,29 @@ namespace Zalnotec.MainForms.Reports
                 }
             }
 
-            List<ReportLite> reportLiteParamSetting = new List<ReportLite>();
-            List<ReportSettingsSolutions> receReportSettings = new List<ReportSettingsSolutions>();
+            List<ReportLite> hiddenReports = new List<ReportLite>();
+            List<ReportSettingsSolutions> hideSettings = new List<ReportSettingsSolutions>();
             using ZalnotecDataContext dbData = new ZalnotecDataContext();
             // Rows with Ispis set are single-report hides and match on all three codes.
-            receReportSettings = dbData.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Ispis == true).ToList();
+            hideSettings = dbData.ReportSettingsSolutions.Where(x => x.UserId == GlobalSettings.currentUser.Id && x.Ispis == true).ToList();
 
-            if (receReportSettings != null && receReportSettings.Count > 0)
+            if (hideSettings != null && hideSettings.Count > 0)
             {
-                foreach (ReportSettingsSolutions item in receReportSettings)
+                foreach (ReportSettingsSolutions item in hideSettings)
                 {
                     foreach (ReportLite subItem in reports)
                     {
                         if (subItem.CodeApp == item.CodeApp && subItem.CodeModule == item.CodeModule && subItem.CodeNr == item.CodeNr)
                         {
-                            reportLiteParamSetting.Add(subItem);
+                            hiddenReports.Add(subItem);
                         }
                     }
                 }
             }
 
-            if (reportLiteParamSetting.Count > 0)
+            if (hiddenReports.Count > 0)
             {
-                reports = reports.Except(reportLiteParamSetting).ToList();
+                reports = reports.Except(hiddenReports).ToList();
             }
 
             // DistinctBy keeps only the first row for each Sifra. The rows are ordered by Title,
