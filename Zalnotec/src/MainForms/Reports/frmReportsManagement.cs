@@ -90,14 +90,14 @@ namespace Zalnotec.MainForms.Reports
             using (ZalnotecReportsContext db = new ZalnotecReportsContext())
             {
                 List<ReportSubcategory> categories = new List<ReportSubcategory>();
-                var codeModuleFiler = "TST";
+                var codeModuleFilter = "TST";
                 // Reports whose module equals this filter are excluded from the lists below. The
                 // filter is "TST" only when the upgrade channel matches this one value; for every
                 // other channel it becomes empty, so no module is excluded unless its trimmed code
                 // is itself empty.
                 if (GlobalSettings.defaultUpgradeChannel != "03152ea5-e279-4a94-8b81-f8251592f65b")
                 {
-                    codeModuleFiler = string.Empty;
+                    codeModuleFilter = string.Empty;
                 }
                 // Without a language, categories come from every language. The query is otherwise
                 // the same as the one that also filters by Lang.
@@ -105,7 +105,7 @@ namespace Zalnotec.MainForms.Reports
                 {
                     // Codes are compared after trimming and changing case, so values padded with
                     // spaces or differing in letter case still match the enum name.
-                    var doCategories = await db.Reports.Where(x => x.Aktivan == true && x.CodeApp.Trim().ToUpper() == reportCode.ToString().Trim().ToUpper() && x.CodeModule.Trim().ToUpper() != codeModuleFiler.Trim().ToUpper()).Select(p => new { p.CodeModuleDescription, p.CodeApp, p.CodeModule }).OrderBy(x => x.CodeModuleDescription).Distinct().ToListAsync();
+                    var doCategories = await db.Reports.Where(x => x.Aktivan == true && x.CodeApp.Trim().ToUpper() == reportCode.ToString().Trim().ToUpper() && x.CodeModule.Trim().ToUpper() != codeModuleFilter.Trim().ToUpper()).Select(p => new { p.CodeModuleDescription, p.CodeApp, p.CodeModule }).OrderBy(x => x.CodeModuleDescription).Distinct().ToListAsync();
                     foreach (var p in doCategories)
                     {
                         categories.Add(new ReportSubcategory() { CodeModuleDescription = p.CodeModuleDescription, CodeApp = p.CodeApp, CodeModule = p.CodeModule });
@@ -114,7 +114,7 @@ namespace Zalnotec.MainForms.Reports
                 else
                 if (languageCode != "")
                 {
-                    var doCategories = await db.Reports.Where(x => x.Aktivan == true && x.CodeApp.Trim().ToUpper() == reportCode.ToString().Trim().ToUpper() && x.CodeModule.Trim().ToUpper() != codeModuleFiler.Trim().ToUpper() && x.Lang.Trim().ToLower() == languageCode.Trim().ToLower()).Select(p => new { p.CodeModuleDescription, p.CodeApp, p.CodeModule }).OrderBy(x => x.CodeModuleDescription).Distinct().ToListAsync();
+                    var doCategories = await db.Reports.Where(x => x.Aktivan == true && x.CodeApp.Trim().ToUpper() == reportCode.ToString().Trim().ToUpper() && x.CodeModule.Trim().ToUpper() != codeModuleFilter.Trim().ToUpper() && x.Lang.Trim().ToLower() == languageCode.Trim().ToLower()).Select(p => new { p.CodeModuleDescription, p.CodeApp, p.CodeModule }).OrderBy(x => x.CodeModuleDescription).Distinct().ToListAsync();
                     foreach (var p in doCategories)
                     {
                         categories.Add(new ReportSubcategory(){ CodeModuleDescription = p.CodeModuleDescription, CodeApp = p.CodeApp, CodeModule = p.CodeModule });
