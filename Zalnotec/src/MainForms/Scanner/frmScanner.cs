@@ -471,14 +471,14 @@ namespace Zalnotec.MainForms.Scanner
             try
             {
 
-                ScannerFile tData = mxgvMain.GetFocusedRow() as ScannerFile;
-                if (tData == null) { return; }
+                ScannerFile scannerFile = mxgvMain.GetFocusedRow() as ScannerFile;
+                if (scannerFile == null) { return; }
 
-                if (XtraMessageBox.Show(this.LookAndFeel, this, $"{AppStringGlobal.generalSureYouWantToDeleteSelectedData}\n{tData.Title}", AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (XtraMessageBox.Show(this.LookAndFeel, this, $"{AppStringGlobal.generalSureYouWantToDeleteSelectedData}\n{scannerFile.Title}", AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
 
-                    File.Delete(tData.Location);
-                    scannerFiles.Remove(tData);
+                    File.Delete(scannerFile.Location);
+                    scannerFiles.Remove(scannerFile);
 
                     mxgMain.RefreshDataSource();
                     mxgvMain.RefreshData();
@@ -514,10 +514,10 @@ namespace Zalnotec.MainForms.Scanner
             try
             {
 
-                ScannerFile tData = mxgvMain.GetFocusedRow() as ScannerFile;
-                if (tData == null) { return; }
+                ScannerFile scannerFile = mxgvMain.GetFocusedRow() as ScannerFile;
+                if (scannerFile == null) { return; }
 
-                Process.Start(new ProcessStartInfo { FileName = tData.Location, UseShellExecute = true });
+                Process.Start(new ProcessStartInfo { FileName = scannerFile.Location, UseShellExecute = true });
 
             }
             catch
