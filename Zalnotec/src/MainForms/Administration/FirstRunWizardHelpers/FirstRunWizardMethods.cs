@@ -2090,17 +2090,17 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                     List<PraviloKnjizenjaVarijable> pravilaKnjizenjaVarijablesToAdd = list.Where(p => !pravilaKnjizenjaVarijablesFromDatabase.Any(x => x.SifraVarijable == p.SifraVarijable)).ToList();
 
                     List<KnjizenjePraviloVarijabla> addList = new List<KnjizenjePraviloVarijabla>();
-                    foreach (PraviloKnjizenjaVarijable pozCloud in pravilaKnjizenjaVarijablesToAdd)
+                    foreach (PraviloKnjizenjaVarijable varijablaCloud in pravilaKnjizenjaVarijablesToAdd)
                     {
-                        KnjizenjePraviloVarijabla pozAdd = new KnjizenjePraviloVarijabla();
-                        pozAdd.Aktivan = pozCloud.Aktivan == 1 ? true : false;
-                        pozAdd.Naziv = pozCloud.Naziv;
-                        pozAdd.Opis = pozCloud.Opis;
-                        pozAdd.SifraVarijable = pozCloud.SifraVarijable;
+                        KnjizenjePraviloVarijabla varijablaAdd = new KnjizenjePraviloVarijabla();
+                        varijablaAdd.Aktivan = varijablaCloud.Aktivan == 1 ? true : false;
+                        varijablaAdd.Naziv = varijablaCloud.Naziv;
+                        varijablaAdd.Opis = varijablaCloud.Opis;
+                        varijablaAdd.SifraVarijable = varijablaCloud.SifraVarijable;
                         // Here the source gives the flag as the string "1", unlike the integer
                         // flags elsewhere.
-                        pozAdd.PoreznaVarijabla = pozCloud.PoreznaVarijabla == "1" ? true : false;
-                        addList.Add(pozAdd);
+                        varijablaAdd.PoreznaVarijabla = varijablaCloud.PoreznaVarijabla == "1" ? true : false;
+                        addList.Add(varijablaAdd);
                     }
                     vzd.KnjizenjePraviloVarijabla.AddRange(addList);
                     vzd.SaveChanges();
