@@ -295,11 +295,11 @@ namespace Zalnotec.MainForms.Administration.UserControls
                                 }
 
                                 CertificateHandler certHnd = new CertificateHandler();
-                                Tuple<bool, string> mathchedCert = certHnd.IsX509CertificateAndPasswordMatchedAndHasPrivateKey(mxlblCertStatus.Tag.ToString(), mxtbPassword.Text);
+                                Tuple<bool, string> certMatch = certHnd.IsX509CertificateAndPasswordMatchedAndHasPrivateKey(mxlblCertStatus.Tag.ToString(), mxtbPassword.Text);
 
-                                if (!mathchedCert.Item1)
+                                if (!certMatch.Item1)
                                 {
-                                    XtraMessageBox.Show(LookAndFeel, this, mathchedCert.Item2 + Environment.NewLine +
+                                    XtraMessageBox.Show(LookAndFeel, this, certMatch.Item2 + Environment.NewLine +
                                                                                        AppStringGlobal.pleaseCheckYourSettings,
                                                                                        AppStringValidations.generalValidation,
                                                                                        MessageBoxButtons.OK,
@@ -325,11 +325,11 @@ namespace Zalnotec.MainForms.Administration.UserControls
                                 }
 
                                 CertificateHandler certDemoHnd = new CertificateHandler();
-                                Tuple<bool, string> mathchedCert = certDemoHnd.IsX509CertificateAndPasswordMatchedAndHasPrivateKey(mxlblCertDemoStatus.Tag.ToString(), mxtbDemoPassword.Text);
+                                Tuple<bool, string> certMatch = certDemoHnd.IsX509CertificateAndPasswordMatchedAndHasPrivateKey(mxlblCertDemoStatus.Tag.ToString(), mxtbDemoPassword.Text);
 
-                                if (!mathchedCert.Item1)
+                                if (!certMatch.Item1)
                                 {
-                                    XtraMessageBox.Show(LookAndFeel, this, mathchedCert.Item2 + Environment.NewLine +
+                                    XtraMessageBox.Show(LookAndFeel, this, certMatch.Item2 + Environment.NewLine +
                                                                                        AppStringGlobal.pleaseCheckYourSettings,
                                                                                        AppStringValidations.generalValidation,
                                                                                        MessageBoxButtons.OK,
