@@ -91,7 +91,6 @@ namespace Zalnotec.MainForms.Sistem
             mxlueSource.Properties.DataSource = Zalnotec.Handlers.EnumHandler.GetEnumDescriptionList<MyOptionSelectionEnum>();
             mxlueSource.EditValue = MyOptionSelectionEnum.SENT;
 
-            var loggerFactory = Microsoft.Extensions.Logging.Abstractions.NullLoggerFactory.Instance;
             // Sent and received documents project through separate profiles, each with its own
             // mapper configuration.
             var configSent = new MapperConfiguration(cfg => {
@@ -99,7 +98,6 @@ namespace Zalnotec.MainForms.Sistem
             });
             _mapperSent = configSent.CreateMapper();
 
-            var loggerFactory2 = Microsoft.Extensions.Logging.Abstractions.NullLoggerFactory.Instance;
             var configReceived = new MapperConfiguration(cfg => {
                 cfg.AddProfile<EraReceivedProfile>();
             });
