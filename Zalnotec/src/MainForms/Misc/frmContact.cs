@@ -54,7 +54,7 @@ namespace Zalnotec.MainForms.Misc
                 return;
             }
 
-            OpenFileDialog file = new OpenFileDialog
+            OpenFileDialog fileDialog = new OpenFileDialog
             {
                 Title = Localization.AppStringGlobal.chooseFile,
                 CheckFileExists = true,
@@ -66,10 +66,10 @@ namespace Zalnotec.MainForms.Misc
                 ShowReadOnly = false
             };
             // Cancel leaves any earlier attachment in place.
-            if (file.ShowDialog() == DialogResult.OK)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 // Provera max file size
-                if (Handlers.ConversionHandler.ConvertBytesToMegaBytes(new FileInfo(file.FileName).Length) > 2)
+                if (Handlers.ConversionHandler.ConvertBytesToMegaBytes(new FileInfo(fileDialog.FileName).Length) > 2)
                 {
                     // The limit is checked on the converted megabyte value, so a file is rejected
                     // only when it is strictly above 2; exactly 2 passes. The size is read from
@@ -80,7 +80,7 @@ namespace Zalnotec.MainForms.Misc
 
                 // The field is read-only, so this path can only be set through the dialog and
                 // cleared by the remove button.
-                mxtbAttachment.EditValue = file.FileName;
+                mxtbAttachment.EditValue = fileDialog.FileName;
             }
         }
 
