@@ -554,7 +554,7 @@ namespace Zalnotec.MainForms.Administration.UserControls
 
         private void mxbtnPickCertificate_Click(object sender, EventArgs e)
         {
-            var f = new OpenFileDialog
+            var fileDialog = new OpenFileDialog
             {
                 InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory),
                 Title = AppStringGlobal.chooseFile,
@@ -568,17 +568,17 @@ namespace Zalnotec.MainForms.Administration.UserControls
                 ShowReadOnly = true
             };
 
-            if (f.ShowDialog() == DialogResult.OK)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 // The file is kept in memory as Base64 in the Tag and is written to the database
                 // only on confirm. An empty result is treated as a failed read.
-                mxlblCertStatus.Tag = f.FileName.Base64EncodeFileFromFS();
+                mxlblCertStatus.Tag = fileDialog.FileName.Base64EncodeFileFromFS();
 
                 if (!string.IsNullOrEmpty(mxlblCertStatus.Tag.ToString()))
                 {
                     // Only the file name is shown, and on save it is split into name and
                     // extension.
-                    mxlblCertStatus.Text = Path.GetFileName(f.FileName);
+                    mxlblCertStatus.Text = Path.GetFileName(fileDialog.FileName);
 
                     mxbtnDownloadCertificate.Enabled = true;
                     mxbtnRemoveCertificate.Enabled = true;
@@ -596,7 +596,7 @@ namespace Zalnotec.MainForms.Administration.UserControls
 
         private void mxbtnPickDemoCertificate_Click(object sender, EventArgs e)
         {
-            var f = new OpenFileDialog
+            var fileDialog = new OpenFileDialog
             {
                 InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory),
                 Title = AppStringGlobal.chooseFile,
@@ -610,13 +610,13 @@ namespace Zalnotec.MainForms.Administration.UserControls
                 ShowReadOnly = true
             };
 
-            if (f.ShowDialog() == DialogResult.OK)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                mxlblCertDemoStatus.Tag = f.FileName.Base64EncodeFileFromFS();
+                mxlblCertDemoStatus.Tag = fileDialog.FileName.Base64EncodeFileFromFS();
 
                 if (!string.IsNullOrEmpty(mxlblCertDemoStatus.Tag.ToString()))
                 {
-                    mxlblCertDemoStatus.Text = Path.GetFileName(f.FileName);
+                    mxlblCertDemoStatus.Text = Path.GetFileName(fileDialog.FileName);
 
                     mxbtnDownloadDemoCertificate.Enabled = true;
                     mxbtnRemoveDemoCertificate.Enabled = true;
@@ -643,7 +643,7 @@ namespace Zalnotec.MainForms.Administration.UserControls
 
                 try
                 {
-                    var f = new SaveFileDialog
+                    var fileDialog = new SaveFileDialog
                     {
                         InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory),
                         Title = AppStringGlobal.chooseSaveLocation,
@@ -656,11 +656,11 @@ namespace Zalnotec.MainForms.Administration.UserControls
                         FileName = mxlblCertStatus.Text
                     };
 
-                    if (f.ShowDialog() == DialogResult.OK)
+                    if (fileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        string path = Path.Combine(f.FileName);
+                        string path = Path.Combine(fileDialog.FileName);
 
-                        mxlblCertStatus.Tag.ToString().Base64DecodeFileToFS(path, f.FileName);
+                        mxlblCertStatus.Tag.ToString().Base64DecodeFileToFS(path, fileDialog.FileName);
                     }
                 }
                 catch
@@ -682,7 +682,7 @@ namespace Zalnotec.MainForms.Administration.UserControls
 
                 try
                 {
-                    var f = new SaveFileDialog
+                    var fileDialog = new SaveFileDialog
                     {
                         InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory),
                         Title = AppStringGlobal.chooseSaveLocation,
@@ -695,11 +695,11 @@ namespace Zalnotec.MainForms.Administration.UserControls
                         FileName = mxlblCertDemoStatus.Text
                     };
 
-                    if (f.ShowDialog() == DialogResult.OK)
+                    if (fileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        string path = Path.Combine(f.FileName);
+                        string path = Path.Combine(fileDialog.FileName);
 
-                        mxlblCertDemoStatus.Tag.ToString().Base64DecodeFileToFS(path, f.FileName);
+                        mxlblCertDemoStatus.Tag.ToString().Base64DecodeFileToFS(path, fileDialog.FileName);
                     }
                 }
                 catch
