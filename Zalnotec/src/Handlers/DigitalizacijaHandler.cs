@@ -423,14 +423,14 @@ namespace Zalnotec.Handlers
                         //načelno, kada je OK je 10
                         if (finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
-                            var valid = finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.B2BOutgoingInvoiceEnvelope.B2BOutgoingInvoiceProcessing;
+                            var process = finaResponse.B2BSendB2BOutgoingInvoiceReportingAckMsg.B2BOutgoingInvoiceEnvelope.B2BOutgoingInvoiceProcessing;
 
                             // The processing Item is either an incorrect or a correct invoice
                             // object. Anything that is not the incorrect type is cast as correct,
                             // so a third type would throw and end in the outer catch.
-                            if (valid.Item is FinaB2BSendService.SendB2BOutgoingInvoiceReportingAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)
+                            if (process.Item is FinaB2BSendService.SendB2BOutgoingInvoiceReportingAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)
                             {
-                                var invalid = (FinaB2BSendService.SendB2BOutgoingInvoiceReportingAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)valid.Item;
+                                var invalid = (FinaB2BSendService.SendB2BOutgoingInvoiceReportingAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingIncorrectB2BOutgoingInvoice)process.Item;
 
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string> { invalid.ErrorMessage + " -> Error Code: " + invalid.ErrorCode };
@@ -439,7 +439,7 @@ namespace Zalnotec.Handlers
                             }
                             else
                             {
-                                var validData = (FinaB2BSendService.SendB2BOutgoingInvoiceReportingAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingCorrectB2BOutgoingInvoice)valid.Item;
+                                var validData = (FinaB2BSendService.SendB2BOutgoingInvoiceReportingAckMsgB2BOutgoingInvoiceEnvelopeB2BOutgoingInvoiceProcessingCorrectB2BOutgoingInvoice)process.Item;
 
                                 zalnotecIdentifier = validData.InvoiceID;
                                 timeOfSend = validData.InvoiceTimestamp;
@@ -479,14 +479,14 @@ namespace Zalnotec.Handlers
                         //načelno, kada je OK je 10
                         if (finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                         {
-                            var valid = finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.B2GOutgoingInvoiceEnvelope.B2GOutgoingInvoiceProcessing;
+                            var process = finaResponse.B2GSendB2GOutgoingInvoiceReportingAckMsg.B2GOutgoingInvoiceEnvelope.B2GOutgoingInvoiceProcessing;
 
                             // This is the B2G counterpart of the B2B check above: the
                             // incorrect-invoice answer returns its message and code, and nothing
                             // is saved.
-                            if (valid.Item is FinaB2GSendService.SendB2GOutgoingInvoiceReportingAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)
+                            if (process.Item is FinaB2GSendService.SendB2GOutgoingInvoiceReportingAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)
                             {
-                                var invalid = (FinaB2GSendService.SendB2GOutgoingInvoiceReportingAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)valid.Item;
+                                var invalid = (FinaB2GSendService.SendB2GOutgoingInvoiceReportingAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingIncorrectB2GOutgoingInvoice)process.Item;
 
                                 response.IsSuccess = false;
                                 response.ErrorMessages = new List<string> { invalid.ErrorMessage + " -> Error Code: " + invalid.ErrorCode };
@@ -495,7 +495,7 @@ namespace Zalnotec.Handlers
                             }
                             else
                             {
-                                var validData = (FinaB2GSendService.SendB2GOutgoingInvoiceReportingAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingCorrectB2GOutgoingInvoice)valid.Item;
+                                var validData = (FinaB2GSendService.SendB2GOutgoingInvoiceReportingAckMsgB2GOutgoingInvoiceEnvelopeB2GOutgoingInvoiceProcessingCorrectB2GOutgoingInvoice)process.Item;
 
                                 zalnotecIdentifier = validData.InvoiceID;
                                 timeOfSend = validData.InvoiceTimestamp;
