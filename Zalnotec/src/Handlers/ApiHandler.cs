@@ -1360,7 +1360,7 @@ namespace Zalnotec.Handlers
                     if (response.IsSuccessStatusCode)
                     {
                         string responseResult = await response.Content.ReadAsStringAsync();
-                        ZalnotecSoftware? createdLicence = JsonConvert.DeserializeObject<ZalnotecSoftware>(responseResult);
+                        ZalnotecSoftware? createdSoftware = JsonConvert.DeserializeObject<ZalnotecSoftware>(responseResult);
                         return true;
                     }
                     else
@@ -1390,7 +1390,7 @@ namespace Zalnotec.Handlers
                     if (response.IsSuccessStatusCode)
                     {
                         string responseResult = await response.Content.ReadAsStringAsync();
-                        ZalnotecSoftware? createdLicence = JsonConvert.DeserializeObject<ZalnotecSoftware>(responseResult);
+                        ZalnotecSoftware? createdSoftware = JsonConvert.DeserializeObject<ZalnotecSoftware>(responseResult);
                         return true;
                     }
                     else
