@@ -1631,8 +1631,8 @@ namespace Zalnotec.Handlers
                     if (response.IsSuccessStatusCode)
                     {
                         string responseResult = await response.Content.ReadAsStringAsync();
-                        FileApiCheckDRW? licence = JsonConvert.DeserializeObject<FileApiCheckDRW>(responseResult);
-                        return licence;
+                        FileApiCheckDRW? result = JsonConvert.DeserializeObject<FileApiCheckDRW>(responseResult);
+                        return result;
                     }
                     else
                     {
@@ -1662,8 +1662,8 @@ namespace Zalnotec.Handlers
                     if (response.IsSuccessStatusCode)
                     {
                         string responseResult = await response.Content.ReadAsStringAsync();
-                        FileApiCheckSQL? licence = JsonConvert.DeserializeObject<FileApiCheckSQL>(responseResult);
-                        return licence;
+                        FileApiCheckSQL? result = JsonConvert.DeserializeObject<FileApiCheckSQL>(responseResult);
+                        return result;
                     }
                     else
                     {
