@@ -465,7 +465,7 @@ namespace Zalnotec.Handlers
                                                 XmlHandler xmlHandler = new Zalnotec.Handlers.XmlHandler();
 
                                                 InvoiceType invoiceMissing = null;
-                                                ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType invoiceMissing0 = null;
+                                                ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType invoiceMissingSecondRead = null;
 
                                                 CreditNoteType creditNoteMissing = null;
 
@@ -477,8 +477,8 @@ namespace Zalnotec.Handlers
                                                     invoiceMissing = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(doc);
                                                     if (invoiceMissing == null || invoiceMissing.ID == null)
                                                     {
-                                                        invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
-                                                        var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissing0, Newtonsoft.Json.Formatting.Indented);
+                                                        invoiceMissingSecondRead = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
+                                                        var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissingSecondRead, Newtonsoft.Json.Formatting.Indented);
                                                         // The JSON copy is taken even when the second read
                                                         // also lacks an ID. In that case the credit-note
                                                         // attempts still run, because the check below looks
@@ -492,8 +492,8 @@ namespace Zalnotec.Handlers
                                                         creditNoteMissing = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(doc);
                                                         if (creditNoteMissing == null || creditNoteMissing.ID == null)
                                                         {
-                                                            var creditNoteMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(doc);
-                                                            var creditNoteMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(creditNoteMissing0, Newtonsoft.Json.Formatting.Indented);
+                                                            var creditNoteMissingSecondRead = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(doc);
+                                                            var creditNoteMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(creditNoteMissingSecondRead, Newtonsoft.Json.Formatting.Indented);
                                                             creditNoteMissing = Newtonsoft.Json.JsonConvert.DeserializeObject<CreditNoteType>(creditNoteMissingJson);
                                                         }
                                                     }
@@ -929,7 +929,7 @@ namespace Zalnotec.Handlers
                                                 XmlHandler xmlHandler = new Zalnotec.Handlers.XmlHandler();
 
                                                 InvoiceType invoiceMissing = null;
-                                                ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType invoiceMissing0 = null;
+                                                ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType invoiceMissingSecondRead = null;
 
                                                 CreditNoteType creditNoteMissing = null;
 
@@ -938,8 +938,8 @@ namespace Zalnotec.Handlers
                                                     invoiceMissing = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(doc);
                                                     if (invoiceMissing == null || invoiceMissing.ID == null)
                                                     {
-                                                        invoiceMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
-                                                        var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissing0, Newtonsoft.Json.Formatting.Indented);
+                                                        invoiceMissingSecondRead = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType>(doc);
+                                                        var invoiceMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(invoiceMissingSecondRead, Newtonsoft.Json.Formatting.Indented);
                                                         invoiceMissing = Newtonsoft.Json.JsonConvert.DeserializeObject<InvoiceType>(invoiceMissingJson);
                                                     }
 
@@ -949,8 +949,8 @@ namespace Zalnotec.Handlers
                                                         creditNoteMissing = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(doc);
                                                         if (creditNoteMissing == null || creditNoteMissing.ID == null)
                                                         {
-                                                            var creditNoteMissing0 = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(doc);
-                                                            var creditNoteMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(creditNoteMissing0, Newtonsoft.Json.Formatting.Indented);
+                                                            var creditNoteMissingSecondRead = xmlHandler.DeserializeXmlDocumentIntoObject<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType>(doc);
+                                                            var creditNoteMissingJson = Newtonsoft.Json.JsonConvert.SerializeObject(creditNoteMissingSecondRead, Newtonsoft.Json.Formatting.Indented);
                                                             creditNoteMissing = Newtonsoft.Json.JsonConvert.DeserializeObject<CreditNoteType>(creditNoteMissingJson);
                                                         }
                                                     }
