@@ -246,7 +246,7 @@ namespace Zalnotec.BelveRen
                     }
 
                     List<Prava_Razina> dbRazine = new List<Prava_Razina>();
-                    List<Prava_Razina_Objekt> prava_Razina_Objekt_list_v2 = new List<Prava_Razina_Objekt>();
+                    List<Prava_Razina_Objekt> missingPrava_Razina_Objekt_list = new List<Prava_Razina_Objekt>();
 
                     using (ZalnotecDataContext dc = new ZalnotecDataContext())
                     {
@@ -268,12 +268,12 @@ namespace Zalnotec.BelveRen
                                     prava_Razina_objekt.Citanje = vr.GetReadRuleByLevel(razina.Sifra);
                                     prava_Razina_objekt.Pisanje = vr.GetWriteRuleByLevel(razina.Sifra);
 
-                                    prava_Razina_Objekt_list_v2.Add(prava_Razina_objekt);
+                                    missingPrava_Razina_Objekt_list.Add(prava_Razina_objekt);
                                 }
                             }
                         }
 
-                        dc.Prava_Razina_Objekt.AddRange(prava_Razina_Objekt_list_v2);
+                        dc.Prava_Razina_Objekt.AddRange(missingPrava_Razina_Objekt_list);
                         dc.SaveChanges();
                     }
                 }
