@@ -75,22 +75,22 @@ namespace Zalnotec.Handlers
                 {
                     using (var db = new ZalnotecDataContext())
                     {
-                        var obj = await db.KadDjelatnik.Where(x => x.Id == kadDjelatnikId).FirstOrDefaultAsync();
+                        var djelatnik = await db.KadDjelatnik.Where(x => x.Id == kadDjelatnikId).FirstOrDefaultAsync();
 
-                        if (obj != null)
+                        if (djelatnik != null)
                         {
                             // The lock is stored as an expiry time rather than a flag, so a lock
                             // left behind by a crashed client frees itself. With
                             // numberOfLockMinutesForEditData at 15 and the current time at 10:00
                             // UTC, the record stays locked until 10:15 UTC.
-                            obj.LockAktivan   = DateTime.UtcNow.AddMinutes(GlobalSettings.numberOfLockMinutesForEditData);
+                            djelatnik.LockAktivan   = DateTime.UtcNow.AddMinutes(GlobalSettings.numberOfLockMinutesForEditData);
                             // The display name is copied onto the record so that other users' lock
                             // messages can show who holds it without loading the user.
-                            obj.LockKorisnik  = GlobalSettings.currentUser.fullName;
-                            obj.LockKorisnikId = GlobalSettings.currentUser.Id;
+                            djelatnik.LockKorisnik  = GlobalSettings.currentUser.fullName;
+                            djelatnik.LockKorisnikId = GlobalSettings.currentUser.Id;
                         }
 
-                        db.KadDjelatnik.Update(obj);
+                        db.KadDjelatnik.Update(djelatnik);
                         await db.SaveChangesAsync();
                     }
                 }
@@ -110,18 +110,18 @@ namespace Zalnotec.Handlers
                 {
                     using (var db = new ZalnotecDataContext())
                     {
-                        var obj = await db.KadDjelatnik.Where(x => x.Id == kadDjelatnikId).FirstOrDefaultAsync();
+                        var djelatnik = await db.KadDjelatnik.Where(x => x.Id == kadDjelatnikId).FirstOrDefaultAsync();
 
-                        if (obj != null)
+                        if (djelatnik != null)
                         {
                             // All three lock columns are cleared together, so a null LockAktivan
                             // always means there is no holder either.
-                            obj.LockAktivan    = null;
-                            obj.LockKorisnik   = null;
-                            obj.LockKorisnikId = null;
+                            djelatnik.LockAktivan    = null;
+                            djelatnik.LockKorisnik   = null;
+                            djelatnik.LockKorisnikId = null;
                         }
 
-                        db.KadDjelatnik.Update(obj);
+                        db.KadDjelatnik.Update(djelatnik);
                         await db.SaveChangesAsync();
                     }
                 }
@@ -143,13 +143,13 @@ namespace Zalnotec.Handlers
 
                     using (var db = new ZalnotecDataContext())
                     {
-                        var obj = await db.KadDjelatnik.Where(x => x.Id == KadDjelatnikId).FirstOrDefaultAsync();
+                        var djelatnik = await db.KadDjelatnik.Where(x => x.Id == KadDjelatnikId).FirstOrDefaultAsync();
 
-                        if (obj != null)
+                        if (djelatnik != null)
                         {
                             // The lock holder may always edit their own record, even once the lock
                             // time has run out or while it is still running.
-                            if (obj.LockKorisnikId != null && obj.LockKorisnikId == GlobalSettings.currentUser.Id)
+                            if (djelatnik.LockKorisnikId != null && djelatnik.LockKorisnikId == GlobalSettings.currentUser.Id)
                             {
                                 return true;
                             }
@@ -157,7 +157,7 @@ namespace Zalnotec.Handlers
                             // A lock counts only until its expiry time, which is compared in UTC
                             // because it is written with UtcNow. Once that time passes, anyone may
                             // edit without the record being cleared.
-                            if (obj.LockAktivan != null && DateTime.UtcNow <= obj.LockAktivan)
+                            if (djelatnik.LockAktivan != null && DateTime.UtcNow <= djelatnik.LockAktivan)
                             {
                                 isEditAllowed = false;
                             }
@@ -168,10 +168,10 @@ namespace Zalnotec.Handlers
 
                                 // Older or partial locks may lack a name, so a generic message is
                                 // shown instead.
-                                if (obj.LockKorisnik != null)
+                                if (djelatnik.LockKorisnik != null)
                                 {
                                     sb.AppendLine(AppStringGlobal.dataLockedForEditingWithUser +
-                                                  obj.LockKorisnik + Environment.NewLine +
+                                                  djelatnik.LockKorisnik + Environment.NewLine +
                                                   AppStringGlobal.pleaseTryAgainLater);
                                 }
                                 else
