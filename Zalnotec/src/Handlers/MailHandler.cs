@@ -69,13 +69,13 @@ namespace Zalnotec.Handlers
 
                 var multipart = new Multipart("mixed");
                 // The enum name becomes the text subtype, for example plain or html.
-                TextPart tmpBodyText = new TextPart(textPart.ToString()) { Text = formattedBodyMessage };
+                TextPart bodyText = new TextPart(textPart.ToString()) { Text = formattedBodyMessage };
 
                 // A non-null attachment list, even an empty one, gives a multipart/mixed body;
                 // only a null list sends the bare text part.
                 if (listAttachments != null)
                 {
-                    multipart.Add(tmpBodyText);
+                    multipart.Add(bodyText);
                     foreach (var singleMimePart in listAttachments)
                     {
                         multipart.Add(singleMimePart);
@@ -84,7 +84,7 @@ namespace Zalnotec.Handlers
                 }
                 else
                 {
-                    mimeMessage.Body = tmpBodyText;
+                    mimeMessage.Body = bodyText;
                 }
                 #endregion
             }
