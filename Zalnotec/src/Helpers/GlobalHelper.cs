@@ -899,12 +899,12 @@ namespace Zalnotec.Helpers
                 {
                     //Kreiraj prvo defaultnu razinu
 
-                    Prava_Razina_Korisnik tmpPropKorisnikRaz = new Prava_Razina_Korisnik();
-                    tmpPropKorisnikRaz.Razina_Id = Convert.ToInt32(GlobalSettings.userAccessControl.AccLevels.Administrator); // Korisnik defaultno ima administratorska prava za aplikaciju
-                    tmpPropKorisnikRaz.Korisnik_id = GlobalSettings.currentUser.Id;
-                    tmpPropKorisnikRaz.Aplikacija_Id = Convert.ToInt32(GlobalSettings.LegacyNorriNexCode);
+                    Prava_Razina_Korisnik defaultPravaRazinaKorisnik = new Prava_Razina_Korisnik();
+                    defaultPravaRazinaKorisnik.Razina_Id = Convert.ToInt32(GlobalSettings.userAccessControl.AccLevels.Administrator); // Korisnik defaultno ima administratorska prava za aplikaciju
+                    defaultPravaRazinaKorisnik.Korisnik_id = GlobalSettings.currentUser.Id;
+                    defaultPravaRazinaKorisnik.Aplikacija_Id = Convert.ToInt32(GlobalSettings.LegacyNorriNexCode);
 
-                    db.Prava_Razina_Korisnik.Add(tmpPropKorisnikRaz);
+                    db.Prava_Razina_Korisnik.Add(defaultPravaRazinaKorisnik);
                     db.SaveChanges();
 
                     //Postavi Access kontrolu na temelju kreirane defaultne razine
