@@ -154,15 +154,15 @@ namespace Zalnotec.Handlers
                 {
                     // Rows come from the current DataSource by key, so the handler keeps working
                     // after the list is reloaded.
-                    var tmpRow = lookUpEdit.Properties.GetDataSourceRowByKeyValue(e.RowKey);
-                    if (tmpRow == null) return;
+                    var row = lookUpEdit.Properties.GetDataSourceRowByKeyValue(e.RowKey);
+                    if (row == null) return;
                     
                     // The property is looked up on the runtime row type; if the name is missing,
                     // the cell keeps its default look.
-                    PropertyInfo outColumnsProperty = tmpRow.GetType().GetProperty(columnName);
+                    PropertyInfo outColumnsProperty = row.GetType().GetProperty(columnName);
                     if (outColumnsProperty == null) return;
 					
-                    object rowColumnValue = outColumnsProperty.GetValue(tmpRow);
+                    object rowColumnValue = outColumnsProperty.GetValue(row);
 
                     if (isNullValueForColorning)
                     {
