@@ -260,8 +260,8 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
 
     private async void mxbtnEdit_Click(object sender, EventArgs e)
     {
-        var biljeska = (KadDjelatnikUzdrzavaniClan)mxgvMain.GetFocusedRow();
-        if (biljeska != null)
+        var uzdrzavaniClan = (KadDjelatnikUzdrzavaniClan)mxgvMain.GetFocusedRow();
+        if (uzdrzavaniClan != null)
         {
             // The lock is taken only when nobody holds it. If the employee is locked elsewhere,
             // nothing opens. Every branch below releases the lock once its dialog closes.
@@ -280,14 +280,14 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
                 await using (var db = new ZalnotecDataContext())
                 {
                     historyCount = db.KadDjelatnikUzdrzavaniClan.Count(x =>
-                        x.KadDjelatnik_Id == kadDjelatnikId && x.KadDjelatnikUzdrzavaniClan_Id == biljeska.Id);
+                        x.KadDjelatnik_Id == kadDjelatnikId && x.KadDjelatnikUzdrzavaniClan_Id == uzdrzavaniClan.Id);
                 }
 
                 // More than one row sharing this KadDjelatnikUzdrzavaniClan_Id means the entry has
                 // earlier versions. The history window opens instead of the editor.
                 if (historyCount > 1)
                 {
-                    var frm = new frmKadrovskaDjelatnikUzdrzavaniClanHistory(biljeska, false);
+                    var frm = new frmKadrovskaDjelatnikUzdrzavaniClanHistory(uzdrzavaniClan, false);
                     frm.DataSelectedRefreshUzdrzavaniClan += Frm_DataSelectedRefreshUzdrzavaniClan;
                     frm.ShowDialog();
                     frm.Dispose();
@@ -295,7 +295,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
                 }
                 else
                 {
-                    var frm = new frmKadrovskaDjelatnikUzdrzavaniClanAddEdit(biljeska, kadDjelatnikId);
+                    var frm = new frmKadrovskaDjelatnikUzdrzavaniClanAddEdit(uzdrzavaniClan, kadDjelatnikId);
                     frm.DataUpdatedUzdrzavaniClan += frmEdit_DataUpdatedUzdrzavaniClan;
                     frm.ShowDialog();
                     frm.Dispose();
@@ -304,7 +304,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
             }
             else
             {
-                var frm = new frmKadrovskaDjelatnikUzdrzavaniClanAddEdit(biljeska, kadDjelatnikId);
+                var frm = new frmKadrovskaDjelatnikUzdrzavaniClanAddEdit(uzdrzavaniClan, kadDjelatnikId);
                 frm.DataUpdatedUzdrzavaniClan += frmEdit_DataUpdatedUzdrzavaniClan;
                 frm.ShowDialog();
                 frm.Dispose();
@@ -450,16 +450,16 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
 
     private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
     {
-        var biljeska = (KadDjelatnikUzdrzavaniClan)mxgvMain.GetFocusedRow();
+        var uzdrzavaniClan = (KadDjelatnikUzdrzavaniClan)mxgvMain.GetFocusedRow();
         // The value of the focused cell is what gets copied, not the whole row.
         var copyValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
-        if (biljeska == null)
+        if (uzdrzavaniClan == null)
             return;
 
         // Only the Copy item of the grid popup copies. An empty or null cell value clears the
         // clipboard instead.
-        if (biljeska != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+        if (uzdrzavaniClan != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             if (copyValue != null && copyValue.ToString().Length > 0)
                 Clipboard.SetText(copyValue.ToString());
             else
