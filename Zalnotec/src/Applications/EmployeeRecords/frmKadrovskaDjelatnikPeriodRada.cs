@@ -88,10 +88,10 @@ namespace Zalnotec.Applications.EmployeeRecords
             if (this.isOpenedInMdiChildMode)
             {
                 // Remember the focused period so the reload on reactivation can refocus it by Id.
-                var sourceMdiChild = (KadDjelatnikPeriodRada)this.mxgvMain.GetFocusedRow();
-                if (sourceMdiChild != null)
+                var focusedPeriodRada = (KadDjelatnikPeriodRada)this.mxgvMain.GetFocusedRow();
+                if (focusedPeriodRada != null)
                 {
-                    await LoadData(sourceMdiChild, null);
+                    await LoadData(focusedPeriodRada, null);
                 }
                 else
                 {
