@@ -176,47 +176,47 @@ namespace Zalnotec.Applications.EmployeeRecords
                             // row.
                             KadDjelatnikOsnovno old = ctx.KadDjelatnikOsnovno.AsNoTracking().Where(x => x.Id == selKadDjelatnikOsnovno.Id).FirstOrDefault();
 
-                            KadDjelatnikOsnovno sk = new KadDjelatnikOsnovno();
-                            sk.KadDjelatnik_Id = old.KadDjelatnik_Id;
-                            sk.KadDjelatnikTip_Id = old.KadDjelatnikTip_Id;
-                            sk.InternaSifra = old.InternaSifra;
-                            sk.Oib = old.Oib;
-                            sk.Ime = old.Ime;
-                            sk.Prezime = old.Prezime;
-                            sk.PrezimePrethodno = old.PrezimePrethodno;
-                            sk.DatumRodenja = old.DatumRodenja;
-                            sk.AdresaUlica = old.AdresaUlica;
-                            sk.AdresaKucniBroj = old.AdresaKucniBroj;
-                            sk.AdresaKucniBrojDodatak = old.AdresaKucniBrojDodatak;
-                            sk.Drzavljanstvo_Id = old.Drzavljanstvo_Id;
-                            sk.AdresaDrzavaStanovanja_Id = old.AdresaDrzavaStanovanja_Id;
-                            sk.AdresaMjestoStanovanja_Id = old.AdresaMjestoStanovanja_Id;
-                            sk.AdresaDrzavaMjestoRada_Id = old.AdresaDrzavaMjestoRada_Id;
-                            sk.AdresaMjestoRada_Id = old.AdresaMjestoRada_Id;
-                            sk.OrganizacijskaJedinica_Id = old.OrganizacijskaJedinica_Id;
-                            sk.MjestoTroska_Id = old.MjestoTroska_Id;
-                            sk.MaticniBrojOsiguranikaHzzo = old.MaticniBrojOsiguranikaHzzo;
-                            sk.MaticniBrojOsiguranikaHzmo = old.MaticniBrojOsiguranikaHzmo;
-                            sk.isDozvolaZaRadIzdana = old.isDozvolaZaRadIzdana;
-                            sk.DozvolaZaRadBroj = old.DozvolaZaRadBroj;
-                            sk.DozvolaZaRadDatumVazenja = old.DozvolaZaRadDatumVazenja;
-                            sk.Zanimanje = old.Zanimanje;
-                            sk.ZanimanjeOpis = old.ZanimanjeOpis;
-                            sk.Napomena = old.Napomena;
-                            sk.MirovinskoSpol_Id = old.MirovinskoSpol_Id;
-                            sk.MirovinskoKorisnikMirovineSifre_Id = old.MirovinskoKorisnikMirovineSifre_Id;
-                            sk.MirovinskoStatusOsobeSaInvaliditetom_Id = old.MirovinskoStatusOsobeSaInvaliditetom_Id;
-                            sk.MirovinskoOsnovaOsiguranja_Id = old.MirovinskoOsnovaOsiguranja_Id;
-                            sk.MirovinskoKategorijaOsiguranja_Id = old.MirovinskoKategorijaOsiguranja_Id;
-                            sk.MirovinskoStazInvalidaSaPovecanimTrajanjem_Id = old.MirovinskoStazInvalidaSaPovecanimTrajanjem_Id;
-                            sk.MirovinskoBeneficiranaZanimanja_Id = old.MirovinskoBeneficiranaZanimanja_Id;
-                            sk.PovijestDatumOd = old.PovijestDatumOd;
+                            KadDjelatnikOsnovno archiveRow = new KadDjelatnikOsnovno();
+                            archiveRow.KadDjelatnik_Id = old.KadDjelatnik_Id;
+                            archiveRow.KadDjelatnikTip_Id = old.KadDjelatnikTip_Id;
+                            archiveRow.InternaSifra = old.InternaSifra;
+                            archiveRow.Oib = old.Oib;
+                            archiveRow.Ime = old.Ime;
+                            archiveRow.Prezime = old.Prezime;
+                            archiveRow.PrezimePrethodno = old.PrezimePrethodno;
+                            archiveRow.DatumRodenja = old.DatumRodenja;
+                            archiveRow.AdresaUlica = old.AdresaUlica;
+                            archiveRow.AdresaKucniBroj = old.AdresaKucniBroj;
+                            archiveRow.AdresaKucniBrojDodatak = old.AdresaKucniBrojDodatak;
+                            archiveRow.Drzavljanstvo_Id = old.Drzavljanstvo_Id;
+                            archiveRow.AdresaDrzavaStanovanja_Id = old.AdresaDrzavaStanovanja_Id;
+                            archiveRow.AdresaMjestoStanovanja_Id = old.AdresaMjestoStanovanja_Id;
+                            archiveRow.AdresaDrzavaMjestoRada_Id = old.AdresaDrzavaMjestoRada_Id;
+                            archiveRow.AdresaMjestoRada_Id = old.AdresaMjestoRada_Id;
+                            archiveRow.OrganizacijskaJedinica_Id = old.OrganizacijskaJedinica_Id;
+                            archiveRow.MjestoTroska_Id = old.MjestoTroska_Id;
+                            archiveRow.MaticniBrojOsiguranikaHzzo = old.MaticniBrojOsiguranikaHzzo;
+                            archiveRow.MaticniBrojOsiguranikaHzmo = old.MaticniBrojOsiguranikaHzmo;
+                            archiveRow.isDozvolaZaRadIzdana = old.isDozvolaZaRadIzdana;
+                            archiveRow.DozvolaZaRadBroj = old.DozvolaZaRadBroj;
+                            archiveRow.DozvolaZaRadDatumVazenja = old.DozvolaZaRadDatumVazenja;
+                            archiveRow.Zanimanje = old.Zanimanje;
+                            archiveRow.ZanimanjeOpis = old.ZanimanjeOpis;
+                            archiveRow.Napomena = old.Napomena;
+                            archiveRow.MirovinskoSpol_Id = old.MirovinskoSpol_Id;
+                            archiveRow.MirovinskoKorisnikMirovineSifre_Id = old.MirovinskoKorisnikMirovineSifre_Id;
+                            archiveRow.MirovinskoStatusOsobeSaInvaliditetom_Id = old.MirovinskoStatusOsobeSaInvaliditetom_Id;
+                            archiveRow.MirovinskoOsnovaOsiguranja_Id = old.MirovinskoOsnovaOsiguranja_Id;
+                            archiveRow.MirovinskoKategorijaOsiguranja_Id = old.MirovinskoKategorijaOsiguranja_Id;
+                            archiveRow.MirovinskoStazInvalidaSaPovecanimTrajanjem_Id = old.MirovinskoStazInvalidaSaPovecanimTrajanjem_Id;
+                            archiveRow.MirovinskoBeneficiranaZanimanja_Id = old.MirovinskoBeneficiranaZanimanja_Id;
+                            archiveRow.PovijestDatumOd = old.PovijestDatumOd;
                             // The archived period ends at the current date and time, not at
                             // midnight. The updated row below starts from a separate DateTime.Now
                             // read.
-                            sk.PovijestDatumDo = DateTime.Now;
+                            archiveRow.PovijestDatumDo = DateTime.Now;
 
-                            ctx.KadDjelatnikOsnovno.Add(sk);
+                            ctx.KadDjelatnikOsnovno.Add(archiveRow);
                             ctx.SaveChanges();
                         }
 
