@@ -333,8 +333,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 bool isUgovor = false;
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
-                    KadDjelatnikFizickaOsobaUgovor x = await db.KadDjelatnikFizickaOsobaUgovor.Where(x => x.Id == ugovor.Id).FirstOrDefaultAsync();
-                    mUgovor = x;
+                    mUgovor = await db.KadDjelatnikFizickaOsobaUgovor.Where(x => x.Id == ugovor.Id).FirstOrDefaultAsync();
                     if (mUgovor == null)
                     {
                         await lockHandler.KadrovskaLockManager(kadDjelatnikId, LockActionEnum.Unlock);
