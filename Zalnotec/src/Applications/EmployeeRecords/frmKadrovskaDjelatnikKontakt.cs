@@ -373,12 +373,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            KadDjelatnikKontakt dr = (KadDjelatnikKontakt)mxgvMain.GetFocusedRow();
+            KadDjelatnikKontakt kontakt = (KadDjelatnikKontakt)mxgvMain.GetFocusedRow();
             object dataValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
-            if (dr == null)
+            if (kontakt == null)
                 return;
 
-            if (dr != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+            if (kontakt != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 // An empty cell clears the clipboard instead of leaving the previous content
                 // there.
