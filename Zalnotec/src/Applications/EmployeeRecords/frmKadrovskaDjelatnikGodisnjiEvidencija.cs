@@ -148,7 +148,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // Scroll position, find text and column filter are read before the DataSource
                     // is replaced and put back afterwards, so a reload does not reset what the
                     // user was looking at.
-                    int tr_index = mxgvMain.TopRowIndex;
+                    int topRowIndex = mxgvMain.TopRowIndex;
                     string currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
                     // Only records tied to this employee through KadDjelatnikGoPostavke are
@@ -158,7 +158,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     mxgMain.DataSource = dataList;
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
-                    mxgvMain.TopRowIndex = tr_index;
+                    mxgvMain.TopRowIndex = topRowIndex;
                     // With no rows there is nothing to edit or delete.
                     if (dataList != null && dataList.Count <= 0)
                     {
