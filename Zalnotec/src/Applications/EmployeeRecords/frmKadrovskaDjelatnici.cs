@@ -280,8 +280,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         // Only the Id column value is used, so a stub KadDjelatnik carrying just
                         // an Id is enough to focus a row.
-                        int returnTopHandle = mxgvMain.LocateByValue(xcolId.FieldName, djelatnik.Id);
-                        mxgvMain.FocusedRowHandle = returnTopHandle;
+                        int rowHandle = mxgvMain.LocateByValue(xcolId.FieldName, djelatnik.Id);
+                        mxgvMain.FocusedRowHandle = rowHandle;
                     }
                     else if (djelatnik == null && handle != null)
                     {

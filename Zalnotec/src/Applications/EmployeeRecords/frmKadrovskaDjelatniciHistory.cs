@@ -180,8 +180,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     // The edited record is found again by its Id, because the reload may have
                     // changed its row position.
-                    int iRow = mxgvMain.LocateByValue(colId.FieldName, djelatnik.Id);
-                    mxgvMain.FocusedRowHandle = iRow;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, djelatnik.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (djelatnik == null && handle != null)

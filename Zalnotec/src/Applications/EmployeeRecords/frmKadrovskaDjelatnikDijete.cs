@@ -246,8 +246,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 if (dijete != null)
                 {
-                    int rHandle = mxgvMain.LocateByValue(colId.FieldName, dijete.Id);
-                    mxgvMain.FocusedRowHandle = rHandle;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, dijete.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (dijete == null && handle != null)

@@ -191,8 +191,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 if (goEvidencija != null)
                 {
-                    var passtoFocusedRow = mxgvMain.LocateByValue(colId.FieldName, goEvidencija.Id);
-                    mxgvMain.FocusedRowHandle = passtoFocusedRow;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, goEvidencija.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (goEvidencija == null && handle != null)

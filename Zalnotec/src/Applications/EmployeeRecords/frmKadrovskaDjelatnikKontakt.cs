@@ -193,8 +193,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     // Finds the row by Id rather than by position, because sorting or filtering
                     // may have moved the record.
-                    int rowIndex = mxgvMain.LocateByValue(colId.FieldName, kontakt.Id);
-                    mxgvMain.FocusedRowHandle = rowIndex;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, kontakt.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (kontakt == null && handle != null)

@@ -193,8 +193,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 if (straniJezik != null)
                 {
-                    int row = mxgvMain.LocateByValue(colId.FieldName, straniJezik.Id);
-                    mxgvMain.FocusedRowHandle = row;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, straniJezik.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }

@@ -224,8 +224,8 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
             {
                 // The row is found by Id alone, so a caller may pass an object that has only Id
                 // set.
-                var red = mxgvMain.LocateByValue(colId.FieldName, uzdrzavaniClan.Id);
-                mxgvMain.FocusedRowHandle = red;
+                var rowHandle = mxgvMain.LocateByValue(colId.FieldName, uzdrzavaniClan.Id);
+                mxgvMain.FocusedRowHandle = rowHandle;
                 return true;
             }
 

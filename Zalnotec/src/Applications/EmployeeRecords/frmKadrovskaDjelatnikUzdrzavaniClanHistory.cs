@@ -186,8 +186,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 if (uzdrzavaniClan != null)
                 {
-                    int i = mxgvMain.LocateByValue(colId.FieldName, uzdrzavaniClan.Id);
-                    mxgvMain.FocusedRowHandle = i;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, uzdrzavaniClan.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (uzdrzavaniClan == null && handle != null)

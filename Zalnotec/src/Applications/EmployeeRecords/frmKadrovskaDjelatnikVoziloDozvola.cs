@@ -195,8 +195,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     // The row is found by Id rather than by position, because sorting and
                     // filtering can move the permit.
-                    int handleLocal = mxgvMain.LocateByValue(colId.FieldName, dozvola.Id);
-                    mxgvMain.FocusedRowHandle = handleLocal;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, dozvola.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (dozvola == null && (handle != null))
