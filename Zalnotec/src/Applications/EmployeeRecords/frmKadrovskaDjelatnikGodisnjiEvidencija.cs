@@ -263,12 +263,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                         int hFocusedRow = mxgvMain.FocusedRowHandle;
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
-                            var obj = db.KadDjelatnikGoEvidencija.Where(x => x.Id == goEvidencija.Id).FirstOrDefault();
-                            if (obj != null)
+                            var goEvidencijaToDelete = db.KadDjelatnikGoEvidencija.Where(x => x.Id == goEvidencija.Id).FirstOrDefault();
+                            if (goEvidencijaToDelete != null)
                             {
-                                db.KadDjelatnikGoEvidencija.Remove(obj);
+                                db.KadDjelatnikGoEvidencija.Remove(goEvidencijaToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisana evidencija: ID: {obj.Id}");
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisana evidencija: ID: {goEvidencijaToDelete.Id}");
                                 // Focus moves to the row above the deleted one. Deleting the row
                                 // at handle 3 refocuses handle 2.
                                 hFocusedRow--;
@@ -367,10 +367,10 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var obj = mxgvMain.GetFocusedRow() as KadDjelatnikGoEvidencija;
+            var goEvidencija = mxgvMain.GetFocusedRow() as KadDjelatnikGoEvidencija;
             var cellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
-            if (obj == null) return;
-            if (obj != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+            if (goEvidencija == null) return;
+            if (goEvidencija != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 // An empty or null cell clears the clipboard instead of leaving an older copy
                 // there.
