@@ -149,11 +149,11 @@ namespace Zalnotec.Applications.EmployeeRecords {
 
           // The list holds only this employee's exams, ordered by validity start and then by
           // validity end.
-          var getList = await db.KadDjelatnikLijecnickiPregled.Where(x => x.KadDjelatnik_Id == kadDjelatnikId)
+          var lijecnickiPregledi = await db.KadDjelatnikLijecnickiPregled.Where(x => x.KadDjelatnik_Id == kadDjelatnikId)
             .OrderBy(x => x.VrijediOd).ThenBy(x => x.VrijediDo)
             .AsNoTracking().ToListAsync();
 
-          mxgMain.DataSource = getList;
+          mxgMain.DataSource = lijecnickiPregledi;
 
           // Vraćanje selektiranog reda nakon osvježavanja podataka u gridu
           mxgvMain.FindFilterText = currentFindString;
@@ -161,7 +161,7 @@ namespace Zalnotec.Applications.EmployeeRecords {
           mxgvMain.TopRowIndex = GridViewTop;
 
           // Enabled buttons
-          if (getList != null && getList.Count <= 0) {
+          if (lijecnickiPregledi != null && lijecnickiPregledi.Count <= 0) {
             mxbtnEdit.Enabled = false;
             mxbtnDelete.Enabled = false;
           }
@@ -254,12 +254,12 @@ namespace Zalnotec.Applications.EmployeeRecords {
             int selectedRowHandle = mxgvMain.FocusedRowHandle;
 
             using (ZalnotecDataContext db = new ZalnotecDataContext()) {
-              var lpDelete = db.KadDjelatnikLijecnickiPregled.Where(x => x.Id == lijecnickiPregled.Id).FirstOrDefault();
+              var lijecnickiPregledToDelete = db.KadDjelatnikLijecnickiPregled.Where(x => x.Id == lijecnickiPregled.Id).FirstOrDefault();
 
-              if (lpDelete != null) {
-                db.KadDjelatnikLijecnickiPregled.Remove(lpDelete);
+              if (lijecnickiPregledToDelete != null) {
+                db.KadDjelatnikLijecnickiPregled.Remove(lijecnickiPregledToDelete);
                 db.SaveChanges();
-                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan liječnički pregled: ID: {lpDelete.Id}");
+                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan liječnički pregled: ID: {lijecnickiPregledToDelete.Id}");
 
                 // Povrat selektiranog reda
                 selectedRowHandle--;
