@@ -319,12 +319,12 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 return;
             }
-            KadDjelatnikOsnovno _djelatnik = mxgvMain.GetFocusedRow() as KadDjelatnikOsnovno;
-            if (_djelatnik != null)
+            KadDjelatnikOsnovno djelatnik = mxgvMain.GetFocusedRow() as KadDjelatnikOsnovno;
+            if (djelatnik != null)
             {
                 // The caller receives the employee's KadDjelatnik_Id, not the Id of the selected
                 // version.
-                OnDataSelectedRefresh(_djelatnik.KadDjelatnik_Id);
+                OnDataSelectedRefresh(djelatnik.KadDjelatnik_Id);
                 Close();
             }
         }
@@ -364,10 +364,10 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var objPodatak = mxgvMain.GetFocusedRow() as KadDjelatnikOsnovno;
+            var djelatnik = mxgvMain.GetFocusedRow() as KadDjelatnikOsnovno;
             var focusedCellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
-            if (objPodatak == null) return;
-            if (objPodatak != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+            if (djelatnik == null) return;
+            if (djelatnik != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 // An empty cell clears the clipboard, so older text cannot be pasted by mistake.
                 if (focusedCellValue != null && focusedCellValue.ToString().Length > 0)
