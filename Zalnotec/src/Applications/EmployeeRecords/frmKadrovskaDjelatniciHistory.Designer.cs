@@ -322,7 +322,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Djelatnik (povijesni zapisi)";
             FormClosed += frmKadrovskaDjelatniciHistory_FormClosed;
-            Shown += frmKadrovskaDjelatniciInfo_Shown;
+            Shown += frmKadrovskaDjelatniciHistory_Shown;
             KeyDown += frmKadrovskaDjelatniciHistory_KeyDown;
             ((System.ComponentModel.ISupportInitialize)mxtlpMain).EndInit();
             mxtlpMain.ResumeLayout(false);

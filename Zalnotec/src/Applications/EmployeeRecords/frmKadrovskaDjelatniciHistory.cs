@@ -68,7 +68,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         #endregion
 
         #region EVENTI FORME
-        private async void frmKadrovskaDjelatniciInfo_Shown(object sender, EventArgs e)
+        private async void frmKadrovskaDjelatniciHistory_Shown(object sender, EventArgs e)
         {
             // Rights are read here, before the first load. LoadData returns without touching the
             // grid when reading is not allowed.
