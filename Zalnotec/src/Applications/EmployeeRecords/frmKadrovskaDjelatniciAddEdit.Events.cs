@@ -204,7 +204,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         #endregion [Event Handlers]
 
         #region [Other Events]
-        private void OnDataUpdatedDjelatnikInfo(KadDjelatnik mKadDjelatnik)
+        private void OnDataUpdatedDjelatnik(KadDjelatnik mKadDjelatnik)
         {
             // Null-conditional invoke, so raising the event with no subscribers does nothing.
             DataUpdatedDjelatnik?.Invoke(this, mKadDjelatnik);

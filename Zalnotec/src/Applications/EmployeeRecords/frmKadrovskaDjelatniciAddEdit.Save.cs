@@ -115,7 +115,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                         transaction.Commit();
                     }catch
                     {
-                        // After rollback the method returns early, so OnDataUpdatedDjelatnikInfo
+                        // After rollback the method returns early, so OnDataUpdatedDjelatnik
                         // is not raised and the form stays open for correction.
                         transaction.Rollback();
 
@@ -128,7 +128,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                 // This is raised only after the context is disposed and the transaction has
                 // committed, so listeners see the saved Id.
-                OnDataUpdatedDjelatnikInfo(kadDjelatnik);
+                OnDataUpdatedDjelatnik(kadDjelatnik);
 
                 if (isSaveAndNew)
                 {
@@ -307,7 +307,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                 // Edit mode always closes after a successful save, and save-and-new does not apply
                 // in this branch.
-                OnDataUpdatedDjelatnikInfo(kadDjelatnik);
+                OnDataUpdatedDjelatnik(kadDjelatnik);
 
                 Close();
             }
