@@ -359,13 +359,13 @@ namespace Zalnotec.Applications.EmployeeRecords
             // hidden.
             if (!mxbtnAcceptSelection.Enabled || !mxbtnAcceptSelection.Visible) return;
 
-            var getFocusedRow = (KadDjelatnikBiljeska)mxgvMain.GetFocusedRow();
+            var biljeska = (KadDjelatnikBiljeska)mxgvMain.GetFocusedRow();
 
-            if (getFocusedRow != null)
+            if (biljeska != null)
             {
                 // The selection is raised before Close so subscribers receive it while the form
                 // still exists.
-                OnDataSelectedBiljeska(getFocusedRow);
+                OnDataSelectedBiljeska(biljeska);
                 Close();
             }
             else
