@@ -393,22 +393,22 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         foreach (var item in docRes)
                         {
-                            KadDjelatnikDokument obj = new KadDjelatnikDokument();
-                            obj.Referenca = item.Reference;
-                            obj.DocumentBaza_Id = Convert.ToInt32(item.DatabaseId);
-                            obj.Naziv = item.OriginalFileNameWithoutExtension;
-                            obj.DatumUnosa = DateTime.Now;              
-                            obj.KadDjelatnik_Id = kadDjelatnikId;
+                            KadDjelatnikDokument dokument = new KadDjelatnikDokument();
+                            dokument.Referenca = item.Reference;
+                            dokument.DocumentBaza_Id = Convert.ToInt32(item.DatabaseId);
+                            dokument.Naziv = item.OriginalFileNameWithoutExtension;
+                            dokument.DatumUnosa = DateTime.Now;              
+                            dokument.KadDjelatnik_Id = kadDjelatnikId;
                             // On this path selBiljeska is set, either by the caller in edit mode
                             // or by SaveData in add mode, so attachments are tied to the note.
-                            obj.KadDjelatnikBiljeska_Id = this.selBiljeska?.Id;
-                            db.KadDjelatnikDokument.Add(obj);
-                            // SaveChanges runs per item so each obj already has its database Id
+                            dokument.KadDjelatnikBiljeska_Id = this.selBiljeska?.Id;
+                            db.KadDjelatnikDokument.Add(dokument);
+                            // SaveChanges runs per item so each document already has its database Id
                             // when DataUpdatedDokument is raised for it.
                             db.SaveChanges();
 
                             #region exit - i emit event that new entity with new data is entered
-                            this.OnDataUpdatedDokument(obj);
+                            this.OnDataUpdatedDokument(dokument);
                             #endregion
                         }
                     }

@@ -510,17 +510,17 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 foreach (var response in saveResponses)
                 {
-                    KadDjelatnikDokument d = new KadDjelatnikDokument();
-                    d.Referenca = response.Reference;
-                    d.DocumentBaza_Id = Convert.ToInt32(response.DatabaseId);
-                    d.Naziv = response.OriginalFileNameWithoutExtension;
-                    d.DatumUnosa = DateTime.Now;
-                    d.KadDjelatnik_Id = kadDjelatnikId;
-                    d.KadDjelatnikFizickaOsobaUgovor_Id = selDjelatnikFizickaOsobaUgovor?.Id;
-                    db.KadDjelatnikDokument.Add(d);
+                    KadDjelatnikDokument dokument = new KadDjelatnikDokument();
+                    dokument.Referenca = response.Reference;
+                    dokument.DocumentBaza_Id = Convert.ToInt32(response.DatabaseId);
+                    dokument.Naziv = response.OriginalFileNameWithoutExtension;
+                    dokument.DatumUnosa = DateTime.Now;
+                    dokument.KadDjelatnik_Id = kadDjelatnikId;
+                    dokument.KadDjelatnikFizickaOsobaUgovor_Id = selDjelatnikFizickaOsobaUgovor?.Id;
+                    db.KadDjelatnikDokument.Add(dokument);
                     // Each document is saved on its own, so it has its Id when the event is raised.
                     db.SaveChanges();
-                    OnDataUpdatedDokument(d);
+                    OnDataUpdatedDokument(dokument);
                 }
             }
 

@@ -368,21 +368,21 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 foreach (var response in saveResponses)
                 {
-                    KadDjelatnikDokument d = new KadDjelatnikDokument();
-                    d.Referenca = response.Reference;
+                    KadDjelatnikDokument dokument = new KadDjelatnikDokument();
+                    dokument.Referenca = response.Reference;
                     // DatabaseId is converted to int, so it must hold a numeric key.
-                    d.DocumentBaza_Id = Convert.ToInt32(response.DatabaseId);
-                    d.Naziv = response.OriginalFileNameWithoutExtension;
-                    d.DatumUnosa = DateTime.Now;
-                    d.KadDjelatnik_Id = kadDjelatnikId;
+                    dokument.DocumentBaza_Id = Convert.ToInt32(response.DatabaseId);
+                    dokument.Naziv = response.OriginalFileNameWithoutExtension;
+                    dokument.DatumUnosa = DateTime.Now;
+                    dokument.KadDjelatnik_Id = kadDjelatnikId;
                     // selDjelatnikUgovor was set either by the attachment flow in SaveData or by
                     // the edit setup, so this links the document to the current contract.
-                    d.KadDjelatnikUgovor_Id = selDjelatnikUgovor?.Id;
-                    db.KadDjelatnikDokument.Add(d);
+                    dokument.KadDjelatnikUgovor_Id = selDjelatnikUgovor?.Id;
+                    db.KadDjelatnikDokument.Add(dokument);
                     // Saving each document separately gives it an Id before OnDataUpdatedDokument
                     // is raised for it.
                     db.SaveChanges();
-                    OnDataUpdatedDokument(d);
+                    OnDataUpdatedDokument(dokument);
                 }
             }
 
