@@ -184,20 +184,20 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             // Names are compared trimmed and upper-cased among this person's contracts; an edited
             // contract leaves out its own row.
-            int duningCnt = 0;
+            int sameNameCount = 0;
             using (var db = new ZalnotecDataContext())
             {
                 if (!isEdit)
                 {
-                    duningCnt = db.KadDjelatnikFizickaOsobaUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.KadDjelatnik_Id == kadDjelatnikId);
+                    sameNameCount = db.KadDjelatnikFizickaOsobaUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.KadDjelatnik_Id == kadDjelatnikId);
                 }
                 else
                 {
-                    duningCnt = db.KadDjelatnikFizickaOsobaUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Id != selDjelatnikFizickaOsobaUgovor.Id && x.KadDjelatnik_Id == kadDjelatnikId);
+                    sameNameCount = db.KadDjelatnikFizickaOsobaUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Id != selDjelatnikFizickaOsobaUgovor.Id && x.KadDjelatnik_Id == kadDjelatnikId);
                 }
             }
 
-            if (duningCnt > 0)
+            if (sameNameCount > 0)
             {
                 sMessage.AppendLine(Validations.sameNameExists);
             }

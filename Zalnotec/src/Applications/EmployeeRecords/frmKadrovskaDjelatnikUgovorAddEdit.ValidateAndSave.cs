@@ -105,7 +105,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             }
 
 
-            int duningCnt = 0;
+            int sameNameCount = 0;
             // This opens a database context on every validation, so each save attempt queries the
             // database even when other fields already failed.
             using (var db = new ZalnotecDataContext())
@@ -115,17 +115,17 @@ namespace Zalnotec.Applications.EmployeeRecords
                     // A new contract has no Id yet, so the duplicate check covers every contract
                     // of this employee. Names are compared trimmed and upper-cased, so "Ugovor 1 "
                     // and "ugovor 1" count as the same name.
-                    duningCnt = db.KadDjelatnikUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.KadDjelatnik_Id == kadDjelatnikId);
+                    sameNameCount = db.KadDjelatnikUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.KadDjelatnik_Id == kadDjelatnikId);
                 }
                 else
                 {
                     // When editing, the contract's own row is excluded. Otherwise saving it
                     // unchanged would always find itself and report a duplicate.
-                    duningCnt = db.KadDjelatnikUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Id != selDjelatnikUgovor.Id && x.KadDjelatnik_Id == kadDjelatnikId);
+                    sameNameCount = db.KadDjelatnikUgovor.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Id != selDjelatnikUgovor.Id && x.KadDjelatnik_Id == kadDjelatnikId);
                 }
             }
 
-            if (duningCnt > 0)
+            if (sameNameCount > 0)
             {
                 sMessage.AppendLine(Validations.sameNameExists);
             }
