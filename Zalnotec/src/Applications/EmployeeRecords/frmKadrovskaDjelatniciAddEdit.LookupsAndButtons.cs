@@ -54,19 +54,19 @@ namespace Zalnotec.Applications.EmployeeRecords
                             {
                                 try
                                 {
-                                    int tempIntSifra = -1;
-                                    // A failed parse leaves tempIntSifra at 0, not -1, so a
+                                    int parsedInternaSifra = -1;
+                                    // A failed parse leaves parsedInternaSifra at 0, not -1, so a
                                     // non-numeric code would count as 0 here; the earlier
                                     // all-integers check is what keeps such codes out of this
                                     // loop.
-                                    int.TryParse(item.InternaSifra, out tempIntSifra);
+                                    int.TryParse(item.InternaSifra, out parsedInternaSifra);
                                     // A stored code of exactly "-1" is skipped; every other parsed
                                     // value, including 0, takes part in the maximum.
-                                    if (tempIntSifra != -1)
+                                    if (parsedInternaSifra != -1)
                                     {
-                                        if (tempIntSifra > lastHigherInternaSifra)
+                                        if (parsedInternaSifra > lastHigherInternaSifra)
                                         {
-                                            lastHigherInternaSifra = tempIntSifra;
+                                            lastHigherInternaSifra = parsedInternaSifra;
                                         }
                                     }
                                 }
