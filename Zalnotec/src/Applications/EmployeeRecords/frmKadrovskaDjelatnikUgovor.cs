@@ -275,11 +275,11 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                     int i = 0;
                     // Petlja po hijerarhiji podataka
-                    foreach (List<KadDjelatnikUgovorDto> udgovor in splittedData)
+                    foreach (List<KadDjelatnikUgovorDto> lanacUgovora in splittedData)
                     {
                         i++;
                         // Svaki od ugovora unutar te hijerarhije podataka - ovo služi za bojenje pojedinih grupacija za razlikovanje hijerarhija
-                        foreach (KadDjelatnikUgovorDto ug in udgovor)
+                        foreach (KadDjelatnikUgovorDto ug in lanacUgovora)
                         {
                             if (ug.KadDjelatnikUgovor_Id == null) //ROOT element
                             {
