@@ -194,21 +194,21 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
     {
         try
         {
-            List<EracuniDatabase> eracunDB = null;
+            List<EracuniDatabase> eracuniDatabases = null;
             using (var dbEraBazaPodatakaContext = new ZalnotecMasterContext())
             {
-                eracunDB = await dbEraBazaPodatakaContext.EracuniDatabase
+                eracuniDatabases = await dbEraBazaPodatakaContext.EracuniDatabase
                     .Include(x => x.Tvrtka)
                     .Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id)
                     .OrderByDescending(x => x.Id)
                     .ToListAsync();
             }
 
-            if (eracunDB != null)
+            if (eracuniDatabases != null)
             {
                 mxlueEraDatabase.Properties.DisplayMember = "NazivExp";
                 mxlueEraDatabase.Properties.ValueMember = "Id";
-                mxlueEraDatabase.Properties.DataSource = eracunDB;
+                mxlueEraDatabase.Properties.DataSource = eracuniDatabases;
                 if (selDatabase != null)
                 {
                     mxlueEraDatabase.EditValue = selDatabase.Id;

@@ -260,17 +260,17 @@ namespace Zalnotec.Applications.ProwisEInvoice
         {
             try
             {
-                List<EracuniDatabase> getDatabases = null;
+                List<EracuniDatabase> eracuniDatabases = null;
                 using (var dbEraBazaPodatakaContext = new ZalnotecMasterContext())
                 {
-                    getDatabases = await dbEraBazaPodatakaContext.EracuniDatabase.Include(x => x.Tvrtka).Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id).OrderByDescending(x => x.Id).ToListAsync();
+                    eracuniDatabases = await dbEraBazaPodatakaContext.EracuniDatabase.Include(x => x.Tvrtka).Where(x => x.Tvrtka_Id == GlobalSettings.currentCompany.Id).OrderByDescending(x => x.Id).ToListAsync();
                 }
 
-                if (getDatabases != null)
+                if (eracuniDatabases != null)
                 {
                     mxlueEraDatabase.Properties.DisplayMember = "NazivExp";
                     mxlueEraDatabase.Properties.ValueMember = "Id";
-                    mxlueEraDatabase.Properties.DataSource = getDatabases;
+                    mxlueEraDatabase.Properties.DataSource = eracuniDatabases;
 
                     if (selDatabase != null)
                     {
