@@ -31,9 +31,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
 			// IsCheckedExp is the grid's tick column. The cast above assumes the grid is bound to
 			// a List<EraReceivedDto>.
-			var seelctedRows = gridRows.Where(x => x.IsCheckedExp)?.ToList();
+			var selectedRows = gridRows.Where(x => x.IsCheckedExp)?.ToList();
 
-			if (seelctedRows.Count > 0)
+			if (selectedRows.Count > 0)
 			{
 				// The false argument is passed to the export options dialog. Cancelling it ends
 				// the handler before any folder or file is touched.
@@ -88,7 +88,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
 					}
 
-					foreach (var row in seelctedRows)
+					foreach (var row in selectedRows)
 					{
 						// Each row is loaded again by Id so that the signed XML comes from the
 						// database and not from the grid DTO. A row deleted in the meantime gives
