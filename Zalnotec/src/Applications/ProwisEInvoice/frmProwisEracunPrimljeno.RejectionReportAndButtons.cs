@@ -374,18 +374,18 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                         // Provjeri da li ovaj račun može likvidirati
 
-                        bool notFisalized = false;
+                        bool anyNotFiscalized = false;
                         // Only fiscalization is checked here. Unlike liquidation, invoices with a
                         // rejection reason may still be marked for the register.
                         foreach (EraReceivedDto header in selectedDocuments)
                         {
                             if (header.IsFiskaliziran == false)
                             {
-                                notFisalized = true;
+                                anyNotFiscalized = true;
                                 break;
                             }
                         }
-                        if (notFisalized)
+                        if (anyNotFiscalized)
                         {
                             Handlers.UiHandler.Unblock(this);
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
