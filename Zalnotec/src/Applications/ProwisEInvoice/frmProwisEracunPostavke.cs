@@ -153,12 +153,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 // Providers list
                 mxlueEinvoiceProviders.Properties.DisplayMember = "Value";
                 mxlueEinvoiceProviders.Properties.ValueMember = "Key";
-                List<KeyValuePair<int, string>> tocke = EnumHandler.GetEnumDescriptionList<eInvoiceProvidersEnum>();
+                List<KeyValuePair<int, string>> providers = EnumHandler.GetEnumDescriptionList<eInvoiceProvidersEnum>();
                 // The entry with key 0 is dropped from the list. If none exists, FirstOrDefault
                 // yields a default pair and Remove leaves the list unchanged.
-                KeyValuePair<int, string> rem = tocke.Where(x => x.Key == (int)eInvoiceProvidersEnum.None).FirstOrDefault();
-                tocke.Remove(rem);
-                mxlueEinvoiceProviders.Properties.DataSource = tocke;
+                KeyValuePair<int, string> noneProvider = providers.Where(x => x.Key == (int)eInvoiceProvidersEnum.None).FirstOrDefault();
+                providers.Remove(noneProvider);
+                mxlueEinvoiceProviders.Properties.DataSource = providers;
                 // Selecting the first row raises EditValueChanged, which builds the settings panel
                 // for that provider straight away.
                 mxlueEinvoiceProviders.ItemIndex = 0;
