@@ -167,10 +167,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             {
                                 using (ZipArchive zipArchive = new ZipArchive(fsCompress, ZipArchiveMode.Create))
                                 {
-                                    string[] myFiles = Directory.GetFiles(fullTempPath);
-                                    foreach (string myResult in myFiles)
+                                    string[] tempFiles = Directory.GetFiles(fullTempPath);
+                                    foreach (string tempFile in tempFiles)
                                     {
-                                        zipArchive.CreateEntryFromFile(myResult, Path.GetFileName(myResult));
+                                        zipArchive.CreateEntryFromFile(tempFile, Path.GetFileName(tempFile));
                                     }
                                 }
                             }
