@@ -196,7 +196,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 if (!string.IsNullOrEmpty(outputFolderPath))
                 {
                     // Češki inkemenat u slučaju da je nekoliko predmeta imalo isto ime
-                    int czBrojac = 0;
+                    int exportedCount = 0;
                     // Pokrećemo traženje iz baze
                     using (ZalnotecInvoicesContext pDataContextZalnotecInvoices = new ZalnotecInvoicesContext())
                     {
@@ -229,7 +229,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             // Učitavanje fakture
                             EraReceived item = pDataContextZalnotecInvoices.EraReceived.Where(x => x.Id == row.Id).FirstOrDefault();
                             // Rows missing from the database, and rows with an empty signed XML,
-                            // are skipped silently and not counted in czBrojac.
+                            // are skipped silently and not counted in exportedCount.
                             if (item != null)
                             {
                                 // Validacija da postoji xml za spremanje
@@ -277,16 +277,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber)))
                                             {
                                                 // Dodavanje češkog brojača (pošto su bili primljeni jednaki dolazni računi nismo stavili datum u naziv što se inače znače stavlja)
-                                                rtInternalDocumentNumber = czBrojac.ToString() + "_" + rtInternalDocumentNumber;
+                                                rtInternalDocumentNumber = exportedCount.ToString() + "_" + rtInternalDocumentNumber;
                                             }
                                             // If the name already exists, it is prefixed with the
                                             // number of files written so far. For example, a clash
                                             // on the fourth written file gives "3_number.xml".
                                             File.WriteAllText(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber), item.XmlPotpisani);
-                                            // czBrojac is raised only after a successful write. It
-                                            // serves both as the clash prefix and as the success
+                                            // exportedCount is raised only after a successful write.
+                                            // It serves both as the clash prefix and as the success
                                             // count shown at the end.
-                                            czBrojac++;
+                                            exportedCount++;
                                         }
                                         catch
                                         {
@@ -325,13 +325,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber)))
                                             {
                                                 // Dodavanje češkog brojača (pošto su bili primljeni jednaki dolazni računi nismo stavili datum u naziv što se inače znače stavlja)
-                                                rtInternalDocumentNumber = czBrojac.ToString() + "_" + rtInternalDocumentNumber;
+                                                rtInternalDocumentNumber = exportedCount.ToString() + "_" + rtInternalDocumentNumber;
                                             }
                                             // The clash rule is the same as in X1: a prefix with
                                             // the current success count, and a failed write is
                                             // skipped without counting.
                                             File.WriteAllText(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber), item.XmlPotpisani);
-                                            czBrojac++;
+                                            exportedCount++;
                                         }
                                         catch
                                         {
@@ -379,12 +379,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             if (File.Exists(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate, rtInternalDocumentNumber)))
                                             {
                                                 // Dodavanje češkog brojača (pošto su bili primljeni jednaki dolazni računi nismo stavili datum u naziv što se inače znače stavlja)
-                                                rtInternalDocumentNumber = czBrojac.ToString() + "_" + rtInternalDocumentNumber;
+                                                rtInternalDocumentNumber = exportedCount.ToString() + "_" + rtInternalDocumentNumber;
                                             }
                                             // A write failure skips this document. It leaves no
                                             // file and is not counted.
                                             File.WriteAllText(Path.Combine(outputFolderPath, partnerIdentifier, currentExportDate, rtInternalDocumentNumber), item.XmlPotpisani);
-                                            czBrojac++;
+                                            exportedCount++;
                                         }
                                         catch
                                         {
@@ -423,12 +423,12 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             if (File.Exists(Path.Combine(outputFolderPath, partnerName, currentExportDate, rtInternalDocumentNumber)))
                                             {
                                                 // Dodavanje češkog brojača (pošto su bili primljeni jednaki dolazni računi nismo stavili datum u naziv što se inače znače stavlja)
-                                                rtInternalDocumentNumber = czBrojac.ToString() + "_" + rtInternalDocumentNumber;
+                                                rtInternalDocumentNumber = exportedCount.ToString() + "_" + rtInternalDocumentNumber;
                                             }
                                             // The same prefix-on-clash rule applies as in the
                                             // other layouts.
                                             File.WriteAllText(Path.Combine(outputFolderPath, partnerName, currentExportDate, rtInternalDocumentNumber), item.XmlPotpisani);
-                                            czBrojac++;
+                                            exportedCount++;
                                         }
                                         catch
                                         {
@@ -466,13 +466,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, xmlName)))
                                             {
                                                 // Dodavanje češkog brojača (pošto su bili primljeni jednaki dolazni računi nismo stavili datum u naziv što se inače znače stavlja)
-                                                xmlName = czBrojac.ToString() + "_" + xmlName;
+                                                xmlName = exportedCount.ToString() + "_" + xmlName;
                                             }
                                             // Because the partner and year are part of the name, a
                                             // clash needs the same partner, year and number on the
                                             // same export day.
                                             File.WriteAllText(Path.Combine(outputFolderPath, currentExportDate, xmlName), item.XmlPotpisani);
-                                            czBrojac++;
+                                            exportedCount++;
                                         }
                                         catch
                                         {
@@ -507,7 +507,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         // The result is written files out of checked rows. For example, 7 / 10
                         // means three were skipped because they were missing, had no XML, or
                         // failed to write.
-                        XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.exportCompleted + Environment.NewLine + AppStringProwisEInvoice.exportCompletedResult + $" {czBrojac} / {listExportingDtos.Count}", AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.exportCompleted + Environment.NewLine + AppStringProwisEInvoice.exportCompletedResult + $" {exportedCount} / {listExportingDtos.Count}", AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 else
