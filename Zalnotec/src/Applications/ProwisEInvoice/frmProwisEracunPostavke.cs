@@ -321,16 +321,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
             };
 
 
-            GlobalHelper gl = new GlobalHelper();
+            GlobalHelper globalHelper = new GlobalHelper();
 
             // Settings are saved and reloaded with the user id, which keeps them scoped to the
             // current user.
-            if (gl.SaveSolutionSettingChange(userSettings, GlobalSettings.currentUser.Id) && prowisDbRemoteAccessSaveResult != false)
+            if (globalHelper.SaveSolutionSettingChange(userSettings, GlobalSettings.currentUser.Id) && prowisDbRemoteAccessSaveResult != false)
             {
                 XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.settingsSavedSuccessfuly, AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Reloading pushes the stored values back into GlobalSettings, and the tabs read
                 // from GlobalSettings when they are shown.
-                gl.LoadSolutionSettingsIntoGlobalSettings(GlobalSettings.currentUser.Id);
+                globalHelper.LoadSolutionSettingsIntoGlobalSettings(GlobalSettings.currentUser.Id);
             }
             else
             {
@@ -352,13 +352,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 { "EInvoiceProwisAllowImportIntoOldProtocolWithoutLiquidation", mxtsAllowImportIntoProtocolWithoutLiquidation.IsOn },
             };
 
-            GlobalHelper gl = new GlobalHelper();
+            GlobalHelper globalHelper = new GlobalHelper();
 
-            if (gl.SaveSolutionSettingChange(generalSettings))
+            if (globalHelper.SaveSolutionSettingChange(generalSettings))
             {
                 XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.settingsSavedSuccessfuly, AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Reloads the shared settings so GlobalSettings matches what was stored.
-                gl.LoadSolutionSettingsIntoGlobalSettings();
+                globalHelper.LoadSolutionSettingsIntoGlobalSettings();
             }
             else
             {
