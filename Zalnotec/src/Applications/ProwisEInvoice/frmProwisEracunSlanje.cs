@@ -1366,9 +1366,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         {
                             // Each validation error is shown on its own line. An empty list gives
                             // an empty information message.
-                            var uploadResultCreditN = await poslovanjeHandler.PostValidateDocument(xmlCreditNote);
+                            var validationResult = await poslovanjeHandler.PostValidateDocument(xmlCreditNote);
                             StringBuilder sb = new StringBuilder();
-                            foreach (var msg in uploadResultCreditN.validateResponse.Errors)
+                            foreach (var msg in validationResult.validateResponse.Errors)
                             {
                                 sb.AppendLine(msg.ToString());
                             }
@@ -1378,9 +1378,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                         }
                         else if (xmlInvoice != null)
                         {
-                            var uploadResultInv = await poslovanjeHandler.PostValidateDocument(xmlInvoice);
+                            var validationResult = await poslovanjeHandler.PostValidateDocument(xmlInvoice);
                             StringBuilder sb = new StringBuilder();
-                            foreach (var msg in uploadResultInv.validateResponse.Errors)
+                            foreach (var msg in validationResult.validateResponse.Errors)
                             {
                                 sb.AppendLine(msg.ToString());
                             }
