@@ -1370,9 +1370,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 RacunZaSlanjeGrid doc = view.GetRow(hitInfo.RowHandle) as RacunZaSlanjeGrid;
                 if (!string.IsNullOrEmpty(doc.StatusMessage))
                 {
-                    object o = hitInfo.Column.FieldName.ToString() + "_" + hitInfo.RowHandle.ToString();
+                    object key = hitInfo.Column.FieldName.ToString() + "_" + hitInfo.RowHandle.ToString();
                     string text = doc.StatusMessage;
-                    e.Info = new DevExpress.Utils.ToolTipControlInfo(o, text);
+                    e.Info = new DevExpress.Utils.ToolTipControlInfo(key, text);
                 }
             }
         }
