@@ -253,10 +253,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
             {
                 // Unboxing the selected row throws when nothing is selected. The catch below turns
                 // that into an empty panel.
-                KeyValuePair<int, string> tockaRow = (KeyValuePair<int, string>)mxlueEinvoiceProviders.GetSelectedDataRow();
-                if (tockaRow.Key != (int)eInvoiceProvidersEnum.None)
+                KeyValuePair<int, string> providerRow = (KeyValuePair<int, string>)mxlueEinvoiceProviders.GetSelectedDataRow();
+                if (providerRow.Key != (int)eInvoiceProvidersEnum.None)
                 {
-                    selectedProvider = (eInvoiceProvidersEnum)Enum.ToObject(typeof(eInvoiceProvidersEnum), tockaRow.Key);
+                    selectedProvider = (eInvoiceProvidersEnum)Enum.ToObject(typeof(eInvoiceProvidersEnum), providerRow.Key);
                     if (selectedProvider == eInvoiceProvidersEnum.None)
                     {
                         mxScrollMain.Controls.Clear();
