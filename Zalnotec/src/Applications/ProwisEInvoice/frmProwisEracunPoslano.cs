@@ -825,8 +825,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     {
                         // The document is re-read by Id rather than taken from the grid DTO,
                         // because the DTO projection may not carry the XML bodies.
-                        var fetchData = dbInvoice.EraSent.Where(x => x.Id == row.Id).FirstOrDefault();
-                        if (fetchData == null)
+                        var eraSent = dbInvoice.EraSent.Where(x => x.Id == row.Id).FirstOrDefault();
+                        if (eraSent == null)
                         {
                             SplashScreenManager.CloseForm(false, true);
                             XtraMessageBox.Show(this.LookAndFeel, this, AppStringProwisEInvoice.ublDownloadFailed, AppStringGlobal.generalInfoTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -835,13 +835,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                         // Empty strings count as missing, so a blank signed XML falls back to the
                         // unsigned one. If both are blank the export is refused.
-                        if (!string.IsNullOrEmpty(fetchData.XmlPotpisani))
+                        if (!string.IsNullOrEmpty(eraSent.XmlPotpisani))
                         {
-                            xmlDoc = fetchData.XmlPotpisani;
+                            xmlDoc = eraSent.XmlPotpisani;
                         }
-                        else if (!string.IsNullOrEmpty(fetchData.XmlNepotpisani))
+                        else if (!string.IsNullOrEmpty(eraSent.XmlNepotpisani))
                         {
-                            xmlDoc = fetchData.XmlNepotpisani;
+                            xmlDoc = eraSent.XmlNepotpisani;
                         }
                         else
                         {
