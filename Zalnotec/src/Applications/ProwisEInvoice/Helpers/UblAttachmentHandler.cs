@@ -38,7 +38,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                     {
                         // The counter prefixes file names so equal names stay apart; for example
                         // two "racun.pdf" become "1_racun.pdf" and "2_racun.pdf".
-                        int I = 1;
+                        int attachmentNumber = 1;
                         foreach (var item in xObjectInvoice.AdditionalDocumentReference)
                         {
                             if (item != null && item.Attachment != null)
@@ -50,7 +50,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                                     // is skipped.
                                     if (!string.IsNullOrEmpty(item.Attachment.EmbeddedDocumentBinaryObject.filename))
                                     {
-                                        xAttachment.Name = I.ToString() + "_" + item.Attachment.EmbeddedDocumentBinaryObject.filename;
+                                        xAttachment.Name = attachmentNumber.ToString() + "_" + item.Attachment.EmbeddedDocumentBinaryObject.filename;
                                         // Path.GetExtension keeps the leading dot, as in ".pdf",
                                         // while the format branch stores the format value as it
                                         // stands.
@@ -62,7 +62,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                                             // The counter only advances for attachments actually
                                             // added, so prefixes run without gaps even when
                                             // entries are skipped.
-                                            I++;
+                                            attachmentNumber++;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(item.Attachment.EmbeddedDocumentBinaryObject.format))
@@ -75,7 +75,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                                         {
                                             xAttachment.Payload = item.Attachment.EmbeddedDocumentBinaryObject.Value;
                                             result.Add(xAttachment);
-                                            I++;
+                                            attachmentNumber++;
                                         }
                                     }
                                 }
@@ -93,7 +93,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                     }
                     if (xObjectCreditNote != null && xObjectCreditNote.AdditionalDocumentReference != null && xObjectCreditNote.AdditionalDocumentReference.Count() > 0)
                     {
-                        int I = 1;
+                        int attachmentNumber = 1;
                         foreach (var item in xObjectCreditNote.AdditionalDocumentReference)
                         {
                             // Unlike the invoice branch, this test does not check Attachment here;
@@ -105,13 +105,13 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                                 {
                                     if (!string.IsNullOrEmpty(item.Attachment.EmbeddedDocumentBinaryObject.filename))
                                     {
-                                        xAttachment.Name = I.ToString() + "_" + item.Attachment.EmbeddedDocumentBinaryObject.filename;
+                                        xAttachment.Name = attachmentNumber.ToString() + "_" + item.Attachment.EmbeddedDocumentBinaryObject.filename;
                                         xAttachment.Extension = Path.GetExtension(item.Attachment.EmbeddedDocumentBinaryObject.filename);
                                         if (item.Attachment.EmbeddedDocumentBinaryObject.Value != null)
                                         {
                                             xAttachment.Payload = item.Attachment.EmbeddedDocumentBinaryObject.Value;
                                             result.Add(xAttachment);
-                                            I++;
+                                            attachmentNumber++;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(item.Attachment.EmbeddedDocumentBinaryObject.format))
@@ -122,7 +122,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                                         {
                                             xAttachment.Payload = item.Attachment.EmbeddedDocumentBinaryObject.Value;
                                             result.Add(xAttachment);
-                                            I++;
+                                            attachmentNumber++;
                                         }
                                     }
                                 }
