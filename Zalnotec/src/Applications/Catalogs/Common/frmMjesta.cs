@@ -193,8 +193,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // Focus is restored to the saved or edited place by Id, so it survives
                     // re-sorting.
-                    int discount_rowHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, mjesto.Id);
-                    this.mxgvMain.FocusedRowHandle = discount_rowHandle;
+                    int rowHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, mjesto.Id);
+                    this.mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (mjesto == null && handle != null)

@@ -215,8 +215,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // rather than by position, which the name sort may have changed.
                 if (poreznaStopa != null) // Not null when adding or editing item
                 {
-                    int loc = mxgvMain.LocateByValue(colId.FieldName, poreznaStopa.Id);
-                    mxgvMain.FocusedRowHandle = loc;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, poreznaStopa.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
 

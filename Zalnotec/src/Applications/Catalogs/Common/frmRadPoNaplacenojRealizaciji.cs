@@ -209,8 +209,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // Row handles change on reload, so the saved or edited record is found again
                     // by ID.
-                    var handle1 = mxgvMain.LocateByValue(colID.FieldName, poslSubjektGodinaNaplacReal.ID);
-                    mxgvMain.FocusedRowHandle = handle1;
+                    var rowHandle = mxgvMain.LocateByValue(colID.FieldName, poslSubjektGodinaNaplacReal.ID);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (poslSubjektGodinaNaplacReal == null && handle != null)

@@ -161,8 +161,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             {
                 if (straniJezikPisanje != null)
                 {
-                    int currentFocusedId = this.mxgvMain.LocateByValue(colId.FieldName, straniJezikPisanje.Id);
-                    this.mxgvMain.FocusedRowHandle = currentFocusedId;
+                    int rowHandle = this.mxgvMain.LocateByValue(colId.FieldName, straniJezikPisanje.Id);
+                    this.mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (straniJezikPisanje == null && handle.HasValue == true)

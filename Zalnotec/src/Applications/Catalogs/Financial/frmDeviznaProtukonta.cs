@@ -189,8 +189,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 if (kontoProtukonto != null)
                 {
-                    var tmpHandle = mxgvMain.LocateByValue(colId.FieldName, kontoProtukonto.Id);
-                    mxgvMain.FocusedRowHandle = tmpHandle;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, kontoProtukonto.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (kontoProtukonto == null && handle != null)

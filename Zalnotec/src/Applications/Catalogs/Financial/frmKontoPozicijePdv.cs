@@ -205,8 +205,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     // Focuses the same entry by ID after a reload, wherever sorting or filtering
                     // has moved it.
-                    int i = mxgvMain.LocateByValue(colId.FieldName, kontoPozicijaPDV.ID);
-                    mxgvMain.FocusedRowHandle = i;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, kontoPozicijaPDV.ID);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (kontoPozicijaPDV == null && handle != null)

@@ -290,8 +290,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     // If the Id is not in the list, LocateByValue yields an invalid handle and no
                     // row gets focus.
-                    int rh = mxgvMain.LocateByValue(colId.FieldName, postavkeKontiranja.Id);
-                    mxgvMain.FocusedRowHandle = rh;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, postavkeKontiranja.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
 

@@ -68,10 +68,10 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                         // LocateByValue returns a negative handle when no visible row has that Id,
                         // for example when the status is no longer active. Such assignments stay
                         // unselected rather than failing.
-                        var value = this.mxgvMain.LocateByValue("Id", x.ProtokolStatusStavkaId);
-                        if(value >= 0)
+                        var rowHandle = this.mxgvMain.LocateByValue("Id", x.ProtokolStatusStavkaId);
+                        if(rowHandle >= 0)
                         {
-                            this.mxgvMain.SelectRow(value);
+                            this.mxgvMain.SelectRow(rowHandle);
                         }
 
                     }

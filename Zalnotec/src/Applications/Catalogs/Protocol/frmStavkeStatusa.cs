@@ -197,8 +197,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 {
                     // The entry is found by Id, because the reloaded objects are new instances and
                     // the old reference is not in the list.
-                    var handler = this.mxgvMain.LocateByValue(colId.FieldName, protokolStatusStavke.Id);
-                    this.mxgvMain.FocusedRowHandle = handler;
+                    var rowHandle = this.mxgvMain.LocateByValue(colId.FieldName, protokolStatusStavke.Id);
+                    this.mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (protokolStatusStavke == null && handle != null)
