@@ -314,7 +314,7 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
         var row = (StraniJezikRazumijevanje?)mxgvMain.GetFocusedRow();
         if (row != null)
         {
-            OnDataSelectedStraniJezik(row);
+            OnDataSelectedStraniJezikRazumijevanje(row);
             this.Close();
         }
         else
@@ -416,11 +416,11 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
     }
     #endregion
 
-    #region OnDataSelectedStraniJezik
+    #region OnDataSelectedStraniJezikRazumijevanje
     /// <summary>
     /// Raised only from the selection path, just before the form closes, with the focused entry.
     /// </summary>
-    private void OnDataSelectedStraniJezik(StraniJezikRazumijevanje mStraniJezikRazumijevanje)
+    private void OnDataSelectedStraniJezikRazumijevanje(StraniJezikRazumijevanje mStraniJezikRazumijevanje)
     {
         DataSelectedStraniJezikRazumijevanje?.Invoke(this, mStraniJezikRazumijevanje);
     }
