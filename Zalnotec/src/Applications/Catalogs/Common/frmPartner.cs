@@ -324,8 +324,8 @@ namespace Zalnotec.Applications.Catalogs.Common
             Partner mPartner = (Partner)mxgvMain.GetFocusedRow();
             if (mPartner != null)
             {
-                frmPartnerPartneriGrupe frmPartnerGrupes = new frmPartnerPartneriGrupe(false, mPartner);
-                frmPartnerGrupes.ShowDialog();
+                frmPartnerPartneriGrupe frmPartnerGrupe = new frmPartnerPartneriGrupe(false, mPartner);
+                frmPartnerGrupe.ShowDialog();
             }
         }
 
@@ -334,8 +334,8 @@ namespace Zalnotec.Applications.Catalogs.Common
             Partner mPartner = (Partner)mxgvMain.GetFocusedRow();
             if (mPartner != null)
             {
-                frmPartnerPartneriRacuni frmPartnerGrupes = new frmPartnerPartneriRacuni(false, mPartner);
-                frmPartnerGrupes.ShowDialog();
+                frmPartnerPartneriRacuni frmPartnerRacuni = new frmPartnerPartneriRacuni(false, mPartner);
+                frmPartnerRacuni.ShowDialog();
             }
         }
 
