@@ -163,11 +163,11 @@ namespace Zalnotec.Applications.Catalogs.Common
             if (!this.userRights.isWriteAllowed || this.userRights.isProgramInReadOnlyMode)
                 return;
 
-            string validool = ValidateData();
+            string validationMessage = ValidateData();
 
-            if (validool != String.Empty)
+            if (validationMessage != String.Empty)
             {
-                XtraMessageBox.Show(this.LookAndFeel, this, validool, AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(this.LookAndFeel, this, validationMessage, AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
