@@ -82,14 +82,14 @@ namespace Zalnotec.Applications.Catalogs.Common
             {
                 try
                 {
-                    System.Windows.Forms.Screen ess = System.Windows.Forms.Screen.FromControl(this);
+                    System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.FromControl(this);
 
-                    this.Width = Convert.ToInt32(ess.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
-                    this.Height = Convert.ToInt32(ess.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     // Example: with a working area of Top 0 and Height 1000, the form is 800 tall
                     // and placed at 250.
-                    this.Top = (ess.WorkingArea.Top + ess.WorkingArea.Height) / 4;
-                    this.Left = (ess.WorkingArea.Left + ess.WorkingArea.Width) / 4;
+                    this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
+                    this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }
                 catch { }
 
