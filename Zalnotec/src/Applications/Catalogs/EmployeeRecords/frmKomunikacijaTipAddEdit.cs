@@ -114,21 +114,21 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             }
             if (!isEdit)
             {
-                KomunikacijaTip ND = new KomunikacijaTip();
+                KomunikacijaTip komunikacijaTip = new KomunikacijaTip();
                 using (ZalnotecDataContext ctx = new ZalnotecDataContext())
                 {
-                    ND.Naziv = this.mxtbNaziv.Text.Trim();
+                    komunikacijaTip.Naziv = this.mxtbNaziv.Text.Trim();
                     // Description and note are stored untrimmed, while the name is trimmed.
-                    ND.Opis = this.mxmemoOpis.Text;
-                    ND.Napomena = this.mxmemoNapomena.Text;
-                    ND.IsMail = this.mxtsIsMail.IsOn;
-                    ND.IsAktivan = this.mxtsAktivan.IsOn;
-                    ctx.KomunikacijaTip.Add(ND);
+                    komunikacijaTip.Opis = this.mxmemoOpis.Text;
+                    komunikacijaTip.Napomena = this.mxmemoNapomena.Text;
+                    komunikacijaTip.IsMail = this.mxtsIsMail.IsOn;
+                    komunikacijaTip.IsAktivan = this.mxtsAktivan.IsOn;
+                    ctx.KomunikacijaTip.Add(komunikacijaTip);
                     ctx.SaveChanges();
                 }
                 // The event fires only after SaveChanges returns, so listeners see the stored row
                 // with its database-assigned Id; a failing save skips it.
-                OnDataUpdatedKomunikacijaTip(ND);
+                OnDataUpdatedKomunikacijaTip(komunikacijaTip);
                 if (isSaveAndNew)
                 {
                     // Clearing resets the toggles to the add-mode defaults: active on, e-mail off.
@@ -144,26 +144,26 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             {
                 // Editing always closes the form afterwards, even when called with isSaveAndNew
                 // from Ctrl+Enter.
-                KomunikacijaTip ND = new KomunikacijaTip();
+                KomunikacijaTip komunikacijaTip = new KomunikacijaTip();
                 using (ZalnotecDataContext ctx = new ZalnotecDataContext())
                 {
                     // The row is fetched again by Id in a fresh context, so selTip itself is never
                     // modified; callers receive this reloaded instance through the event, not
                     // selTip.
-                    ND = ctx.KomunikacijaTip.Where(x => x.Id == selTip.Id).FirstOrDefault();
-                    if (ND == null)
+                    komunikacijaTip = ctx.KomunikacijaTip.Where(x => x.Id == selTip.Id).FirstOrDefault();
+                    if (komunikacijaTip == null)
                     {
                         XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    ND.Naziv = this.mxtbNaziv.Text.Trim();
-                    ND.Opis = this.mxmemoOpis.Text;
-                    ND.Napomena = this.mxmemoNapomena.Text;
-                    ND.IsMail = this.mxtsIsMail.IsOn;
-                    ND.IsAktivan = this.mxtsAktivan.IsOn;
+                    komunikacijaTip.Naziv = this.mxtbNaziv.Text.Trim();
+                    komunikacijaTip.Opis = this.mxmemoOpis.Text;
+                    komunikacijaTip.Napomena = this.mxmemoNapomena.Text;
+                    komunikacijaTip.IsMail = this.mxtsIsMail.IsOn;
+                    komunikacijaTip.IsAktivan = this.mxtsAktivan.IsOn;
                     ctx.SaveChanges();
                 }
-                OnDataUpdatedKomunikacijaTip(ND);
+                OnDataUpdatedKomunikacijaTip(komunikacijaTip);
                 this.Close();
             }
         }
