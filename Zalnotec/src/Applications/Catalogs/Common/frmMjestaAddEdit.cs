@@ -201,25 +201,25 @@ namespace Zalnotec.Applications.Catalogs.Common
             // Save data.
             if (!isEdit)
             {
-                Mjesto n = new Mjesto();
+                Mjesto mjesto = new Mjesto();
 
                 using (var db = new ZalnotecDataContext())
                 {
-                    n.Naziv = mxtbNaziv.Text.Trim();
-                    n.Drzava_Id = Convert.ToInt16(mxlueCountry.EditValue);
+                    mjesto.Naziv = mxtbNaziv.Text.Trim();
+                    mjesto.Drzava_Id = Convert.ToInt16(mxlueCountry.EditValue);
                     // An empty numeric editor is stored as an empty string, never null.
-                    n.PozivniBroj = mxnePozivniBroj.EditValue != null ? mxnePozivniBroj.EditValue.ToString() : string.Empty;
-                    n.Oznaka = mxtbOznaka.Text.Trim();
-                    n.ZIP = mxneZip.EditValue != null ? mxneZip.EditValue.ToString() : string.Empty;
-                    n.SifraMjesta = mxtbSifra.Text.Trim();
-                    n.Aktivan = mxtsAktivno.IsOn;
+                    mjesto.PozivniBroj = mxnePozivniBroj.EditValue != null ? mxnePozivniBroj.EditValue.ToString() : string.Empty;
+                    mjesto.Oznaka = mxtbOznaka.Text.Trim();
+                    mjesto.ZIP = mxneZip.EditValue != null ? mxneZip.EditValue.ToString() : string.Empty;
+                    mjesto.SifraMjesta = mxtbSifra.Text.Trim();
+                    mjesto.Aktivan = mxtsAktivno.IsOn;
 
-                    db.Mjesto.Add(n);
+                    db.Mjesto.Add(mjesto);
                     db.SaveChanges();
                 }
 
                 // Refresh data etc.
-                OnDataUpdatedMjesto(n);
+                OnDataUpdatedMjesto(mjesto);
 
                 if (isSaveAndNew)
                 {
@@ -230,30 +230,30 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
             else
             {
-                Mjesto n = new Mjesto();
+                Mjesto mjesto = new Mjesto();
                 using (var db = new ZalnotecDataContext())
                 {
                     // Reloads the row by Id in this context so SaveChanges writes an update;
                     // FirstOrDefault gives null if the row is no longer there.
-                    n = db.Mjesto.Where(x => x.Id == selMjesto.Id).FirstOrDefault();
-                    if (n == null)
+                    mjesto = db.Mjesto.Where(x => x.Id == selMjesto.Id).FirstOrDefault();
+                    if (mjesto == null)
                     {
                         XtraMessageBox.Show(LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    n.Naziv = mxtbNaziv.Text.Trim();
-                    n.Drzava_Id = Convert.ToInt16(mxlueCountry.EditValue);
-                    n.PozivniBroj = mxnePozivniBroj.EditValue != null ? mxnePozivniBroj.EditValue.ToString() : string.Empty;
-                    n.Oznaka = mxtbOznaka.Text.Trim();
-                    n.ZIP = mxneZip.EditValue != null ? mxneZip.EditValue.ToString() : string.Empty;
-                    n.SifraMjesta = mxtbSifra.Text.Trim();
-                    n.Aktivan = mxtsAktivno.IsOn;
+                    mjesto.Naziv = mxtbNaziv.Text.Trim();
+                    mjesto.Drzava_Id = Convert.ToInt16(mxlueCountry.EditValue);
+                    mjesto.PozivniBroj = mxnePozivniBroj.EditValue != null ? mxnePozivniBroj.EditValue.ToString() : string.Empty;
+                    mjesto.Oznaka = mxtbOznaka.Text.Trim();
+                    mjesto.ZIP = mxneZip.EditValue != null ? mxneZip.EditValue.ToString() : string.Empty;
+                    mjesto.SifraMjesta = mxtbSifra.Text.Trim();
+                    mjesto.Aktivan = mxtsAktivno.IsOn;
 
                     db.SaveChanges();
                 }
 
                 // Refresh data etc.
-                OnDataUpdatedMjesto(n);
+                OnDataUpdatedMjesto(mjesto);
 
                 Close();
             }
