@@ -159,33 +159,33 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 if (isEdit == false)
                 {
-                    var p = new FinProjekti();
+                    var finProjekti = new FinProjekti();
                     using (var db = new ZalnotecDataContext())
                     {
-                        p.Sifra = mxtbSifra.Text.Trim();
-                        p.OznakaUgovora = mxtbOznaka.Text.Trim();
+                        finProjekti.Sifra = mxtbSifra.Text.Trim();
+                        finProjekti.OznakaUgovora = mxtbOznaka.Text.Trim();
                         // The spin edits disallow null and start at 0, so an untouched amount is
                         // stored as 0, not null. The date edits allow null and store null when
                         // empty.
-                        p.VrijednostDevizno = mxseVrijednostDevizno.EditValue != null ? Convert.ToDecimal(mxseVrijednostDevizno.EditValue) : null;
-                        p.Vrijednost = mxseVrijednost.EditValue != null ? Convert.ToDecimal(mxseVrijednost.EditValue) : null;
+                        finProjekti.VrijednostDevizno = mxseVrijednostDevizno.EditValue != null ? Convert.ToDecimal(mxseVrijednostDevizno.EditValue) : null;
+                        finProjekti.Vrijednost = mxseVrijednost.EditValue != null ? Convert.ToDecimal(mxseVrijednost.EditValue) : null;
                         // ValutaId is a short, hence Convert.ToInt16 rather than ToInt32.
-                        p.ValutaId = mxlueValuta.EditValue != null ? Convert.ToInt16(mxlueValuta.EditValue) : null;
-                        p.DatumPocetka = mxdeDatumPocetka.EditValue != null ? Convert.ToDateTime(mxdeDatumPocetka.EditValue) : null;
-                        p.DatumZavrsetka = mxdeDatumZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeDatumZavrsetka.EditValue) : null;
-                        p.RokDatum = mxdeRokZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeRokZavrsetka.EditValue) : null;
-                        p.PartnerId = mxluePartner.EditValue != null ? Convert.ToInt32(mxluePartner.EditValue) : null;
-                        p.JeAktivan = mxtsProjektAktivan.IsOn;
-                        p.Napomena = mxmeNapomena.Text.Trim();
-                        p.Tecaj = mxseTecaj.EditValue != null ? Convert.ToDecimal(mxseTecaj.EditValue) : null;
-                        p.Aktivan = mxtsAktivan.IsOn;
+                        finProjekti.ValutaId = mxlueValuta.EditValue != null ? Convert.ToInt16(mxlueValuta.EditValue) : null;
+                        finProjekti.DatumPocetka = mxdeDatumPocetka.EditValue != null ? Convert.ToDateTime(mxdeDatumPocetka.EditValue) : null;
+                        finProjekti.DatumZavrsetka = mxdeDatumZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeDatumZavrsetka.EditValue) : null;
+                        finProjekti.RokDatum = mxdeRokZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeRokZavrsetka.EditValue) : null;
+                        finProjekti.PartnerId = mxluePartner.EditValue != null ? Convert.ToInt32(mxluePartner.EditValue) : null;
+                        finProjekti.JeAktivan = mxtsProjektAktivan.IsOn;
+                        finProjekti.Napomena = mxmeNapomena.Text.Trim();
+                        finProjekti.Tecaj = mxseTecaj.EditValue != null ? Convert.ToDecimal(mxseTecaj.EditValue) : null;
+                        finProjekti.Aktivan = mxtsAktivan.IsOn;
 
-                        db.FinProjekti.Add(p);
+                        db.FinProjekti.Add(finProjekti);
                         db.SaveChanges();
                     }
                     // Listeners are notified after the context is disposed and before the form is
                     // cleared or closed.
-                    OnDataUpdatedFinProjekti(p);
+                    OnDataUpdatedFinProjekti(finProjekti);
 
                     if (isSaveAndNew)
                     {
@@ -199,35 +199,35 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 }
                 else
                 {
-                    var dbr = new FinProjekti();
+                    var finProjekti = new FinProjekti();
                     using (var db = new ZalnotecDataContext())
                     {
                         // The row is loaded again in a fresh context, so the assignments below
                         // change a tracked entity and SaveChanges writes only what differs.
-                        dbr = db.FinProjekti.Where(x => x.Id == selFinProjekti.Id).FirstOrDefault();
-                        if (dbr == null)
+                        finProjekti = db.FinProjekti.Where(x => x.Id == selFinProjekti.Id).FirstOrDefault();
+                        if (finProjekti == null)
                         {
                             XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
 
-                        dbr.Sifra = mxtbSifra.Text.Trim();
-                        dbr.OznakaUgovora = mxtbOznaka.Text.Trim();
-                        dbr.VrijednostDevizno = mxseVrijednostDevizno.EditValue != null ? Convert.ToDecimal(mxseVrijednostDevizno.EditValue) : null;
-                        dbr.Vrijednost = mxseVrijednost.EditValue != null ? Convert.ToDecimal(mxseVrijednost.EditValue) : null;
-                        dbr.ValutaId = mxlueValuta.EditValue != null ? Convert.ToInt16(mxlueValuta.EditValue) : null;
-                        dbr.DatumPocetka = mxdeDatumPocetka.EditValue != null ? Convert.ToDateTime(mxdeDatumPocetka.EditValue) : null;
-                        dbr.DatumZavrsetka = mxdeDatumZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeDatumZavrsetka.EditValue) : null;
-                        dbr.RokDatum = mxdeRokZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeRokZavrsetka.EditValue) : null;
-                        dbr.PartnerId = mxluePartner.EditValue != null ? Convert.ToInt32(mxluePartner.EditValue) : null;
-                        dbr.JeAktivan = mxtsProjektAktivan.IsOn;
-                        dbr.Napomena = mxmeNapomena.Text.Trim();
-                        dbr.Tecaj = mxseTecaj.EditValue != null ? Convert.ToDecimal(mxseTecaj.EditValue) : null;
-                        dbr.Aktivan = mxtsAktivan.IsOn;
+                        finProjekti.Sifra = mxtbSifra.Text.Trim();
+                        finProjekti.OznakaUgovora = mxtbOznaka.Text.Trim();
+                        finProjekti.VrijednostDevizno = mxseVrijednostDevizno.EditValue != null ? Convert.ToDecimal(mxseVrijednostDevizno.EditValue) : null;
+                        finProjekti.Vrijednost = mxseVrijednost.EditValue != null ? Convert.ToDecimal(mxseVrijednost.EditValue) : null;
+                        finProjekti.ValutaId = mxlueValuta.EditValue != null ? Convert.ToInt16(mxlueValuta.EditValue) : null;
+                        finProjekti.DatumPocetka = mxdeDatumPocetka.EditValue != null ? Convert.ToDateTime(mxdeDatumPocetka.EditValue) : null;
+                        finProjekti.DatumZavrsetka = mxdeDatumZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeDatumZavrsetka.EditValue) : null;
+                        finProjekti.RokDatum = mxdeRokZavrsetka.EditValue != null ? Convert.ToDateTime(mxdeRokZavrsetka.EditValue) : null;
+                        finProjekti.PartnerId = mxluePartner.EditValue != null ? Convert.ToInt32(mxluePartner.EditValue) : null;
+                        finProjekti.JeAktivan = mxtsProjektAktivan.IsOn;
+                        finProjekti.Napomena = mxmeNapomena.Text.Trim();
+                        finProjekti.Tecaj = mxseTecaj.EditValue != null ? Convert.ToDecimal(mxseTecaj.EditValue) : null;
+                        finProjekti.Aktivan = mxtsAktivan.IsOn;
 
                         db.SaveChanges();
                     }
-                    OnDataUpdatedFinProjekti(dbr);
+                    OnDataUpdatedFinProjekti(finProjekti);
                     // Edits always close the form, whatever isSaveAndNew says.
                     this.Close();
                 }
