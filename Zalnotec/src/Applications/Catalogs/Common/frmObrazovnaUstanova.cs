@@ -360,12 +360,12 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ObrazovnaUstanova? rowOrObrazovnaUstanova = (ObrazovnaUstanova)mxgvMain.GetFocusedRow();
+            ObrazovnaUstanova? obrazovnaUstanova = (ObrazovnaUstanova)mxgvMain.GetFocusedRow();
             // The cell value is read from the focused column before the row check.
             object value = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
-            if (rowOrObrazovnaUstanova == null)
+            if (obrazovnaUstanova == null)
                 return;
-            if (rowOrObrazovnaUstanova != null)
+            if (obrazovnaUstanova != null)
             {
                 // Only items from the grid popup menu are handled here.
                 if (e.Link.LinkedObject == this.popGridMenu)
