@@ -190,9 +190,9 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnPartneri_Click(object sender, EventArgs e)
         {
-            frmPartner _frmPartneriTmp = new frmPartner(false);
-            _frmPartneriTmp.DataSelectedPartner += frm_DataSelectedPartner;
-            _frmPartneriTmp.ShowDialog();
+            frmPartner _frmPartner = new frmPartner(false);
+            _frmPartner.DataSelectedPartner += frm_DataSelectedPartner;
+            _frmPartner.ShowDialog();
         }
 
         /// <summary>
