@@ -209,11 +209,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 if (knjizenjePravilo != null)
                 {
 
-                    int tmpHandle;
+                    int rowHandle;
                     // Finds the row by Id rather than by position, because sorting or filtering
                     // may have moved the rule.
-                    tmpHandle = mxgvMain.LocateByValue(colId.FieldName, knjizenjePravilo.Id);
-                    mxgvMain.FocusedRowHandle = tmpHandle;
+                    rowHandle = mxgvMain.LocateByValue(colId.FieldName, knjizenjePravilo.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
 
                 }
@@ -270,24 +270,24 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                     if (result == System.Windows.Forms.DialogResult.Yes)
                     {
-                        int tmpHandle = mxgvMain.FocusedRowHandle;
+                        int rowHandle = mxgvMain.FocusedRowHandle;
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
                             // The rule is loaded again in a tracked context, because the grid rows
                             // come from an AsNoTracking query and cannot be removed directly.
-                            var tmpData = db.KnjizenjePravilo.Where(x => x.Id == tmpKnjizenjePravilo.Id).FirstOrDefault();
+                            var knjizenjePraviloToDelete = db.KnjizenjePravilo.Where(x => x.Id == tmpKnjizenjePravilo.Id).FirstOrDefault();
 
-                            if (tmpData != null)
+                            if (knjizenjePraviloToDelete != null)
                             {
-                                db.KnjizenjePravilo.Remove(tmpData);
+                                db.KnjizenjePravilo.Remove(knjizenjePraviloToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, "Izbrisano pravilo knjiženja: " + "ID: " + tmpData.Id + " -> Naziv: " + tmpData.Naziv, "");
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, "Izbrisano pravilo knjiženja: " + "ID: " + knjizenjePraviloToDelete.Id + " -> Naziv: " + knjizenjePraviloToDelete.Naziv, "");
 
                                 // Moves focus to the row above the deleted one. Deleting the first
                                 // row (handle 0) gives -1, and LoadData then leaves focus where
                                 // the grid puts it, because it only applies handles of 0 or more.
-                                tmpHandle--;
-                                await LoadData(null, tmpHandle);
+                                rowHandle--;
+                                await LoadData(null, rowHandle);
                             }
 
 
