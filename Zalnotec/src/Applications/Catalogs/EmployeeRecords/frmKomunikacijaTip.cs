@@ -250,11 +250,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
                             // The row is read again in a fresh context, because the grid rows come
                             // from a no-tracking query. If it is already gone, nothing is removed
                             // or logged.
-                            var DatabaseRow = db.KomunikacijaTip.Where(x => x.Id == _SelectedRow.Id).FirstOrDefault();
-                            if (DatabaseRow != null) {
-                                db.KomunikacijaTip.Remove(DatabaseRow);
+                            var komunikacijaTipToDelete = db.KomunikacijaTip.Where(x => x.Id == _SelectedRow.Id).FirstOrDefault();
+                            if (komunikacijaTipToDelete != null) {
+                                db.KomunikacijaTip.Remove(komunikacijaTipToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisana vrsta komunikacije: ID: {DatabaseRow.Id} -> Naziv: {DatabaseRow.Naziv}", "");
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisana vrsta komunikacije: ID: {komunikacijaTipToDelete.Id} -> Naziv: {komunikacijaTipToDelete.Naziv}", "");
                                 handle--;
                                 await LoadData(null, handle);
                             }

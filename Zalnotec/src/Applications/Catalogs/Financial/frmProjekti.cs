@@ -265,13 +265,13 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                         using (var db = new ZalnotecDataContext())
                         {
-                            var delete = db.FinProjekti.Where(x => x.Id == finProjekti.Id).FirstOrDefault();
-                            if (delete != null)
+                            var finProjektiToDelete = db.FinProjekti.Where(x => x.Id == finProjekti.Id).FirstOrDefault();
+                            if (finProjektiToDelete != null)
                             {
-                                db.FinProjekti.Remove(delete);
+                                db.FinProjekti.Remove(finProjektiToDelete);
                                 db.SaveChanges();
 
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, "Izbrisan projekt: ID: " + delete.Id + " -> Šifra: " + delete.Sifra);
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, "Izbrisan projekt: ID: " + finProjektiToDelete.Id + " -> Šifra: " + finProjektiToDelete.Sifra);
                                 
                                 await LoadData(null, currentRowHandle);
                             }
