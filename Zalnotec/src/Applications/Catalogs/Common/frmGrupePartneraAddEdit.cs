@@ -151,7 +151,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 }
                 // Callers are notified before the form clears or closes, so they receive the saved
                 // entity with its database-assigned Id.
-                OnDataUpdatedGrupaParnera(mPartnerGrupa);
+                OnDataUpdatedPartnerGrupa(mPartnerGrupa);
 
                 if (isSaveAndNew)
                 {
@@ -182,7 +182,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     mPartnerGrupa.Aktivan = mxtsAktivna.IsOn;
                     context.SaveChanges();
                 }
-                OnDataUpdatedGrupaParnera(mPartnerGrupa);
+                OnDataUpdatedPartnerGrupa(mPartnerGrupa);
                 Close();
             }
             return;
@@ -203,7 +203,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             Close();
         }
 
-        private void OnDataUpdatedGrupaParnera(PartnerGrupa mPartnerGrupa)
+        private void OnDataUpdatedPartnerGrupa(PartnerGrupa mPartnerGrupa)
         {
             DataUpdatedPartnerGrupa?.Invoke(this, mPartnerGrupa);
         }

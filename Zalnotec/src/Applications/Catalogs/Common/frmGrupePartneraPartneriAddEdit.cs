@@ -122,7 +122,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                 // Subscribers get the inserted entity after SaveChanges, so its Id is whatever the
                 // database assigned; it is raised before the dialog closes or resets.
-                OnDataUpdatedGrupaParnera(_mPartnerGrupa_Partner);
+                OnDataUpdatedPartnerGrupa_Partner(_mPartnerGrupa_Partner);
 
                 if (isSaveAndNew)
                 {
@@ -154,7 +154,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     _mydb.SaveChanges();
                 }
 
-                OnDataUpdatedGrupaParnera(_mPartnerGrupa_Partner);
+                OnDataUpdatedPartnerGrupa_Partner(_mPartnerGrupa_Partner);
                 this.Close();
             }
         }
@@ -207,7 +207,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
 
         //      ****************************** FUNCTIONS / DATAUPDATEDEVENT ******************************
-        private void OnDataUpdatedGrupaParnera(PartnerGrupa_Partner mPartnerGrupa_Partner)
+        private void OnDataUpdatedPartnerGrupa_Partner(PartnerGrupa_Partner mPartnerGrupa_Partner)
         {
             DataUpdatedPartnerGrupa_Partner?.Invoke(this, mPartnerGrupa_Partner);
         }

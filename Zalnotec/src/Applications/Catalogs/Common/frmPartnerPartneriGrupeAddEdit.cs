@@ -154,7 +154,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                     // The caller is notified only after SaveChanges returns, so listeners always
                     // see the row as saved, with its Id filled in after the insert.
-                    OnDataUpdatedGrupaParnera(poGrPa);
+                    OnDataUpdatedPartnerGrupa_Partner(poGrPa);
 
                     if (isSaveAndNew == true)
                     {
@@ -194,7 +194,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         db.SaveChanges();
                     }
 
-                    OnDataUpdatedGrupaParnera(poGrPa);
+                    OnDataUpdatedPartnerGrupa_Partner(poGrPa);
 
                     this.Close();
                 }
@@ -242,7 +242,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         #region Event Methods
 
-        private void OnDataUpdatedGrupaParnera(Zalnotec.Models.ZalnotecData.PartnerGrupa_Partner mPartnerGrupa_Partner)
+        private void OnDataUpdatedPartnerGrupa_Partner(Zalnotec.Models.ZalnotecData.PartnerGrupa_Partner mPartnerGrupa_Partner)
         {
             DataUpdatedPartnerGrupa_Partner?.Invoke(this, mPartnerGrupa_Partner);
         }
