@@ -280,7 +280,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             // A null entry opens the add/edit form in add mode, preset to this screen's tax
             // office. ShowDialog blocks, and the reload happens in the DataUpdated handler.
             frmPorezneIspostaveAddEdit frm = new frmPorezneIspostaveAddEdit(null, this.selPodrucniUred);
-            frm.DataUpdatedPoreznoMjesto += frmAdd_DataUpdatedPoreznaIspostava;
+            frm.DataUpdatedPoreznoMjesto += frmAdd_DataUpdatedPoreznoMjesto;
             frm.ShowDialog();
         }
 
@@ -290,7 +290,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             if (focusedPoreznoMjesto != null)
             {
                 frmPorezneIspostaveAddEdit frm = new frmPorezneIspostaveAddEdit(focusedPoreznoMjesto, this.selPodrucniUred);
-                frm.DataUpdatedPoreznoMjesto += frmEdit_DataUpdatedPoreznaIspostava;
+                frm.DataUpdatedPoreznoMjesto += frmEdit_DataUpdatedPoreznoMjesto;
                 frm.ShowDialog();
             }
         }
@@ -490,7 +490,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private async void frmAdd_DataUpdatedPoreznaIspostava(object sender, PoreznoMjesto e)
+        private async void frmAdd_DataUpdatedPoreznoMjesto(object sender, PoreznoMjesto e)
         {
             // Called after the add form saves. The new entry is passed along so the reload focuses
             // it.
@@ -504,7 +504,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private async void frmEdit_DataUpdatedPoreznaIspostava(object sender, PoreznoMjesto e)
+        private async void frmEdit_DataUpdatedPoreznoMjesto(object sender, PoreznoMjesto e)
         {
             LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Ažurirana porezna ispostava: ID: {e.Id} -> Naziv: {e.Naziv}");
             
@@ -514,7 +514,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         /// <summary>
         /// Prosljeđivanje event-a
         /// </summary>
-        /// <param name="e">PoreznaIspostava</param>
+        /// <param name="e">PoreznoMjesto</param>
         private void OnDataSelectedPoreznoMjesto(PoreznoMjesto e)
         {
             // Nothing happens if no one has subscribed.
