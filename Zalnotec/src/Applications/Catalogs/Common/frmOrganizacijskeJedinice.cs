@@ -399,14 +399,14 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var drv = (OrganizacijskaJedinica)mxgvMain.GetFocusedRow();
+            var organizacijskaJedinica = (OrganizacijskaJedinica)mxgvMain.GetFocusedRow();
             var focusedCellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
             //Check selection
-            if (drv == null) return;
+            if (organizacijskaJedinica == null) return;
 
             //Buttons stuff
-            if (drv != null && ReferenceEquals(e.Link.LinkedObject, popGridMenu) && e.Item.Name == bbtnCopy.Name)
+            if (organizacijskaJedinica != null && ReferenceEquals(e.Link.LinkedObject, popGridMenu) && e.Item.Name == bbtnCopy.Name)
             {
                 // The clipboard is cleared for null or empty values because Clipboard.SetText
                 // rejects empty text.

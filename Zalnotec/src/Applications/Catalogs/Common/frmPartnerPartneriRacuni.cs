@@ -115,9 +115,9 @@ namespace Zalnotec.Applications.Catalogs.Common
             // stays selected.
             if (isOpenedInMdiChildMode)
             {
-                var pi = mxgvMain.GetFocusedRow() as PartnerRacun;
-                if (pi != null)  //Nakon unosa ili izmjene osvježi te se stavi na zadnji unešeni podatak
-                    await LoadData(pi, null);
+                var partnerRacun = mxgvMain.GetFocusedRow() as PartnerRacun;
+                if (partnerRacun != null)  //Nakon unosa ili izmjene osvježi te se stavi na zadnji unešeni podatak
+                    await LoadData(partnerRacun, null);
                 else //Kada se aplikacija tek pokrene
                     await LoadData(null, null);
             }
