@@ -113,7 +113,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             using (var db = new ZalnotecDataContext())
             {
                 var count = 0;
-                var count2 = 0;
+                var newCountryCount = 0;
 
                 Drzava? selDr = null;
 
@@ -146,11 +146,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                     count = db.Mjesto.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Naziv.ToUpper().Trim() != selMjesto.Naziv.ToUpper().Trim() && x.Drzava_Id == selDr.Id);
                     // Edit: counts rows with the typed name in the chosen country, only when that
                     // country differs from the edited city's own country.
-                    count2 = db.Mjesto.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Drzava_Id == selDr.Id && x.Drzava_Id != selMjesto.Drzava_Id);
+                    newCountryCount = db.Mjesto.Count(x => x.Naziv.ToUpper().Trim() == mxtbNaziv.Text.ToUpper().Trim() && x.Drzava_Id == selDr.Id && x.Drzava_Id != selMjesto.Drzava_Id);
                 }
 
                 // Either count above zero reports the city-and-country clash; the save is refused.
-                if (count > 0 || count2 > 0)
+                if (count > 0 || newCountryCount > 0)
                 {
                     sb.AppendLine(AppStringValidations.cityCountryCombinationAlreadyExists);
                 }
