@@ -52,8 +52,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // The form is sized to 80% of the working area of its screen. Any failure
                     // while sizing is ignored and the designer size is kept.
                     Screen currentScreen = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * .8);
-                    this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * .8);
+                    this.Width = Convert.ToInt32(currentScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(currentScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     this.Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
                 }

@@ -40,8 +40,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     // The form takes 80% of the working area, for example 1536x864 on a 1920x1080
                     // working area. The offsets are a quarter of (origin + size), so Top is 270
                     // for a working area at 0 with height 1080.
-                    this.Width = Convert.ToInt32(myScreen.WorkingArea.Width * (80.00 / 100));
-                    this.Height = Convert.ToInt32(myScreen.WorkingArea.Height * (80.00 / 100));
+                    this.Width = Convert.ToInt32(myScreen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(myScreen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     this.Top = (myScreen.WorkingArea.Top + myScreen.WorkingArea.Height) / 4;
                     this.Left = (myScreen.WorkingArea.Left + myScreen.WorkingArea.Width) / 4;
                 }

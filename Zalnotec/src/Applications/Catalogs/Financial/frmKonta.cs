@@ -50,8 +50,8 @@ public partial class frmKonta : XtraForm
          try
          {
             var scr = Screen.FromControl(this);
-            Width = Convert.ToInt32(scr.WorkingArea.Width * (0.8));
-            Height = Convert.ToInt32(scr.WorkingArea.Height * (0.8));
+            Width = Convert.ToInt32(scr.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+            Height = Convert.ToInt32(scr.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
             // Example: with a working area of Top 0 and Height 1000, Top becomes 250.
             Top = (scr.WorkingArea.Top + scr.WorkingArea.Height) / 4;
             Left = (scr.WorkingArea.Left + scr.WorkingArea.Width) / 4;
