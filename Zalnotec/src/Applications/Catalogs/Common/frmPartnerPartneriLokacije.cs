@@ -79,11 +79,11 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XMK001");
 
-            var isForceDataRefresh = await LoadData();
+            var isLoaded = await LoadData();
             // The reload-on-activation mode is switched on only after a successful first load, and
             // only when the form runs as an MDI child. From then on every activation refreshes the
             // grid.
-            if (isForceDataRefresh && IsMdiChild) { isOpenedInMdiChildMode = true; }
+            if (isLoaded && IsMdiChild) { isOpenedInMdiChildMode = true; }
         }
 
         private async void frmPartnerPartneriLokacije_Activated(object sender, EventArgs e)

@@ -71,8 +71,8 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                 mxtsAktivno.IsOn = true;
 
-                var hasForExport = await GetMinDate();
-                if (hasForExport)
+                var isMinDateLoaded = await GetMinDate();
+                if (isMinDateLoaded)
                 {
                     mxdeDatumStart.EditValue = minDate;
                 }

@@ -544,8 +544,8 @@ namespace Zalnotec.Applications.Catalogs.Common
             {
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo = View.CalcHitInfo(((DevExpress.Utils.DXMouseEventArgs)e).Location);
                 bool isRow = (HitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell);
-                bool isMergedCell = (HitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowDetailButton);
-                if (isRow || isMergedCell)
+                bool isDetailButton = (HitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowDetailButton);
+                if (isRow || isDetailButton)
                 {
                     // Double-click opens the edit form only on a data cell or detail button, and
                     // only when a real data row is focused (handle 0 or more).

@@ -394,8 +394,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // Negative handles are not data rows, so they have no Aktivan value to read.
             if (e.RowHandle >= 0)
             {
-                bool isEnabled = Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "Aktivan"));
-                if (!isEnabled)
+                bool isActive = Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "Aktivan"));
+                if (!isActive)
                 {
                     e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
                 }
