@@ -331,10 +331,10 @@ public partial class frmKontniPlan : XtraForm
 
     private void mxgvMain_DoubleClick(object sender, EventArgs e)
     {
-        DevExpress.Utils.DXMouseEventArgs eMargin = e as DevExpress.Utils.DXMouseEventArgs;
+        DevExpress.Utils.DXMouseEventArgs ea = e as DevExpress.Utils.DXMouseEventArgs;
         // Only double-clicks on a data cell or the row indicator open the editor. Headers, the
         // find panel and the filter row are ignored.
-        GridHitInfo hInfo = (sender as GridView).CalcHitInfo(eMargin.Location);
+        GridHitInfo hInfo = (sender as GridView).CalcHitInfo(ea.Location);
 
         if (hInfo.HitTest == GridHitTest.RowIndicator || hInfo.HitTest == GridHitTest.RowCell)
         {
