@@ -180,8 +180,8 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 InvoiceStatusTypeStatusCode status;
                 // The status is matched case-insensitively by enum name. Numeric strings also
                 // parse, even if they name no defined member.
-                bool successRequest = Enum.TryParse(mStatus, true, out status);
-                if (!successRequest)
+                bool successStatus = Enum.TryParse(mStatus, true, out status);
+                if (!successStatus)
                     throw new Exception($"Error converting \"STATUS\" into enum of type: InvoiceStatusTypeStatusCode. Please check your input");
                 
                 // This value is sent only when a reason code was given, because the request below
@@ -191,8 +191,8 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 {
                     // On failure TryParse resets the reason to its default member before the
                     // throw, so the value is never used.
-                    bool successReasson = Enum.TryParse(mReasonCode, true, out rejectionReason);
-                    if (!successReasson)
+                    bool successReason = Enum.TryParse(mReasonCode, true, out rejectionReason);
+                    if (!successReason)
                         throw new Exception($"Error converting \"REASON\" into enum of type: InvoiceStatusTypeCodeReason. Please check your input");
                 }
                 
