@@ -80,13 +80,13 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                 DateTime dateFrom = DateTime.Now.AddDays(-30);
                 // Both date failures report "payedDate" in the message, so the text does not say
                 // which argument was wrong.
-                bool successDate = DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateFrom);
-                if (!successDate)
+                bool successDateFrom = DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateFrom);
+                if (!successDateFrom)
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 
                 DateTime dateTo = DateTime.Now.AddDays(30);
-                bool successTime = DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo);
-                if (!successTime)
+                bool successDateTo = DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo);
+                if (!successDateTo)
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 
                 bool docCurrency = true;
@@ -307,13 +307,13 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
             try  
             {
                 DateTime dateFrom = DateTime.Now.AddDays(-30);
-                bool successDate = DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateFrom);
-                if (!successDate)
+                bool successDateFrom = DateTime.TryParseExact(mDateFrom, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateFrom);
+                if (!successDateFrom)
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 
                 DateTime dateTo = DateTime.Now.AddDays(30);
-                bool successTime = DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo);
-                if (!successTime)
+                bool successDateTo = DateTime.TryParseExact(mDateTo, "dd.MM.yyyy. HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTo);
+                if (!successDateTo)
                     throw new Exception($"Error converting \"payedDate\" into DateTime. Please check your input");
                 
                 bool docCurrency = true;
