@@ -534,15 +534,15 @@ namespace FinaCommunicator.FINA.B2B.B2BReceive.Clients
                         MyEnvironmentSettings.clientCertificatePath,
                         MyEnvironmentSettings.clientCertificatePassword);
                 
-                CheckReceiverStatusByOibOperation mReciverByOib = new CheckReceiverStatusByOibOperation();
+                CheckReceiverStatusByOibOperation mReceiverByOib = new CheckReceiverStatusByOibOperation();
                 
-                GetReceiverListMsg mReciver =
-                    mReciverByOib.GetReceiverStatus(
+                GetReceiverListMsg mReceiverList =
+                    mReceiverByOib.GetReceiverStatus(
                         supplierId,
                         mBuyerOib,
                         supplierBusinessUnitId);
                 
-                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getReceiverList(mReciver)));
+                Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(mClient.getReceiverList(mReceiverList)));
                         
                 
             }
