@@ -160,7 +160,7 @@ public static class SendClient
             );
 
             var sendInvoiceStatusOperation = new SendInvoiceStatusOperation();
-            var sendB2GOutgoingInvoiceStatusMsg = sendInvoiceStatusOperation.GetSendInvoiceStatusMsg(
+            var getB2GOutgoingInvoiceStatusMsg = sendInvoiceStatusOperation.GetSendInvoiceStatusMsg(
                 supplierId,
                 mSupplierInvoiceID,
                 mInvoiceYear,
@@ -168,7 +168,7 @@ public static class SendClient
                 supplierBusinessUnitId
             );
 
-            Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(client.getB2GOutgoingInvoiceStatus(sendB2GOutgoingInvoiceStatusMsg)));
+            Console.WriteLine(XmlHandler.SerializeObjectToUtf8Xml(client.getB2GOutgoingInvoiceStatus(getB2GOutgoingInvoiceStatusMsg)));
         }
         catch (Exception exc)
         {
