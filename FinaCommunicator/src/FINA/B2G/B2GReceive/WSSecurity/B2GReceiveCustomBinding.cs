@@ -13,7 +13,7 @@ public class B2GReceiveCustomBinding
     /// </summary>
     public CustomBinding GetFinaCustomBinding()
     {
-        var fiscalCustomBinding = new CustomBinding { Name = "FinaCustomBinding" };
+        var customBinding = new CustomBinding { Name = "FinaCustomBinding" };
 
         var messageSecurity = SecurityBindingElement.CreateMutualCertificateDuplexBindingElement(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10);
         messageSecurity.AllowSerializedSigningTokenOnReply = true;
@@ -22,17 +22,17 @@ public class B2GReceiveCustomBinding
         messageSecurity.DefaultAlgorithmSuite = new B2GReceiveSecurityAlgorithmSuite();
         // Responses without a security header are rejected.
         messageSecurity.EnableUnsecuredResponse = false;
-        fiscalCustomBinding.Elements.Add(messageSecurity);
+        customBinding.Elements.Add(messageSecurity);
 
-        fiscalCustomBinding.Elements.Add(new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8));
+        customBinding.Elements.Add(new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8));
 
         var httpsTransportBindingElement = new HttpsTransportBindingElement();
         httpsTransportBindingElement.RequireClientCertificate = true;
         // int.MaxValue lifts the 65,536-byte default so large invoice responses are not refused.
         httpsTransportBindingElement.MaxReceivedMessageSize = int.MaxValue;
 
-        fiscalCustomBinding.Elements.Add(httpsTransportBindingElement);
+        customBinding.Elements.Add(httpsTransportBindingElement);
 
-        return fiscalCustomBinding;
+        return customBinding;
     }
 }
