@@ -344,7 +344,7 @@ namespace FinaCommunicator.FINA.B2G.B2GReceive.Clients
         }
         #endregion
 
-        #region GetrSentInvoice
+        #region GetSentInvoice
         /// <summary>
         /// Method used for downloading sent invoices by id from FINA B2G Receive.
         /// </summary>
