@@ -522,19 +522,19 @@ namespace Zalnotec.Handlers
                     if (ptIdentifier is not null)
                     {
                         // The ePoslovanje document identifier is passed as the raw string.
-                        EPoslovanjeDocumentVisualizationResponse documentGetResponse = await ePoslovanjeProvider!.GetDocumentVisualizationById(ptIdentifier);
+                        EPoslovanjeDocumentVisualizationResponse documentVisualizationResponse = await ePoslovanjeProvider!.GetDocumentVisualizationById(ptIdentifier);
 
-                        if (documentGetResponse is not null)
+                        if (documentVisualizationResponse is not null)
                         {
-                            if (documentGetResponse.isResponseException)
+                            if (documentVisualizationResponse.isResponseException)
                             {
-                                if (documentGetResponse.errorResponse is not null)
+                                if (documentVisualizationResponse.errorResponse is not null)
                                 {
                                     response.IsSuccess = false;
                                     // Unlike the XML path, this message begins with generalError
                                     // rather than the send error.
                                     response.ErrorMessage = AppStringProwisEInvoice.generalError + Environment.NewLine +
-                                                            AppStringProwisEInvoice.generalMessage + ":" + documentGetResponse.errorResponse?.ToString();
+                                                            AppStringProwisEInvoice.generalMessage + ":" + documentVisualizationResponse.errorResponse?.ToString();
                                     return response;
                                 }
                                 else
@@ -544,14 +544,14 @@ namespace Zalnotec.Handlers
                                     return response;
                                 }
                             }
-                            else if (documentGetResponse.isResponseException == false)
+                            else if (documentVisualizationResponse.isResponseException == false)
                             {
                                 // Success needs a non-empty pdf string, which is passed on as the
                                 // provider already returned it, without re-encoding.
-                                if (!string.IsNullOrEmpty(documentGetResponse.pdfResponse.pdf))
+                                if (!string.IsNullOrEmpty(documentVisualizationResponse.pdfResponse.pdf))
                                 {
                                     response.IsSuccess = true;
-                                    response.Base64VisualizationString = documentGetResponse.pdfResponse.pdf;
+                                    response.Base64VisualizationString = documentVisualizationResponse.pdfResponse.pdf;
                                     // The extension is fixed because this path only ever returns
                                     // PDF content.
                                     response.VisualizationExtension = ".pdf";
