@@ -170,7 +170,7 @@ namespace Zalnotec.Handlers
 
                     // Each provider keeps its own response, so one provider's failure does not
                     // affect the others.
-                    PtInboxFetchResponse? inboxResponse = null;
+                    PtInboxFetchResponse? inboxResponseMer = null;
                     PtInboxFetchResponse? inboxResponseEPoslovanje = null;
                     PtInboxFetchResponse? inboxResponseFina = null;
 
@@ -183,17 +183,17 @@ namespace Zalnotec.Handlers
                         var currentMerPtList = eraPostojeci.Where(x => x.PtOznaka == (int)eInvoiceProvidersEnum.MeR).ToList();
                         if (ptIdentifier != null)
                         {
-                            inboxResponse = await this.GetIncomingDocumentsDetails<MerHandler>(baza, mer, eInvoiceProvidersEnum.MeR, null, null, ptIdentifier);
+                            inboxResponseMer = await this.GetIncomingDocumentsDetails<MerHandler>(baza, mer, eInvoiceProvidersEnum.MeR, null, null, ptIdentifier);
                         }
                         else if (dtDo != null && dtDo != null)
                         {
-                            inboxResponse = await this.GetIncomingDocumentsDetails<MerHandler>(baza, mer, eInvoiceProvidersEnum.MeR, dtOd.Value, dtDo.Value);
+                            inboxResponseMer = await this.GetIncomingDocumentsDetails<MerHandler>(baza, mer, eInvoiceProvidersEnum.MeR, dtOd.Value, dtDo.Value);
                         }
 
 
-                        if (inboxResponse != null && inboxResponse.IsSuccess == true && inboxResponse.InboxFetchInnerResponses.Count > 0)
+                        if (inboxResponseMer != null && inboxResponseMer.IsSuccess == true && inboxResponseMer.InboxFetchInnerResponses.Count > 0)
                         { 
-                            foreach (PtInboxFetchInnerResponse iResponseInner in inboxResponse.InboxFetchInnerResponses)
+                            foreach (PtInboxFetchInnerResponse iResponseInner in inboxResponseMer.InboxFetchInnerResponses)
                             {
                                 // The lookup matches on the provider identifier among active rows
                                 // only, without filtering on PtOznaka. A row stored under another
