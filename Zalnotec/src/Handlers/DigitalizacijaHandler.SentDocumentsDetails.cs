@@ -53,7 +53,7 @@ namespace Zalnotec.Handlers
                 }
                 else if (provider == eInvoiceProvidersEnum.ePoslovanje)
                 {
-                    response = await GetSentDocumentsDetailsEpolovanje(baza, handler, startDate, endDate, ptIdentifier, bussinesUnit);
+                    response = await GetSentDocumentsDetailsEposlovanje(baza, handler, startDate, endDate, ptIdentifier, bussinesUnit);
                     return response;
                 }
                 else if (provider == eInvoiceProvidersEnum.FINA)
@@ -341,7 +341,7 @@ namespace Zalnotec.Handlers
         /// reason and fiscalization details are read from the status history and the e-reporting
         /// requests.
         /// </summary>
-        private async Task<PtOutboxFetchResponse> GetSentDocumentsDetailsEpolovanje<T>(EracuniDatabase baza, T handler, DateTime? startDate, DateTime? endDate, string ptIdentifier = null, string bussinesUnit = null)
+        private async Task<PtOutboxFetchResponse> GetSentDocumentsDetailsEposlovanje<T>(EracuniDatabase baza, T handler, DateTime? startDate, DateTime? endDate, string ptIdentifier = null, string bussinesUnit = null)
         {
             PtOutboxFetchResponse response = new PtOutboxFetchResponse();
             try
