@@ -305,18 +305,18 @@ namespace Zalnotec.Handlers
                                             if (mRacun.EvidentiranKaoNeEracunVrijeme == null)
                                             {
                                                 //dohvacanje statusa posebnog postupka
-                                                var merEreportingSTatus = await GetEReportingStatus(mer, eInvoiceProvidersEnum.MeR, merOkolina, companyOib, merPt, merPtPostavke, merPtOvlasti, mRacun.PtIdentifikator, eInvoiceCommunicationChannelDirectionEnum.OUTGOING);
-                                                if (merEreportingSTatus.IsSuccess)
+                                                var merEreportingStatus = await GetEReportingStatus(mer, eInvoiceProvidersEnum.MeR, merOkolina, companyOib, merPt, merPtPostavke, merPtOvlasti, mRacun.PtIdentifikator, eInvoiceCommunicationChannelDirectionEnum.OUTGOING);
+                                                if (merEreportingStatus.IsSuccess)
                                                 {
-                                                    mRacun.IsEvidentiranKaoNeEracun = merEreportingSTatus.IsSuccess;
-                                                    mRacun.EvidentiranKaoNeEracunVrijeme = merEreportingSTatus.FiscalizationTime;
-                                                    mRacun.EvidentiranKaoNeEracunOdgovor = merEreportingSTatus.EncodedFiscalMessage.Base64DecodeString();
+                                                    mRacun.IsEvidentiranKaoNeEracun = merEreportingStatus.IsSuccess;
+                                                    mRacun.EvidentiranKaoNeEracunVrijeme = merEreportingStatus.FiscalizationTime;
+                                                    mRacun.EvidentiranKaoNeEracunOdgovor = merEreportingStatus.EncodedFiscalMessage.Base64DecodeString();
                                                     dbInvoice.Update(mRacun);
                                                     dbInvoice.SaveChanges();
                                                 }
                                                 else
                                                 {
-                                                    mRacun.EvidentiranKaoNeEracunOdgovor = merEreportingSTatus.Error;
+                                                    mRacun.EvidentiranKaoNeEracunOdgovor = merEreportingStatus.Error;
                                                     dbInvoice.Update(mRacun);
                                                     dbInvoice.SaveChanges();
                                                 }
@@ -596,11 +596,11 @@ namespace Zalnotec.Handlers
                                                 // A failed FINA reporting result is not stored, so
                                                 // the time stays null and the query repeats on later
                                                 // refreshes.
-                                                var finaEreportingSTatus = await GetEReportingStatus(fina, eInvoiceProvidersEnum.FINA, finaOkolina, companyOib, finaPt, finaPtPostavke, finaPtOvlasti, mRacun.PtIdentifikator, eInvoiceCommunicationChannelDirectionEnum.OUTGOING);
-                                                if (finaEreportingSTatus.IsSuccess)
+                                                var finaEreportingStatus = await GetEReportingStatus(fina, eInvoiceProvidersEnum.FINA, finaOkolina, companyOib, finaPt, finaPtPostavke, finaPtOvlasti, mRacun.PtIdentifikator, eInvoiceCommunicationChannelDirectionEnum.OUTGOING);
+                                                if (finaEreportingStatus.IsSuccess)
                                                 {
-                                                    mRacun.IsEvidentiranKaoNeEracun = finaEreportingSTatus.IsSuccess;
-                                                    mRacun.EvidentiranKaoNeEracunVrijeme = finaEreportingSTatus.FiscalizationTime;
+                                                    mRacun.IsEvidentiranKaoNeEracun = finaEreportingStatus.IsSuccess;
+                                                    mRacun.EvidentiranKaoNeEracunVrijeme = finaEreportingStatus.FiscalizationTime;
                                                     dbInvoice.Update(mRacun);
                                                     dbInvoice.SaveChanges();
                                                 }
