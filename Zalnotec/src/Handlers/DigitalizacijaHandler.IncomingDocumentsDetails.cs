@@ -129,11 +129,11 @@ public partial class DigitalizacijaHandler
 			// ends are set.
 			if (ptIdentifier != null)
 			{
-				int idError = 0;
+				int documentIdentifier = 0;
 				// A non-numeric id, or the id "0", parses to 0 and is rejected, so zero can never
 				// be used as a MeR document id.
-				int.TryParse(ptIdentifier, out idError);
-				if (idError == 0)
+				int.TryParse(ptIdentifier, out documentIdentifier);
+				if (documentIdentifier == 0)
 				{
 					gidr.IsSuccess = false;
 					gidr.ErrorMessages = [DigitalizacijaLanguage.ptIdNotCorrect];
@@ -142,7 +142,7 @@ public partial class DigitalizacijaHandler
 
 				// A lookup by id passes no dates and MerProcessStatusEnum.Unknown, so the id alone
 				// selects the document.
-				pResult = await ch.QueryDocumentProcessStatusInbox(null, null, idError, ObraRix.Providers.MeR.V1.Enums.MerProcessStatusEnum.Unknown);
+				pResult = await ch.QueryDocumentProcessStatusInbox(null, null, documentIdentifier, ObraRix.Providers.MeR.V1.Enums.MerProcessStatusEnum.Unknown);
 			} 
 			else if (startDate != null && endDate != null)
 			{
