@@ -448,13 +448,13 @@ public partial class DigitalizacijaHandler
 							}
 
 							// The new inner response is created just above without setting
-							// ublStatus, so orign holds the type's default value here, and the
+							// ublStatus, so originalUblStatus holds the type's default value here, and the
 							// fallback below restores it only when that default is not Unknown.
-							UblStatusEnum orign = ptInboxFetchInnerResponse.ublStatus;
+							UblStatusEnum originalUblStatus = ptInboxFetchInnerResponse.ublStatus;
 
 							// Both statuses are reset before mapping, so a status id that matches
 							// no branch below leaves Unknown and NotChanged unless the fallback
-							// restores orign.
+							// restores originalUblStatus.
 							ptInboxFetchInnerResponse.ublStatus = UblStatusEnum.Unknown;
 							ptInboxFetchInnerResponse.UblProcessStatus = UblProcessStatusEnum.NotChanged;
 
@@ -475,9 +475,9 @@ public partial class DigitalizacijaHandler
 								ptInboxFetchInnerResponse.ublStatus = UblStatusEnum.Archived;
 							}
 
-							if(ptInboxFetchInnerResponse.ublStatus == UblStatusEnum.Unknown && orign != UblStatusEnum.Unknown)
+							if(ptInboxFetchInnerResponse.ublStatus == UblStatusEnum.Unknown && originalUblStatus != UblStatusEnum.Unknown)
 							{
-								ptInboxFetchInnerResponse.ublStatus = orign;
+								ptInboxFetchInnerResponse.ublStatus = originalUblStatus;
 							}
 
 							// Statuses 5 to 8 run after the fallback and override it: each forces
