@@ -83,13 +83,13 @@ public partial class DigitalizacijaHandler
                                     // The whole invoice entry is kept as indented JSON in
                                     // OriginalResponse. Its MD5 is computed over that exact text,
                                     // so changing the serializer settings changes every checksum.
-                                    string xml = JsonConvert.SerializeObject(invoice, Formatting.Indented);
-                                    string checksum = ChecksumHandler.CalculateStringMD5Sum(xml);
+                                    string json = JsonConvert.SerializeObject(invoice, Formatting.Indented);
+                                    string checksum = ChecksumHandler.CalculateStringMD5Sum(json);
                                     var inner = new PtInboxFetchInnerResponse()
                                     {
                                         PtIdentifier = invoice.InvoiceID,
                                         DateSent = invoice.InvoiceTimestamp,
-                                        OriginalResponse = xml,
+                                        OriginalResponse = json,
                                     };
                                     // A null checksum is stored as the placeholder "---", so
                                     // ChecksumMd5 is never null.
@@ -248,13 +248,13 @@ public partial class DigitalizacijaHandler
                             {
                                 foreach (var invoice in i.B2GIncomingInvoice)
                                 {
-                                    string xml = JsonConvert.SerializeObject(invoice, Formatting.Indented);
-                                    string checksum = ChecksumHandler.CalculateStringMD5Sum(xml);
+                                    string json = JsonConvert.SerializeObject(invoice, Formatting.Indented);
+                                    string checksum = ChecksumHandler.CalculateStringMD5Sum(json);
                                     var inner = new PtInboxFetchInnerResponse()
                                     {
                                         PtIdentifier = invoice.InvoiceID,
                                         DateSent = invoice.InvoiceTimestamp,
-                                        OriginalResponse = xml,
+                                        OriginalResponse = json,
                                     };
                                     if (checksum != null)
                                         inner.ChecksumMd5 = checksum;
