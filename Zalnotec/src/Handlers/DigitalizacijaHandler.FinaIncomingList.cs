@@ -70,15 +70,15 @@ public partial class DigitalizacijaHandler
                         // Item holds either the invoice list or something else. Any other item is
                         // treated as a service error, and the message's AckStatusText is appended
                         // to the error.
-                        if (result.B2BGetB2BIncomingInvoiceListAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceListAckMsgB2BIncomingInvoiceList i)
+                        if (result.B2BGetB2BIncomingInvoiceListAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceListAckMsgB2BIncomingInvoiceList invoiceList)
                         {
                             // The list is created even when the service returns no invoices, so a
                             // successful fetch with zero invoices yields an empty list rather than
                             // null.
                             response.InboxFetchInnerResponses = [];
-                            if (i.B2BIncomingInvoice != null)
+                            if (invoiceList.B2BIncomingInvoice != null)
                             {
-                                foreach (var invoice in i.B2BIncomingInvoice)
+                                foreach (var invoice in invoiceList.B2BIncomingInvoice)
                                 {
                                     // The whole invoice entry is kept as indented JSON in
                                     // OriginalResponse. Its MD5 is computed over that exact text,
@@ -163,26 +163,26 @@ public partial class DigitalizacijaHandler
                                             // rather than NONE.
                                             if (doc.B2BGetB2BIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                                             {
-                                                if (doc.B2BGetB2BIncomingInvoiceAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceAckMsgB2BIncomingInvoice o)
+                                                if (doc.B2BGetB2BIncomingInvoiceAckMsg.Item is FinaB2BReceiveService.GetB2BIncomingInvoiceAckMsgB2BIncomingInvoice incomingInvoice)
                                                 {
                                                     // An envelope of type InvoiceEnvelope is an invoice.
                                                     // Every other element type is treated as a
                                                     // cancellation (RACUN_STORNO). In both cases the
                                                     // item bytes are decoded as UTF-8 XML and the PDF is
                                                     // stored as Base64.
-                                                    if (o.IncomingInvoiceEnvelope.ItemElementName == FinaB2BReceiveService.ItemChoiceType.InvoiceEnvelope)
+                                                    if (incomingInvoice.IncomingInvoiceEnvelope.ItemElementName == FinaB2BReceiveService.ItemChoiceType.InvoiceEnvelope)
                                                     {
                                                         inner.DocumentType = ObraRix.Common.Enums.UblDocumentTypeEnum.RACUN;
                                                         inner.signedXmlObject = new PtGetSignedXmlResponse();
-                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(o.IncomingInvoiceEnvelope.Item);
-                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(o.IncomingInvoiceEnvelope.PdfDocument);
+                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(incomingInvoice.IncomingInvoiceEnvelope.Item);
+                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(incomingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                     }
                                                     else
                                                     {
                                                         inner.DocumentType = ObraRix.Common.Enums.UblDocumentTypeEnum.RACUN_STORNO;
                                                         inner.signedXmlObject = new PtGetSignedXmlResponse();
-                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(o.IncomingInvoiceEnvelope.Item);
-                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(o.IncomingInvoiceEnvelope.PdfDocument);
+                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(incomingInvoice.IncomingInvoiceEnvelope.Item);
+                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(incomingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                     }
                                                 }
                                             }
@@ -241,12 +241,12 @@ public partial class DigitalizacijaHandler
                         // The B2G branch mirrors the B2B branch field for field, using the B2G
                         // message types. A change to the mapping in one branch needs the same
                         // change in the other.
-                        if (result.B2GGetB2GIncomingInvoiceListAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceListAckMsgB2GIncomingInvoiceList i)
+                        if (result.B2GGetB2GIncomingInvoiceListAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceListAckMsgB2GIncomingInvoiceList invoiceList)
                         {
                             response.InboxFetchInnerResponses = [];
-                            if (i.B2GIncomingInvoice != null)
+                            if (invoiceList.B2GIncomingInvoice != null)
                             {
-                                foreach (var invoice in i.B2GIncomingInvoice)
+                                foreach (var invoice in invoiceList.B2GIncomingInvoice)
                                 {
                                     string json = JsonConvert.SerializeObject(invoice, Formatting.Indented);
                                     string checksum = ChecksumHandler.CalculateStringMD5Sum(json);
@@ -314,21 +314,21 @@ public partial class DigitalizacijaHandler
                                             // from the B2G message.
                                             if (doc.B2GGetB2GIncomingInvoiceAckMsg.MessageAck.AckStatusCode == (int)FinaMessageAckStatusEnum.ACCEPTED)
                                             {
-                                                if (doc.B2GGetB2GIncomingInvoiceAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceAckMsgB2GIncomingInvoice o)
+                                                if (doc.B2GGetB2GIncomingInvoiceAckMsg.Item is FinaB2GReceiveService.GetB2GIncomingInvoiceAckMsgB2GIncomingInvoice incomingInvoice)
                                                 {
-                                                    if (o.IncomingInvoiceEnvelope.ItemElementName == FinaB2GReceiveService.ItemChoiceType.InvoiceEnvelope)
+                                                    if (incomingInvoice.IncomingInvoiceEnvelope.ItemElementName == FinaB2GReceiveService.ItemChoiceType.InvoiceEnvelope)
                                                     {
                                                         inner.DocumentType = ObraRix.Common.Enums.UblDocumentTypeEnum.RACUN;
                                                         inner.signedXmlObject = new PtGetSignedXmlResponse();
-                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(o.IncomingInvoiceEnvelope.Item);
-                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(o.IncomingInvoiceEnvelope.PdfDocument);
+                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(incomingInvoice.IncomingInvoiceEnvelope.Item);
+                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(incomingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                     }
                                                     else
                                                     {
                                                         inner.DocumentType = ObraRix.Common.Enums.UblDocumentTypeEnum.RACUN_STORNO;
                                                         inner.signedXmlObject = new PtGetSignedXmlResponse();
-                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(o.IncomingInvoiceEnvelope.Item);
-                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(o.IncomingInvoiceEnvelope.PdfDocument);
+                                                        inner.signedXmlObject.XmlString = System.Text.Encoding.UTF8.GetString(incomingInvoice.IncomingInvoiceEnvelope.Item);
+                                                        inner.signedXmlObject.DocumentVisualization = Convert.ToBase64String(incomingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                     }
                                                 }
                                             }
