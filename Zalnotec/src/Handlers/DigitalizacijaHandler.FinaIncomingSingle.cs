@@ -206,7 +206,7 @@ namespace Zalnotec.Handlers
                                                 XmlDocument xmlToConvert = new XmlDocument();
                                                 xmlToConvert.LoadXml(myXmlDocumentString);
                                                 XmlHandler xmlHandler = new XmlHandler();
-                                                InvoiceType xmlOblectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xmlToConvert);
+                                                InvoiceType xmlObjectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xmlToConvert);
                                                 PtGetSignedXmlResponse signedResponse = new PtGetSignedXmlResponse();
                                                 signedResponse.IsSuccess = true;
                                                 signedResponse.XmlString = myXmlDocumentString;
@@ -220,22 +220,22 @@ namespace Zalnotec.Handlers
                                                 // dereferenced without null checks. A document
                                                 // lacking any of them ends in the catch block with
                                                 // the exception message, not a partial result.
-                                                innerResponse.DocumentDate = xmlOblectConverted.IssueDate.Value;
+                                                innerResponse.DocumentDate = xmlObjectConverted.IssueDate.Value;
                                                 // The endpoint scheme decides which of the two
                                                 // partner fields receives the endpoint value. At
                                                 // most one is filled, and with any other scheme both
                                                 // stay null.
-                                                innerResponse.PartnerOib = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerGln = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerOib = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerGln = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
                                                 // Only the first party name is used. A present but
                                                 // empty name array throws and is reported through
                                                 // the catch.
-                                                innerResponse.PartnerName = (xmlOblectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlOblectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
+                                                innerResponse.PartnerName = (xmlObjectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlObjectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
                                                 // The tax-inclusive total is converted to double, so
                                                 // a decimal amount can lose precision. For example,
                                                 // 1234.56 is stored as the nearest double value.
-                                                innerResponse.Amount = Convert.ToDouble((double)xmlOblectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
-                                                innerResponse.Currency = xmlOblectConverted.DocumentCurrencyCode.Value;
+                                                innerResponse.Amount = Convert.ToDouble((double)xmlObjectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
+                                                innerResponse.Currency = xmlObjectConverted.DocumentCurrencyCode.Value;
                                             }
                                             else
                                             {
@@ -248,18 +248,18 @@ namespace Zalnotec.Handlers
                                                 XmlDocument xmlToConvert = new XmlDocument();
                                                 xmlToConvert.LoadXml(myXmlDocumentString);
                                                 XmlHandler xmlHandler = new XmlHandler();
-                                                CreditNoteType xmlOblectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(xmlToConvert);
+                                                CreditNoteType xmlObjectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(xmlToConvert);
                                                 PtGetSignedXmlResponse signedResponse = new PtGetSignedXmlResponse();
                                                 signedResponse.IsSuccess = true;
                                                 signedResponse.XmlString = myXmlDocumentString;
                                                 signedResponse.DocumentVisualization = Convert.ToBase64String(resultingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                 innerResponse.signedXmlObject = signedResponse;
-                                                innerResponse.DocumentDate = xmlOblectConverted.IssueDate.Value;
-                                                innerResponse.PartnerOib = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerGln = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerName = (xmlOblectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlOblectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
-                                                innerResponse.Amount = Convert.ToDouble((double)xmlOblectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
-                                                innerResponse.Currency = xmlOblectConverted.DocumentCurrencyCode.Value;
+                                                innerResponse.DocumentDate = xmlObjectConverted.IssueDate.Value;
+                                                innerResponse.PartnerOib = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerGln = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerName = (xmlObjectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlObjectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
+                                                innerResponse.Amount = Convert.ToDouble((double)xmlObjectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
+                                                innerResponse.Currency = xmlObjectConverted.DocumentCurrencyCode.Value;
 
                                             }
 
@@ -370,22 +370,22 @@ namespace Zalnotec.Handlers
                                                 XmlDocument xmlToConvert = new XmlDocument();
                                                 xmlToConvert.LoadXml(myXmlDocumentString);
                                                 XmlHandler xmlHandler = new XmlHandler();
-                                                InvoiceType xmlOblectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xmlToConvert);
+                                                InvoiceType xmlObjectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<InvoiceType>(xmlToConvert);
                                                 PtGetSignedXmlResponse signedResponse = new PtGetSignedXmlResponse();
                                                 signedResponse.IsSuccess = true;
                                                 signedResponse.XmlString = myXmlDocumentString;
                                                 signedResponse.DocumentVisualization = Convert.ToBase64String(resultingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                 innerResponse.signedXmlObject = signedResponse;
-                                                innerResponse.DocumentDate = xmlOblectConverted.IssueDate.Value;
+                                                innerResponse.DocumentDate = xmlObjectConverted.IssueDate.Value;
                                                 // Only the B2G path records the document's own ID as
                                                 // the internal number. The B2B path leaves
                                                 // InternalDocumentNumber unset.
-                                                innerResponse.InternalDocumentNumber = xmlOblectConverted.ID.Value;
-                                                innerResponse.PartnerOib = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerGln = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerName = (xmlOblectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlOblectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
-                                                innerResponse.Amount = Convert.ToDouble((double)xmlOblectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
-                                                innerResponse.Currency = xmlOblectConverted.DocumentCurrencyCode.Value;
+                                                innerResponse.InternalDocumentNumber = xmlObjectConverted.ID.Value;
+                                                innerResponse.PartnerOib = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerGln = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerName = (xmlObjectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlObjectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
+                                                innerResponse.Amount = Convert.ToDouble((double)xmlObjectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
+                                                innerResponse.Currency = xmlObjectConverted.DocumentCurrencyCode.Value;
                                             }
                                             else
                                             {
@@ -398,19 +398,19 @@ namespace Zalnotec.Handlers
                                                 XmlDocument xmlToConvert = new XmlDocument();
                                                 xmlToConvert.LoadXml(myXmlDocumentString);
                                                 XmlHandler xmlHandler = new XmlHandler();
-                                                CreditNoteType xmlOblectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(xmlToConvert);
+                                                CreditNoteType xmlObjectConverted = xmlHandler.DeserializeXmlDocumentIntoObject<CreditNoteType>(xmlToConvert);
                                                 PtGetSignedXmlResponse signedResponse = new PtGetSignedXmlResponse();
                                                 signedResponse.IsSuccess = true;
                                                 signedResponse.XmlString = myXmlDocumentString;
                                                 signedResponse.DocumentVisualization = Convert.ToBase64String(resultingInvoice.IncomingInvoiceEnvelope.PdfDocument);
                                                 innerResponse.signedXmlObject = signedResponse;
-                                                innerResponse.DocumentDate = xmlOblectConverted.IssueDate.Value;
-                                                innerResponse.InternalDocumentNumber = xmlOblectConverted.ID.Value;
-                                                innerResponse.PartnerOib = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerGln = (xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlOblectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
-                                                innerResponse.PartnerName = (xmlOblectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlOblectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
-                                                innerResponse.Amount = Convert.ToDouble((double)xmlOblectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
-                                                innerResponse.Currency = xmlOblectConverted.DocumentCurrencyCode.Value;
+                                                innerResponse.DocumentDate = xmlObjectConverted.IssueDate.Value;
+                                                innerResponse.InternalDocumentNumber = xmlObjectConverted.ID.Value;
+                                                innerResponse.PartnerOib = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "9934") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerGln = (xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.schemeID == "0088") ? xmlObjectConverted.AccountingSupplierParty.Party.EndpointID.Value : null;
+                                                innerResponse.PartnerName = (xmlObjectConverted.AccountingSupplierParty.Party.PartyName != null) ? xmlObjectConverted.AccountingSupplierParty.Party.PartyName[0].Name.Value : null;
+                                                innerResponse.Amount = Convert.ToDouble((double)xmlObjectConverted.LegalMonetaryTotal.TaxInclusiveAmount.Value);
+                                                innerResponse.Currency = xmlObjectConverted.DocumentCurrencyCode.Value;
 
                                             }
 
