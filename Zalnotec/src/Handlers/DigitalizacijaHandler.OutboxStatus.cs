@@ -138,7 +138,7 @@ public partial class DigitalizacijaHandler
 
                                 // InvoiceID is converted with ToString here, unlike the list poll,
                                 // where it is already a string.
-                                PtOutboxFetchInnerResponse innerResponses = new()
+                                PtOutboxFetchInnerResponse innerResponse = new()
                                 {
                                     PtIdentifier = status.B2BGetB2BOutgoingInvoiceStatusAckMsg.B2BOutgoingInvoiceStatus.InvoiceID.ToString(),
                                     DateUpdated = status.B2BGetB2BOutgoingInvoiceStatusAckMsg.B2BOutgoingInvoiceStatus.InvoiceTimestamp,
@@ -154,44 +154,44 @@ public partial class DigitalizacijaHandler
                                     // Greska and in the note.
                                     if (innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.REJECTED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Greska;
-                                        innerResponses.RejectReason = innerItem.Note;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Greska;
+                                        innerResponse.RejectReason = innerItem.Note;
                                     }
                                     else if (innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.RECEIVING_CONFIRMED
                                         || innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.SENDING)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Entered;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Entered;
                                     }
                                     else if (innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.PAYMENT_RECEIVED
                                         || innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.APPROVED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Paid;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Paid;
                                     }
                                     else if (innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.PAYMENT_PARTIALLY_FULFILLED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
                                     }
                                     else if (innerItem.StatusCode == FinaB2BSendService.DocumentStatusTypeStatusCode.PAYMENT_FULFILLED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.PP;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.PP;
                                     }
                                     else
                                     {
                                         // Unrecognised codes leave ublStatus as it was, either the
                                         // default or a value set by an earlier entry; only the
                                         // process state becomes Delivering.
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Delivering;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Delivering;
                                     }
                                 }
                             
                                 // The single poll always yields at most one inner response, even
                                 // when FINA reports several status entries.
-                                response.OutboxFetchInnerResponses.Add(innerResponses);
+                                response.OutboxFetchInnerResponses.Add(innerResponse);
                                 response.IsSuccess = true;
                                 return response;
                             }
@@ -217,7 +217,7 @@ public partial class DigitalizacijaHandler
                                     documentStatusTypes.Add(item);
                                 }
 
-                                PtOutboxFetchInnerResponse innerResponses = new()
+                                PtOutboxFetchInnerResponse innerResponse = new()
                                 {
                                     PtIdentifier = status.B2GGetB2GOutgoingInvoiceStatusAckMsg.B2GOutgoingInvoiceStatus.InvoiceID.ToString(),
                                     DateUpdated = status.B2GGetB2GOutgoingInvoiceStatusAckMsg.B2GOutgoingInvoiceStatus.InvoiceTimestamp,
@@ -227,41 +227,41 @@ public partial class DigitalizacijaHandler
                                 {
                                     if (innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.REJECTED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Greska;
-                                        innerResponses.RejectReason = innerItem.Note;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Greska;
+                                        innerResponse.RejectReason = innerItem.Note;
                                     }
                                     else if (innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.RECEIVING_CONFIRMED
                                         || innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.SENDING)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Entered;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Entered;
                                     }
                                     else if (innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.PAYMENT_RECEIVED
                                         || innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.APPROVED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Paid;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Paid;
                                     }
                                     else if (innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.PAYMENT_PARTIALLY_FULFILLED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
                                     }
                                     else if (innerItem.StatusCode == FinaB2GSendService.DocumentStatusTypeStatusCode.PAYMENT_FULFILLED)
                                     {
-                                        innerResponses.ublStatus = UblStatusEnum.Success;
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.PP;
+                                        innerResponse.ublStatus = UblStatusEnum.Success;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.PP;
                                     }
                                     else
                                     {
                                         // As in B2B, an unrecognised code only sets the process
                                         // state to Delivering.
-                                        innerResponses.UblProcessStatus = UblProcessStatusEnum.Delivering;
+                                        innerResponse.UblProcessStatus = UblProcessStatusEnum.Delivering;
                                     }
                                 }
 
-                                response.OutboxFetchInnerResponses.Add(innerResponses);
+                                response.OutboxFetchInnerResponses.Add(innerResponse);
                                 response.IsSuccess = true;
                                 return response;
                             }
@@ -350,7 +350,7 @@ public partial class DigitalizacijaHandler
                             {
                                 // As in the single poll, the checksum is computed but not used.
                                 string checksum = ChecksumHandler.CalculateStringMD5Sum(JsonConvert.SerializeObject(item, Formatting.Indented));
-                                PtOutboxFetchInnerResponse innerResponses = new()
+                                PtOutboxFetchInnerResponse innerResponse = new()
                                 {
                                     PtIdentifier = item.InvoiceID,   // direct string property
                                     DateUpdated = item.InvoiceTimestamp,
@@ -360,40 +360,40 @@ public partial class DigitalizacijaHandler
                                 // mirrors the single poll and must be kept in step with it.
                                 if (item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.REJECTED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Greska;
-                                    innerResponses.RejectReason = item.InvoiceStatus.Note;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Greska;
+                                    innerResponse.RejectReason = item.InvoiceStatus.Note;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.RECEIVING_CONFIRMED
                                     || item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.SENDING)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Entered;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Entered;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.PAYMENT_RECEIVED
                                     || item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.APPROVED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Paid;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Paid;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.PAYMENT_PARTIALLY_FULFILLED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2BReceiveService.InvoiceStatusTypeStatusCode.PAYMENT_FULFILLED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.PP;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.PP;
                                 }
                                 else
                                 {
                                     // Unrecognised codes leave ublStatus at its default; only the
                                     // process state is set.
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Delivering;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Delivering;
                                 }
                                 
-                                response.OutboxFetchInnerResponses.Add(innerResponses);
+                                response.OutboxFetchInnerResponses.Add(innerResponse);
                             }
                         }
                                 
@@ -419,7 +419,7 @@ public partial class DigitalizacijaHandler
                             foreach (GetB2GOutgoingInvoiceListAckMsgB2GOutgoingInvoiceListB2GOutgoingInvoice item in b2GOutgoingInvoiceList.B2GOutgoingInvoice)
                             {
                                 string checksum = ChecksumHandler.CalculateStringMD5Sum(JsonConvert.SerializeObject(item, Formatting.Indented));
-                                PtOutboxFetchInnerResponse innerResponses = new()
+                                PtOutboxFetchInnerResponse innerResponse = new()
                                 {
                                     PtIdentifier = item.InvoiceID,   // direct string property
                                     DateUpdated = item.InvoiceTimestamp,
@@ -428,38 +428,38 @@ public partial class DigitalizacijaHandler
                                 // aligned.
                                 if (item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.REJECTED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Greska;
-                                    innerResponses.RejectReason = item.InvoiceStatus.Note;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Greska;
+                                    innerResponse.RejectReason = item.InvoiceStatus.Note;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.RECEIVING_CONFIRMED
                                     || item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.SENDING)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Entered;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Entered;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.PAYMENT_RECEIVED
                                     || item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.APPROVED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Paid;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Paid;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.PAYMENT_PARTIALLY_FULFILLED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.ZPlacanje;
                                 }
                                 else if (item.InvoiceStatus.StatusCode == FinaB2GReceiveService.InvoiceStatusTypeStatusCode.PAYMENT_FULFILLED)
                                 {
-                                    innerResponses.ublStatus = UblStatusEnum.Success;
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.PP;
+                                    innerResponse.ublStatus = UblStatusEnum.Success;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.PP;
                                 }
                                 else
                                 {
-                                    innerResponses.UblProcessStatus = UblProcessStatusEnum.Delivering;
+                                    innerResponse.UblProcessStatus = UblProcessStatusEnum.Delivering;
                                 }
                                     
-                                response.OutboxFetchInnerResponses.Add(innerResponses);
+                                response.OutboxFetchInnerResponses.Add(innerResponse);
                             }
                         }
                                 
