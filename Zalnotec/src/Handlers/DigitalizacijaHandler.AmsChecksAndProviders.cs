@@ -246,13 +246,11 @@ namespace Zalnotec.Handlers
                     // stored settings for switching environments to work.
                     if (environmentEnum == EnvironmentEnum.TEST)
                     {
-                        var merHandler = (T)(object)new ObraRix.Providers.MeR.V1.MerHandler(environmentEnum, ptSettings.DemoKorisnickoIme, ptSettings.DemoLozinka, companyOib, ptSettings.DemoApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
-                        return merHandler;
+                        return (T)(object)new ObraRix.Providers.MeR.V1.MerHandler(environmentEnum, ptSettings.DemoKorisnickoIme, ptSettings.DemoLozinka, companyOib, ptSettings.DemoApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
                     }
                     else
                     {
-                        var merHandler = (T)(object)new ObraRix.Providers.MeR.V1.MerHandler(environmentEnum, ptSettings.KorisnickoIme, ptSettings.Lozinka, companyOib, ptSettings.ApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
-                        return merHandler;
+                        return (T)(object)new ObraRix.Providers.MeR.V1.MerHandler(environmentEnum, ptSettings.KorisnickoIme, ptSettings.Lozinka, companyOib, ptSettings.ApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
                     }
                 }
                 else if (eRacunProvider == eInvoiceProvidersEnum.ePoslovanje)
@@ -261,21 +259,18 @@ namespace Zalnotec.Handlers
                     {
                         // This client is built from the API key alone; the username and password
                         // in the settings are not used for it.
-                        var ePosHandler = (T)(object)new ObraRix.Providers.ePoslovanje.V1.ePoslovanjeHandler(environmentEnum, ptSettings.DemoApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
-                        return ePosHandler;
+                        return (T)(object)new ObraRix.Providers.ePoslovanje.V1.ePoslovanjeHandler(environmentEnum, ptSettings.DemoApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
                     }
                     else
                     {
-                        var ePosHandler = (T)(object)new ObraRix.Providers.ePoslovanje.V1.ePoslovanjeHandler(environmentEnum, ptSettings.ApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
-                        return ePosHandler;
+                        return (T)(object)new ObraRix.Providers.ePoslovanje.V1.ePoslovanjeHandler(environmentEnum, ptSettings.ApiKljuc, "SOFTWARE-ID-PLACEHOLDER");
                     }
                 }
                 else if (eRacunProvider == eInvoiceProvidersEnum.FINA)
                 {
                     // This client receives the whole settings object plus the environment and
                     // selects its own credentials.
-                    var eFinaHandler = (T)(object)new Zalnotec.Externals.FinaCommunicator.Handlers.FinaHandler(environmentEnum, ptSettings);
-                    return eFinaHandler;
+                    return (T)(object)new Zalnotec.Externals.FinaCommunicator.Handlers.FinaHandler(environmentEnum, ptSettings);
                 }
 
                 // Any provider value without a branch above is treated the same as having none
