@@ -41,9 +41,7 @@ namespace Zalnotec.Handlers
                 XmlSerializer xs = new XmlSerializer(typeof(T));
 
                 // Element iz XML dokumenta deserijaliziramo u objekt
-                var serializedXmlElement = (T)xs.Deserialize(new XmlNodeReader(element));
-
-                return serializedXmlElement;
+                return (T)xs.Deserialize(new XmlNodeReader(element));
             }
             catch
             {
