@@ -947,19 +947,19 @@ namespace Zalnotec.Handlers
                 rg.Name = "rgPrintOptions";
                 rg.Dock = DockStyle.Fill;
                 rg.Properties.ItemsLayout = DevExpress.XtraEditors.RadioGroupItemsLayout.Flow;
-                DevExpress.XtraEditors.Controls.RadioGroupItem rgi1 = new DevExpress.XtraEditors.Controls.RadioGroupItem();
-                rgi1.Description = AppStringGlobal.reportPrintPreview;
-                rgi1.Value = 0;
-                DevExpress.XtraEditors.Controls.RadioGroupItem rgi3 = new DevExpress.XtraEditors.Controls.RadioGroupItem();
-                rgi3.Description = AppStringGlobal.reportDirectPrintDefaultPrinter;
-                rgi3.Value = 1;
-                DevExpress.XtraEditors.Controls.RadioGroupItem rgi2 = new DevExpress.XtraEditors.Controls.RadioGroupItem();
-                rgi2.Description = AppStringGlobal.reportDirectPrint;
-                rgi2.Value = 2;
+                DevExpress.XtraEditors.Controls.RadioGroupItem rgiPreview = new DevExpress.XtraEditors.Controls.RadioGroupItem();
+                rgiPreview.Description = AppStringGlobal.reportPrintPreview;
+                rgiPreview.Value = 0;
+                DevExpress.XtraEditors.Controls.RadioGroupItem rgiDirectPrintDefaultPrinter = new DevExpress.XtraEditors.Controls.RadioGroupItem();
+                rgiDirectPrintDefaultPrinter.Description = AppStringGlobal.reportDirectPrintDefaultPrinter;
+                rgiDirectPrintDefaultPrinter.Value = 1;
+                DevExpress.XtraEditors.Controls.RadioGroupItem rgiDirectPrint = new DevExpress.XtraEditors.Controls.RadioGroupItem();
+                rgiDirectPrint.Description = AppStringGlobal.reportDirectPrint;
+                rgiDirectPrint.Value = 2;
 
-                rg.Properties.Items.Add(rgi1);
-                rg.Properties.Items.Add(rgi2);
-                rg.Properties.Items.Add(rgi3);
+                rg.Properties.Items.Add(rgiPreview);
+                rg.Properties.Items.Add(rgiDirectPrint);
+                rg.Properties.Items.Add(rgiDirectPrintDefaultPrinter);
                 rg.EditValue = 0;
 
                 intLine.mxtpMain.Controls.Add(rg);
