@@ -299,8 +299,8 @@ namespace Zalnotec.Helpers
                         }
                         else
                         {
-                            Exception ex1 = new Exception("Metoda greške: InitializeEInvoiceZalnotecDatabase");
-                            Exception ex = new Exception("Baza podataka za eRačune nije uspješno kreirana.", ex1);
+                            Exception innerException = new Exception("Metoda greške: InitializeEInvoiceZalnotecDatabase");
+                            Exception ex = new Exception("Baza podataka za eRačune nije uspješno kreirana.", innerException);
                             LogHandler.CriticalErrorLog(ModuleEnum.MAIN, ex);
                             return false;
                         }
@@ -312,8 +312,8 @@ namespace Zalnotec.Helpers
                         if (dbMaster.EracuniDatabase.Count(x => x.IsCurrent == true && x.Tvrtka_Id == tvrtka.Id) != 1)
                         {
                             //Ovdje ušao zbog problema baza podataka
-                            Exception ex1 = new Exception("Multiple default databases detected.");
-                            Exception ex = new Exception("Više eRačun baza podataka je označeno kao DEFAULT.", ex1);
+                            Exception innerException = new Exception("Multiple default databases detected.");
+                            Exception ex = new Exception("Više eRačun baza podataka je označeno kao DEFAULT.", innerException);
                             LogHandler.CriticalErrorLog(ModuleEnum.MAIN, ex);
                             return false;
                         }
@@ -324,8 +324,8 @@ namespace Zalnotec.Helpers
                     }
                     else
                     {
-                        Exception ex1 = new Exception("Nepoznato.");
-                        Exception ex = new Exception("Generična greška koju nije moguće opisati.", ex1);
+                        Exception innerException = new Exception("Nepoznato.");
+                        Exception ex = new Exception("Generična greška koju nije moguće opisati.", innerException);
                         LogHandler.CriticalErrorLog(ModuleEnum.MAIN, ex);
                         return false;
                     }
@@ -375,8 +375,8 @@ namespace Zalnotec.Helpers
                         }
                         else
                         {
-                            Exception ex1 = new Exception("Metoda greške: InitializeDocumentZalnotecDatabase");
-                            Exception ex = new Exception("Baza podataka za dokumente nije uspješno kreirana.", ex1);
+                            Exception innerException = new Exception("Metoda greške: InitializeDocumentZalnotecDatabase");
+                            Exception ex = new Exception("Baza podataka za dokumente nije uspješno kreirana.", innerException);
                             LogHandler.CriticalErrorLog(ModuleEnum.MAIN, ex);
                             return false;
                         }
@@ -388,8 +388,8 @@ namespace Zalnotec.Helpers
                         if (dbMaster.DokumentiDatabase.Count(x => x.IsCurrent == true && x.Tvrtka_Id == tvrtka.Id) != 1)
                         {
                             //Ovdje ušao zbog problema baza podataka
-                            Exception ex1 = new Exception("Multiple default databases detected.");
-                            Exception ex = new Exception("Više documents baza podataka je označeno kao DEFAULT.", ex1);
+                            Exception innerException = new Exception("Multiple default databases detected.");
+                            Exception ex = new Exception("Više documents baza podataka je označeno kao DEFAULT.", innerException);
                             LogHandler.CriticalErrorLog(ModuleEnum.MAIN, ex);
                             return false;
                         }
@@ -400,8 +400,8 @@ namespace Zalnotec.Helpers
                     }
                     else
                     {
-                        Exception ex1 = new Exception("Nepoznato.");
-                        Exception ex = new Exception("Generična greška koju nije moguće opisati.", ex1);
+                        Exception innerException = new Exception("Nepoznato.");
+                        Exception ex = new Exception("Generična greška koju nije moguće opisati.", innerException);
                         LogHandler.CriticalErrorLog(ModuleEnum.MAIN, ex);
                         return false;
                     }
