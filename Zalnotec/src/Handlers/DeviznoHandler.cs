@@ -90,13 +90,13 @@ namespace Zalnotec.Handlers
                             Napomena = "",
                             TecListaBanka_Id = hnb.Id
                         };
-                        foreach (ExchangeRateResponse lista in tecajnaLista)
+                        foreach (ExchangeRateResponse tecaj in tecajnaLista)
                         {
-                            Valuta valuta = db.Valuta.Local.FirstOrDefault(v => v.ZakonskaSifraValute.Trim().ToLower() == lista.Sifra_valute.Trim().ToLower())
-                                ?? await db.Valuta.FirstOrDefaultAsync(v => v.ZakonskaSifraValute.Trim().ToLower() == lista.Sifra_valute.Trim().ToLower());
+                            Valuta valuta = db.Valuta.Local.FirstOrDefault(v => v.ZakonskaSifraValute.Trim().ToLower() == tecaj.Sifra_valute.Trim().ToLower())
+                                ?? await db.Valuta.FirstOrDefaultAsync(v => v.ZakonskaSifraValute.Trim().ToLower() == tecaj.Sifra_valute.Trim().ToLower());
                             if (valuta == null)
                             {
-                                valuta = new Valuta { Aktivan = true, Naziv = lista.Valuta, Oznaka = lista.Valuta, ZakonskaSifraValute = lista.Sifra_valute, ValutaKnjizenja = false };
+                                valuta = new Valuta { Aktivan = true, Naziv = tecaj.Valuta, Oznaka = tecaj.Valuta, ZakonskaSifraValute = tecaj.Sifra_valute, ValutaKnjizenja = false };
                                 db.Valuta.Add(valuta);
                             }
                             master.TecajnaLista.Add(new TecajnaLista
@@ -104,9 +104,9 @@ namespace Zalnotec.Handlers
                                 Valuta = valuta,
                                 IznosObracun = 1M,
                                 Aktivan = true,
-                                ProdajniTecaj = Convert.ToDecimal(lista.Prodajni_tecaj, HNBApiRoutes.HNBCultureInfo),
-                                KupovniTecaj = Convert.ToDecimal(lista.Kupovni_tecaj, HNBApiRoutes.HNBCultureInfo),
-                                SrednjiTecaj = Convert.ToDecimal(lista.Srednji_tecaj, HNBApiRoutes.HNBCultureInfo),
+                                ProdajniTecaj = Convert.ToDecimal(tecaj.Prodajni_tecaj, HNBApiRoutes.HNBCultureInfo),
+                                KupovniTecaj = Convert.ToDecimal(tecaj.Kupovni_tecaj, HNBApiRoutes.HNBCultureInfo),
+                                SrednjiTecaj = Convert.ToDecimal(tecaj.Srednji_tecaj, HNBApiRoutes.HNBCultureInfo),
                                 Napomena = "",
                                 Faktor = 1M
                             });
