@@ -58,8 +58,8 @@ namespace Zalnotec.Handlers
                     // The IsAktivan property type is looked up on the projected type so the
                     // colouring can compare that column's values. Rows are coloured with the
                     // skin's Critical fore colour based on that column.
-                    var t = MyLookUpEditManager.GetPropertyType(typeof(StraniJezikRazumijevanje), "IsAktivan");
-                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", t, false, false);
+                    var isAktivanType = MyLookUpEditManager.GetPropertyType(typeof(StraniJezikRazumijevanje), "IsAktivan");
+                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", isAktivanType, false, false);
                 }
             }
 
@@ -108,8 +108,8 @@ namespace Zalnotec.Handlers
                         IsAktivan = x.IsAktivan
                     }).ToListAsync();
 
-                    var t = MyLookUpEditManager.GetPropertyType(typeof(StraniJezikPisanje), "IsAktivan");
-                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", t, false, false);
+                    var isAktivanType = MyLookUpEditManager.GetPropertyType(typeof(StraniJezikPisanje), "IsAktivan");
+                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", isAktivanType, false, false);
                 }
             }
 
@@ -153,8 +153,8 @@ namespace Zalnotec.Handlers
                         Napomena = x.Napomena,
                         IsAktivan = x.IsAktivan
                     }).ToListAsync();
-                    var t = MyLookUpEditManager.GetPropertyType(typeof(ObrazovnaUstanova), "IsAktivan");
-                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", t, false, false);
+                    var isAktivanType = MyLookUpEditManager.GetPropertyType(typeof(ObrazovnaUstanova), "IsAktivan");
+                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", isAktivanType, false, false);
                 }
             }
 
@@ -251,8 +251,8 @@ namespace Zalnotec.Handlers
                     }
                     // Highlighting is applied only in edit mode, because the new-entry lists
                     // contain active rows alone.
-                    var t = MyLookUpEditManager.GetPropertyType(typeof(ObrazovnaUstanovaZvanje), "IsAktivan");
-                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", t, false, false);
+                    var isAktivanType = MyLookUpEditManager.GetPropertyType(typeof(ObrazovnaUstanovaZvanje), "IsAktivan");
+                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", isAktivanType, false, false);
                 }
             }
 
@@ -295,8 +295,8 @@ namespace Zalnotec.Handlers
                         IsAktivan = x.IsAktivan
                     }).ToListAsync();
 
-                    var t = MyLookUpEditManager.GetPropertyType(typeof(DozvolaVoziloTip), "IsAktivan");
-                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", t, false, false);
+                    var isAktivanType = MyLookUpEditManager.GetPropertyType(typeof(DozvolaVoziloTip), "IsAktivan");
+                    MyLookUpEditManager.ColorLookUpEditByColumnValue(lookupEdit, DXSkinColors.ForeColors.Critical, "IsAktivan", isAktivanType, false, false);
                 }
             }
 
