@@ -282,11 +282,11 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            var solectedObject = (StraniJezik)mxgvMain.GetFocusedRow();
+            var selectedObject = (StraniJezik)mxgvMain.GetFocusedRow();
 
-            if (solectedObject != null)
+            if (selectedObject != null)
             {
-                frmStraniJezikAddEdit formEdit = new frmStraniJezikAddEdit(solectedObject);
+                frmStraniJezikAddEdit formEdit = new frmStraniJezikAddEdit(selectedObject);
 
                 formEdit.DataUpdatedStraniJezik += frmEdit_DataUpdatedStraniJezik;
 
