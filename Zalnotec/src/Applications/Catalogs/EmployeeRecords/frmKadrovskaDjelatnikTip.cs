@@ -176,18 +176,18 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                         // Active types come first (descending on IsAktivan puts true before
                         // false), then alphabetical by Naziv. AsNoTracking is used because the
                         // rows are only shown and the context is disposed right after.
-                        var query = await db
+                        var tipovi = await db
                             .KadDjelatnikTip
                             .OrderByDescending(x => x.IsAktivan)
                             .ThenBy(x => x.Naziv)
                             .AsNoTracking().ToListAsync();
 
-                        mxgMain.DataSource = query;
+                        mxgMain.DataSource = tipovi;
 
                         mxgvMain.FindFilterText = currentFindString;
                         mxgvMain.ActiveFilterString = currentFilterString;
                         mxgvMain.TopRowIndex = topRowIndex;
-                        if (query != null && query.Count <= 0)
+                        if (tipovi != null && tipovi.Count <= 0)
                         {
                             mxbtnEdit.Enabled = false;
                             mxbtnDelete.Enabled = false;
@@ -302,13 +302,13 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                             // The row is loaded again by Id in a fresh context so the tracked
                             // entity, not the grid's untracked copy, is removed. If it is already
                             // gone, nothing is deleted and the list is not reloaded.
-                            var query = db.KadDjelatnikTip.Where(x => x.Id == djelatnikTip.Id).FirstOrDefault();
+                            var djelatnikTipToDelete = db.KadDjelatnikTip.Where(x => x.Id == djelatnikTip.Id).FirstOrDefault();
 
-                            if (query != null)
+                            if (djelatnikTipToDelete != null)
                             {
-                                db.KadDjelatnikTip.Remove(query);
+                                db.KadDjelatnikTip.Remove(djelatnikTipToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan Kadrovska - Djelatnik Tip: ID: {query.Id} -> Naziv: {query.Naziv}");
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan Kadrovska - Djelatnik Tip: ID: {djelatnikTipToDelete.Id} -> Naziv: {djelatnikTipToDelete.Naziv}");
                                 handle--;
                                 await LoadData(null, handle);
                             }
