@@ -98,14 +98,14 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             if (!isEdit)
             {
                 //Ovdje dodajem pretragu da li ista šifra već postoji, jer se kod update rada dešava da uvjek vraća positive
-                int iRB = 0;
+                int count = 0;
                 using (ZalnotecDataContext context = new ZalnotecDataContext())
                 {
                     // The count runs against the database at validation time, so a row added by
                     // another user between this check and SaveChanges is not caught here.
-                    iRB = context.KadDjelatnikTip.Where(x => x.Oznaka.Trim() == mxtbOznaka.Text.Trim()).Count();
+                    count = context.KadDjelatnikTip.Where(x => x.Oznaka.Trim() == mxtbOznaka.Text.Trim()).Count();
                 }
-                if (iRB > 0)
+                if (count > 0)
                 {
                     sbValidacija.AppendLine(AppStringValidations.duplicateGeneralOznaka);
                 }
@@ -113,16 +113,16 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             }
             else
             {
-                int iRB = 0;
+                int count = 0;
                 using (ZalnotecDataContext context = new ZalnotecDataContext())
                 {
                     // On edit, rows whose trimmed code equals the record's current code are
                     // excluded, so keeping the same code never counts as a duplicate. This
                     // compares by code, not Id, so a second row sharing the old code is also
                     // skipped.
-                    iRB = context.KadDjelatnikTip.Where(x => x.Oznaka.Trim() == mxtbOznaka.Text.Trim() && x.Oznaka.Trim() != selDjelatnikTip.Oznaka.Trim()).Count();
+                    count = context.KadDjelatnikTip.Where(x => x.Oznaka.Trim() == mxtbOznaka.Text.Trim() && x.Oznaka.Trim() != selDjelatnikTip.Oznaka.Trim()).Count();
                 }
-                if (iRB > 0)
+                if (count > 0)
                 {
                     sbValidacija.AppendLine(AppStringValidations.duplicateGeneralOznaka);
                 }
