@@ -155,7 +155,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 
                     // The grid state is captured before DataSource is replaced, because the new
                     // source would otherwise drop it.
-                    int currentRowHandle = mxgvMain.TopRowIndex;
+                    int topRowIndex = mxgvMain.TopRowIndex;
                     var currentGridFindText = mxgvMain.FindFilterText;
                     var currentGridFilterText = mxgvMain.ActiveFilterString;
 
@@ -167,7 +167,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 
                     mxgvMain.FindFilterText = currentGridFindText;
                     mxgvMain.ActiveFilterString = currentGridFilterText;
-                    mxgvMain.TopRowIndex = currentRowHandle;
+                    mxgvMain.TopRowIndex = topRowIndex;
 
                     // On an empty list, Edit and Delete are turned off and are turned back on by
                     // the next load that has rows.
@@ -188,8 +188,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
                 }
 
             }
-            catch (Exception saveException) {
-                LogHandler.ErrorLog(ModuleEnum.KATALOZI, saveException);
+            catch (Exception ex) {
+                LogHandler.ErrorLog(ModuleEnum.KATALOZI, ex);
                 XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalDataRefreshError + Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -199,8 +199,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
                 if (tip != null) {
                     // When the Id is no longer in the grid, LocateByValue gives a negative handle,
                     // and focusing it leaves no valid row focused.
-                    int _HandleIndex = mxgvMain.LocateByValue(colId.FieldName, tip.Id);
-                    mxgvMain.FocusedRowHandle = _HandleIndex;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, tip.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (tip == null && handle != null) {
