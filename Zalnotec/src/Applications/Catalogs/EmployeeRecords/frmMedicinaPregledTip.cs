@@ -342,17 +342,17 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var currentUstanova = mxgvMain.GetFocusedRow() as MedicinaRadaPregledTip;
+            var currentTip = mxgvMain.GetFocusedRow() as MedicinaRadaPregledTip;
             // The value of the focused cell is what gets copied, not the whole row. A null or
             // empty value clears the clipboard, so stale text is never pasted.
             var currentField = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
-            if (currentUstanova == null)
+            if (currentTip == null)
             {
                 return;
             }
 
-            if (currentUstanova != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
+            if (currentTip != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
                 if (currentField != null && currentField.ToString().Length > 0)
                 {
