@@ -181,8 +181,8 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                 {
                     // If the Id is no longer in the view, LocateByValue returns a negative handle
                     // and focus goes to no data row.
-                    var position = mxgvMain.LocateByValue(colId.FieldName, tip.Id);
-                    mxgvMain.FocusedRowHandle = position;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, tip.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (tip == null && handle != null)
