@@ -404,15 +404,15 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
         private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var obj = (MedicinaRadaUstanova)mxgvMain.GetFocusedRow();
+            var ustanova = (MedicinaRadaUstanova)mxgvMain.GetFocusedRow();
             object cellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
-            if (obj == null)
+            if (ustanova == null)
             {
                 return;
             }
 
-            if (obj != null && e.Link.LinkedObject == popGridMenu)
+            if (ustanova != null && e.Link.LinkedObject == popGridMenu)
             {
                 if (e.Item.Name == bbtnCopy.Name)
                 {
