@@ -153,10 +153,10 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords {
 				return;
 			}
 
-			var validationMesage = this.ValidateData();
+			var validationMessage = this.ValidateData();
 
-			if(validationMesage != string.Empty) {
-				XtraMessageBox.Show(LookAndFeel,this,validationMesage,AppStringValidations.generalValidation,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error); return;
+			if(validationMessage != string.Empty) {
+				XtraMessageBox.Show(LookAndFeel,this,validationMessage,AppStringValidations.generalValidation,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error); return;
 			}
 
 			//Maping
