@@ -265,14 +265,14 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
                         using (var db = new ZalnotecDataContext())
                         {
-                            RadnoMjesto? mEditRadnoMjesto = db.RadnoMjesto.Where(x => x.Id == mDelRadnoMjesto.Id).FirstOrDefault();
-                            if (mEditRadnoMjesto != null)
+                            RadnoMjesto? radnoMjestoToDelete = db.RadnoMjesto.Where(x => x.Id == mDelRadnoMjesto.Id).FirstOrDefault();
+                            if (radnoMjestoToDelete != null)
                             {
-                                db.RadnoMjesto.Remove(mEditRadnoMjesto);
+                                db.RadnoMjesto.Remove(radnoMjestoToDelete);
 
                                 db.SaveChanges();
 
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisano radno mjesto: ID: {mEditRadnoMjesto.Id} -> Naziv: {mEditRadnoMjesto.Naziv}", "");
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisano radno mjesto: ID: {radnoMjestoToDelete.Id} -> Naziv: {radnoMjestoToDelete.Naziv}", "");
 
                                 handle -= 1;
                                 await LoadData(null, handle);
