@@ -95,10 +95,10 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
             {
                 // Reloads on every reactivation so edits made in other windows show up, and keeps
                 // focus on the same position by Id.
-                var rdoRedActive = mxgvMain.GetFocusedRow() as RadnoMjesto;
-                if (rdoRedActive != null)
+                var radnoMjesto = mxgvMain.GetFocusedRow() as RadnoMjesto;
+                if (radnoMjesto != null)
                 {
-                    await LoadData(rdoRedActive, null);
+                    await LoadData(radnoMjesto, null);
                 }
                 else
                 {
