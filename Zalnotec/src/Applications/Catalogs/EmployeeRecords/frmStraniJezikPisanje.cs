@@ -119,7 +119,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                         return false;
                     }
 
-                    int currentTopHandle = this.mxgvMain.TopRowIndex;
+                    int topRowIndex = this.mxgvMain.TopRowIndex;
                     string currentFindString = this.mxgvMain.FindFilterText;
                     string currentFilterString = this.mxgvMain.ActiveFilterString;
                     List<StraniJezikPisanje> straniJezikPisanja = await db.StraniJezikPisanje
@@ -131,7 +131,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
                     mxgMain.DataSource = straniJezikPisanja;
                     this.mxgvMain.FindFilterText = currentFindString;
                     this.mxgvMain.ActiveFilterString = currentFilterString;
-                    this.mxgvMain.TopRowIndex = currentTopHandle;
+                    this.mxgvMain.TopRowIndex = topRowIndex;
 
                     if (straniJezikPisanja != null && straniJezikPisanja.Count <= 0)
                     {
