@@ -327,7 +327,7 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
             StraniJezikPisanje? straniJezikPisanje = (StraniJezikPisanje?)this.mxgvMain.GetFocusedRow();
-            var rightClickedCell = this.mxgvMain.GetFocusedRowCellValue(this.mxgvMain.FocusedColumn.FieldName);
+            var focusedCellValue = this.mxgvMain.GetFocusedRowCellValue(this.mxgvMain.FocusedColumn.FieldName);
 
             if (straniJezikPisanje == null)
             {
@@ -336,9 +336,9 @@ namespace Zalnotec.Applications.Catalogs.EmployeeRecords
 
             if (straniJezikPisanje != null && e.Link.LinkedObject == this.popGridMenu && e.Item.Name == this.bbtnCopy.Name)
             {
-                if (rightClickedCell != null && rightClickedCell.ToString().Length > 0)
+                if (focusedCellValue != null && focusedCellValue.ToString().Length > 0)
                 {
-                    Clipboard.SetText(rightClickedCell.ToString());
+                    Clipboard.SetText(focusedCellValue.ToString());
                 }
                 else
                 {
