@@ -256,12 +256,12 @@ public partial class frmStraniJezikRazumijevanje : DevExpress.XtraEditors.XtraFo
 
                     using (ZalnotecDataContext db = new ZalnotecDataContext())
                     {
-                        var straniJezikRazumijevanjeEdit = db.StraniJezikRazumijevanje.Where(x => x.Id == straniJezikRazumijevanje.Id).FirstOrDefault();
-                        if (straniJezikRazumijevanjeEdit != null)
+                        var straniJezikRazumijevanjeToDelete = db.StraniJezikRazumijevanje.Where(x => x.Id == straniJezikRazumijevanje.Id).FirstOrDefault();
+                        if (straniJezikRazumijevanjeToDelete != null)
                         {
-                            db.StraniJezikRazumijevanje.Remove(straniJezikRazumijevanjeEdit);
+                            db.StraniJezikRazumijevanje.Remove(straniJezikRazumijevanjeToDelete);
                             db.SaveChanges();
-                            LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI, $"Izbrisan Strani jezik (Razumijevanje): ID: {straniJezikRazumijevanjeEdit.Id} -> Naziv: {straniJezikRazumijevanjeEdit.Naziv}");
+                            LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI, $"Izbrisan Strani jezik (Razumijevanje): ID: {straniJezikRazumijevanjeToDelete.Id} -> Naziv: {straniJezikRazumijevanjeToDelete.Naziv}");
                             // Focus moves to the row above the deleted one; e.g. deleting the row
                             // at handle 3 focuses handle 2.
                             currentHandle = currentHandle - 1;
