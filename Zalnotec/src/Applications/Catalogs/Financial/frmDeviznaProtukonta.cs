@@ -141,12 +141,12 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     string currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
                     // Active pairs (Aktivan true) sort first, then pairs are ordered by Konto.
-                    var KontoProtukonto = await db.KontoProtukonto
+                    var kontoProtukontoList = await db.KontoProtukonto
                         .OrderByDescending(x=>x.Aktivan)
                         .ThenBy(x=>x.Konto)
                             .AsNoTracking().ToListAsync();
 
-                    mxgMain.DataSource = KontoProtukonto;
+                    mxgMain.DataSource = kontoProtukontoList;
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
@@ -154,7 +154,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                     // An empty list disables edit and delete because there is no row for them to
                     // act on.
-                    if (KontoProtukonto != null && KontoProtukonto.Count <= 0)
+                    if (kontoProtukontoList != null && kontoProtukontoList.Count <= 0)
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;
