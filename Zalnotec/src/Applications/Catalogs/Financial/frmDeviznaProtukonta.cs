@@ -332,10 +332,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// </summary>
         void OnDataSelectedKontoProtukonto(KontoProtukonto mKontoProtukonto)
         {
-            var handle = DataSelectedKontoProtukonto;
-            if (handle != null)
+            var handler = DataSelectedKontoProtukonto;
+            if (handler != null)
             {
-                handle(this, mKontoProtukonto);
+                handler(this, mKontoProtukonto);
             }
         }
         #endregion
