@@ -155,8 +155,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     // The row is located by Id rather than by position, because the sort by
                     // Aktivan and Naziv can move an added or edited row.
-                    var index = mxgvMain.LocateByValue(colId.FieldName, dokument.Id);
-                    mxgvMain.FocusedRowHandle = index;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, dokument.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (dokument == null && handle != null)
