@@ -139,14 +139,14 @@ public partial class frmKonta : XtraForm
 
             // Active accounts come first; within each group rows without a PostojiNoviji value
             // come before rows that have one, then by Konto.
-            var mKontniPlan = await db.KontniPlan.AsNoTracking()
+            var kontniPlanList = await db.KontniPlan.AsNoTracking()
               .Where(x => x.KontniPlanMaster_Id == kontniPlanMaster.Id)
               .OrderByDescending(x => x.Aktivan)
               .ThenBy(x => x.PostojiNoviji.HasValue)
               .ThenBy(x => x.Konto)
               .ToListAsync();
 
-            mxgMain.DataSource = mKontniPlan;
+            mxgMain.DataSource = kontniPlanList;
             //
             mxgvMain.FindFilterText = currentFindString;
             mxgvMain.ActiveFilterString = currentFilterString;
@@ -154,7 +154,7 @@ public partial class frmKonta : XtraForm
             // vrati se na poziciju u gridu
             mxgvMain.TopRowIndex = lastTop;
 
-            int rowsCount = mKontniPlan == null ? 0 : mKontniPlan.Count;
+            int rowsCount = kontniPlanList == null ? 0 : kontniPlanList.Count;
             if (rowsCount <= 0)
             {
                mxbtnEdit.Enabled = false;
