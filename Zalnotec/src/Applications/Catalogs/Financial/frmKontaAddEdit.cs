@@ -184,12 +184,12 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 return;
             }
 
-            String errorMesage = ValidateData();
+            String errorMessage = ValidateData();
 
             //Validations
-            if (errorMesage != string.Empty)
+            if (errorMessage != string.Empty)
             {
-                XtraMessageBox.Show(LookAndFeel, this, errorMesage,
+                XtraMessageBox.Show(LookAndFeel, this, errorMessage,
                     AppStringValidations.generalValidation, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
