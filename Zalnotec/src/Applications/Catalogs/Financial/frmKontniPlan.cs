@@ -138,15 +138,15 @@ public partial class frmKontniPlan : XtraForm
                 // Active accounts come first, because descending puts true before false. Within
                 // each group, rows with no PostojiNoviji value come before rows that have one, and
                 // then rows are ordered by Konto.
-                var item = await db.KontniPlan.OrderByDescending(x => x.Aktivan).ThenBy(x => x.PostojiNoviji.HasValue).ThenBy(x => x.Konto).AsNoTracking().ToListAsync();
-                mxgMain.DataSource = item;
+                var kontniPlanList = await db.KontniPlan.OrderByDescending(x => x.Aktivan).ThenBy(x => x.PostojiNoviji.HasValue).ThenBy(x => x.Konto).AsNoTracking().ToListAsync();
+                mxgMain.DataSource = kontniPlanList;
 
                 mxgvMain.FindFilterText = currentFindString;
                 mxgvMain.ActiveFilterString = currentFilterString;
                 mxgvMain.TopRowIndex = topRowIndex;
 
                 // An empty list disables Edit and Delete, since there is no row to act on.
-                if (item != null && item.Count <= 0)
+                if (kontniPlanList != null && kontniPlanList.Count <= 0)
                 {
                     mxbtnEdit.Enabled = mxbtnDelete.Enabled = false;
                 }
