@@ -246,13 +246,13 @@ public partial class frmKontniPlan : XtraForm
 
                     using (Models.ZalnotecData.ZalnotecDataContext db = new Models.ZalnotecData.ZalnotecDataContext())
                     {
-                        var item = db.KontniPlan.Where(x => x.Id == kontniPlan.Id).FirstOrDefault();
+                        var kontniPlanToDelete = db.KontniPlan.Where(x => x.Id == kontniPlan.Id).FirstOrDefault();
 
-                        if (item != null)
+                        if (kontniPlanToDelete != null)
                         {
-                            db.KontniPlan.Remove(item);
+                            db.KontniPlan.Remove(kontniPlanToDelete);
                             db.SaveChanges();
-                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan kontni plan: ID: {item.Id} -> Naziv: {item.Naziv}");
+                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan kontni plan: ID: {kontniPlanToDelete.Id} -> Naziv: {kontniPlanToDelete.Naziv}");
 
                             // This keeps focus on the row above the deleted one. For example,
                             // deleting handle 5 focuses handle 4. Deleting handle 0 gives -1,
