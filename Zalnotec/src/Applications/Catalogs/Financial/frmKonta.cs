@@ -245,12 +245,12 @@ public partial class frmKonta : XtraForm
                {
                   // The row is fetched again with a tracked context so it can be removed. If
                   // another user has already deleted it, nothing happens.
-                  var targetObj = db.KontniPlan.Where(x => x.Id == mKontniPlan.Id).FirstOrDefault();
-                  if (targetObj != null)
+                  var kontniPlanToDelete = db.KontniPlan.Where(x => x.Id == mKontniPlan.Id).FirstOrDefault();
+                  if (kontniPlanToDelete != null)
                   {
-                     db.KontniPlan.Remove(targetObj);
+                     db.KontniPlan.Remove(kontniPlanToDelete);
                      db.SaveChanges();
-                     LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI, $"Izbrisan kontni plan: ID: {targetObj.Id} -> Naziv: {targetObj.Naziv}");
+                     LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI, $"Izbrisan kontni plan: ID: {kontniPlanToDelete.Id} -> Naziv: {kontniPlanToDelete.Naziv}");
 
                      // The handle is moved one row up so focus lands on the row above the deleted
                      // one. When the first row is deleted this gives -1, and LoadData then leaves
