@@ -234,8 +234,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     // The row is found by Id, not by position, since sorting or filtering can move
                     // it. The returned handle is assigned as is.
-                    Int32 fRowIndex = mxgvMain.LocateByValue(colId.FieldName, mKontniPlanMaster.Id);
-                    mxgvMain.FocusedRowHandle = fRowIndex;
+                    Int32 rowHandle = mxgvMain.LocateByValue(colId.FieldName, mKontniPlanMaster.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (mKontniPlanMaster == null && handle.HasValue)
