@@ -38,15 +38,15 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 {
                     // Sizing uses the working area of the screen the form is on. For example, a
                     // 1920×1040 area gives a 1536×832 window.
-                    var workingArea = System.Windows.Forms.Screen.FromControl(this);
+                    var screen = System.Windows.Forms.Screen.FromControl(this);
 
                     // Set the width and height to be 80% of the screen as whole
-                    this.Width = Convert.ToInt32(workingArea.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
-                    this.Height = Convert.ToInt32(workingArea.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
 
                     //Set the position to be in the middle
-                    this.Top = (workingArea.WorkingArea.Top + workingArea.WorkingArea.Height) / 4;
-                    this.Left = (workingArea.WorkingArea.Left + workingArea.WorkingArea.Width) / 4;
+                    this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
+                    this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }
                 catch
                 {
