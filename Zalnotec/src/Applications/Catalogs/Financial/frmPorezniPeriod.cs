@@ -425,7 +425,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
             ZakljucenjePoreznogPerioda zakljucenjePoreznogPerioda = (ZakljucenjePoreznogPerioda)mxgvMain.GetFocusedRow();
-            object rowValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            object cellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
             if (zakljucenjePoreznogPerioda == null)
             {
@@ -435,9 +435,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // The copy runs only for the copy item clicked from this grid's popup menu.
             if (zakljucenjePoreznogPerioda != null && e.Link.LinkedObject == popGridMenu && e.Item.Name == bbtnCopy.Name)
             {
-                if (rowValue != null && rowValue.ToString().Length > 0)
+                if (cellValue != null && cellValue.ToString().Length > 0)
                 {
-                    System.Windows.Forms.Clipboard.SetText(rowValue.ToString());
+                    System.Windows.Forms.Clipboard.SetText(cellValue.ToString());
                 }
                 else
                 {
