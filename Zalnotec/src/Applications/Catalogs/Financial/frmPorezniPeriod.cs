@@ -456,7 +456,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // The reload comes first so the saved row can be focused. Selecting its year
             // afterwards triggers another reload through EditValueChanged when the year changes.
             await LoadData(e);
-            await FillYearsForLookUpEdit(Convert.ToInt32(e.OdDatuma.Year));
+            await FillYearsForLookUpEdit(e.OdDatuma.Year);
         }
 
         /// <summary>Event Handler koji se koristi za promjene u sub Formi frmPorezniPeriodAddEdit za Uređivanje</summary>
@@ -465,7 +465,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             LogHandler.InfoLog(ModuleEnum.KATALOZI, "Ažurirana porezni period: ID: " + e.Id + " -> Datum od: " + e.OdDatuma + " - Datum do: " + e.DoDatuma);
 
             await LoadData(e);
-            await FillYearsForLookUpEdit(Convert.ToInt32(e.OdDatuma.Year));
+            await FillYearsForLookUpEdit(e.OdDatuma.Year);
         }
 
         private void OnDataSelectedZakljucenjePoreznogPerioda(ZakljucenjePoreznogPerioda mZakljucenjePoreznogPerioda)
