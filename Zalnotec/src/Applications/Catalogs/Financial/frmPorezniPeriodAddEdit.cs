@@ -56,8 +56,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 // AddMonths clamps the day, so the month is always the next one. For example, 31
                 // Jan gives 29 Feb, and the default becomes 1 Feb. Likewise, 15 Mar gives a
                 // default of 1 Apr.
-                DateTime today = DateTime.Now.AddMonths(1);
-                mxdePocetakPoreznogPerioda.EditValue = new DateTime(today.Year, today.Month, 1);
+                DateTime nextMonth = DateTime.Now.AddMonths(1);
+                mxdePocetakPoreznogPerioda.EditValue = new DateTime(nextMonth.Year, nextMonth.Month, 1);
             }
 
             // Save-and-new makes sense only when adding, and only when saving is allowed at all.
@@ -80,8 +80,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// </summary>
         void ClearControls()
         {
-            DateTime today = DateTime.Now.AddMonths(1);
-            mxdePocetakPoreznogPerioda.EditValue = new DateTime(today.Year, today.Month, 1);
+            DateTime nextMonth = DateTime.Now.AddMonths(1);
+            mxdePocetakPoreznogPerioda.EditValue = new DateTime(nextMonth.Year, nextMonth.Month, 1);
             mxdeZavrsetakPoreznogPerioda.EditValue = null;
             mxmeNapomena.Text = string.Empty;
             mxtsPeriodOtvoren.IsOn = true;
