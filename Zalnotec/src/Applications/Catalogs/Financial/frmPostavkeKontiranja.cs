@@ -96,7 +96,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // Scroll position, find text and column filter are captured before the
                     // DataSource is replaced and restored right after, so a reload leaves the
                     // user's view as it was.
-                    Int32 currentGridRow = this.mxgvMain.TopRowIndex;
+                    Int32 topRowIndex = this.mxgvMain.TopRowIndex;
                     var currentFindString = this.mxgvMain.FindFilterText;
                     var currentFilterString = this.mxgvMain.ActiveFilterString;
                     // Only entries of the selected booking rule are listed that have no tax
@@ -120,7 +120,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                     this.mxgvMain.FindFilterText = currentFindString;
                     this.mxgvMain.ActiveFilterString = currentFilterString;
-                    this.mxgvMain.TopRowIndex = currentGridRow;
+                    this.mxgvMain.TopRowIndex = topRowIndex;
                     if (data != null && data.Count > 0)
                     {
                         mxbtnEdit.Enabled = true;
