@@ -196,13 +196,13 @@ namespace Zalnotec.Applications.Catalogs.Financial
                         {
                             // The row is fetched again by Id in a new context because the grid
                             // holds untracked copies that cannot be removed directly.
-                            var item = db.PravilaKnjizenja_PostavkeKontiranja.Where(x => x.Id == postavkeKontiranja.Id).FirstOrDefault();
-                            if (item != null)
+                            var postavkeKontiranjaToDelete = db.PravilaKnjizenja_PostavkeKontiranja.Where(x => x.Id == postavkeKontiranja.Id).FirstOrDefault();
+                            if (postavkeKontiranjaToDelete != null)
                             {
-                                db.PravilaKnjizenja_PostavkeKontiranja.Remove(item);
+                                db.PravilaKnjizenja_PostavkeKontiranja.Remove(postavkeKontiranjaToDelete);
                                 db.SaveChanges();
 
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana razrada poreza: ID: {item.Id} -> Pravilo knjiženja ID: {item.PraviloKnjizenjaId}");
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisana razrada poreza: ID: {postavkeKontiranjaToDelete.Id} -> Pravilo knjiženja ID: {postavkeKontiranjaToDelete.PraviloKnjizenjaId}");
                                 // Deleting the focused row shifts the rows below it up by one, so
                                 // focus moves to the row just above the deleted one. Deleting the
                                 // first row (handle 0) gives -1, which the handle >= 0 check in
