@@ -155,8 +155,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     currentFindString = mxgvMain.FindFilterText;
                     currentFilterString = mxgvMain.ActiveFilterString;
 
-                    List<KnjizenjePravilo> tmpKnjizenjePravila = await db.KnjizenjePravilo.AsNoTracking().OrderBy(x => x.Naziv).ToListAsync();
-                    mxgMain.DataSource = tmpKnjizenjePravila;
+                    List<KnjizenjePravilo> knjizenjePravila = await db.KnjizenjePravilo.AsNoTracking().OrderBy(x => x.Naziv).ToListAsync();
+                    mxgMain.DataSource = knjizenjePravila;
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
@@ -165,7 +165,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                     // With an empty list there is no row to edit or delete. A null list falls
                     // through to the enabling branch.
-                    if (tmpKnjizenjePravila != null && tmpKnjizenjePravila.Count <= 0)
+                    if (knjizenjePravila != null && knjizenjePravila.Count <= 0)
                     {
                         mxbtnEdit.Enabled = false;
                         mxbtnDelete.Enabled = false;
@@ -262,8 +262,8 @@ namespace Zalnotec.Applications.Catalogs.Financial
             try
             {
                 DialogResult result;
-                KnjizenjePravilo tmpKnjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
-                if (tmpKnjizenjePravilo != null)
+                KnjizenjePravilo knjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
+                if (knjizenjePravilo != null)
                 {
                     // The default button is No, so pressing Enter on the prompt does not delete.
                     result = XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
@@ -275,7 +275,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                         {
                             // The rule is loaded again in a tracked context, because the grid rows
                             // come from an AsNoTracking query and cannot be removed directly.
-                            var knjizenjePraviloToDelete = db.KnjizenjePravilo.Where(x => x.Id == tmpKnjizenjePravilo.Id).FirstOrDefault();
+                            var knjizenjePraviloToDelete = db.KnjizenjePravilo.Where(x => x.Id == knjizenjePravilo.Id).FirstOrDefault();
 
                             if (knjizenjePraviloToDelete != null)
                             {
@@ -336,10 +336,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 return;
             }
 
-            KnjizenjePravilo tmpKnjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
-            if (tmpKnjizenjePravilo != null)
+            KnjizenjePravilo knjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
+            if (knjizenjePravilo != null)
             {
-                OnDataSelectedKnjizenjePravilo(tmpKnjizenjePravilo);
+                OnDataSelectedKnjizenjePravilo(knjizenjePravilo);
                 this.Close();
             }
             else
@@ -401,15 +401,15 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         private void barManGrid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            KnjizenjePravilo tmpKnjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
+            KnjizenjePravilo knjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
             // Copies the value of the focused column, which is the cell last clicked, not the
             // whole row.
-            object? tmpKnjizenjePraviloPropValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            object? cellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
-            if (tmpKnjizenjePravilo == null)
+            if (knjizenjePravilo == null)
                 return;
 
-            if (tmpKnjizenjePravilo != null && e.Link.LinkedObject == popGridMenu)
+            if (knjizenjePravilo != null && e.Link.LinkedObject == popGridMenu)
             {
                 if (e.Item == bbtnRazradaPoreza)
                 {
@@ -423,9 +423,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
                 else if (e.Item == bbtnCopy)
                 {
-                    if (tmpKnjizenjePraviloPropValue != null && tmpKnjizenjePraviloPropValue.ToString().Length > 0)
+                    if (cellValue != null && cellValue.ToString().Length > 0)
                     {
-                        Clipboard.SetText(tmpKnjizenjePraviloPropValue.ToString());
+                        Clipboard.SetText(cellValue.ToString());
                     }
                     else
                     {
