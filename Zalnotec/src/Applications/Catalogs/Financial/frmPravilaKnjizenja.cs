@@ -142,7 +142,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                 mxgvMain.ShowLoadingPanel();
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
-                    int TopRowIndex;
+                    int topRowIndex;
                     string currentFindString;
                     string currentFilterString;
 
@@ -151,7 +151,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     // replaced and written back after it, so a reload keeps the user's view.
                     // Swapping this order would restore values that the new data source has
                     // already reset.
-                    TopRowIndex = mxgvMain.TopRowIndex;
+                    topRowIndex = mxgvMain.TopRowIndex;
                     currentFindString = mxgvMain.FindFilterText;
                     currentFilterString = mxgvMain.ActiveFilterString;
 
@@ -161,7 +161,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
 
-                    mxgvMain.TopRowIndex = TopRowIndex;
+                    mxgvMain.TopRowIndex = topRowIndex;
 
                     // With an empty list there is no row to edit or delete. A null list falls
                     // through to the enabling branch.
