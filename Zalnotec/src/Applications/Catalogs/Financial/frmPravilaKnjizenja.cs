@@ -45,11 +45,11 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 try
                 {
-                    Screen fromHandle = Screen.FromControl(this);
-                    this.Width = Convert.ToInt32(fromHandle.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
-                    this.Height = Convert.ToInt32(fromHandle.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
-                    this.Top = (fromHandle.WorkingArea.Top + fromHandle.WorkingArea.Height) / 4;
-                    this.Left = (fromHandle.WorkingArea.Left + fromHandle.WorkingArea.Width) / 4;
+                    Screen screen = Screen.FromControl(this);
+                    this.Width = Convert.ToInt32(screen.WorkingArea.Width * StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    this.Height = Convert.ToInt32(screen.WorkingArea.Height * StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
+                    this.Top = (screen.WorkingArea.Top + screen.WorkingArea.Height) / 4;
+                    this.Left = (screen.WorkingArea.Left + screen.WorkingArea.Width) / 4;
                 }
                 catch
                 { }
