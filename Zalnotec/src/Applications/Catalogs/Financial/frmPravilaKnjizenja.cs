@@ -466,9 +466,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
             KnjizenjePravilo knjizenjePravilo = (KnjizenjePravilo)mxgvMain.GetFocusedRow();
             if (knjizenjePravilo != null)
             {
-                frmRazradaPoreza frmAdd = new frmRazradaPoreza(true, knjizenjePravilo);
+                frmRazradaPoreza frmRazrada = new frmRazradaPoreza(true, knjizenjePravilo);
 
-                frmAdd.ShowDialog();
+                frmRazrada.ShowDialog();
             }
         }
 
