@@ -101,10 +101,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
             // other windows show up. The focused entry is kept by Id when one exists.
             if (isOpenedInMdiChildMode)
             {
-                PravilaKnjizenja_PostavkeKontiranja? obj = (PravilaKnjizenja_PostavkeKontiranja?)mxgvMain.GetFocusedRow();
-                if (obj != null)
+                PravilaKnjizenja_PostavkeKontiranja? postavkeKontiranja = (PravilaKnjizenja_PostavkeKontiranja?)mxgvMain.GetFocusedRow();
+                if (postavkeKontiranja != null)
                 {
-                    await LoadData(obj); // Pozicioniranje na zadnji zapis (edit/add)
+                    await LoadData(postavkeKontiranja); // Pozicioniranje na zadnji zapis (edit/add)
                 }
                 else
                 {
@@ -294,10 +294,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
         #region mxbtnEdit_Click
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            PravilaKnjizenja_PostavkeKontiranja? obj = (PravilaKnjizenja_PostavkeKontiranja?)mxgvMain.GetFocusedRow();
-            if (obj != null)
+            PravilaKnjizenja_PostavkeKontiranja? postavkeKontiranja = (PravilaKnjizenja_PostavkeKontiranja?)mxgvMain.GetFocusedRow();
+            if (postavkeKontiranja != null)
             {
-                frmRazradaPorezaAddEdit frmEdit = new frmRazradaPorezaAddEdit(obj, null);
+                frmRazradaPorezaAddEdit frmEdit = new frmRazradaPorezaAddEdit(postavkeKontiranja, null);
                 frmEdit.DataUpdatedPostavkeKontiranja += frmEdit_DataUpdatedPostavkeKontiranja;
                 frmEdit.ShowDialog();
             }
@@ -485,10 +485,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
         }
         private void mxbtnStavke_Click(object sender, EventArgs e)
         {
-            PravilaKnjizenja_PostavkeKontiranja? obj = (PravilaKnjizenja_PostavkeKontiranja?)mxgvMain.GetFocusedRow();
-            if (obj != null)
+            PravilaKnjizenja_PostavkeKontiranja? postavkeKontiranja = (PravilaKnjizenja_PostavkeKontiranja?)mxgvMain.GetFocusedRow();
+            if (postavkeKontiranja != null)
             {
-                frmRazradaPorezaStavke frmRazradaPorezaStavke = new frmRazradaPorezaStavke(true, obj, selKnjizenjePravilo);
+                frmRazradaPorezaStavke frmRazradaPorezaStavke = new frmRazradaPorezaStavke(true, postavkeKontiranja, selKnjizenjePravilo);
                 frmRazradaPorezaStavke.ShowDialog();
             }
         }
