@@ -32,7 +32,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private readonly bool isMdiChild;
 
         private readonly PravilaKnjizenja_PostavkeKontiranja selPostavkeKontiranja;
-        private readonly KnjizenjePravilo selKjizenjePravilo;
+        private readonly KnjizenjePravilo selKnjizenjePravilo;
         #endregion
 
         #region Delegati i eventi
@@ -47,9 +47,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
         /// Konstruktor forme.
         /// </summary>
         /// <param name="selPostavkeKontiranja"></param>
-        /// <param name="selKjizenjePravilo"></param>
+        /// <param name="selKnjizenjePravilo"></param>
         /// <param name="isMdiChild">Da li je otvorena forma iz MDI child managera</param>
-        public frmRazradaPorezaStavke(bool isMdiChild, PravilaKnjizenja_PostavkeKontiranja selPostavkeKontiranja, KnjizenjePravilo selKjizenjePravilo)
+        public frmRazradaPorezaStavke(bool isMdiChild, PravilaKnjizenja_PostavkeKontiranja selPostavkeKontiranja, KnjizenjePravilo selKnjizenjePravilo)
         {
             InitializeComponent();
             mxgMain.mxUID = "c3d8e2f5-4a7b-5d1c-6e9f-2a3b4c5d6e7f";
@@ -91,7 +91,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
             mxgMain.ForceInitialize();
             this.isMdiChild = isMdiChild;
             this.selPostavkeKontiranja = selPostavkeKontiranja;
-            this.selKjizenjePravilo = selKjizenjePravilo;
+            this.selKnjizenjePravilo = selKnjizenjePravilo;
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         {
             // The add dialog is modal. The new line comes back through the DataUpdated event, not
             // through a return value.
-            var frmAfterDialog = new frmRazradaPorezaStavkeAddEdit(this.selPostavkeKontiranja, this.selKjizenjePravilo, false);
+            var frmAfterDialog = new frmRazradaPorezaStavkeAddEdit(this.selPostavkeKontiranja, this.selKnjizenjePravilo, false);
 
             frmAfterDialog.DataUpdatedPostavkeKontiranja += frmAdd_DataUpdatedPostavkeKontiranja;
             frmAfterDialog.ShowDialog();
