@@ -326,10 +326,10 @@ namespace Zalnotec.Applications.Catalogs.Financial
         {
             // The add dialog is modal. The new line comes back through the DataUpdated event, not
             // through a return value.
-            var frmAfterDialog = new frmRazradaPorezaStavkeAddEdit(this.selPostavkeKontiranja, this.selKnjizenjePravilo, false);
+            var frmAdd = new frmRazradaPorezaStavkeAddEdit(this.selPostavkeKontiranja, this.selKnjizenjePravilo, false);
 
-            frmAfterDialog.DataUpdatedPostavkeKontiranja += frmAdd_DataUpdatedPostavkeKontiranja;
-            frmAfterDialog.ShowDialog();
+            frmAdd.DataUpdatedPostavkeKontiranja += frmAdd_DataUpdatedPostavkeKontiranja;
+            frmAdd.ShowDialog();
 
         }
 
