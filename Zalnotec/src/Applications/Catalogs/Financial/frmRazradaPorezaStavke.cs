@@ -364,23 +364,23 @@ namespace Zalnotec.Applications.Catalogs.Financial
                     using (var dbcontext = new ZalnotecDataContext())
                     {
 
-                        var resToDelete = dbcontext.PravilaKnjizenja_PostavkeKontiranja
+                        var postavkeKontiranjaToDelete = dbcontext.PravilaKnjizenja_PostavkeKontiranja
 
                             .Where(x => x.Id == selRow.Id)
 
                             .FirstOrDefault();
 
-                        if (resToDelete != null)
+                        if (postavkeKontiranjaToDelete != null)
                         {
 
-                            dbcontext.PravilaKnjizenja_PostavkeKontiranja.Remove(resToDelete);
+                            dbcontext.PravilaKnjizenja_PostavkeKontiranja.Remove(postavkeKontiranjaToDelete);
 
                             dbcontext.SaveChanges();
 
 
-                            LogHandler.InfoLog(ModuleEnum.KATALOZI, "Izbrisana razrada poreza: ID: " + resToDelete.Id +
+                            LogHandler.InfoLog(ModuleEnum.KATALOZI, "Izbrisana razrada poreza: ID: " + postavkeKontiranjaToDelete.Id +
 
-                                " -> Pravilo knjiženja ID: " + resToDelete.PraviloKnjizenjaId,
+                                " -> Pravilo knjiženja ID: " + postavkeKontiranjaToDelete.PraviloKnjizenjaId,
 
                                 "");
 
