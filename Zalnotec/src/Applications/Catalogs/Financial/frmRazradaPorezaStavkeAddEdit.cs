@@ -77,9 +77,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
 
         string ValidateData()
         {
-            string strError = "";
-
-            return strError;
+            return "";
         }
         private void SaveData(bool isSaveAndNew)
         {
