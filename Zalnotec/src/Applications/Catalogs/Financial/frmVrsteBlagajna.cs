@@ -374,7 +374,7 @@ namespace Zalnotec.Applications.Catalogs.Financial
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
             Blagajna blagajna = (Blagajna)mxgvMain.GetFocusedRow();
-            object obj = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            object cellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
             if (blagajna == null)
             {
                 return;
@@ -383,9 +383,9 @@ namespace Zalnotec.Applications.Catalogs.Financial
             {
                 // An empty or null cell clears the clipboard, so earlier clipboard text cannot be
                 // pasted by mistake.
-                if (obj != null && obj.ToString().Length > 0)
+                if (cellValue != null && cellValue.ToString().Length > 0)
                 {
-                    Clipboard.SetText(obj.ToString());
+                    Clipboard.SetText(cellValue.ToString());
                 }
                 else
                 {
