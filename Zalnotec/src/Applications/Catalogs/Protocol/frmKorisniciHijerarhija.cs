@@ -277,10 +277,10 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                             // new numbers.
                             using (var db = new ZalnotecDataContext())
                             {
-                                var currentKorisnikHijerarhija = db.KorisniciHijerarhija.Where(x => x.Id == currentKorisniciHijerarhija.Id).FirstOrDefault();
-                                if (currentKorisnikHijerarhija != null)
+                                var entityKorisnikHijerarhija = db.KorisniciHijerarhija.Where(x => x.Id == currentKorisniciHijerarhija.Id).FirstOrDefault();
+                                if (entityKorisnikHijerarhija != null)
                                 {
-                                    db.Entry(currentKorisnikHijerarhija).CurrentValues.SetValues(currentKorisniciHijerarhija);
+                                    db.Entry(entityKorisnikHijerarhija).CurrentValues.SetValues(currentKorisniciHijerarhija);
                                     db.SaveChanges();
                                 }
                             }
