@@ -380,14 +380,14 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 // Sve hijerarhije sortirane po rednom broju
                 for (int i = 0; i < korisniciHijerarhijaList.Count; i++)
                 {
-                    KorisniciHijerarhija currentKorisniciHierarhija = korisniciHijerarhijaList[i];
-                    currentKorisniciHierarhija.RedniBroj = i + 1;
+                    KorisniciHijerarhija currentKorisniciHijerarhija = korisniciHijerarhijaList[i];
+                    currentKorisniciHijerarhija.RedniBroj = i + 1;
                     using (var db = new ZalnotecDataContext())
                     {
-                        var hijerarhija = db.KorisniciHijerarhija.Where(x => x.Id == currentKorisniciHierarhija.Id).FirstOrDefault();
+                        var hijerarhija = db.KorisniciHijerarhija.Where(x => x.Id == currentKorisniciHijerarhija.Id).FirstOrDefault();
                         if (hijerarhija != null)
                         {
-                            db.Entry(hijerarhija).CurrentValues.SetValues(currentKorisniciHierarhija);
+                            db.Entry(hijerarhija).CurrentValues.SetValues(currentKorisniciHijerarhija);
                             db.SaveChanges();
                         }
                     }
