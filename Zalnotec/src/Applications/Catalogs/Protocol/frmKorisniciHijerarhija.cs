@@ -419,7 +419,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             if (korisniciHijerarhija != null)
             {
                 var frmEdit = new frmKorisniciHijerarhijaAddEdit(korisniciHijerarhija);
-                frmEdit.DataUpdatedKorisniciHijerarhija += frmEdit_DataUpdatedKorisniciHijerarhijaa;
+                frmEdit.DataUpdatedKorisniciHijerarhija += frmEdit_DataUpdatedKorisniciHijerarhija;
                 frmEdit.ShowDialog();
             }
         }
@@ -591,7 +591,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             await LoadData(e);
         }
 
-        private async void frmEdit_DataUpdatedKorisniciHijerarhijaa(object sender, KorisniciHijerarhija e)
+        private async void frmEdit_DataUpdatedKorisniciHijerarhija(object sender, KorisniciHijerarhija e)
         {
             LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Ažuriran korisnik (hijerarhija): ID: {e.Id} -> Ime i prezime: {e.KorisnikIme + " " + e.KorisnikPrezime}");
             await LoadData(e);
