@@ -370,7 +370,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             ProtokolStatusKorisnik protokolStatusKorisnik = (ProtokolStatusKorisnik)this.mxgvMain.GetFocusedRow();
             // The value is read before the null check, so FocusedColumn must exist whenever a menu
             // item is clicked.
-            object fullClickedCell = this.mxgvMain.GetFocusedRowCellValue(this.mxgvMain.FocusedColumn.FieldName);
+            object cellValue = this.mxgvMain.GetFocusedRowCellValue(this.mxgvMain.FocusedColumn.FieldName);
 
             if (protokolStatusKorisnik == null) return;
 
@@ -381,9 +381,9 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 {
                     // An empty or null cell clears the clipboard instead of leaving older content
                     // in it.
-                    if (fullClickedCell != null && fullClickedCell.ToString().Length > 0)
+                    if (cellValue != null && cellValue.ToString().Length > 0)
                     {
-                        System.Windows.Forms.Clipboard.SetText(fullClickedCell.ToString());
+                        System.Windows.Forms.Clipboard.SetText(cellValue.ToString());
                     }
                     else
                     {
