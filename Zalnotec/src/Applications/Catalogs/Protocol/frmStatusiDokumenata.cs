@@ -196,8 +196,8 @@ public partial class frmStatusiDokumenata : XtraForm
             {
                 // When the Id is not found, LocateByValue returns an invalid handle and focus is
                 // simply cleared.
-                int handleIndex = mxgvMain.LocateByValue(colId.FieldName, protokolStatusHeader.Id);
-                mxgvMain.FocusedRowHandle = handleIndex;
+                int rowHandle = mxgvMain.LocateByValue(colId.FieldName, protokolStatusHeader.Id);
+                mxgvMain.FocusedRowHandle = rowHandle;
                 return true;
             }
             else if (protokolStatusHeader == null && handle != null)
