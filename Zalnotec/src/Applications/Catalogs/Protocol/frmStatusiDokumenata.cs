@@ -139,11 +139,10 @@ public partial class frmStatusiDokumenata : XtraForm
                 string currentFindString = mxgvMain.FindFilterText;
                 string currentFilterString = mxgvMain.ActiveFilterString;
 
-                List<ProtokolStatusHeader> protokolStatusHeaders = await db.ProtokolStatusHeader
-                                                                           .AsNoTracking()
-                                                                           .OrderBy(x => x.RedniBroj)
-                                                                           .ToListAsync();
-                protokolStatusHeaderList = protokolStatusHeaders;
+                protokolStatusHeaderList = await db.ProtokolStatusHeader
+                                                   .AsNoTracking()
+                                                   .OrderBy(x => x.RedniBroj)
+                                                   .ToListAsync();
                 mxgMain.DataSource = protokolStatusHeaderList;
 
                 mxgvMain.FindFilterText = currentFindString;
