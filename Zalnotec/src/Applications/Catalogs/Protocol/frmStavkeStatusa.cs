@@ -470,19 +470,19 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     }
                 }
             }
-            catch (DbUpdateException db) 
+            catch (DbUpdateException dbEx) 
             {
                 // A blocked delete caused by a reference is recognised only by the database
                 // message containing both "DELETE" and "REFERENCE" in any case. Any other update
                 // error goes to the general error dialog.
-                if(db.InnerException != null && db.InnerException.Message.ToUpper().Contains("DELETE") && db.InnerException.Message.ToUpper().Contains("REFERENCE"))
+                if(dbEx.InnerException != null && dbEx.InnerException.Message.ToUpper().Contains("DELETE") && dbEx.InnerException.Message.ToUpper().Contains("REFERENCE"))
                 {
                     XtraMessageBox.Show(LookAndFeel, this, AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 else
                 {
-                    ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, db);
+                    ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, dbEx);
                 }
                 
             }
