@@ -532,8 +532,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
         #region [*GRID EVENTS*]
         private void mxgvMain_DoubleClick(object sender, EventArgs e)
         {
-            DXMouseEventArgs ex = e as DXMouseEventArgs;
-            GridHitInfo info = (sender as GridView).CalcHitInfo(ex.Location);
+            DXMouseEventArgs ea = e as DXMouseEventArgs;
+            GridHitInfo info = (sender as GridView).CalcHitInfo(ea.Location);
             // Only a double click on a row or cell opens edit. Clicks on headers, the filter row
             // or the footer are ignored.
             if (info.HitTest == GridHitTest.Row || info.HitTest == GridHitTest.RowCell)
