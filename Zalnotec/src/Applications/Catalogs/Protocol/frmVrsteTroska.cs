@@ -208,7 +208,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 {
                     // Scroll position, find text and filter are captured before the data source is
                     // replaced. They are then put back so the user's view survives the reload.
-                    int currentRowIndex = mxgvMain.TopRowIndex;
+                    int topRowIndex = mxgvMain.TopRowIndex;
                     string? currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
 
@@ -224,7 +224,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                     mxgMain.DataSource = source;
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
-                    mxgvMain.TopRowIndex = currentRowIndex;
+                    mxgvMain.TopRowIndex = topRowIndex;
 
                     // An empty table disables Edit and Delete because there is no row to act on.
                     // Any rows enable both buttons again.
@@ -281,8 +281,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
                 if (protokolVrsteTroska != null)
                 {
                     // Define focused row
-                    int index = mxgvMain.LocateByValue(colId.FieldName, protokolVrsteTroska.Id);
-                    mxgvMain.FocusedRowHandle = index;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, protokolVrsteTroska.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }
