@@ -480,7 +480,7 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             // The cell value is read from the focused row and focused column, not from the cell
             // under the mouse.
             ProtokolVrsteTroska? protokolVrsteTroska = (ProtokolVrsteTroska)mxgvMain.GetFocusedRow();
-            var dataReturn = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
+            var cellValue = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
             // With no focused row, every menu item does nothing.
             if (protokolVrsteTroska == null)
@@ -492,8 +492,8 @@ namespace Zalnotec.Applications.Catalogs.Protocol
             {
                 // An empty or null value clears the clipboard instead, because Clipboard.SetText
                 // does not accept an empty string.
-                if (dataReturn != null && dataReturn.ToString().Length > 0)
-                    Clipboard.SetText(dataReturn.ToString());
+                if (cellValue != null && cellValue.ToString().Length > 0)
+                    Clipboard.SetText(cellValue.ToString());
                 else
                     Clipboard.Clear();
             }
