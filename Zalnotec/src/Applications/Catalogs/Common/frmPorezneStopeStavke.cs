@@ -273,11 +273,11 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            var pdvPozicija = (PoreznaStopa)mxgvMain.GetFocusedRow();
+            var stavkaPorezneStope = (PoreznaStopa)mxgvMain.GetFocusedRow();
 
-            if (pdvPozicija is not null && kategorijaPoreza is not null)
+            if (stavkaPorezneStope is not null && kategorijaPoreza is not null)
             {
-                var frm = new frmPorezneStopeStavkeAddEdit(pdvPozicija, kategorijaPoreza);
+                var frm = new frmPorezneStopeStavkeAddEdit(stavkaPorezneStope, kategorijaPoreza);
                 frm.DataUpdatedPoreznaStopa += frmEdit_DataUpdatedPoreznaStopa;
                 frm.ShowDialog();
             }
