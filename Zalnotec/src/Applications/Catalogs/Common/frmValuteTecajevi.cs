@@ -304,10 +304,10 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
         }
 
-        private void mxgvMain_MouseUp(object sender, MouseEventArgs ex)
+        private void mxgvMain_MouseUp(object sender, MouseEventArgs e)
         {
-            if (ex.Button != MouseButtons.Right) return;
-            if (mxgvMain.CalcHitInfo(ex.Location).InDataRow)
+            if (e.Button != MouseButtons.Right) return;
+            if (mxgvMain.CalcHitInfo(e.Location).InDataRow)
             {
                 popGridMenu.ShowPopup(Control.MousePosition);
             }
