@@ -108,11 +108,11 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             if (isOpenedInMdiChildMode)
             {
-                var curMjesto = (Models.ZalnotecData.MjestoTroska)mxgvMain.GetFocusedRow();
+                var curMjestoTroska = (Models.ZalnotecData.MjestoTroska)mxgvMain.GetFocusedRow();
 
-                if (curMjesto != null)
+                if (curMjestoTroska != null)
                 {
-                    await LoadData(curMjesto);
+                    await LoadData(curMjestoTroska);
                 }
                 else
                 {
@@ -179,14 +179,14 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // Rows come back active first, then by name; an inactive cost centre sorts below
                 // every active one whatever its name. AsNoTracking means grid rows are detached
                 // copies, so edits and deletes reload from a fresh context by Id.
-                var mjesta = await db.MjestoTroska
+                var mjestaTroska = await db.MjestoTroska
                                         .AsNoTracking()
                                         .Include(x => x.Mjesto)
                                         .Include(x => x.OrganizacijskaJedinica)
                                         .OrderByDescending(x => x.Aktivan)
                                         .ThenBy(x => x.Naziv)
                                         .ToListAsync();
-                mxgMain.DataSource = mjesta;
+                mxgMain.DataSource = mjestaTroska;
 
                 mxgvMain.FindFilterText = currentFindString;
                 mxgvMain.ActiveFilterString = currentFilterString;
@@ -194,7 +194,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                 // With zero rows there is nothing to edit or delete, so both buttons go off; any
                 // row count turns them back on.
-                if (mjesta != null && mjesta.Count <= 0)
+                if (mjestaTroska != null && mjestaTroska.Count <= 0)
                 {
                     mxbtnEdit.Enabled = mxbtnDelete.Enabled = false;
                 }
@@ -347,12 +347,12 @@ namespace Zalnotec.Applications.Catalogs.Common
                 return;
             }
 
-            var mjesto = (Zalnotec.Models.ZalnotecData.MjestoTroska)mxgvMain.GetFocusedRow();
+            var mjestoTroska = (Zalnotec.Models.ZalnotecData.MjestoTroska)mxgvMain.GetFocusedRow();
 
-            if (mjesto != null)
+            if (mjestoTroska != null)
             {
                 // Subscribers receive the row before the form closes.
-                OnDataSelectedMjestoTroska(mjesto);
+                OnDataSelectedMjestoTroska(mjestoTroska);
                 this.Close();
             }
             else
@@ -381,13 +381,13 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxgvMain_RowStyle(object sender, RowStyleEventArgs e)
         {
-            int row = e.RowHandle;
+            int rowHandle = e.RowHandle;
 
             // Negative handles are group and special rows with no Aktivan value, so they keep
             // default colouring.
-            if (row >= 0)
+            if (rowHandle >= 0)
             {
-                var curMjestoTroskaAktivan = Convert.ToBoolean(mxgvMain.GetRowCellValue(row, "Aktivan"));
+                var curMjestoTroskaAktivan = Convert.ToBoolean(mxgvMain.GetRowCellValue(rowHandle, "Aktivan"));
 
                 if (!curMjestoTroskaAktivan)
                 {
