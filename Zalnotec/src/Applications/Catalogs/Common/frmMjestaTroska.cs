@@ -156,8 +156,6 @@ namespace Zalnotec.Applications.Catalogs.Common
         // Methods:
         private async System.Threading.Tasks.Task<bool> LoadData(Models.ZalnotecData.MjestoTroska mjestoTroska, int? handle = null)
         {
-            Zalnotec.Models.ZalnotecData.MjestoTroska curMjesto = mjestoTroska;
-
             try
             {
                 using var db = new ZalnotecDataContext();
@@ -220,15 +218,15 @@ namespace Zalnotec.Applications.Catalogs.Common
             // reports success.
             try
             {
-                if (curMjesto != null)
+                if (mjestoTroska != null)
                 {
                     // The row is found again by Id, since a reload produces new objects and the
                     // old row handle may point elsewhere after sorting.
-                    int curRowHandle = mxgvMain.LocateByValue(colId.FieldName, curMjesto.Id);
+                    int curRowHandle = mxgvMain.LocateByValue(colId.FieldName, mjestoTroska.Id);
                     mxgvMain.FocusedRowHandle = curRowHandle;
                     return true;
                 }
-                else if (curMjesto == null && handle.HasValue)
+                else if (mjestoTroska == null && handle.HasValue)
                 {
                     // A negative handle, for example -1 after deleting the first row, leaves focus
                     // wherever the grid puts it.
