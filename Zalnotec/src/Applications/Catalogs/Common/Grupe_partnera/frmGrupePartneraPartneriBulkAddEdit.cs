@@ -178,14 +178,14 @@ public partial class frmGrupePartneraPartneriBulkAddEdit : XtraForm
             {
                 if (item.isSelected)
                 {
-                    PartnerGrupa_Partner partgupa = new()
+                    PartnerGrupa_Partner partnerGrupa_Partner = new()
                     {
                         Partner_Id = item.Id,
                         Aktivan = true,
                         GrupaPartnera_Id = selPartnerGrupa.Id
                     };
 
-                    db.PartnerGrupa_Partner.Add(partgupa);
+                    db.PartnerGrupa_Partner.Add(partnerGrupa_Partner);
                     db.SaveChanges();
                     ids.Add(item.Id);
                 }
