@@ -255,11 +255,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 return;
             }
 
-            var mainForm = new frmRadPoNaplacenojRealizacijiAddEdit(null);
+            var frmAdd = new frmRadPoNaplacenojRealizacijiAddEdit(null);
             // The handler is attached before ShowDialog, so a save made inside the dialog triggers
             // a reload here.
-            mainForm.DataUpdatedPoslSubjektGodinaNaplacReal += frmAdd_DataUpdatedPoslSubjektGodinaNaplacReal;
-            mainForm.ShowDialog();
+            frmAdd.DataUpdatedPoslSubjektGodinaNaplacReal += frmAdd_DataUpdatedPoslSubjektGodinaNaplacReal;
+            frmAdd.ShowDialog();
         }
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
@@ -267,9 +267,9 @@ namespace Zalnotec.Applications.Catalogs.Common
             var poslSubjektGodinaNaplacReal = (PoslSubjektGodinaNaplacReal)mxgvMain.GetFocusedRow();
             if (poslSubjektGodinaNaplacReal != null)
             {
-                var mainForm = new frmRadPoNaplacenojRealizacijiAddEdit(poslSubjektGodinaNaplacReal);
-                mainForm.DataUpdatedPoslSubjektGodinaNaplacReal += frmEdit_DataUpdatedPoslSubjektGodinaNaplacReal;
-                mainForm.ShowDialog();
+                var frmEdit = new frmRadPoNaplacenojRealizacijiAddEdit(poslSubjektGodinaNaplacReal);
+                frmEdit.DataUpdatedPoslSubjektGodinaNaplacReal += frmEdit_DataUpdatedPoslSubjektGodinaNaplacReal;
+                frmEdit.ShowDialog();
             }
         }
 
