@@ -77,10 +77,10 @@ namespace Zalnotec.Applications.Catalogs.Common
             {
                 // Reloading on every activation picks up changes made in other windows and keeps
                 // focus on the same list.
-                TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
-                if (dr != null)
+                TecajnaListaMaster tecajnaListaMaster = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
+                if (tecajnaListaMaster != null)
                 {
-                    await LoadData(dr);
+                    await LoadData(tecajnaListaMaster);
                 }
                 else
                 {
@@ -407,10 +407,10 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
-            if (dr != null)
+            TecajnaListaMaster tecajnaListaMaster = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
+            if (tecajnaListaMaster != null)
             {
-                frmTecajneListeAddEdit frmEdit = new frmTecajneListeAddEdit(dr, tecajnaListaZaglavlje);
+                frmTecajneListeAddEdit frmEdit = new frmTecajneListeAddEdit(tecajnaListaMaster, tecajnaListaZaglavlje);
 
                 frmEdit.DataUpdatedTecajnaListaMaster += new EventHandler<TecajnaListaMaster>(frmEdit_DataUpdatedTecajnaListaMaster);
 
@@ -422,16 +422,16 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             try
             {
-                TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
+                TecajnaListaMaster tecajnaListaMaster = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
 
-                if (dr != null && XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.exchangeRateDeletionWarning + Environment.NewLine + Environment.NewLine + AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (tecajnaListaMaster != null && XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.exchangeRateDeletionWarning + Environment.NewLine + Environment.NewLine + AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     // The focused handle is taken before the reload, and focus then moves to the
                     // row above the deleted one.
                     int handle = mxgvMain.FocusedRowHandle;
                     using (ZalnotecDataContext db = new ZalnotecDataContext())
                     {
-                        TecajnaListaMaster? delItem = db.TecajnaListaMaster.Where(x => x.Id == dr.Id).FirstOrDefault();
+                        TecajnaListaMaster? delItem = db.TecajnaListaMaster.Where(x => x.Id == tecajnaListaMaster.Id).FirstOrDefault();
 
                         if (delItem != null)
                         {
@@ -490,11 +490,11 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnValuteTecajevi_Click(object sender, EventArgs e)
         {
-            TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
+            TecajnaListaMaster tecajnaListaMaster = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
 
-            if (dr != null)
+            if (tecajnaListaMaster != null)
             {
-                frmValuteTecajevi frmValuteTecajevi = new frmValuteTecajevi(false, dr);
+                frmValuteTecajevi frmValuteTecajevi = new frmValuteTecajevi(false, tecajnaListaMaster);
                 frmValuteTecajevi.ShowDialog();
             }
         }
@@ -539,16 +539,16 @@ namespace Zalnotec.Applications.Catalogs.Common
             // Handle and row are read before the await, so focus returns to the same position
             // after the download.
             int handle = mxgvMain.FocusedRowHandle;
-            TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
+            TecajnaListaMaster tecajnaListaMaster = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
 
-            if (dr == null)
+            if (tecajnaListaMaster == null)
             {
                 return;
             }
 
             // Refresh downloads again for the focused list's own day and overrides the rates
             // already stored.
-            DateTime datum = dr.Datum;
+            DateTime datum = tecajnaListaMaster.Datum;
 
             Tuple<bool, string> success = await LoadExchangeRatesFromHNB(datum, true);
 
@@ -613,16 +613,16 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void barManGrid_ItemClick(object sender, ItemClickEventArgs e)
         {
-            TecajnaListaMaster dr = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
+            TecajnaListaMaster tecajnaListaMaster = (TecajnaListaMaster)mxgvMain.GetFocusedRow();
             object currentObj = mxgvMain.GetFocusedRowCellValue(mxgvMain.FocusedColumn.FieldName);
 
             // Every popup action needs a focused list, so nothing happens without one.
-            if (dr == null)
+            if (tecajnaListaMaster == null)
             {
                 return;
             }
 
-            if (dr != null && e.Link.LinkedObject == popGridMenu)
+            if (tecajnaListaMaster != null && e.Link.LinkedObject == popGridMenu)
             {
                 #region Akcije
                 if (e.Item.Name == bbtnCopy.Name)
