@@ -211,7 +211,7 @@ namespace Zalnotec.Applications.Catalogs.Common
             if (obrazovnaUstanova != null)
             {
                 frmObrazovnaUstanovaAddEdit frm = new frmObrazovnaUstanovaAddEdit(obrazovnaUstanova);
-                frm.DataUpdatedObrazovnaUstanova += frmEdit_DataUpdatedObrazovnaUstanov;
+                frm.DataUpdatedObrazovnaUstanova += frmEdit_DataUpdatedObrazovnaUstanova;
                 frm.ShowDialog();
             }
         }
@@ -403,7 +403,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         /// <summary>
         /// Edited entries are logged, then refocused by Id.
         /// </summary>
-        private async void frmEdit_DataUpdatedObrazovnaUstanov(object sender, ObrazovnaUstanova e)
+        private async void frmEdit_DataUpdatedObrazovnaUstanova(object sender, ObrazovnaUstanova e)
         {
             LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Ažurirana obrazovna ustanova: ID: {e.Id} -> Naziv: {e.Naziv}");
             await LoadData(e);
