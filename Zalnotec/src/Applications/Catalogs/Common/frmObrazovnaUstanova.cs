@@ -290,11 +290,11 @@ namespace Zalnotec.Applications.Catalogs.Common
             if (!mxbtnAcceptSelection.Enabled || !mxbtnAcceptSelection.Visible)
                 return;
             
-            var ObrazovnaUstanova = (ObrazovnaUstanova)mxgvMain.GetFocusedRow();
-            if (ObrazovnaUstanova != null)
+            var obrazovnaUstanova = (ObrazovnaUstanova)mxgvMain.GetFocusedRow();
+            if (obrazovnaUstanova != null)
             {
                 // Subscribers get the entry before the form closes.
-                OnDataSelectedObrazovnaUstanova(ObrazovnaUstanova);
+                OnDataSelectedObrazovnaUstanova(obrazovnaUstanova);
                 this.Close();
             }
             else
@@ -305,10 +305,10 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnObrazovanja_Click(object sender, EventArgs e)
         {
-            var ObrazovnaUstanova = (ObrazovnaUstanova)mxgvMain.GetFocusedRow();
-            if (ObrazovnaUstanova != null)
+            var obrazovnaUstanova = (ObrazovnaUstanova)mxgvMain.GetFocusedRow();
+            if (obrazovnaUstanova != null)
             {
-                frmObrazovnaUstanovaZvanje frm = new frmObrazovnaUstanovaZvanje(false,false,ObrazovnaUstanova);
+                frmObrazovnaUstanovaZvanje frm = new frmObrazovnaUstanovaZvanje(false,false,obrazovnaUstanova);
                 frm.ShowDialog();
                 // A form shown with ShowDialog is not disposed on close, so it is disposed here.
                 frm.Dispose();
