@@ -304,8 +304,8 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             try
             {
-                PoreznoMjesto PoreznoMjesto = (PoreznoMjesto)mxgvMain.GetFocusedRow();
-                if (PoreznoMjesto != null)
+                PoreznoMjesto poreznoMjesto = (PoreznoMjesto)mxgvMain.GetFocusedRow();
+                if (poreznoMjesto != null)
                 {
                     if (DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
@@ -316,7 +316,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         {
                             // 2025/03/26 APSOLUTNO je nužno sljedeće učiniti, inače je pocetni PoreznoMjesto.ID tracked otprije i ne može se izbrisati dok se ne zatvori forma, što je totalno glupo jer korisnik očekuje odmah brisanje sa servera
                             var item = db.PoreznoMjesto
-                                .Where(x => x.Id == PoreznoMjesto.Id)
+                                .Where(x => x.Id == poreznoMjesto.Id)
                                 .FirstOrDefault();
                             // If another user has already deleted the row, nothing happens and the
                             // grid is not reloaded.
@@ -386,12 +386,12 @@ namespace Zalnotec.Applications.Catalogs.Common
             // through the button.
             if (mxbtnAcceptSelection.Enabled == false || mxbtnAcceptSelection.Visible == false) return;
 
-            PoreznoMjesto _PoreznoMjesto = (PoreznoMjesto)mxgvMain.GetFocusedRow();
-            if (_PoreznoMjesto != null)
+            PoreznoMjesto poreznoMjesto = (PoreznoMjesto)mxgvMain.GetFocusedRow();
+            if (poreznoMjesto != null)
             {
                 // Subscribers receive the entry before the form closes, so they can still read it
                 // while the form exists.
-                this.OnDataSelectedPoreznoMjesto(_PoreznoMjesto);
+                this.OnDataSelectedPoreznoMjesto(poreznoMjesto);
                 this.Close();
             }
             else
