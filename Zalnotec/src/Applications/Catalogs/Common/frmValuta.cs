@@ -518,13 +518,13 @@ namespace Zalnotec.Applications.Catalogs.Common
             }
 
 
-            Valuta founData = (Valuta)mxgvMain.GetFocusedRow();
+            Valuta valuta = (Valuta)mxgvMain.GetFocusedRow();
 
-            if (founData != null)
+            if (valuta != null)
             {
                 // The chosen row is raised to subscribers before the form closes. It is a detached
                 // copy from the no-tracking query.
-                OnDataSelectedValuta(founData);
+                OnDataSelectedValuta(valuta);
                 this.Close();
             }
             else
