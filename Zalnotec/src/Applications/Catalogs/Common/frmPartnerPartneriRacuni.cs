@@ -276,12 +276,12 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // focuses handle 2; deleting the first row gives -1, which LoadData ignores.
                     var rowHandle = mxgvMain.FocusedRowHandle;
                     using var db = new ZalnotecDataContext();
-                    var result = db.PartnerRacun.Where(x => x.Id == partnerRacun.Id).FirstOrDefault();
-                    if (result != null)
+                    var partnerRacunToDelete = db.PartnerRacun.Where(x => x.Id == partnerRacun.Id).FirstOrDefault();
+                    if (partnerRacunToDelete != null)
                     {
-                        db.PartnerRacun.Remove(result);
+                        db.PartnerRacun.Remove(partnerRacunToDelete);
                         db.SaveChanges();
-                        LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan partner račun: ID: {result.Id} Naziv: {result.Naziv} ", "");
+                        LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan partner račun: ID: {partnerRacunToDelete.Id} Naziv: {partnerRacunToDelete.Naziv} ", "");
                         rowHandle--;
                         await LoadData(null,rowHandle);
                     }

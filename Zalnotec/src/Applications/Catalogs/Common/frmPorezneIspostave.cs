@@ -315,16 +315,16 @@ namespace Zalnotec.Applications.Catalogs.Common
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
                             // 2025/03/26 APSOLUTNO je nužno sljedeće učiniti, inače je pocetni PoreznoMjesto.ID tracked otprije i ne može se izbrisati dok se ne zatvori forma, što je totalno glupo jer korisnik očekuje odmah brisanje sa servera
-                            var item = db.PoreznoMjesto
+                            var poreznoMjestoToDelete = db.PoreznoMjesto
                                 .Where(x => x.Id == poreznoMjesto.Id)
                                 .FirstOrDefault();
                             // If another user has already deleted the row, nothing happens and the
                             // grid is not reloaded.
-                            if(item != null)
+                            if(poreznoMjestoToDelete != null)
                             {
-                                db.PoreznoMjesto.Remove(item);
+                                db.PoreznoMjesto.Remove(poreznoMjestoToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisano mjesto troška: ID: {item.Id} -> Naziv: {item.Naziv}");
+                                LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisano mjesto troška: ID: {poreznoMjestoToDelete.Id} -> Naziv: {poreznoMjestoToDelete.Naziv}");
 
                                 // Nakon brisanja potrebno je pokazati red prethodni istom brisanju
                                 gridRowFocused = gridRowFocused - 1;

@@ -448,15 +448,15 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                         using (var db = new ZalnotecDataContext())
                         {
-                            Valuta resultData = db.Valuta.Where(x => x.Id == valuta.Id).FirstOrDefault();
+                            Valuta valutaToDelete = db.Valuta.Where(x => x.Id == valuta.Id).FirstOrDefault();
 
-                            if (resultData != null)
+                            if (valutaToDelete != null)
                             {
-                                db.Valuta.Remove(resultData);
+                                db.Valuta.Remove(valutaToDelete);
                                 db.SaveChanges();
 
                                 LogHandler.InfoLog(Enums.Modules.ModuleEnum.KATALOZI,
-                                    $"Izbrisana valuta: ID: {resultData.Id} -> Naziv: {resultData.Naziv}");
+                                    $"Izbrisana valuta: ID: {valutaToDelete.Id} -> Naziv: {valutaToDelete.Naziv}");
 
                                 // Moves focus one row up from the deleted row. For example,
                                 // deleting the row at handle 3 focuses handle 2; deleting the
