@@ -223,8 +223,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // handle. A negative handle leaves focus wherever the grid puts it.
                 if (drzava != null)
                 {
-                    int locator = mxgvMain.LocateByValue(colId.FieldName, drzava.Id);
-                    mxgvMain.FocusedRowHandle = locator;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, drzava.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (drzava == null && handle != null)

@@ -180,8 +180,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // Focus is found by Id, not by position, because the saved or added row may
                     // sit elsewhere after re-sorting and filtering.
-                    var newRowIndex = mxgvMain.LocateByValue(colId.FieldName, obrazovnaUstanova.Id);
-                    mxgvMain.FocusedRowHandle = newRowIndex;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, obrazovnaUstanova.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (obrazovnaUstanova == null && handle != null)

@@ -204,8 +204,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // LocateByValue gives a negative handle when the id is not among the loaded
                     // rows, such as a record of another institution.
-                    int newRow = this.mxgvMain.LocateByValue(this.colId.FieldName, obrazovnaUstanovaZvanje.Id);
-                    this.mxgvMain.FocusedRowHandle = newRow;
+                    int rowHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, obrazovnaUstanovaZvanje.Id);
+                    this.mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 if (obrazovnaUstanovaZvanje == null && handle != null)

@@ -240,9 +240,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                 if (tekstoviStavke != null)
                 {
                     // pronadi fokusirani element u gridu
-                    int locationIndex = mxgvMain.LocateByValue(colId.FieldName, tekstoviStavke.Id);
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, tekstoviStavke.Id);
                     // fokusiraj na taj element
-                    mxgvMain.FocusedRowHandle = locationIndex;
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }
