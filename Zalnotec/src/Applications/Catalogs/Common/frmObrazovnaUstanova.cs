@@ -228,7 +228,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     if (XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         //Ukoliko je red selektovan, pamtimo pozicioniranje, potom refresh podataka, te konačno se pozicioniramo na isti red ili red iznad/ispod ukoliko je izbrisan
-                        int currentFocusedRowIndex = mxgvMain.FocusedRowHandle;
+                        int focusedRowHandle = mxgvMain.FocusedRowHandle;
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
@@ -245,8 +245,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                                 // Step focus back by one so it lands on the row above the deleted
                                 // one. Deleting row 3 focuses handle 2. Deleting row 0 gives -1,
                                 // which LoadData skips, so the grid's default focus stays.
-                                currentFocusedRowIndex--;
-                                await LoadData(null, currentFocusedRowIndex);
+                                focusedRowHandle--;
+                                await LoadData(null, focusedRowHandle);
                             }
                         }
                     }

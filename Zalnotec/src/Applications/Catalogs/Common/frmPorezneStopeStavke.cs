@@ -298,7 +298,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 {
                     // The handle is taken before the delete so focus can be put back near the same
                     // place after the reload.
-                    var focusedRow = mxgvMain.FocusedRowHandle;
+                    var focusedRowHandle = mxgvMain.FocusedRowHandle;
 
                     using (ZalnotecDataContext db = new ZalnotecDataContext())
                     {
@@ -313,9 +313,9 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                             // Moves focus to the row above the deleted one; deleting the first row
                             // gives -1, which LoadData skips, so focus is left to the grid.
-                            focusedRow--;
+                            focusedRowHandle--;
 
-                            await LoadData(handle: focusedRow);
+                            await LoadData(handle: focusedRowHandle);
                         }
                     }
                 }

@@ -224,7 +224,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                 // The default button is No, so pressing Enter on the prompt does not delete.
                 if (poslovnISubjektRacun != null && DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    int rowIndex = mxgvMain.FocusedRowHandle;
+                    int focusedRowHandle = mxgvMain.FocusedRowHandle;
                     using (var db = new ZalnotecDataContext())
                     {
                         // The row is re-read by Id in a fresh context, because the grid rows were
@@ -239,8 +239,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                             // Focus moves to the row above the deleted one. For example, deleting
                             // handle 3 focuses handle 2. Deleting handle 0 gives -1, which
                             // LoadData ignores.
-                            rowIndex--;
-                            await LoadData(null, rowIndex);
+                            focusedRowHandle--;
+                            await LoadData(null, focusedRowHandle);
                         }
                     }
                 }

@@ -244,7 +244,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         AppStringGlobal.generalQuestionTitle, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question,
                         System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        var rowIndex = mxgvMain.FocusedRowHandle;
+                        var focusedRowHandle = mxgvMain.FocusedRowHandle;
                         using (var db = new ZalnotecDataContext())
                         {
                             var deleteRow = db.TekstoviZaglavlje.Where(x => x.Id == deleteTekstZaglavlje.Id).FirstOrDefault();
@@ -256,8 +256,8 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                                 // Focus moves to the row above the deleted one. For example,
                                 // deleting handle 5 refocuses handle 4 after the reload.
-                                rowIndex--;
-                                await LoadData(null, rowIndex);
+                                focusedRowHandle--;
+                                await LoadData(null, focusedRowHandle);
                             }
                         }
                     }

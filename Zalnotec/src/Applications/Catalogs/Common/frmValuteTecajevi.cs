@@ -227,7 +227,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         // The handle is read before the delete and the reload, because the reload
                         // rebinds the grid and the focused handle no longer points at the same
                         // position afterwards.
-                        int selectedRow = mxgvMain.FocusedRowHandle;
+                        int focusedRowHandle = mxgvMain.FocusedRowHandle;
 
                         using ZalnotecDataContext db = new ZalnotecDataContext();
 
@@ -242,9 +242,9 @@ namespace Zalnotec.Applications.Catalogs.Common
                             // The deleted row is gone after the reload, so focus moves to the row
                             // above it. Deleting the first row gives -1, which the handle check in
                             // LoadData skips, leaving the grid's default focus.
-                            selectedRow--;
+                            focusedRowHandle--;
 
-                            await LoadData(null, handle: selectedRow);
+                            await LoadData(null, handle: focusedRowHandle);
                         }
                     }
                 }
