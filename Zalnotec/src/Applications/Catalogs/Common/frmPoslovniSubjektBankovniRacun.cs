@@ -219,10 +219,10 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             try
             {
-                PoslovniSubjektRacun? poslovnISubjektRacun = mxgvMain.GetFocusedRow() as PoslovniSubjektRacun;
+                PoslovniSubjektRacun? poslovniSubjektRacun = mxgvMain.GetFocusedRow() as PoslovniSubjektRacun;
 
                 // The default button is No, so pressing Enter on the prompt does not delete.
-                if (poslovnISubjektRacun != null && DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
+                if (poslovniSubjektRacun != null && DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
                 {
                     int focusedRowHandle = mxgvMain.FocusedRowHandle;
                     using (var db = new ZalnotecDataContext())
@@ -230,7 +230,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                         // The row is re-read by Id in a fresh context, because the grid rows were
                         // loaded untracked. If it has already gone, nothing is removed and the
                         // grid is not reloaded.
-                        var row = db.PoslovniSubjektRacun.Where(x => x.Id == poslovnISubjektRacun.Id).FirstOrDefault();
+                        var row = db.PoslovniSubjektRacun.Where(x => x.Id == poslovniSubjektRacun.Id).FirstOrDefault();
                         if (row != null)
                         {
                             db.PoslovniSubjektRacun.Remove(row);
