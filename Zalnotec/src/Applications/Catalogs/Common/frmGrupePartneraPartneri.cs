@@ -46,8 +46,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // is 1536x832, with Top 260 and Left 480. Any failure while sizing keeps the
                     // designer size.
                     Screen currentScreen = Screen.FromControl(this); //definitions from System.Windows.Forms
-                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width*0.80);
-                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height*0.80);
+                    Width = Convert.ToInt32(currentScreen.WorkingArea.Width*StaticClasses.AppStaticVariables.SCREEN_SIZE_WIDTH);
+                    Height = Convert.ToInt32(currentScreen.WorkingArea.Height*StaticClasses.AppStaticVariables.SCREEN_SIZE_HEIGHT);
                     Top = (currentScreen.WorkingArea.Top + currentScreen.WorkingArea.Height) / 4;
                     Left = (currentScreen.WorkingArea.Left + currentScreen.WorkingArea.Width) / 4;
                 }
