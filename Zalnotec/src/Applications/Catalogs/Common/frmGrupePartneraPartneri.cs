@@ -164,7 +164,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         #region Local_Functions
 
-        private async Task<bool> LoadData(PartnerGrupa_Partner? partnerGrupa, int? handle = null)
+        private async Task<bool> LoadData(PartnerGrupa_Partner? partnerGrupa_Partner, int? handle = null)
         {
             try
             {
@@ -223,16 +223,16 @@ namespace Zalnotec.Applications.Catalogs.Common
 
             try
             {
-                if (partnerGrupa != null)
+                if (partnerGrupa_Partner != null)
                 {
                     // LocateByValue searches the Id column, so the row stays focused after a
                     // reload even when sorting or filtering has moved it; when the Id is not found
                     // the handle is negative and focus does not land on a data row.
-                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, partnerGrupa.Id);
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, partnerGrupa_Partner.Id);
                     mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
-                else if (partnerGrupa == null && handle != null)
+                else if (partnerGrupa_Partner == null && handle != null)
                 {
                     // A negative handle, such as the -1 left after deleting the first row, is not
                     // applied to the focus.
@@ -275,10 +275,10 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {
-            PartnerGrupa_Partner? partnerGrupa = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
-            if (partnerGrupa != null)
+            PartnerGrupa_Partner? partnerGrupa_Partner = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
+            if (partnerGrupa_Partner != null)
             {
-                frmGrupePartneraPartneriAddEdit? frmEdit = new(partnerGrupa, null);
+                frmGrupePartneraPartneriAddEdit? frmEdit = new(partnerGrupa_Partner, null);
                 frmEdit.DataUpdatedPartnerGrupa_Partner += frmEdit_DataUpdatedPartnerGrupa_Partner;
                 frmEdit.ShowDialog();
             }
@@ -288,9 +288,9 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             try
             {
-                PartnerGrupa_Partner? partnerGrupa = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
+                PartnerGrupa_Partner? partnerGrupa_Partner = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
 
-                if (partnerGrupa != null)
+                if (partnerGrupa_Partner != null)
                 {
                     if (DevExpress.XtraEditors.XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -301,7 +301,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                             // The row is fetched again by Id in a new context, because the grid
                             // list comes from a no-tracking query. If another user has already
                             // removed the row, nothing is deleted and the grid is not refreshed.
-                            PartnerGrupa_Partner? currentRecord = db.PartnerGrupa_Partner.Where(x => x.Id == partnerGrupa.Id).FirstOrDefault();
+                            PartnerGrupa_Partner? currentRecord = db.PartnerGrupa_Partner.Where(x => x.Id == partnerGrupa_Partner.Id).FirstOrDefault();
                             if (currentRecord != null)
                             {
                                 db.PartnerGrupa_Partner.Remove(currentRecord);

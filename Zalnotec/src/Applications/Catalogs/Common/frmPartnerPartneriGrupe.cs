@@ -128,7 +128,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         #endregion
 
         #region "File Functions"
-        private async Task<bool> LoadData(PartnerGrupa_Partner partnerGrupa, int? handle = null)
+        private async Task<bool> LoadData(PartnerGrupa_Partner partnerGrupa_Partner, int? handle = null)
         {
             try
             {
@@ -202,15 +202,15 @@ namespace Zalnotec.Applications.Catalogs.Common
             try
             {
                 // Locate handle
-                if (partnerGrupa != null)
+                if (partnerGrupa_Partner != null)
                 {
                     // If the membership is no longer listed, the locate result is not a valid row
                     // handle.
-                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, partnerGrupa.Id);
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, partnerGrupa_Partner.Id);
                     mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
-                else if (partnerGrupa == null && handle != null)
+                else if (partnerGrupa_Partner == null && handle != null)
                 {
                     // A negative handle, such as -1 after deleting the top row, leaves focus
                     // unchanged.
@@ -257,8 +257,8 @@ namespace Zalnotec.Applications.Catalogs.Common
         {
             try
             {
-                var partnerGrupa = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
-                if (partnerGrupa != null && XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                var partnerGrupa_Partner = (PartnerGrupa_Partner)mxgvMain.GetFocusedRow();
+                if (partnerGrupa_Partner != null && XtraMessageBox.Show(this.LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     // Save the current focused row index
                     int rowHandle = mxgvMain.FocusedRowHandle;
@@ -269,13 +269,13 @@ namespace Zalnotec.Applications.Catalogs.Common
                         // The grid rows are untracked, so the entity is fetched again by Id in
                         // this context before removal. If another user already deleted it, nothing
                         // happens.
-                        var partnerGrupaToDelete = db.PartnerGrupa_Partner.Where(x => x.Id == partnerGrupa.Id).FirstOrDefault();
+                        var partnerGrupa_PartnerToDelete = db.PartnerGrupa_Partner.Where(x => x.Id == partnerGrupa_Partner.Id).FirstOrDefault();
 
-                        if (partnerGrupaToDelete != null)
+                        if (partnerGrupa_PartnerToDelete != null)
                         {
-                            db.PartnerGrupa_Partner.Remove(partnerGrupaToDelete);
+                            db.PartnerGrupa_Partner.Remove(partnerGrupa_PartnerToDelete);
                             db.SaveChanges();
-                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan partner: {partnerGrupaToDelete.Id} iz grupe: {partnerGrupaToDelete.GrupaPartnera_Id} ", "");
+                            LogHandler.InfoLog(ModuleEnum.KATALOZI, $"Izbrisan partner: {partnerGrupa_PartnerToDelete.Id} iz grupe: {partnerGrupa_PartnerToDelete.GrupaPartnera_Id} ", "");
 
                             // Steps focus back one row so it lands on the row above the deleted
                             // one. Deleting the first row gives -1, which LoadData ignores, so
