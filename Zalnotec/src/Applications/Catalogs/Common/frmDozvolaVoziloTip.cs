@@ -320,9 +320,9 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxgvMain_DoubleClick(object sender, EventArgs e)
         {
-            DevExpress.Utils.DXMouseEventArgs mb = e as DevExpress.Utils.DXMouseEventArgs;
+            DevExpress.Utils.DXMouseEventArgs ea = e as DevExpress.Utils.DXMouseEventArgs;
             var view = sender as GridView;
-            GridHitInfo hi = view.CalcHitInfo(mb.Location);
+            GridHitInfo hi = view.CalcHitInfo(ea.Location);
             // Only a double-click on a data row or cell opens the editor, not one on a header, the
             // find panel or the filter row.
             if (hi.HitTest == GridHitTest.Row || hi.HitTest == GridHitTest.RowCell)

@@ -416,11 +416,11 @@ namespace Zalnotec.Applications.Catalogs.Common
                 return;
             }
 
-            GridHitInfo location = mxgvMain.CalcHitInfo(e.Location);
+            GridHitInfo hitInfo = mxgvMain.CalcHitInfo(e.Location);
 
             // The popup opens only over data rows, so every menu action has a focused record to
             // work on.
-            if (location.InDataRow == true)
+            if (hitInfo.InDataRow == true)
             {
                 popGridMenu.ShowPopup(Control.MousePosition);
             }
