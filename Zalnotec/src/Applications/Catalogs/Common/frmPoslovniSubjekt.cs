@@ -305,7 +305,7 @@ namespace Zalnotec.Applications.Catalogs.Common
 
                     if (prompt == DialogResult.Yes)
                     {
-                        Int32 handleOfLastRow = mxgvMain.FocusedRowHandle;
+                        Int32 focusedRowHandle = mxgvMain.FocusedRowHandle;
 
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
@@ -323,8 +323,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                                 // lands on the row above the deleted one. LoadData ignores a
                                 // negative handle, so deleting the first row leaves the grid's own
                                 // focus in place.
-                                handleOfLastRow--;
-                                await LoadData(null, handleOfLastRow);
+                                focusedRowHandle--;
+                                await LoadData(null, focusedRowHandle);
                             }
 
                         }
