@@ -158,7 +158,7 @@ namespace Zalnotec.Applications.Catalogs.Common
         }
 
         // Local method to load grid with data
-        private async Task<bool> LoadData(Funkcija funckija, int? handle)
+        private async Task<bool> LoadData(Funkcija funkcija, int? handle)
         {
             try
             {
@@ -172,7 +172,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // Top row, find text and filter are saved before DataSource is replaced and
                     // are restored right after it. This keeps the user's scroll position and
                     // search across a reload.
-                    var topVisibileIndex = mxgvMain.TopRowIndex;
+                    var topRowIndex = mxgvMain.TopRowIndex;
 
                     var currentFindString = mxgvMain.FindFilterText;
                     var currentFilterString = mxgvMain.ActiveFilterString;
@@ -181,7 +181,7 @@ namespace Zalnotec.Applications.Catalogs.Common
                     mxgMain.DataSource = data;
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
-                    mxgvMain.TopRowIndex = topVisibileIndex;
+                    mxgvMain.TopRowIndex = topRowIndex;
 
                     // An empty list disables Edit and Delete. The keyboard shortcuts check the
                     // same Enabled flags.
@@ -216,14 +216,14 @@ namespace Zalnotec.Applications.Catalogs.Common
             // every path here returns true.
             try
             {
-                if (funckija != null)
+                if (funkcija != null)
                 {
                     // The row is found by Id, because sorting by Naziv can move an edited entry.
-                    int handleNew = mxgvMain.LocateByValue(colId.FieldName, funckija.Id);
+                    int handleNew = mxgvMain.LocateByValue(colId.FieldName, funkcija.Id);
                     mxgvMain.FocusedRowHandle = handleNew;
                     return true;
                 }
-                else if (funckija == null && handle != null)
+                else if (funkcija == null && handle != null)
                 {
                     if (handle >= 0)
                         mxgvMain.FocusedRowHandle = handle.Value;
