@@ -167,22 +167,22 @@ public partial class frmPorezneStope : DevExpress.XtraEditors.XtraForm
                 }
             }
         }
-        catch (Microsoft.EntityFrameworkCore.DbUpdateException b)
+        catch (Microsoft.EntityFrameworkCore.DbUpdateException ex)
         {
             // A reference conflict is recognised only by the words DELETE and REFERENCE in the
             // provider message. Any other wording falls through to the generic error dialog.
-            if (b.InnerException != null && b.InnerException.Message.ToUpper().Contains("DELETE") && b.InnerException.Message.ToUpper().Contains("REFERENCE"))
+            if (ex.InnerException != null && ex.InnerException.Message.ToUpper().Contains("DELETE") && ex.InnerException.Message.ToUpper().Contains("REFERENCE"))
             {
                 XtraMessageBox.Show(this.LookAndFeel, this, AppStringValidations.generalDeleteReferenceError, AppStringGlobal.generalErrorTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             else
             {
-                Zalnotec.Handlers.ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, b);
+                Zalnotec.Handlers.ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex);
             }
         }
-        catch (Exception c)
+        catch (Exception ex)
         {
-            Zalnotec.Handlers.ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, c);
+            Zalnotec.Handlers.ErrorHandler.ShowErrorDialog(AppStringGlobal.generalErrorMessage, ex);
         }
     }
 
@@ -301,7 +301,7 @@ public partial class frmPorezneStope : DevExpress.XtraEditors.XtraForm
     /// category or the given row handle. It returns false only when reading is not allowed or the
     /// query fails.
     /// </summary>
-    private async System.Threading.Tasks.Task<bool> LoadData(KategorijaPoreza kategorijePoreza = null, int? handle = null)
+    private async System.Threading.Tasks.Task<bool> LoadData(KategorijaPoreza kategorijaPoreza = null, int? handle = null)
     {
         bool result = false;
 
@@ -363,15 +363,15 @@ public partial class frmPorezneStope : DevExpress.XtraEditors.XtraForm
         // Focus errors are swallowed and still return true, because the data itself loaded.
         try
         {
-            if (kategorijePoreza != null)
+            if (kategorijaPoreza != null)
             {
                 // If the category is not in the current filtered view, the returned handle is
                 // invalid and focus does not land on it.
-                int gridHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, kategorijePoreza.Id);
+                int gridHandle = this.mxgvMain.LocateByValue(this.colId.FieldName, kategorijaPoreza.Id);
                 this.mxgvMain.FocusedRowHandle = gridHandle;
                 return true;
             }
-            else if (kategorijePoreza == null && handle != null)
+            else if (kategorijaPoreza == null && handle != null)
             {
                 // A negative handle leaves the focus where the grid put it after binding.
                 if (handle.Value >= 0)
