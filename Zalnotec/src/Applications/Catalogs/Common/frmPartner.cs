@@ -207,8 +207,8 @@ namespace Zalnotec.Applications.Catalogs.Common
                     // Searching by Id instead of by row keeps focus on the same partner even after
                     // sorting or filtering has moved it. If the Id is not among the visible rows,
                     // the returned handle is invalid and focus does not land on that partner.
-                    int index = mxgvMain.LocateByValue(colId.FieldName, mPartner.Id);
-                    mxgvMain.FocusedRowHandle = index;
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, mPartner.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (mPartner == null && handle != null)
