@@ -255,11 +255,11 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxbtnEdit_Click(object sender, EventArgs e)
         {            
-            if (mxgvMain.GetFocusedRow() is PartnerRacun pi)
+            if (mxgvMain.GetFocusedRow() is PartnerRacun partnerRacun)
             {
                 // An existing account is edited, so no partner is passed; only a new account is
                 // created for selPartner.
-                var frmEdit = new frmPartnerPartneriRacuniAddEdit(pi, null);
+                var frmEdit = new frmPartnerPartneriRacuniAddEdit(partnerRacun, null);
                 frmEdit.DataUpdatedPartnerRacun += new EventHandler<PartnerRacun>(frmEdit_DataUpdatedPartnerRacun);
                 frmEdit.ShowDialog();
             }
@@ -316,10 +316,10 @@ namespace Zalnotec.Applications.Catalogs.Common
 
         private void mxgvMain_DoubleClick(object sender, EventArgs e)
         {
-            if(e is DXMouseEventArgs ed)
+            if(e is DXMouseEventArgs ea)
             {
                 var view = sender as GridView;
-                GridHitInfo info = view.CalcHitInfo(ed.Location);
+                GridHitInfo info = view.CalcHitInfo(ea.Location);
                 if (info.HitTest == GridHitTest.Row || info.HitTest == GridHitTest.RowCell)
                 {
                     // A negative handle means a non-data row, such as the auto filter row, so a
