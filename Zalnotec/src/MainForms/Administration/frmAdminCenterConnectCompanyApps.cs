@@ -64,9 +64,9 @@ namespace Zalnotec.MainForms.Administration
 
             using (ZalnotecMasterContext zalnotecMasterContext = new ZalnotecMasterContext())
             {
-                var aviliablApps = zalnotecMasterContext.Aplikacija.Where(x => x.Aktivan == true).ToList();
+                var allAvaliableApps = zalnotecMasterContext.Aplikacija.Where(x => x.Aktivan == true).ToList();
 
-                if (aviliablApps == null)
+                if (allAvaliableApps == null)
                 {
                     return;
                 }
@@ -75,7 +75,7 @@ namespace Zalnotec.MainForms.Administration
                 // counts as assigned and keeps its application out of the available list.
                 var selectedApps = zalnotecMasterContext.Tvrtka_Aplikacija.Include(x => x.Aplikacija).Where(x => x.Tvrtka_id == selCompany.Id).ToList();
 
-                foreach (var avaliableAplication in aviliablApps)
+                foreach (var avaliableAplication in allAvaliableApps)
                 {
                     // An active application is offered only when the company has no link row with
                     // its Id.
