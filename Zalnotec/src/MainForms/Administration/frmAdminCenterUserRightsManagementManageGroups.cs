@@ -108,8 +108,8 @@ namespace Zalnotec.MainForms.Administration
 
             // Duplicate names are checked only against the listed groups and by exact,
             // case-sensitive match.
-            Prava_Razina? samePsk = listaRazina.Where(x => x.Naziv == mxtbGroupName.Text).FirstOrDefault();
-            if (samePsk != null && samePsk.Id != selRazina.Id)
+            Prava_Razina? sameNameRazina = listaRazina.Where(x => x.Naziv == mxtbGroupName.Text).FirstOrDefault();
+            if (sameNameRazina != null && sameNameRazina.Id != selRazina.Id)
             {
                 sb.AppendLine(AppStringValidations.rightsGroupWithSameNameExists);
             }
