@@ -20,13 +20,13 @@ namespace Zalnotec.MainForms.Administration
         public bool isKorisnikRefreshNeeded { get; set; } = false;
         List<Korisnik> korisniks = new List<Korisnik>();
         KorisnikPostavke korisnikPostavke = new KorisnikPostavke();
-        public frmAdminCenterSelectUser(bool isPermissionsButtonEnabled)
+        public frmAdminCenterSelectUser(bool isViewOnly)
         {
             InitializeComponent();
             // The constructor flag disables both actions when true, so passing true leaves the
             // dialog as a view-only list.
-            mxbtnEditUser.Enabled = !isPermissionsButtonEnabled;
-            mxbtnResetPassword.Enabled = !isPermissionsButtonEnabled;
+            mxbtnEditUser.Enabled = !isViewOnly;
+            mxbtnResetPassword.Enabled = !isViewOnly;
         }
 
         private void frmAdminCenterSelectUser_Load(object sender, EventArgs e)
