@@ -116,9 +116,9 @@ namespace Zalnotec.MainForms.Administration
                 }
                 // The hash is built from the trimmed password, so leading and trailing spaces are
                 // never part of it.
-                var pass = LoginHandler.GenerateUserPasswordHashString(mxtbPassword.Text.Trim());
-                korisnik.PasswordHash = pass.Item1;
-                korisnik.PasswordSalt = pass.Item2;
+                var hashAndSalt = LoginHandler.GenerateUserPasswordHashString(mxtbPassword.Text.Trim());
+                korisnik.PasswordHash = hashAndSalt.Item1;
+                korisnik.PasswordSalt = hashAndSalt.Item2;
 
                 KorisnikPostavke korisnikPostavke = new KorisnikPostavke();
                 // A new settings row starts with "0" for every theme code. The wizard edit path
@@ -188,9 +188,9 @@ namespace Zalnotec.MainForms.Administration
                     {
                         korisnik.PasswordIDXSaltedHash = null;
                     }
-                    var pass = LoginHandler.GenerateUserPasswordHashString(mxtbPassword.Text.Trim());
-                    korisnik.PasswordHash = pass.Item1;
-                    korisnik.PasswordSalt = pass.Item2;
+                    var hashAndSalt = LoginHandler.GenerateUserPasswordHashString(mxtbPassword.Text.Trim());
+                    korisnik.PasswordHash = hashAndSalt.Item1;
+                    korisnik.PasswordSalt = hashAndSalt.Item2;
                     // The Id is assigned only after the hash above has been computed straight from
                     // the box text, and before the settings below copy it. The settings lines depend
                     // on this order, because KorisnikId must carry the newly typed value.
