@@ -216,7 +216,7 @@ namespace Zalnotec.MainForms.Administration
 
             // This stays false only on paths that have already returned, so the block below runs
             // whenever catalog handling passed or was skipped.
-            var continiueWithWizard = false;
+            var continueWithWizard = false;
 
             // When the whole catalog import is skipped, the step is still marked as passed so the
             // wizard goes on to company details.
@@ -263,7 +263,7 @@ namespace Zalnotec.MainForms.Administration
                 if (drKontniPlanCreated.isSuccess && drCountriesCreated.isSuccess && drCitiesCreated.isSuccess)
                 {
                     this.mxpbCatalogs.SvgImage = this.svgImageCollection["bo_validation"];
-                    continiueWithWizard = true;
+                    continueWithWizard = true;
                 }
                 else
                 {
@@ -303,10 +303,10 @@ namespace Zalnotec.MainForms.Administration
             else
             {
                 this.mxpbCatalogs.SvgImage = this.svgImageCollection["bo_validation"];
-                continiueWithWizard = true;
+                continueWithWizard = true;
             }
 
-            if (continiueWithWizard == true)
+            if (continueWithWizard == true)
             {
                 // The company's business entity details are written from the full wizard company
                 // data, not only from the tvrtka part.
