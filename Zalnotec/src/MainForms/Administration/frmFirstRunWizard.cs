@@ -32,13 +32,13 @@ namespace Zalnotec.MainForms.Administration
         private bool isEracunAdded;
         private bool isFileManagementAdded;
 
-        private string originalFormName;
+        private string originalTitle;
 
         public frmFirstRunWizard()
         {
             InitializeComponent();
 
-            originalFormName = Text;
+            originalTitle = Text;
             try
             {
                 // Builds a throwaway file-management form only to read its size, so the wizard is
@@ -393,7 +393,7 @@ namespace Zalnotec.MainForms.Administration
                 Enabled = true;
                 if (!GlobalSettings.isMainCloudAvaliable)
                 {
-                    Text = originalFormName + " (" + AppStringGlobal.cloudOffline + ")";
+                    Text = originalTitle + " (" + AppStringGlobal.cloudOffline + ")";
                 }
             }
             else
