@@ -314,12 +314,12 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
                 // connection string.
                 try
                 {
-                    var zalnotecReportdbUpdateFiles = new ZalnotecDatabaseUpdater(ConnectionStrings.Zalnotec.ReportsConnection,
+                    var zalnotecReportsDataBaseUpdater = new ZalnotecDatabaseUpdater(ConnectionStrings.Zalnotec.ReportsConnection,
                                                                             ConnectionStrings.Zalnotec.FullReportsDatabaseName);
                     string zalnotecReportsNewVersion = "";
-                    if (zalnotecReportdbUpdateFiles.IsZalnotecReportsDatabaseUpdateNeeded(ref zalnotecReportsNewVersion))
+                    if (zalnotecReportsDataBaseUpdater.IsZalnotecReportsDatabaseUpdateNeeded(ref zalnotecReportsNewVersion))
                     {
-                        zalnotecReportdbUpdateFiles.UpdateZalnotecReportsDatabase(ref zalnotecReportsNewVersion);
+                        zalnotecReportsDataBaseUpdater.UpdateZalnotecReportsDatabase(ref zalnotecReportsNewVersion);
                     }
                     result = new DatabaseCreateResult()
                     {
