@@ -2183,7 +2183,6 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
         {
             try
             {
-                Mjesto mjestoResult = null;
                 using (ZalnotecDataContext vzd = new ZalnotecDataContext())
                 {
                     // The city is matched by postal number among active cities only, so two cities
@@ -2192,8 +2191,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
                     if (existMjesto != null)
                     {
-                        mjestoResult = existMjesto;
-                        return mjestoResult;
+                        return existMjesto;
                     }
                     else
                     {
@@ -2215,8 +2213,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers
 
                         if (existMjesto != null)
                         {
-                            mjestoResult = existMjesto;
-                            return mjestoResult;
+                            return existMjesto;
                         }
                         else
                         {
