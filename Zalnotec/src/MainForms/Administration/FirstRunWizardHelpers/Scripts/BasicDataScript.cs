@@ -14,7 +14,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
             // Closing brackets in the tax number are doubled so that it cannot end the bracketed
             // database name early. For example, "12]3" becomes [ZalnotecData12]]3], which names
             // the database ZalnotecData12]3.
-            string sql = @"USE [ZalnotecData" + oib?.Replace("]", "]]") + @"]
+            return @"USE [ZalnotecData" + oib?.Replace("]", "]]") + @"]
 
             /****** Object:  Table [dbo].[KnjigaVrsta]    Script Date: 02/22/2018 11:36:31 ******/
             SET IDENTITY_INSERT [dbo].[KnjigaVrsta] ON
@@ -25,7 +25,6 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
             INSERT [dbo].[KnjigaVrsta] ([Id], [Sifra], [Naziv], [URA], [IRA], [Aktivan], [PocetnaKnjiga]) VALUES (6, 90, N'Knjiga IRA za primljene predujmove', 0, 1, 1, 0)
 
             SET IDENTITY_INSERT [dbo].[KnjigaVrsta] OFF";
-            return sql;
         }
 
         /// <summary>
@@ -35,7 +34,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         {
             // EUR is the only row with ValutaKnjizenja set to 1. Any edit to these rows should
             // keep exactly one currency flagged, unless code elsewhere expects otherwise.
-            string sql = @"USE [ZalnotecData" + oib?.Replace("]", "]]") + @"]
+            return @"USE [ZalnotecData" + oib?.Replace("]", "]]") + @"]
 
             /****** Object:  Table [dbo].[Valuta]    Script Date: 02/22/2018 11:42:14 ******/
             SET IDENTITY_INSERT [dbo].[Valuta] ON
@@ -54,7 +53,6 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
             INSERT [dbo].[Valuta] ([Id], [Naziv], [Oznaka], [ValutaKnjizenja], [Aktivan], [ZakonskaSifraValute]) VALUES (13, N'EUR', N'EUR', 1, 1, N'978')
             INSERT [dbo].[Valuta] ([Id], [Naziv], [Oznaka], [ValutaKnjizenja], [Aktivan], [ZakonskaSifraValute]) VALUES (14, N'PLN', N'PLN', 0, 1, N'985')
             SET IDENTITY_INSERT [dbo].[Valuta] OFF";
-            return sql;
         }
     }
 }

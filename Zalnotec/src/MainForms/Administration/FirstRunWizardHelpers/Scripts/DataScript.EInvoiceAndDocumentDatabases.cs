@@ -25,9 +25,8 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// </summary>
         internal static string queryCreateEinvoiceDatabase(string oIB, string sRedniBroj)
         {
-            var query = @"USE [master]
+            return @"USE [master]
 			CREATE DATABASE [ZalnotecEInvoice" + EscapeName(oIB) + "_" + EscapeName(sRedniBroj) + "]";
-            return query;
         }
         /// <summary>
         /// Running this twice fails, because CREATE TABLE has no existence check and the table
@@ -35,7 +34,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// </summary>
         internal static string queryAddSystemVersionTableToEinvoiceDatabase(string oIB, string sRedniBroj)
         {
-            var query = @"USE [ZalnotecEInvoice" + EscapeName(oIB) + "_" + EscapeName(sRedniBroj) + @"]
+            return @"USE [ZalnotecEInvoice" + EscapeName(oIB) + "_" + EscapeName(sRedniBroj) + @"]
 
 					/**************************************** [Reports] (Kreiraj tablicu SystemVerzija) ****************************************/
 
@@ -48,14 +47,12 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 					ALTER TABLE [dbo].[SystemVerzija] ADD  CONSTRAINT [DF_SystemVerzija_DatabaseVersion]  DEFAULT ((0)) FOR [DatabaseVersion]
 
 					";
-            return query;
         }
 
         internal static string queryCreateDocumentDatabase(string oIB, string sRedniBroj)
         {
-            var query = @"USE [master]
+            return @"USE [master]
 			CREATE DATABASE [ZalnotecDocument" + EscapeName(oIB) + "_" + EscapeName(sRedniBroj) + "]";
-            return query;
         }
         /// <summary>
         /// Same version-table layout as the e-invoice database; a change to one script should be
@@ -63,7 +60,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// </summary>
         internal static string queryAddSystemVersionTableToDocumentDatabase(string oIB, string sRedniBroj)
         {
-            var query = @"USE [ZalnotecDocument" + EscapeName(oIB) + "_" + EscapeName(sRedniBroj) + @"]
+            return @"USE [ZalnotecDocument" + EscapeName(oIB) + "_" + EscapeName(sRedniBroj) + @"]
 
 					/**************************************** [Reports] (Kreiraj tablicu SystemVerzija) ****************************************/
 
@@ -76,7 +73,6 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 					ALTER TABLE [dbo].[SystemVerzija] ADD  CONSTRAINT [DF_SystemVerzija_DatabaseVersion]  DEFAULT ((0)) FOR [DatabaseVersion]
 
 					";
-            return query;
         }
 
         #endregion DataBase

@@ -12,9 +12,8 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// </summary>
         internal static string queryCreateDatabase()
         {
-            var query = @"USE [master]
+            return @"USE [master]
 			CREATE DATABASE [ZalnotecReports]";
-            return query;
         }
 
         /// <summary>
@@ -23,7 +22,7 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
         /// </summary>
         internal static string query()
         {
-            var query = @"USE [ZalnotecReports]
+            return @"USE [ZalnotecReports]
 
 				/****** Object:  Table [dbo].[Reports]    Script Date: 02/22/2018 09:06:41 ******/
 				SET ANSI_NULLS ON
@@ -72,7 +71,6 @@ namespace Zalnotec.MainForms.Administration.FirstRunWizardHelpers.Scripts
 				ALTER TABLE [dbo].[Reports] ADD  CONSTRAINT [DF_Reports_Licenced]  DEFAULT ((0)) FOR [Licenced]
 
 ";
-            return query;
         }
     }
 }
