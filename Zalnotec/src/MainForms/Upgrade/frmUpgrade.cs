@@ -311,9 +311,7 @@ namespace Zalnotec.MainForms.Upgrade
                 }
 
                 LegacyKomunikatorApi apiObject = new LegacyKomunikatorApi(0);
-                bool result = await apiObject.PostMetastatsAsync(metaStats);
-
-                return result;
+                return await apiObject.PostMetastatsAsync(metaStats);
             }
             catch (Exception)
             {
