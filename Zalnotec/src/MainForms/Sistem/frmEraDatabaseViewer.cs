@@ -321,11 +321,11 @@ namespace Zalnotec.MainForms.Sistem
 
 
 
-                    List<EraSentDto> incidents = new List<EraSentDto>();
+                    List<EraSentDto> sentDocuments = new List<EraSentDto>();
 
-                    incidents = await dbInvoice.EraSent.Where(c=>c.IsAktivan == true).OrderByDescending(c => c.DatumSlanja).ProjectTo<EraSentDto>(_mapperSent.ConfigurationProvider).ToListAsync();
+                    sentDocuments = await dbInvoice.EraSent.Where(c=>c.IsAktivan == true).OrderByDescending(c => c.DatumSlanja).ProjectTo<EraSentDto>(_mapperSent.ConfigurationProvider).ToListAsync();
 
-                    mxgMain.DataSource = incidents;
+                    mxgMain.DataSource = sentDocuments;
 
                     UiHandler.Unblock(this);
 
@@ -446,11 +446,11 @@ namespace Zalnotec.MainForms.Sistem
                     string currentFilterString = mxgvMain.ActiveFilterString;
 
 
-                    List<EraReceivedDto> incidents = new List<EraReceivedDto>();
+                    List<EraReceivedDto> receivedDocuments = new List<EraReceivedDto>();
 
-                    incidents = await dbInvoice.EraReceived.Where(c=>c.IsAktivan == true).OrderByDescending(c => c.DatumPrimanja).ProjectTo<EraReceivedDto>(_mapperReceived.ConfigurationProvider).ToListAsync();
+                    receivedDocuments = await dbInvoice.EraReceived.Where(c=>c.IsAktivan == true).OrderByDescending(c => c.DatumPrimanja).ProjectTo<EraReceivedDto>(_mapperReceived.ConfigurationProvider).ToListAsync();
 
-                    mxgMain.DataSource = incidents;
+                    mxgMain.DataSource = receivedDocuments;
 
                     UiHandler.Unblock(this);
 
