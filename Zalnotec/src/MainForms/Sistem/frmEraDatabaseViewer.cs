@@ -361,8 +361,8 @@ namespace Zalnotec.MainForms.Sistem
                 {
                     // Row handles can shift after a reload, so the document is found again by its
                     // Id.
-                    var handleLocate = mxgvMain.LocateByValue(colId.FieldName, header.Id);
-                    mxgvMain.FocusedRowHandle = handleLocate;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, header.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }
@@ -486,8 +486,8 @@ namespace Zalnotec.MainForms.Sistem
                 {
                     // Row handles can shift after a reload, so the document is found again by its
                     // Id.
-                    var handleLocate = mxgvMain.LocateByValue(colId.FieldName, header.Id);
-                    mxgvMain.FocusedRowHandle = handleLocate;
+                    var rowHandle = mxgvMain.LocateByValue(colId.FieldName, header.Id);
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }
@@ -680,8 +680,8 @@ namespace Zalnotec.MainForms.Sistem
         /// </summary>
         private void mxgvDetails_DataSourceChanged(object sender, EventArgs e)
         {
-            int rowHandler = mxgvDetails.GetVisibleRowHandle(0);
-            DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e2 = new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(0, rowHandler);
+            int rowHandle = mxgvDetails.GetVisibleRowHandle(0);
+            DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e2 = new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(0, rowHandle);
             mxgvDetails_FocusedRowChanged(sender, e2);
         }
 
