@@ -176,7 +176,7 @@ namespace Zalnotec.MainForms.Sistem
                     // The scroll position, find text and column filter are captured before
                     // rebinding because assigning a new DataSource would otherwise leave the user
                     // at the top with no filter.
-                    var grdTopRecord = mxgvMain.TopRowIndex;
+                    var topRowIndex = mxgvMain.TopRowIndex;
                     string currentFindString = mxgvMain.FindFilterText;
                     string currentFilterString = mxgvMain.ActiveFilterString;
 
@@ -192,7 +192,7 @@ namespace Zalnotec.MainForms.Sistem
                     mxgMain.DataSource = dsMain;
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
-                    mxgvMain.TopRowIndex = grdTopRecord;
+                    mxgvMain.TopRowIndex = topRowIndex;
                 }
             }
             catch (Exception ex)
@@ -211,8 +211,8 @@ namespace Zalnotec.MainForms.Sistem
                 {
                     // The entry is located by ID rather than by handle, since its position can
                     // change after new rows arrive at the top.
-                    var iRow = mxgvMain.LocateByValue(colID.FieldName, record.ID);
-                    mxgvMain.FocusedRowHandle = iRow;
+                    var rowHandle = mxgvMain.LocateByValue(colID.FieldName, record.ID);
+                    mxgvMain.FocusedRowHandle = rowHandle;
                     return true;
                 }
                 else if (record == null && handle != null)
