@@ -212,7 +212,7 @@ namespace Zalnotec.MainForms
             // while the dialog is open reach this form.
             frm.LicenceRefreshRequested += frmSettings_LicenceRefreshRequested;
             frm.ProgramUpgradeCheckRequested += frmSettings_ProgramUpgradeCheckRequested;
-            frm.ProgramUpgradeForceRequested += frm_ProgramUpgradeForceRequested;
+            frm.ProgramUpgradeForceRequested += frmSettings_ProgramUpgradeForceRequested;
             frm.ReportsSyncRequested += frmSettings_ReportsSyncRequested;
             frm.ThemeChanged += frmSettings_ThemeChanged;
             frm.LanguageChanged += frmSettings_LanguageChanged;

@@ -96,7 +96,7 @@ namespace Zalnotec.MainForms
             CheckForUpgradesAfterLogin(isManualUpgradeCheckRequested);
         }
 
-        private void frm_ProgramUpgradeForceRequested(object sender, EventArgs e)
+        private void frmSettings_ProgramUpgradeForceRequested(object sender, EventArgs e)
         {
             StartForceUpgrade();
         }
