@@ -151,7 +151,7 @@ namespace Zalnotec.MainForms
             sbarLblPrimaryCloudState.ImageOptions.SvgImage = svgImageCollection["security_warning"];
 
         }
-        private void SetArhitectureAndUpgradeChanelLabel()
+        private void SetArhitectureAndUpgradeChannelLabel()
         {
             // The caption is rebuilt from scratch on each call, so the channel suffix never
             // accumulates. An unrecognised channel leaves only "x86" or "x64".

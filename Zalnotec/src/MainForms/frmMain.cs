@@ -172,7 +172,7 @@ namespace Zalnotec.MainForms
             
             // The labels and the superadmin and cloud indicators are set before the session and
             // cloud checks start.
-            SetArhitectureAndUpgradeChanelLabel();
+            SetArhitectureAndUpgradeChannelLabel();
             SetSuperadminOptions();
             SetCloudAvaliabilityMark();
 
@@ -371,7 +371,7 @@ namespace Zalnotec.MainForms
             //Ova funkcija je za promjenu arhitekture aplikacije (LocalServer, RemoteServer, Cloud)
             if (frmAdminCenter.isUpgradeChannelRefreshNeeded)
             {
-                SetArhitectureAndUpgradeChanelLabel();
+                SetArhitectureAndUpgradeChannelLabel();
             }
 
             //Ova funkcija je za osvježavanje liste korisnkovih firmi, ako se p[pojavi potreba
