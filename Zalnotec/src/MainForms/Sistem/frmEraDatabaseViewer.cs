@@ -681,8 +681,8 @@ namespace Zalnotec.MainForms.Sistem
         private void mxgvDetails_DataSourceChanged(object sender, EventArgs e)
         {
             int rowHandle = mxgvDetails.GetVisibleRowHandle(0);
-            DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e2 = new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(0, rowHandle);
-            mxgvDetails_FocusedRowChanged(sender, e2);
+            DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs firstRowArgs = new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(0, rowHandle);
+            mxgvDetails_FocusedRowChanged(sender, firstRowArgs);
         }
 
         /// <summary>
