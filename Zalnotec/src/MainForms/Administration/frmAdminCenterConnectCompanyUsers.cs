@@ -94,13 +94,13 @@ namespace Zalnotec.MainForms.Administration
             if (mxlbAvaliableUsers.SelectedItem == null)
                 return;
 
-            Korisnik sel = mxlbAvaliableUsers.SelectedItem as Korisnik;
+            Korisnik selectedUser = mxlbAvaliableUsers.SelectedItem as Korisnik;
 
             using (ZalnotecMasterContext db = new ZalnotecMasterContext())
             {
                 Tvrtka_Korisnik newCompanyUser = new Tvrtka_Korisnik();
                 newCompanyUser.Tvrtka_id = selCompany.Id;
-                newCompanyUser.Korisnik_id = sel.Id;
+                newCompanyUser.Korisnik_id = selectedUser.Id;
                 newCompanyUser.Aktivan = true;
                 newCompanyUser.DatumStart = DateTime.Now;
                 db.Add(newCompanyUser);
@@ -152,13 +152,13 @@ namespace Zalnotec.MainForms.Administration
             if (mxlbSelectedUsers.SelectedItem == null)
                 return;
 
-            Tvrtka_Korisnik sel = mxlbSelectedUsers.SelectedItem as Tvrtka_Korisnik;
+            Tvrtka_Korisnik selTvrtkaKorisnik = mxlbSelectedUsers.SelectedItem as Tvrtka_Korisnik;
 
             using (ZalnotecMasterContext db = new ZalnotecMasterContext())
             {
                 // The row comes from a context that is already disposed, so this context starts
                 // tracking it here and deletes it by its key on save.
-                db.Tvrtka_Korisnik.Remove(sel);
+                db.Tvrtka_Korisnik.Remove(selTvrtkaKorisnik);
                 db.SaveChanges();
             }
 
