@@ -916,7 +916,7 @@ namespace ObraRix.Ubl.Evvaren.V1
 
                 if (odobrenje.stavke != null && odobrenje.stavke.Count > 0)
                 {
-                    var stavke = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.CreditNoteLineType>();
+                    var creditNoteLines = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.CreditNoteLineType>();
                     // Line IDs are sequential from 1 and count PET companion lines too.
                     var counter = 1;
                     foreach (RacunZaSlanjeStavke stavka in odobrenje.stavke)
@@ -1093,11 +1093,11 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 petCreditNoteLine.Price.BaseQuantity.unitCode = stavka.PetStavka.InvoiceLine_unitCode.Trim();
                                 petCreditNoteLine.Price.BaseQuantity.Value = Math.Abs(stavka.PetStavka.InvoiceLine_Price_BaseQuantity);
                             }
-                        stavke.Add(creditNoteLine);
-                        if (petCreditNoteLine != null) stavke.Add(petCreditNoteLine);
+                        creditNoteLines.Add(creditNoteLine);
+                        if (petCreditNoteLine != null) creditNoteLines.Add(petCreditNoteLine);
                         counter++;
                     }
-                    creditNote.CreditNoteLine = stavke.ToArray();
+                    creditNote.CreditNoteLine = creditNoteLines.ToArray();
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.OrderReference_ID))
                 {
