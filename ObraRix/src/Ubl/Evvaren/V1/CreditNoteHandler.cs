@@ -960,13 +960,13 @@ namespace ObraRix.Ubl.Evvaren.V1
                         var cClass = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.CommodityClassificationType>();
                         // KpdOznake is iterated without a null check. Classification entries with
                         // an empty code are dropped.
-                        foreach (RacunZaSlanjeStavkeKpd kpds in stavka.KpdOznake)
+                        foreach (RacunZaSlanjeStavkeKpd kpd in stavka.KpdOznake)
                         {
                             var c = new Documents.V1.OASIS.UBL.v21.CommodityClassificationType();
                             c.ItemClassificationCode = new Documents.V1.OASIS.UBL.v21.ItemClassificationCodeType();
-                            c.ItemClassificationCode.listID = kpds.InvoiceLine_Item_CommodityClassification_listID;
-                            c.ItemClassificationCode.Value = kpds.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
-                            if (!string.IsNullOrEmpty(kpds.InvoiceLine_Item_CommodityClassification_ItemClassificationCode))
+                            c.ItemClassificationCode.listID = kpd.InvoiceLine_Item_CommodityClassification_listID;
+                            c.ItemClassificationCode.Value = kpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
+                            if (!string.IsNullOrEmpty(kpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode))
                                 cClass.Add(c);
                         }
                         if (cClass.Count > 0)
@@ -1060,13 +1060,13 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 var cClassPet = new System.Collections.Generic.List<Documents.V1.OASIS.UBL.v21.CommodityClassificationType>();
                                 // KpdPetOznake is read on the source line and must be non-null
                                 // whenever a PET companion exists.
-                                foreach (RacunZaSlanjeStavkeKpdPet kpdPetS in stavka.KpdPetOznake)
+                                foreach (RacunZaSlanjeStavkeKpdPet petKpd in stavka.KpdPetOznake)
                                 {
                                     var cp = new Documents.V1.OASIS.UBL.v21.CommodityClassificationType();
                                     cp.ItemClassificationCode = new Documents.V1.OASIS.UBL.v21.ItemClassificationCodeType();
-                                    cp.ItemClassificationCode.listID = kpdPetS.InvoiceLine_Item_CommodityClassification_listID;
-                                    cp.ItemClassificationCode.Value = kpdPetS.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
-                                    if (!string.IsNullOrEmpty(kpdPetS.InvoiceLine_Item_CommodityClassification_ItemClassificationCode))
+                                    cp.ItemClassificationCode.listID = petKpd.InvoiceLine_Item_CommodityClassification_listID;
+                                    cp.ItemClassificationCode.Value = petKpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
+                                    if (!string.IsNullOrEmpty(petKpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode))
                                         cClassPet.Add(cp);
                                 }
                                 if (cClassPet.Count > 0)
