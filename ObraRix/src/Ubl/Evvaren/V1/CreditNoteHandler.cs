@@ -962,12 +962,12 @@ namespace ObraRix.Ubl.Evvaren.V1
                         // an empty code are dropped.
                         foreach (RacunZaSlanjeStavkeKpd kpd in stavka.KpdOznake)
                         {
-                            var c = new Documents.V1.OASIS.UBL.v21.CommodityClassificationType();
-                            c.ItemClassificationCode = new Documents.V1.OASIS.UBL.v21.ItemClassificationCodeType();
-                            c.ItemClassificationCode.listID = kpd.InvoiceLine_Item_CommodityClassification_listID;
-                            c.ItemClassificationCode.Value = kpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
+                            var commodityClassification = new Documents.V1.OASIS.UBL.v21.CommodityClassificationType();
+                            commodityClassification.ItemClassificationCode = new Documents.V1.OASIS.UBL.v21.ItemClassificationCodeType();
+                            commodityClassification.ItemClassificationCode.listID = kpd.InvoiceLine_Item_CommodityClassification_listID;
+                            commodityClassification.ItemClassificationCode.Value = kpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
                             if (!string.IsNullOrEmpty(kpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode))
-                                cClass.Add(c);
+                                cClass.Add(commodityClassification);
                         }
                         if (cClass.Count > 0)
                             creditNoteLine.Item.CommodityClassification = cClass.ToArray();
@@ -1062,12 +1062,12 @@ namespace ObraRix.Ubl.Evvaren.V1
                                 // whenever a PET companion exists.
                                 foreach (RacunZaSlanjeStavkeKpdPet petKpd in stavka.KpdPetOznake)
                                 {
-                                    var cp = new Documents.V1.OASIS.UBL.v21.CommodityClassificationType();
-                                    cp.ItemClassificationCode = new Documents.V1.OASIS.UBL.v21.ItemClassificationCodeType();
-                                    cp.ItemClassificationCode.listID = petKpd.InvoiceLine_Item_CommodityClassification_listID;
-                                    cp.ItemClassificationCode.Value = petKpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
+                                    var petCommodityClassification = new Documents.V1.OASIS.UBL.v21.CommodityClassificationType();
+                                    petCommodityClassification.ItemClassificationCode = new Documents.V1.OASIS.UBL.v21.ItemClassificationCodeType();
+                                    petCommodityClassification.ItemClassificationCode.listID = petKpd.InvoiceLine_Item_CommodityClassification_listID;
+                                    petCommodityClassification.ItemClassificationCode.Value = petKpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode;
                                     if (!string.IsNullOrEmpty(petKpd.InvoiceLine_Item_CommodityClassification_ItemClassificationCode))
-                                        cClassPet.Add(cp);
+                                        cClassPet.Add(petCommodityClassification);
                                 }
                                 if (cClassPet.Count > 0)
                                     petCreditNoteLine.Item.CommodityClassification = cClassPet.ToArray();
