@@ -992,9 +992,9 @@ namespace ObraRix.Ubl.Evvaren.V1
                         tc.TaxScheme.ID.Value = stavka.InvoiceLine_Item_ClassifiedTaxCategory_TaxScheme_ID;
                         if (!string.IsNullOrEmpty(stavka.InvoiceLine_Item_ClassifiedTaxCategory_TaxExemptionReason))
                         {
-                            var t = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
-                            t.Value = stavka.InvoiceLine_Item_ClassifiedTaxCategory_TaxExemptionReason;
-                            tc.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { t };
+                            var taxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
+                            taxExemptionReason.Value = stavka.InvoiceLine_Item_ClassifiedTaxCategory_TaxExemptionReason;
+                            tc.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { taxExemptionReason };
                         }
                         creditNoteLine.Item.ClassifiedTaxCategory = new Documents.V1.OASIS.UBL.v21.TaxCategoryType[] { tc };
 
