@@ -396,24 +396,24 @@ namespace ObraRix.Ubl.Evvaren.V1
                 }
                 eParty.PostalAddress = adrs;
 
-                var partyTaxSchemes = new Documents.V1.OASIS.UBL.v21.PartyTaxSchemeType();
+                var partyTaxScheme = new Documents.V1.OASIS.UBL.v21.PartyTaxSchemeType();
                 // PartyTaxScheme is emitted only when a company ID or a scheme ID exists, so no
                 // empty element is produced.
                 if (!string.IsNullOrEmpty(odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_CompanyID) || !string.IsNullOrEmpty(odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_TaxScheme_ID))
                 {
                     if (!string.IsNullOrEmpty(odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_CompanyID))
                     {
-                        partyTaxSchemes.CompanyID = new Documents.V1.OASIS.UBL.v21.CompanyIDType();
-                        partyTaxSchemes.CompanyID.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_CompanyID.Trim();
+                        partyTaxScheme.CompanyID = new Documents.V1.OASIS.UBL.v21.CompanyIDType();
+                        partyTaxScheme.CompanyID.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_CompanyID.Trim();
                     }
                     if (!string.IsNullOrEmpty(odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_TaxScheme_ID))
                     {
-                        partyTaxSchemes.TaxScheme = new Documents.V1.OASIS.UBL.v21.TaxSchemeType();
-                        partyTaxSchemes.TaxScheme.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                        partyTaxSchemes.TaxScheme.ID.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_TaxScheme_ID.Trim();
+                        partyTaxScheme.TaxScheme = new Documents.V1.OASIS.UBL.v21.TaxSchemeType();
+                        partyTaxScheme.TaxScheme.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                        partyTaxScheme.TaxScheme.ID.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_PartyTaxScheme_TaxScheme_ID.Trim();
                     }
 
-                    eParty.PartyTaxScheme = new Documents.V1.OASIS.UBL.v21.PartyTaxSchemeType[] { partyTaxSchemes };
+                    eParty.PartyTaxScheme = new Documents.V1.OASIS.UBL.v21.PartyTaxSchemeType[] { partyTaxScheme };
                 }
 
                 var pteg = new Documents.V1.OASIS.UBL.v21.PartyLegalEntityType();
