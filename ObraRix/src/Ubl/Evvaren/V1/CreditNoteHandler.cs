@@ -445,12 +445,12 @@ namespace ObraRix.Ubl.Evvaren.V1
 
                 // Contact is attached only when an e-mail exists. Otherwise eParty.Contact stays
                 // null.
-                var contacto = new Documents.V1.OASIS.UBL.v21.ContactType();
+                var contact = new Documents.V1.OASIS.UBL.v21.ContactType();
                 if (!string.IsNullOrEmpty(odobrenje.posiljatelj.AccountingSupplierParty_Party_Contact_ElectronicMail))
                 {
-                    contacto.ElectronicMail = new Documents.V1.OASIS.UBL.v21.ElectronicMailType();
-                    contacto.ElectronicMail.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_Contact_ElectronicMail.Trim();
-                    eParty.Contact = contacto;
+                    contact.ElectronicMail = new Documents.V1.OASIS.UBL.v21.ElectronicMailType();
+                    contact.ElectronicMail.Value = odobrenje.posiljatelj.AccountingSupplierParty_Party_Contact_ElectronicMail.Trim();
+                    eParty.Contact = contact;
                 }
                 acps.Party = eParty;
 
