@@ -562,74 +562,74 @@ namespace ObraRix.Ubl.Evvaren.V1
                 }
                 creditNote.AccountingCustomerParty = acpc;
 
-                var delev = new Documents.V1.OASIS.UBL.v21.DeliveryType();
-                delev.ActualDeliveryDate = new Documents.V1.OASIS.UBL.v21.ActualDeliveryDateType() { Value = odobrenje.zaglavlje.Delivery_ActualDeliveryDate };
+                var delivery = new Documents.V1.OASIS.UBL.v21.DeliveryType();
+                delivery.ActualDeliveryDate = new Documents.V1.OASIS.UBL.v21.ActualDeliveryDateType() { Value = odobrenje.zaglavlje.Delivery_ActualDeliveryDate };
 
                 // The delivery country defaults to the customer's address country.
                 if (!string.IsNullOrEmpty(odobrenje.primatelj.AccountingCustomerParty_Party_PostalAddress_Country_IdentificationCode))
                 {
-                    delev.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
-                    delev.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
-                    delev.DeliveryLocation.Address.Country = new Documents.V1.OASIS.UBL.v21.CountryType();
-                    delev.DeliveryLocation.Address.Country.IdentificationCode = new Documents.V1.OASIS.UBL.v21.IdentificationCodeType();
-                    delev.DeliveryLocation.Address.Country.IdentificationCode.Value = odobrenje.primatelj.AccountingCustomerParty_Party_PostalAddress_Country_IdentificationCode;
+                    delivery.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
+                    delivery.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
+                    delivery.DeliveryLocation.Address.Country = new Documents.V1.OASIS.UBL.v21.CountryType();
+                    delivery.DeliveryLocation.Address.Country.IdentificationCode = new Documents.V1.OASIS.UBL.v21.IdentificationCodeType();
+                    delivery.DeliveryLocation.Address.Country.IdentificationCode.Value = odobrenje.primatelj.AccountingCustomerParty_Party_PostalAddress_Country_IdentificationCode;
                 }
                 // Each delivery field creates DeliveryLocation and Address on demand, so any
                 // subset can be filled without overwriting earlier parts.
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.Delivery_DeliveryLocation_ID))
                 {
-                    if (delev.DeliveryLocation == null)
-                        delev.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
+                    if (delivery.DeliveryLocation == null)
+                        delivery.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
 
-                    delev.DeliveryLocation.ID = new Documents.V1.OASIS.UBL.v21.IDType();
-                    delev.DeliveryLocation.ID.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_ID;
-                    delev.DeliveryLocation.ID.schemeID = odobrenje.zaglavlje.Delivery_DeliveryLocation_ID_SchemeID;
-                    delev.DeliveryLocation.ID.schemeAgencyName = odobrenje.zaglavlje.Delivery_DeliveryLocation_ID_schemeAgencyName;
+                    delivery.DeliveryLocation.ID = new Documents.V1.OASIS.UBL.v21.IDType();
+                    delivery.DeliveryLocation.ID.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_ID;
+                    delivery.DeliveryLocation.ID.schemeID = odobrenje.zaglavlje.Delivery_DeliveryLocation_ID_SchemeID;
+                    delivery.DeliveryLocation.ID.schemeAgencyName = odobrenje.zaglavlje.Delivery_DeliveryLocation_ID_schemeAgencyName;
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_StreetName))
                 {
-                    if (delev.DeliveryLocation == null)
-                        delev.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
-                    if (delev.DeliveryLocation.Address == null)
-                        delev.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
-                    delev.DeliveryLocation.Address.StreetName = new Documents.V1.OASIS.UBL.v21.StreetNameType();
-                    delev.DeliveryLocation.Address.StreetName.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_StreetName;
+                    if (delivery.DeliveryLocation == null)
+                        delivery.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
+                    if (delivery.DeliveryLocation.Address == null)
+                        delivery.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
+                    delivery.DeliveryLocation.Address.StreetName = new Documents.V1.OASIS.UBL.v21.StreetNameType();
+                    delivery.DeliveryLocation.Address.StreetName.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_StreetName;
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_CityName))
                 {
-                    if (delev.DeliveryLocation == null)
-                        delev.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
-                    if (delev.DeliveryLocation.Address == null)
-                        delev.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
-                    delev.DeliveryLocation.Address.CityName = new Documents.V1.OASIS.UBL.v21.CityNameType();
-                    delev.DeliveryLocation.Address.CityName.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_CityName;
+                    if (delivery.DeliveryLocation == null)
+                        delivery.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
+                    if (delivery.DeliveryLocation.Address == null)
+                        delivery.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
+                    delivery.DeliveryLocation.Address.CityName = new Documents.V1.OASIS.UBL.v21.CityNameType();
+                    delivery.DeliveryLocation.Address.CityName.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_CityName;
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_PostalZone))
                 {
-                    if (delev.DeliveryLocation == null)
-                        delev.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
-                    if (delev.DeliveryLocation.Address == null)
-                        delev.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
-                    delev.DeliveryLocation.Address.PostalZone = new Documents.V1.OASIS.UBL.v21.PostalZoneType();
-                    delev.DeliveryLocation.Address.PostalZone.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_PostalZone;
+                    if (delivery.DeliveryLocation == null)
+                        delivery.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
+                    if (delivery.DeliveryLocation.Address == null)
+                        delivery.DeliveryLocation.Address = new Documents.V1.OASIS.UBL.v21.AddressType();
+                    delivery.DeliveryLocation.Address.PostalZone = new Documents.V1.OASIS.UBL.v21.PostalZoneType();
+                    delivery.DeliveryLocation.Address.PostalZone.Value = odobrenje.zaglavlje.Delivery_DeliveryLocation_Address_PostalZone;
                 }
                 // A delivery party name also forces an empty DeliveryLocation into existence.
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.Delivery_DeliveryParty_PartyName_Name))
                 {
-                    if (delev.DeliveryLocation == null)
-                        delev.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
+                    if (delivery.DeliveryLocation == null)
+                        delivery.DeliveryLocation = new Documents.V1.OASIS.UBL.v21.LocationType1();
 
                     var devPN = new Documents.V1.OASIS.UBL.v21.PartyNameType();
                     devPN.Name = new Documents.V1.OASIS.UBL.v21.NameType1();
                     devPN.Name.Value = odobrenje.zaglavlje.Delivery_DeliveryParty_PartyName_Name;
-                    delev.DeliveryParty = new Documents.V1.OASIS.UBL.v21.PartyType();
-                    delev.DeliveryParty.PartyName = new Documents.V1.OASIS.UBL.v21.PartyNameType[] { devPN };
+                    delivery.DeliveryParty = new Documents.V1.OASIS.UBL.v21.PartyType();
+                    delivery.DeliveryParty.PartyName = new Documents.V1.OASIS.UBL.v21.PartyNameType[] { devPN };
                 }
 
 
                 // Delivery is always emitted with ActualDeliveryDate, even when no location or
                 // party data exist.
-                creditNote.Delivery = new Documents.V1.OASIS.UBL.v21.DeliveryType[] { delev };
+                creditNote.Delivery = new Documents.V1.OASIS.UBL.v21.DeliveryType[] { delivery };
 
                 var pm = new Documents.V1.OASIS.UBL.v21.PaymentMeansType();
                 pm.PaymentMeansCode = new Documents.V1.OASIS.UBL.v21.PaymentMeansCodeType();
