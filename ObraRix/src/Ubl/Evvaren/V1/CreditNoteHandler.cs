@@ -1107,9 +1107,9 @@ namespace ObraRix.Ubl.Evvaren.V1
                 }
                 if (!string.IsNullOrEmpty(odobrenje.zaglavlje.DespatchDocumentReference_ID))
                 {
-                    Documents.V1.OASIS.UBL.v21.DocumentReferenceType DespatchDocumentReferences = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType();
-                    DespatchDocumentReferences.ID = new Documents.V1.OASIS.UBL.v21.IDType() { Value = odobrenje.zaglavlje.DespatchDocumentReference_ID.Trim() };
-                    creditNote.DespatchDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType[] { DespatchDocumentReferences };
+                    Documents.V1.OASIS.UBL.v21.DocumentReferenceType DespatchDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType();
+                    DespatchDocumentReference.ID = new Documents.V1.OASIS.UBL.v21.IDType() { Value = odobrenje.zaglavlje.DespatchDocumentReference_ID.Trim() };
+                    creditNote.DespatchDocumentReference = new Documents.V1.OASIS.UBL.v21.DocumentReferenceType[] { DespatchDocumentReference };
                 }
                 // XmlHandler serializes the object tree with the declared prefixes and formats the
                 // time values.
