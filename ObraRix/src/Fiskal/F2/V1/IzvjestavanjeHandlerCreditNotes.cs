@@ -586,26 +586,26 @@ namespace ObraRix.Fiskal.F2.V1
 
                 List<Racun> racuni = new();
 
-                foreach (var ublRacun in creditNotes)
+                foreach (var creditNote in creditNotes)
                 {
                     // The HRFISK20 extension is looked up the same way as for invoices and is used
                     // only when TaxTotal is missing.
-                    var ublExtensionHRElement = ublRacun.UBLExtensions?.Select(e => e.ExtensionContent?.Item).OfType<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.HRFISK20DataType>().FirstOrDefault();
+                    var ublExtensionHRElement = creditNote.UBLExtensions?.Select(e => e.ExtensionContent?.Item).OfType<ObraRix.Ubl.Documents.V1.OASIS.UBL.v21.HRFISK20DataType>().FirstOrDefault();
 
                     Racun racun = new()
                     {
-                        brojDokumenta = ublRacun.ID.Value.TrimStart('0'),
-                        datumIzdavanja = ublRacun.IssueDate.Value,
-                        vrstaDokumenta = ublRacun.CreditNoteTypeCode.Value,
-                        valutaRacuna = ublRacun.DocumentCurrencyCode.Value,
-                        vrstaPoslovnogProcesa = ublRacun.ProfileID.Value,
+                        brojDokumenta = creditNote.ID.Value.TrimStart('0'),
+                        datumIzdavanja = creditNote.IssueDate.Value,
+                        vrstaDokumenta = creditNote.CreditNoteTypeCode.Value,
+                        valutaRacuna = creditNote.DocumentCurrencyCode.Value,
+                        vrstaPoslovnogProcesa = creditNote.ProfileID.Value,
                     };
 
                     // Unlike the invoice generator, no due date is copied for credit notes.
                     List<PrethodniRacun> prethodniRacuni = new();
-                    if (ublRacun.BillingReference != null)
+                    if (creditNote.BillingReference != null)
                     {
-                        foreach (var billingReference in ublRacun.BillingReference)
+                        foreach (var billingReference in creditNote.BillingReference)
                         {
                             PrethodniRacun prethodniRacun = new()
                             {
@@ -623,21 +623,21 @@ namespace ObraRix.Fiskal.F2.V1
                     #region Izdavatelj
                     Izdavatelj izdavatelj = new();
 
-                    if (ublRacun.AccountingSupplierParty.Party != null)
+                    if (creditNote.AccountingSupplierParty.Party != null)
                     {
                         // PartyLegalEntity must exist with at least one element; a null first
                         // entry falls back to PartyName[0].
-                        if (ublRacun.AccountingSupplierParty.Party.PartyLegalEntity[0] != null)
-                            izdavatelj.ime = ublRacun.AccountingSupplierParty.Party.PartyLegalEntity[0].RegistrationName.Value;
-                        else if (ublRacun.AccountingSupplierParty.Party.PartyName[0] != null)
-                            izdavatelj.ime = ublRacun.AccountingSupplierParty.Party.PartyName[0].Name.Value;
+                        if (creditNote.AccountingSupplierParty.Party.PartyLegalEntity[0] != null)
+                            izdavatelj.ime = creditNote.AccountingSupplierParty.Party.PartyLegalEntity[0].RegistrationName.Value;
+                        else if (creditNote.AccountingSupplierParty.Party.PartyName[0] != null)
+                            izdavatelj.ime = creditNote.AccountingSupplierParty.Party.PartyName[0].Name.Value;
 
-                        izdavatelj.oibPorezniBroj = stringHandler.RemoveSubstringFromString("HR", ublRacun.AccountingSupplierParty.Party.PartyTaxScheme[0].CompanyID.Value);
+                        izdavatelj.oibPorezniBroj = stringHandler.RemoveSubstringFromString("HR", creditNote.AccountingSupplierParty.Party.PartyTaxScheme[0].CompanyID.Value);
 
                         // SellerContact must be present; its ID, when set, becomes the operator
                         // OIB.
-                        if (ublRacun.AccountingSupplierParty.SellerContact.ID != null)
-                            izdavatelj.oibOperatera = ublRacun.AccountingSupplierParty.SellerContact.ID.Value;
+                        if (creditNote.AccountingSupplierParty.SellerContact.ID != null)
+                            izdavatelj.oibOperatera = creditNote.AccountingSupplierParty.SellerContact.ID.Value;
                     }
 
                     #endregion
@@ -646,12 +646,12 @@ namespace ObraRix.Fiskal.F2.V1
 
                     Primatelj primatelj = new();
 
-                    if (ublRacun.AccountingCustomerParty.Party != null)
+                    if (creditNote.AccountingCustomerParty.Party != null)
                     {
                         // The recipient requires PartyLegalEntity[0] and PartyTaxScheme[0], with
                         // no fallback.
-                        primatelj.ime = ublRacun.AccountingCustomerParty.Party.PartyLegalEntity[0].RegistrationName.Value;
-                        primatelj.oibPorezniBroj = stringHandler.RemoveSubstringFromString("HR", ublRacun.AccountingCustomerParty.Party.PartyTaxScheme[0].CompanyID.Value);
+                        primatelj.ime = creditNote.AccountingCustomerParty.Party.PartyLegalEntity[0].RegistrationName.Value;
+                        primatelj.oibPorezniBroj = stringHandler.RemoveSubstringFromString("HR", creditNote.AccountingCustomerParty.Party.PartyTaxScheme[0].CompanyID.Value);
                     }
 
                     #endregion
@@ -660,9 +660,9 @@ namespace ObraRix.Fiskal.F2.V1
 
                     List<PrijenosSredstava> prijenosSredstava = new();
 
-                    if (ublRacun.PaymentMeans != null)
+                    if (creditNote.PaymentMeans != null)
                     {
-                        foreach (var paymentMeans in ublRacun.PaymentMeans)
+                        foreach (var paymentMeans in creditNote.PaymentMeans)
                         {
                             if (paymentMeans.PayeeFinancialAccount != null)
                             {
@@ -692,31 +692,31 @@ namespace ObraRix.Fiskal.F2.V1
 
                     DokumentUkupanIznos dokumentUkupanIznos = new()
                     {
-                        neto = ublRacun.LegalMonetaryTotal.LineExtensionAmount.Value
+                        neto = creditNote.LegalMonetaryTotal.LineExtensionAmount.Value
                     };
 
-                    if (ublRacun.LegalMonetaryTotal.AllowanceTotalAmount != null)
-                        dokumentUkupanIznos.popust = ublRacun.LegalMonetaryTotal.AllowanceTotalAmount.Value;
+                    if (creditNote.LegalMonetaryTotal.AllowanceTotalAmount != null)
+                        dokumentUkupanIznos.popust = creditNote.LegalMonetaryTotal.AllowanceTotalAmount.Value;
 
-                    if (ublRacun.LegalMonetaryTotal.ChargeTotalAmount != null)
-                        dokumentUkupanIznos.trosak = ublRacun.LegalMonetaryTotal.ChargeTotalAmount.Value;
+                    if (creditNote.LegalMonetaryTotal.ChargeTotalAmount != null)
+                        dokumentUkupanIznos.trosak = creditNote.LegalMonetaryTotal.ChargeTotalAmount.Value;
 
-                    dokumentUkupanIznos.iznosBezPdv = ublRacun.LegalMonetaryTotal.TaxExclusiveAmount.Value;
+                    dokumentUkupanIznos.iznosBezPdv = creditNote.LegalMonetaryTotal.TaxExclusiveAmount.Value;
                     // VAT is summed over all TaxTotal blocks: amounts of 10.00 and 2.50 give
                     // 12.50, and no blocks give 0.
                     dokumentUkupanIznos.pdv = decimal.Zero;
-                    if (ublRacun.TaxTotal != null)
+                    if (creditNote.TaxTotal != null)
                     {
-                        foreach (var taxTotal in ublRacun.TaxTotal)
+                        foreach (var taxTotal in creditNote.TaxTotal)
                             dokumentUkupanIznos.pdv += taxTotal.TaxAmount.Value;
                     }
 
-                    dokumentUkupanIznos.iznosSPdv = ublRacun.LegalMonetaryTotal.TaxInclusiveAmount.Value;
+                    dokumentUkupanIznos.iznosSPdv = creditNote.LegalMonetaryTotal.TaxInclusiveAmount.Value;
 
-                    if (ublRacun.LegalMonetaryTotal.PrepaidAmount != null)
-                        dokumentUkupanIznos.placeniIznos = ublRacun.LegalMonetaryTotal.PrepaidAmount.Value;
+                    if (creditNote.LegalMonetaryTotal.PrepaidAmount != null)
+                        dokumentUkupanIznos.placeniIznos = creditNote.LegalMonetaryTotal.PrepaidAmount.Value;
 
-                    dokumentUkupanIznos.iznosKojiDospijevaZaPlacanje = ublRacun.LegalMonetaryTotal.PayableAmount.Value;
+                    dokumentUkupanIznos.iznosKojiDospijevaZaPlacanje = creditNote.LegalMonetaryTotal.PayableAmount.Value;
 
                     #endregion
 
@@ -726,9 +726,9 @@ namespace ObraRix.Fiskal.F2.V1
 
                     // When TaxTotal is present, the HR extension subtotals are ignored even if
                     // TaxTotal has no subtotals.
-                    if (ublRacun.TaxTotal != null)
+                    if (creditNote.TaxTotal != null)
                     {
-                        foreach (var taxTotal in ublRacun.TaxTotal)
+                        foreach (var taxTotal in creditNote.TaxTotal)
                         {
                             if (taxTotal.TaxSubtotal != null)
                             {
@@ -789,9 +789,9 @@ namespace ObraRix.Fiskal.F2.V1
                     List<DokumentPopust> dokumentPopusti = new();
                     List<DokumentTrosak> dokumentTroskovi = new();
 
-                    if (ublRacun.AllowanceCharge != null)
+                    if (creditNote.AllowanceCharge != null)
                     {
-                        foreach (var allowanceCharge in ublRacun.AllowanceCharge)
+                        foreach (var allowanceCharge in creditNote.AllowanceCharge)
                         {
                             // Allowances go into DokumentPopust and charges into DokumentTrosak,
                             // decided by ChargeIndicator.
@@ -863,7 +863,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                     // CreditNoteLine must be non-null, and CreditedQuantity supplies the quantity
                     // and unit.
-                    foreach (var creditNoteLine in ublRacun.CreditNoteLine)
+                    foreach (var creditNoteLine in creditNote.CreditNoteLine)
                     {
                         StavkaRacuna sr = new()
                         {
