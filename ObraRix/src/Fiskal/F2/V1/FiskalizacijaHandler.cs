@@ -33,8 +33,7 @@ public class FiskalizacijaHandler
         // generator then skips signing.
         try
         {
-            XmlDocument unsignedXmlDocument = EvidentirajERacunZahtjevGenerator(invoices, invoiceClassification, isInvoiceCopy, null, isSoapEnvelopeNeeded);
-            return unsignedXmlDocument;
+            return EvidentirajERacunZahtjevGenerator(invoices, invoiceClassification, isInvoiceCopy, null, isSoapEnvelopeNeeded);
         }
         catch (Exception e)
         {
@@ -72,8 +71,7 @@ public class FiskalizacijaHandler
             }
 
             // Passing the certificate makes the generator sign the document.
-            XmlDocument signedXmlDocument = EvidentirajERacunZahtjevGenerator(invoices, invoiceClassification, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
-            return signedXmlDocument;
+            return EvidentirajERacunZahtjevGenerator(invoices, invoiceClassification, isInvoiceCopy, certificate, isSoapEnvelopeNeeded);
         }
         catch (Exception e)
         {
@@ -554,8 +552,7 @@ public class FiskalizacijaHandler
         // This unsigned credit note overload does no certificate checks and produces no signature.
         try
         {
-            XmlDocument unsignedXmlDocument = EvidentirajERacunZahtjevGenerator(creditNotes, creditNoteClassification, isCreditNoteCopy, null, isSoapEnvelopeNeeded);
-            return unsignedXmlDocument;
+            return EvidentirajERacunZahtjevGenerator(creditNotes, creditNoteClassification, isCreditNoteCopy, null, isSoapEnvelopeNeeded);
         }
         catch (Exception e)
         {
@@ -594,8 +591,7 @@ public class FiskalizacijaHandler
                     throw new InvalidOperationException("RSA privatni ključ nije dostupan u certifikatu.");
             }
 
-            XmlDocument signedXmlDocument = EvidentirajERacunZahtjevGenerator(creditNotes, creditNoteClassification, isCreditNoteCopy, certificate, isSoapEnvelopeNeeded);
-            return signedXmlDocument;
+            return EvidentirajERacunZahtjevGenerator(creditNotes, creditNoteClassification, isCreditNoteCopy, certificate, isSoapEnvelopeNeeded);
         }
         catch (Exception e)
         {
