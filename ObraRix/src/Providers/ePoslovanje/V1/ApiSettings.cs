@@ -20,10 +20,9 @@ namespace ObraRix.Providers.ePoslovanje.V1
         {
             get
             {
-                string enviromnentSettingValue = System.Environment.GetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER") ?? ((ENVIRONMENT == EnvironmentEnum.DEMO)
+                return System.Environment.GetEnvironmentVariable("OBRARIX_EPOSLOVANJE_SERVER") ?? ((ENVIRONMENT == EnvironmentEnum.DEMO)
                 ? "https://test.eposlovanje.hr"
                 : "https://eracun.eposlovanje.hr");
-                return enviromnentSettingValue;
             }
         }
     }
