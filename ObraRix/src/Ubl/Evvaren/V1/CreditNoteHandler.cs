@@ -734,9 +734,9 @@ namespace ObraRix.Ubl.Evvaren.V1
                         }
                         petTsub.TaxCategory.Percent = new Documents.V1.OASIS.UBL.v21.PercentType1();
                         petTsub.TaxCategory.Percent.Value = odobrenje.porezPet.TaxSubtotal_TaxCategory_Percent;
-                        var ppTaxa = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
-                        ppTaxa.Value = odobrenje.porezPet.TaxSubtotal_TaxCategory_TaxExemptionReason;
-                        petTsub.TaxCategory.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { ppTaxa };
+                        var petTaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType();
+                        petTaxExemptionReason.Value = odobrenje.porezPet.TaxSubtotal_TaxCategory_TaxExemptionReason;
+                        petTsub.TaxCategory.TaxExemptionReason = new Documents.V1.OASIS.UBL.v21.TaxExemptionReasonType[] { petTaxExemptionReason };
                         if (!string.IsNullOrEmpty(odobrenje.porezPet.TaxSubtotal_TaxCategory_TaxScheme_ID))
                         {
                             petTsub.TaxCategory.TaxScheme = new Documents.V1.OASIS.UBL.v21.TaxSchemeType();
