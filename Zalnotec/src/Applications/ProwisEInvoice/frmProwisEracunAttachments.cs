@@ -39,7 +39,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
         private void frmProwisEracunAttachments_Shown(object sender, EventArgs e)
         {
             UblAttachmentHandler helper = new UblAttachmentHandler();
-            List<UblAttachment>? ublAttchments = helper.LoadAttachments(xml, ublDocumentType);
+            List<UblAttachment>? ublAttachments = helper.LoadAttachments(xml, ublDocumentType);
 
             if (!string.IsNullOrEmpty(additionalBase64Visualization))
             {
@@ -51,19 +51,19 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     ublAttachment.Name = AppStringProwisEInvoice.visualization + "_" + DateTime.Now.ToString("ddMMyyyyHHmmss");
                     ublAttachment.Payload = additionalBase64Visualization.Base64StringToByteArray();
 
-                    if (ublAttchments == null)
+                    if (ublAttachments == null)
                     {
-                        ublAttchments = new List<UblAttachment>();
+                        ublAttachments = new List<UblAttachment>();
                     }
 
-                    ublAttchments.Add(ublAttachment);
+                    ublAttachments.Add(ublAttachment);
                 }
                 catch { }
             }
 
-            if (ublAttchments != null && ublAttchments.Count > 0)
+            if (ublAttachments != null && ublAttachments.Count > 0)
             {
-                mxgMain.DataSource = ublAttchments;
+                mxgMain.DataSource = ublAttachments;
             }
             else
             {
