@@ -866,8 +866,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                         if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         {
-                            byte[] myDataBuffer = System.Text.Encoding.UTF8.GetBytes(xmlDoc);
-                            File.WriteAllBytes(saveFileDialog.FileName, myDataBuffer);
+                            byte[] xmlBytes = System.Text.Encoding.UTF8.GetBytes(xmlDoc);
+                            File.WriteAllBytes(saveFileDialog.FileName, xmlBytes);
                         }
                     }
                     else
