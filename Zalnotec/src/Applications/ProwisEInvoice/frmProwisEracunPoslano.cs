@@ -1561,10 +1561,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
         {
             try
             {
-                int i = mxgvMain.FocusedRowHandle;
-                if (i >= 0)
+                int rowHandle = mxgvMain.FocusedRowHandle;
+                if (rowHandle >= 0)
                 {
-                    ShowRejectReasonNote(i);
+                    ShowRejectReasonNote(rowHandle);
                 }
             }
             catch { }

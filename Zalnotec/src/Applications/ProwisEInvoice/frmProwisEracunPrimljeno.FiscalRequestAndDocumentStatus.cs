@@ -358,10 +358,10 @@ namespace Zalnotec.Applications.ProwisEInvoice
             {
                 // A negative handle means no data row is focused, for example a group row or an
                 // empty grid, so nothing is shown.
-                int row = mxgvMain.FocusedRowHandle;
-                if (row >= 0)
+                int rowHandle = mxgvMain.FocusedRowHandle;
+                if (rowHandle >= 0)
                 {
-                    ShowRejectReasonNote(row);
+                    ShowRejectReasonNote(rowHandle);
                 }
             }
             catch { }

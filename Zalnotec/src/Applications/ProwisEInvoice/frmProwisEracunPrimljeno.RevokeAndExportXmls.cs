@@ -96,11 +96,11 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             }
 
                                             // Refreshanje zadanog reda
-                                            int focusedRow = mxgvMain.FocusedRowHandle;
+                                            int focusedRowHandle = mxgvMain.FocusedRowHandle;
                                             // Only the focused row is refreshed, not the whole
                                             // grid. It uses the handle read just before, since the
                                             // revoked document is the focused one.
-                                            RefreshGridDataRow(focusedRow, refreshColumnsList);
+                                            RefreshGridDataRow(focusedRowHandle, refreshColumnsList);
                                         }
                                         else
                                         {
