@@ -20,8 +20,8 @@ namespace Zalnotec.Applications.ProwisEInvoice {
                 // With no focused row the click does nothing and shows no message.
                 if (row != null) {
                     string xml = null;
-                    var cmbItem = mxlueEraDatabase.GetSelectedDataRow() as EracuniDatabase;
-                    if (cmbItem is null) {
+                    var selDatabase = mxlueEraDatabase.GetSelectedDataRow() as EracuniDatabase;
+                    if (selDatabase is null) {
                         XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.ublDownloadFailed, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
@@ -30,16 +30,16 @@ namespace Zalnotec.Applications.ProwisEInvoice {
                     // This must succeed before the context below is opened, so the lookup runs
                     // against the database picked in the combo. A false result stops here with the
                     // generic failure message.
-                    if (!helper.InitializeEInvoiceZalnotecDatabaseConnectionString(cmbItem)) {
+                    if (!helper.InitializeEInvoiceZalnotecDatabaseConnectionString(selDatabase)) {
                         XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.ublDownloadFailed, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
 
-                    using (var o_ctx = new ZalnotecInvoicesContext()) {
+                    using (var dbInvoice = new ZalnotecInvoicesContext()) {
                         // The invoice is reloaded by Id instead of read from the grid row, so the
                         // XML comes from the database. If the record was removed since the grid
                         // loaded, the result is null.
-                        var item = o_ctx.EraReceived.Where(x => x.Id == row.Id).FirstOrDefault();
+                        var item = dbInvoice.EraReceived.Where(x => x.Id == row.Id).FirstOrDefault();
                         if (item is null) {
                             XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.ublDownloadFailed, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
