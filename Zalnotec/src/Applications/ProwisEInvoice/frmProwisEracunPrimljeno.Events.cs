@@ -146,13 +146,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
         /// <param name="e"></param>
         private void mxgvMain_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
         {
-            GridView mxgvMain = sender as GridView;
+            GridView gridView = sender as GridView;
 
             // Row values are read through the sender view, not the form field, so the same rules
             // apply if this handler is attached to a detail view.
-            object obPoslovniStatus = mxgvMain.GetRowCellValue(e.RowHandle, "PoslovniStatusExp"); ;
-            object obIzvjescenoOdbijanje = mxgvMain.GetRowCellValue(e.RowHandle, "IsIzvjescenoOdbijanje");
-            object obIsLikvidiran = mxgvMain.GetRowCellValue(e.RowHandle, "IsLikvidiran");
+            object obPoslovniStatus = gridView.GetRowCellValue(e.RowHandle, "PoslovniStatusExp"); ;
+            object obIzvjescenoOdbijanje = gridView.GetRowCellValue(e.RowHandle, "IsIzvjescenoOdbijanje");
+            object obIsLikvidiran = gridView.GetRowCellValue(e.RowHandle, "IsLikvidiran");
 
             // A null or non-boolean cell counts as false, so a missing flag shows the buttons of a
             // not-liquidated, not-reported invoice.
