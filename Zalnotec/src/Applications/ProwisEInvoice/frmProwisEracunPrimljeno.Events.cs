@@ -156,8 +156,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
             // A null or non-boolean cell counts as false, so a missing flag shows the buttons of a
             // not-liquidated, not-reported invoice.
-            bool isIzvjescenoOdbijanje = obIzvjescenoOdbijanje is bool boolVal && boolVal;
-            bool isLikvidiran = obIsLikvidiran is bool boolVal2 && boolVal2;
+            bool isIzvjescenoOdbijanje = obIzvjescenoOdbijanje is bool izvjescenoOdbijanje && izvjescenoOdbijanje;
+            bool isLikvidiran = obIsLikvidiran is bool likvidiran && likvidiran;
 
             // Rows without a business status, such as group rows or a null value, keep the
             // column's default editor, so neither button column is customised for them.
