@@ -78,18 +78,18 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 string? password = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.Lozinka : activePointAccess.DemoLozinka;
 
                                 MerHandler merHandler = new MerHandler(environmentEnum, username, password, GlobalSettings.currentCompany.OIB, null, "SOFTWARE-ID-PLACEHOLDER");
-                                // TryParse leaves externalIndentifier at 0 when PtIdentifikator is
+                                // TryParse leaves externalIdentifier at 0 when PtIdentifikator is
                                 // null, empty, non-numeric or outside the int range. So 0 doubles
                                 // as the "no usable identifier" marker. For example, "12345" gives
                                 // 12345, while "abc" and "99999999999" both give 0 and take the
                                 // unknownPt branch.
-                                int.TryParse(focusedRow.PtIdentifikator, out int externalIndentifier);
-                                if (externalIndentifier != 0)
+                                int.TryParse(focusedRow.PtIdentifikator, out int externalIdentifier);
+                                if (externalIdentifier != 0)
                                 {
                                     // The returned response is either errorResponseV3 or
                                     // fiscalizationInboxResponses. An error response is shown
                                     // verbatim as indented JSON.
-                                    MerFiscalizationStatusInboxResponse? fiscalizationStatus = await merHandler.FiscalizationStatusInbox(externalIndentifier);
+                                    MerFiscalizationStatusInboxResponse? fiscalizationStatus = await merHandler.FiscalizationStatusInbox(externalIdentifier);
                                     if (fiscalizationStatus != null)
                                     {
                                         if (fiscalizationStatus.errorResponseV3 != null)
