@@ -62,20 +62,20 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             // Only the first settings row for the access point is used.
                             // Credentials and environment are both read from that one row, so they
                             // always come from the same configuration.
-                            EraPristupnaTockaPostavke? activePointAccess = dbContext.EraPristupnaTockaPostavke.Where(x => x.EraPristupnaTocka_Id == currentPt.Id).FirstOrDefault();
+                            EraPristupnaTockaPostavke? currentPtSettings = dbContext.EraPristupnaTockaPostavke.Where(x => x.EraPristupnaTocka_Id == currentPt.Id).FirstOrDefault();
                             // If no settings row exists for this access point, reading
                             // OkolinaIdentifikator throws. The catch block below then logs it and
                             // shows the generic fiscal-check-failed message. An
                             // OkolinaIdentifikator of 1 selects PROD; any other value, including
                             // 0, selects TEST.
-                            environmentEnum = activePointAccess!.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? EnvironmentEnum.PROD : EnvironmentEnum.TEST;
+                            environmentEnum = currentPtSettings!.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? EnvironmentEnum.PROD : EnvironmentEnum.TEST;
                             if (focusedRow.PtOznaka == (int)Enums.eInvoice.eInvoiceProvidersEnum.MeR)
                             {
                                 // The live username and password go with PROD and the Demo ones go
                                 // with TEST. They must stay paired with environmentEnum, otherwise
                                 // credentials would be sent to the wrong environment.
-                                string? username = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.KorisnickoIme : activePointAccess.DemoKorisnickoIme;
-                                string? password = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.Lozinka : activePointAccess.DemoLozinka;
+                                string? username = currentPtSettings.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? currentPtSettings.KorisnickoIme : currentPtSettings.DemoKorisnickoIme;
+                                string? password = currentPtSettings.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? currentPtSettings.Lozinka : currentPtSettings.DemoLozinka;
 
                                 MerHandler merHandler = new MerHandler(environmentEnum, username, password, GlobalSettings.currentCompany.OIB, null, "SOFTWARE-ID-PLACEHOLDER");
                                 // TryParse leaves externalIdentifier at 0 when PtIdentifikator is
@@ -171,7 +171,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             {
                                 // The API key follows the same environment rule as the credentials
                                 // above: the live key for PROD, the Demo key otherwise.
-                                string? apiKey = activePointAccess.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? activePointAccess.ApiKljuc : activePointAccess.DemoApiKljuc;
+                                string? apiKey = currentPtSettings.OkolinaIdentifikator == (int)EnvironmentEnum.PROD ? currentPtSettings.ApiKljuc : currentPtSettings.DemoApiKljuc;
                                 ePoslovanjeHandler handler = new ePoslovanjeHandler(environmentEnum, apiKey, "SOFTWARE-ID-PLACEHOLDER");
                                 // PtIdentifikator is passed as the raw string without parsing.
                                 // Unlike the identifier for access point 10, it does not have to
@@ -273,7 +273,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                             {
                                 // FinaHandler receives the whole settings row and the environment,
                                 // and selects credentials itself. No credential is picked here.
-                                FinaHandler finaHandler = new FinaHandler(environmentEnum, activePointAccess);
+                                FinaHandler finaHandler = new FinaHandler(environmentEnum, currentPtSettings);
                                 // The third argument is passed as an empty string. The company OIB
                                 // together with the Fina identifier stored on the row identifies
                                 // the received document.
