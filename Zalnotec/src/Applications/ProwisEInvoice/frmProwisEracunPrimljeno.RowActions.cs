@@ -513,22 +513,22 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                     // The result follows the same three-way rule as settling: null shows nothing,
                     // false shows an error, and true is logged.
-                    bool? isLiquidated = await MarkForTransferIntoProtocolAsync(header);
+                    bool? isMarked = await MarkForTransferIntoProtocolAsync(header);
 
-                    if (isLiquidated != null)
+                    if (isMarked != null)
                     {
                         UpdateReportLabels();
 
-                        if (!(bool)isLiquidated)
+                        if (!(bool)isMarked)
                         {
                             XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.errorWhileTransferingIntoProtocol, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
 
                     //6.3.2025
-                    if (isLiquidated != null)
+                    if (isMarked != null)
                     {
-                        if (isLiquidated.Value == true)
+                        if (isMarked.Value == true)
                         {
                             LogHandler.InfoLog(ModuleEnum.PROWIS_ERACUN, "Korisnik: " + GlobalSettings.currentUser.Id + " je likvidirao račun sa jedinstvenim identifikatorom (GUID): " + header.Guid);
                         }
