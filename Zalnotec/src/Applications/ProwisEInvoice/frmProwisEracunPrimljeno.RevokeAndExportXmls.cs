@@ -300,7 +300,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         // Dohvaćanje podatka o trenutnom datumu stvaranja datoteka (jedan od načina kako se može dobiti ista datoteka)
                                         string currentExportDate = DateTime.Now.ToString("yyyy-MM-dd");
                                         // Dohvaćanje naziv partnera 
-                                        string partnerIdentifier = item.PartnerNaziv != null ? ToPathSegment(item.PartnerNaziv) : AppStringProwisEInvoice.unknown;
+                                        string partnerName = item.PartnerNaziv != null ? ToPathSegment(item.PartnerNaziv) : AppStringProwisEInvoice.unknown;
                                         // Naziv datoteke 
                                         // Zamjena slova koja nisu slova ili brojki u -
                                         string rtInternalDocumentNumber = row.InterniBrojDokumenta.ReplaceNonAlfanumericCharactersWithMinus() + ".xml";
@@ -316,13 +316,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                 Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate));
                                             }
                                             // Provjeravamo ako je direktorij dostupan za spremanje ako nije stvaramo ga
-                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier)))
+                                            if (!Directory.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerName)))
                                             {
-                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier));
+                                                Directory.CreateDirectory(Path.Combine(outputFolderPath, currentExportDate, partnerName));
                                             }
 
                                             // Provjera postoji li dokument u datoteci (nalatnije je provjera kad smo ga stvarali da dodajemo češki brojač)
-                                            if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber)))
+                                            if (File.Exists(Path.Combine(outputFolderPath, currentExportDate, partnerName, rtInternalDocumentNumber)))
                                             {
                                                 // Dodavanje češkog brojača (pošto su bili primljeni jednaki dolazni računi nismo stavili datum u naziv što se inače znače stavlja)
                                                 rtInternalDocumentNumber = exportedCount.ToString() + "_" + rtInternalDocumentNumber;
@@ -330,7 +330,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                             // The clash rule is the same as in X1: a prefix with
                                             // the current success count, and a failed write is
                                             // skipped without counting.
-                                            File.WriteAllText(Path.Combine(outputFolderPath, currentExportDate, partnerIdentifier, rtInternalDocumentNumber), item.XmlPotpisani);
+                                            File.WriteAllText(Path.Combine(outputFolderPath, currentExportDate, partnerName, rtInternalDocumentNumber), item.XmlPotpisani);
                                             exportedCount++;
                                         }
                                         catch
