@@ -345,7 +345,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                                     // app
                                     EraPristupnaTocka? ptData = null;
-                                    EraPristupnaTockaOvlasti? app = null;
+                                    EraPristupnaTockaOvlasti? ptRights = null;
                                     EraPristupnaTockaPostavke? ptSettings = null;
                                     using (var context = new ZalnotecDataContext())
                                     {
@@ -359,7 +359,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                 .Where(x => x.EraPristupnaTocka_Id == ptData.Id)
                                                 .FirstOrDefaultAsync();
 
-                                            app = await context.EraPristupnaTockaOvlasti
+                                            ptRights = await context.EraPristupnaTockaOvlasti
                                                 .Where(x => x.EraPristupnaTocka_Id == ptData.Id)
                                                 .FirstOrDefaultAsync();
                                         }
@@ -374,7 +374,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                     // Both the settings and the authorization row must exist.
                                     // OkolinaIdentifikator 1 means PROD; any other value targets
                                     // TEST.
-                                    if (ptSettings != null && app != null)
+                                    if (ptSettings != null && ptRights != null)
                                     {
                                         if (ptSettings.OkolinaIdentifikator == (int)ObraRix.Common.Enums.EnvironmentEnum.PROD)
                                         {
@@ -399,7 +399,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                         GlobalSettings.currentCompany.OIB,
                                         ptData,
                                         ptSettings,
-                                        app,
+                                        ptRights,
                                         era.PtIdentifikator
                                         );
 
