@@ -369,7 +369,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     UiHandler.Block(this);
                     try { SplashScreenManager.Default.SendCommand(splProwisEracun.SplashScreenCommand.LoadingInvoicesForSending, null); } catch { }
 
-                    List<RacunZaSlanjeGrid> lst = new List<RacunZaSlanjeGrid>();
+                    List<RacunZaSlanjeGrid> racuniZaSlanje = new List<RacunZaSlanjeGrid>();
 
 
                     // This selects only resident documents whose e-invoice flag is still 'I',
@@ -377,16 +377,16 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     string sql = "SELECT * FROM VW_ERACUN_ODLAZNI_GRID WHERE REZIDENT = 'D' AND ERACUN = 'I' ORDER BY Datum DESC";
                     using (SqlConnection connection = new SqlConnection(ConnectionStrings.Prowis.DataBxxConnection))
                     {
-                        lst = (await connection.QueryAsync<RacunZaSlanjeGrid>(sql)).ToList();
+                        racuniZaSlanje = (await connection.QueryAsync<RacunZaSlanjeGrid>(sql)).ToList();
                     }
 
-                    mxgMain.DataSource = lst;
+                    mxgMain.DataSource = racuniZaSlanje;
 
                     mxgvMain.FindFilterText = currentFindString;
                     mxgvMain.ActiveFilterString = currentFilterString;
                     mxgvMain.TopRowIndex = topRowIndex;
 
-                    if (lst != null && lst.Count <= 0)
+                    if (racuniZaSlanje != null && racuniZaSlanje.Count <= 0)
                         mxbtnSendAll.Enabled = false;
                     else
                         mxbtnSendAll.Enabled = true;
@@ -921,8 +921,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 // Rows that were sent successfully are taken out of the bound list. Failed rows
                 // and rows never tried stay, with their status messages, so the user can read them
                 // and retry.
-                List<RacunZaSlanjeGrid> lst = ((List<RacunZaSlanjeGrid>)mxgMain.DataSource).Where(x => x.Status != true).ToList();
-                mxgMain.DataSource = lst;
+                List<RacunZaSlanjeGrid> racuniZaSlanjeCurrent = ((List<RacunZaSlanjeGrid>)mxgMain.DataSource).Where(x => x.Status != true).ToList();
+                mxgMain.DataSource = racuniZaSlanjeCurrent;
                 #endregion
 
                 SetControlsState(true);
