@@ -268,8 +268,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 EraReceivedDto refreshDataRow = (this.mxgvMain.DataSource as List<EraReceivedDto>).FirstOrDefault(p => p.PtIdentifikator == row.PtIdentifikator);
                                 if (refreshDataRow != null && eraReceivedDto != null)
                                 {
-                                    int refreshRow = (this.mxgvMain.DataSource as List<EraReceivedDto>).IndexOf(refreshDataRow);
-                                    (this.mxgvMain.DataSource as List<EraReceivedDto>)[refreshRow] = eraReceivedDto;
+                                    int refreshIndex = (this.mxgvMain.DataSource as List<EraReceivedDto>).IndexOf(refreshDataRow);
+                                    (this.mxgvMain.DataSource as List<EraReceivedDto>)[refreshIndex] = eraReceivedDto;
                                 }
                                 int refreshHandle = this.mxgvMain.FocusedRowHandle;
 
