@@ -279,9 +279,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
         private void mxbtnAddOrganizacijskaJedinica_Click(object sender, EventArgs e)
         {
-            frmOrganizacijskeJediniceAddEdit frmOrganizacijskeJedinice = new frmOrganizacijskeJediniceAddEdit(null);
-            frmOrganizacijskeJedinice.DataUpdatedOrganizacijskaJedinica += frmOrganizacijskeJedinice_DataUpdatedOrganizacijskaJedinica;
-            frmOrganizacijskeJedinice.ShowDialog();
+            frmOrganizacijskeJediniceAddEdit frmAdd = new frmOrganizacijskeJediniceAddEdit(null);
+            frmAdd.DataUpdatedOrganizacijskaJedinica += frmOrganizacijskeJedinice_DataUpdatedOrganizacijskaJedinica;
+            frmAdd.ShowDialog();
         }
 
         private void mxbtnAddMjestoTroska_Click(object sender, EventArgs e)
@@ -289,9 +289,9 @@ namespace Zalnotec.Applications.ProwisEInvoice
             // The selected unit is passed so that a new cost centre can be tied to it. Null means
             // no unit is chosen.
             int? idOrganizacijskaJedinica = mxlueOrganizacijskaJedinica.EditValue == null ? null : Convert.ToInt32(mxlueOrganizacijskaJedinica.EditValue);
-            frmMjestoTroskaAddEdit frmMjestaTroska = new frmMjestoTroskaAddEdit(null, idOrganizacijskaJedinica);
-            frmMjestaTroska.DataUpdatedMjestoTroska += frmMjestaTroska_DataUpdatedMjestoTroska;
-            frmMjestaTroska.ShowDialog();
+            frmMjestoTroskaAddEdit frmAdd = new frmMjestoTroskaAddEdit(null, idOrganizacijskaJedinica);
+            frmAdd.DataUpdatedMjestoTroska += frmMjestaTroska_DataUpdatedMjestoTroska;
+            frmAdd.ShowDialog();
         }
 
         private void mxbtnOrganizacijskaJedinicas_Click(object sender, EventArgs e)
