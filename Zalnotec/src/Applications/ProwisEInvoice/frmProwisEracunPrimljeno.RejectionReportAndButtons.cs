@@ -512,8 +512,8 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);                               
                                 // Tip_Id is cast directly to UblDocumentTypeEnum, so stored values
                                 // must match that enum.
-                                frmProwisEracunAttachments df = new frmProwisEracunAttachments(xmlDocument, (UblDocumentTypeEnum)eraReceived.Tip_Id, eraReceived.Vizualizacija, eraReceived.VizualizacijaEkstenzija);
-                                df.ShowDialog();
+                                frmProwisEracunAttachments frmProwisEracunAttachments = new frmProwisEracunAttachments(xmlDocument, (UblDocumentTypeEnum)eraReceived.Tip_Id, eraReceived.Vizualizacija, eraReceived.VizualizacijaEkstenzija);
+                                frmProwisEracunAttachments.ShowDialog();
                             }
                             else
                             {
