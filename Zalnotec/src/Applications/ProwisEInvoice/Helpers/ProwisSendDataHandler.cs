@@ -154,8 +154,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                         if (stavka.PET != 0)
                         {
                             string sql = "SELECT * FROM VW_ERACUN_ODLAZNI_STAVKE_PET WHERE SkladisteOznaka = @SkladisteOznaka AND DokumentOznaka = @DokumentOznaka AND DokumentBroj = @DokumentBroj AND StavkaBroj = @StavkaBroj";
-                            RacunZaSlanjeStavkePet petStavka = await connection.QueryFirstOrDefaultAsync<RacunZaSlanjeStavkePet>(sql, new { SkladisteOznaka = row.SkladisteOznaka, DokumentOznaka = row.DokumentOznaka, DokumentBroj = row.DokumentBroj, StavkaBroj = stavka.StavkaBroj });
-                            stavka.PetStavka = petStavka;
+                            stavka.PetStavka = await connection.QueryFirstOrDefaultAsync<RacunZaSlanjeStavkePet>(sql, new { SkladisteOznaka = row.SkladisteOznaka, DokumentOznaka = row.DokumentOznaka, DokumentBroj = row.DokumentBroj, StavkaBroj = stavka.StavkaBroj });
                         }
                         else
                         {
@@ -173,8 +172,7 @@ namespace Zalnotec.Applications.ProwisEInvoice.Helpers
                         if (stavka.PET != 0)
                         {
                             string sql = "SELECT * FROM VW_ERACUN_ODLAZNI_STAVKE_KPD_PET WHERE ArtikalOznaka = @ArtikalOznaka AND ArtikalTip = @ArtikalTip";
-                            List<RacunZaSlanjeStavkeKpdPet> kpdPetOznake = (await connection.QueryAsync<RacunZaSlanjeStavkeKpdPet>(sql, new { ArtikalOznaka = stavka.ArtikalOznaka, ArtikalTip = stavka.ArtikalTip })).ToList();
-                            stavka.KpdPetOznake = kpdPetOznake;
+                            stavka.KpdPetOznake = (await connection.QueryAsync<RacunZaSlanjeStavkeKpdPet>(sql, new { ArtikalOznaka = stavka.ArtikalOznaka, ArtikalTip = stavka.ArtikalTip })).ToList();
                         }
                         else
                         {
