@@ -1371,8 +1371,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 if (!string.IsNullOrEmpty(doc.StatusMessage))
                 {
                     object key = hitInfo.Column.FieldName.ToString() + "_" + hitInfo.RowHandle.ToString();
-                    string text = doc.StatusMessage;
-                    e.Info = new DevExpress.Utils.ToolTipControlInfo(key, text);
+                    e.Info = new DevExpress.Utils.ToolTipControlInfo(key, doc.StatusMessage);
                 }
             }
         }

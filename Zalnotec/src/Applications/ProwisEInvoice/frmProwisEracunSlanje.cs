@@ -2094,8 +2094,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 if (!string.IsNullOrEmpty(row.StatusMessage))
                 {
                     object key = info.Column.FieldName.ToString() + "_" + info.RowHandle.ToString();
-                    string toolString = row.StatusMessage;
-                    e.Info = new ToolTipControlInfo(key, toolString);
+                    e.Info = new ToolTipControlInfo(key, row.StatusMessage);
                 }
             }
         }
