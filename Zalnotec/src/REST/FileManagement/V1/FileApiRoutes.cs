@@ -6,9 +6,9 @@ namespace Zalnotec.REST.FileManagement.V1
     public static class FileApiRoutes
     {
         private static readonly string Root = "app";
-        private static readonly string EnviromentIdentifier = "api";
+        private static readonly string EnvironmentIdentifier = "api";
         private static readonly string Version = "v1";
-        private static readonly string Base = $"{Root}/{EnviromentIdentifier}/{Version}";
+        private static readonly string Base = $"{Root}/{EnvironmentIdentifier}/{Version}";
 
         public static class Management
         {

@@ -7,8 +7,8 @@ namespace Zalnotec.REST.Almenix.V1.Legacy.Katalozi
     public static class LegacyKataloziApiRoutes
     {
         private static readonly string Root = "api";
-        private static readonly string EnviromentIdentifier = "produkcija";
-        private static readonly string BaseKatalozi = $"{Root}/{EnviromentIdentifier}/catalogs/public";
+        private static readonly string EnvironmentIdentifier = "produkcija";
+        private static readonly string BaseKatalozi = $"{Root}/{EnvironmentIdentifier}/catalogs/public";
 
         public static class Katalozi
         {

@@ -6,8 +6,8 @@ namespace Zalnotec.REST.AlmenixCloud.V1.Legacy.Komunikator
     public static class LegacyCommunicatorApiRoutes
     {
         private static readonly string Root = "api";
-        private static readonly string EnviromentIdentifier = "produkcija";
-        private static readonly string BaseCommunicator = $"{Root}/{EnviromentIdentifier}/metastats/public";
+        private static readonly string EnvironmentIdentifier = "produkcija";
+        private static readonly string BaseCommunicator = $"{Root}/{EnvironmentIdentifier}/metastats/public";
 
         public static class MetaStats
         {

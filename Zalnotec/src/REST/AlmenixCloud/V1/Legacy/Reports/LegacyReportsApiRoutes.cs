@@ -8,8 +8,8 @@ namespace Zalnotec.REST.AlmenixCloud.V1.Legacy.Reports
     public static class LegacyReportsApiRoutes
     {
         private static readonly string Root = "api";
-        private static readonly string EnviromentIdentifier = "produkcija";
-        private static readonly string BaseReports = $"{Root}/{EnviromentIdentifier}/reports/public";
+        private static readonly string EnvironmentIdentifier = "produkcija";
+        private static readonly string BaseReports = $"{Root}/{EnvironmentIdentifier}/reports/public";
 
         public static class Reports
         {
