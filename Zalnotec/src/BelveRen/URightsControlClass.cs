@@ -29,7 +29,7 @@ namespace Zalnotec.BelveRen
             SecLevels = new SecurityLevels();
             OptionsList = new List<RightsClass>();
             CheckLevelsExists();
-            DBRigthsSync(softwareId);
+            DBRightsSync(softwareId);
         }
 
         void CheckLevelsExists()
@@ -107,7 +107,7 @@ namespace Zalnotec.BelveRen
             }
         }
 
-        void DBRigthsSync(string softwareId)
+        void DBRightsSync(string softwareId)
         {
             try
             {
