@@ -113,23 +113,23 @@ namespace Zalnotec.BelveRen
             {
                 if (softwareId == GlobalSettings.LegacyNorriNexCode)
                 {
-                    List<ZalnotecRight> zalnotecRightsCheck = new List<ZalnotecRight>();
+                    List<ZalnotecRight> missingRights = new List<ZalnotecRight>();
                     List<ZalnotecRight> allRights = ZalnotecSolutionRights.zalnotecFinRights;
-                    List<Prava_Objekt> dbApps = new List<Prava_Objekt>();
+                    List<Prava_Objekt> dbObjekti = new List<Prava_Objekt>();
 
                     using (ZalnotecDataContext dc = new ZalnotecDataContext())
                     {
-                        dbApps = dc.Prava_Objekt
+                        dbObjekti = dc.Prava_Objekt
                                 .Where(x => x.Aplikacija_id.ToString() == softwareId)
                                 .ToList();
                     }
 
                     foreach (ZalnotecRight dostupnoPravo in allRights)
                     {
-                        Prava_Objekt dbObjekt = dbApps.Where(x => x.Objekt_id == dostupnoPravo.Code && x.Aplikacija_id == Convert.ToByte(softwareId)).FirstOrDefault();
+                        Prava_Objekt dbObjekt = dbObjekti.Where(x => x.Objekt_id == dostupnoPravo.Code && x.Aplikacija_id == Convert.ToByte(softwareId)).FirstOrDefault();
                         if (dbObjekt == null)
                         {
-                            zalnotecRightsCheck.Add(dostupnoPravo);
+                            missingRights.Add(dostupnoPravo);
                         }
                     }
 
@@ -146,12 +146,12 @@ namespace Zalnotec.BelveRen
                         specific = dc.Prava_Razina.Where(x => x.Sifra == Convert.ToString((int)AccountLevelsEnum.Prilagodeno)).FirstOrDefault();
                     }
 
-                    if (zalnotecRightsCheck.Count > 0)
+                    if (missingRights.Count > 0)
                     {
                         List<Prava_Objekt> prava_Objekt_list = new List<Prava_Objekt>();
                         List<Prava_Razina_Objekt> prava_Razina_Objekt_list = new List<Prava_Razina_Objekt>();
 
-                        foreach (ZalnotecRight vr in zalnotecRightsCheck)
+                        foreach (ZalnotecRight vr in missingRights)
                         {
                             Prava_Objekt prava_Objekt = new Prava_Objekt();
                             prava_Objekt.Aktivan = true;
