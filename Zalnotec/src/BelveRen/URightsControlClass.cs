@@ -38,16 +38,16 @@ namespace Zalnotec.BelveRen
             {
                 using (ZalnotecDataContext dc = new ZalnotecDataContext())
                 {
-                    Prava_Razina dbCheck = dc.Prava_Razina
+                    Prava_Razina dbRazina = dc.Prava_Razina
                         .Where(x => x.Sifra == Convert.ToString(((int)AccountLevelsEnum.Administrator)))
                         .FirstOrDefault();
-                    if (dbCheck == null)
+                    if (dbRazina == null)
                     {
-                        dbCheck = new Prava_Razina();
-                        dbCheck.Aktivan = 1;
-                        dbCheck.Naziv = AccountLevelsEnum.Administrator.ToString();
-                        dbCheck.Sifra = Convert.ToString(((int)AccountLevelsEnum.Administrator));
-                        dc.Prava_Razina.Add(dbCheck);
+                        dbRazina = new Prava_Razina();
+                        dbRazina.Aktivan = 1;
+                        dbRazina.Naziv = AccountLevelsEnum.Administrator.ToString();
+                        dbRazina.Sifra = Convert.ToString(((int)AccountLevelsEnum.Administrator));
+                        dc.Prava_Razina.Add(dbRazina);
                         dc.SaveChanges();
                     }
                 }
@@ -55,48 +55,48 @@ namespace Zalnotec.BelveRen
 
                 using (ZalnotecDataContext dc = new ZalnotecDataContext())
                 {
-                    Prava_Razina dbCheck = dc.Prava_Razina
+                    Prava_Razina dbRazina = dc.Prava_Razina
                         .Where(x => x.Sifra == Convert.ToString(((int)AccountLevelsEnum.Operater)))
                         .FirstOrDefault();
-                    if (dbCheck == null)
+                    if (dbRazina == null)
                     {
-                        dbCheck = new Prava_Razina();
-                        dbCheck.Aktivan = 1;
-                        dbCheck.Naziv = AccountLevelsEnum.Operater.ToString();
-                        dbCheck.Sifra = Convert.ToString(((int)AccountLevelsEnum.Operater));
-                        dc.Prava_Razina.Add(dbCheck);
+                        dbRazina = new Prava_Razina();
+                        dbRazina.Aktivan = 1;
+                        dbRazina.Naziv = AccountLevelsEnum.Operater.ToString();
+                        dbRazina.Sifra = Convert.ToString(((int)AccountLevelsEnum.Operater));
+                        dc.Prava_Razina.Add(dbRazina);
                         dc.SaveChanges();
                     }
                 }
 
                 using (ZalnotecDataContext dc = new ZalnotecDataContext())
                 {
-                    Prava_Razina dbCheck = dc.Prava_Razina
+                    Prava_Razina dbRazina = dc.Prava_Razina
                         .Where(x => x.Sifra == Convert.ToString(((int)AccountLevelsEnum.Gost)))
                         .FirstOrDefault();
-                    if (dbCheck == null)
+                    if (dbRazina == null)
                     {
-                        dbCheck = new Prava_Razina();
-                        dbCheck.Aktivan = 1;
-                        dbCheck.Naziv = AccountLevelsEnum.Gost.ToString();
-                        dbCheck.Sifra = Convert.ToString(((int)AccountLevelsEnum.Gost));
-                        dc.Prava_Razina.Add(dbCheck);
+                        dbRazina = new Prava_Razina();
+                        dbRazina.Aktivan = 1;
+                        dbRazina.Naziv = AccountLevelsEnum.Gost.ToString();
+                        dbRazina.Sifra = Convert.ToString(((int)AccountLevelsEnum.Gost));
+                        dc.Prava_Razina.Add(dbRazina);
                         dc.SaveChanges();
                     }
                 }
 
                 using (ZalnotecDataContext dc = new ZalnotecDataContext())
                 {
-                    Prava_Razina dbCheck = dc.Prava_Razina
+                    Prava_Razina dbRazina = dc.Prava_Razina
                         .Where(x => x.Sifra == Convert.ToString(((int)AccountLevelsEnum.Prilagodeno)))
                         .FirstOrDefault();
-                    if (dbCheck == null)
+                    if (dbRazina == null)
                     {
-                        dbCheck = new Prava_Razina();
-                        dbCheck.Aktivan = 1;
-                        dbCheck.Naziv = AccountLevelsEnum.Prilagodeno.ToString();
-                        dbCheck.Sifra = Convert.ToString(((int)AccountLevelsEnum.Prilagodeno));
-                        dc.Prava_Razina.Add(dbCheck);
+                        dbRazina = new Prava_Razina();
+                        dbRazina.Aktivan = 1;
+                        dbRazina.Naziv = AccountLevelsEnum.Prilagodeno.ToString();
+                        dbRazina.Sifra = Convert.ToString(((int)AccountLevelsEnum.Prilagodeno));
+                        dc.Prava_Razina.Add(dbRazina);
                         dc.SaveChanges();
                     }
                 }
