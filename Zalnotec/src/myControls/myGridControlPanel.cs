@@ -373,8 +373,8 @@ namespace Zalnotec.myControls {
             System.IO.Directory.CreateDirectory(tempPath);
             //pobriši postojeće fileove
             try {
-                DirectoryInfo d = new DirectoryInfo(tempPath);
-                foreach (FileInfo file in d.GetFiles()) {
+                DirectoryInfo tempDirectory = new DirectoryInfo(tempPath);
+                foreach (FileInfo file in tempDirectory.GetFiles()) {
                     file.Delete();
                 }
             } catch {}
