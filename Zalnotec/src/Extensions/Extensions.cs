@@ -323,8 +323,8 @@ namespace Zalnotec.Extensions
             // Combined flag values or undefined numbers turn into text with no matching field. In
             // that case fi is null and ToString is returned.
             FieldInfo fi = value.GetType().GetField(value.ToString());
-            var attributes = fi?.GetCustomAttribute<DescriptionAttribute>();
-            return attributes?.Description ?? value.ToString();
+            var attribute = fi?.GetCustomAttribute<DescriptionAttribute>();
+            return attribute?.Description ?? value.ToString();
         }
 
         #endregion Enum
