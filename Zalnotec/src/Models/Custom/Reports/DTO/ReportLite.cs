@@ -21,7 +21,7 @@ namespace Zalnotec.Models.Custom.Reports.DTO
             {
                 // The same joined code as WebReport.CodeExp; nulls add nothing, so the result is
                 // never null.
-                return (CodeApp + CodeModule + CodeNr).ToString();
+                return CodeApp + CodeModule + CodeNr;
             }
         }
 
