@@ -87,35 +87,34 @@ namespace Zalnotec.mxControls
             cleaned = Regex.Replace(cleaned, @"\s+", " ");
 
             // Check for multiple '+' and remove all but the first one if there are more than one
-            var line = cleaned;
             // Keeps only the first '+'. For "+1+2" the result is "+12".
-            if (line.Count(c => c == '+') > 1)
+            if (cleaned.Count(c => c == '+') > 1)
             {
                 // Find the index of the first '+' sign
-                int firstPlusIndex = line.IndexOf('+');
+                int firstPlusIndex = cleaned.IndexOf('+');
 
                 // Keep only the first '+' sign
-                line = new string(line
+                cleaned = new string(cleaned
                     .Where((c, i) => c != '+' || i == firstPlusIndex)
                     .ToArray());
             }
 
             //check for plus nad whitespaces
-            int index = line.IndexOf('+');
+            int index = cleaned.IndexOf('+');
             if (index > -1)
             {
-                int numberOfLeadingWhitespaces = line.TakeWhile(c => c == ' ').Count();
+                int numberOfLeadingWhitespaces = cleaned.TakeWhile(c => c == ' ').Count();
                 // A '+' that does not follow only leading spaces is removed. For "12+3" the result
                 // is "123".
                 if (index != numberOfLeadingWhitespaces)
                 {
                     // Remove the plus sign when it is not at the start of the number
-                    line = line.Remove(index, 1);
+                    cleaned = cleaned.Remove(index, 1);
                 }
             }
 
 
-            return line;
+            return cleaned;
         }
 
 
