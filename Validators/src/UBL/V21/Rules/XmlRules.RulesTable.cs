@@ -157,11 +157,11 @@ namespace Validators.UBL.V21.Rules
                 inv =>
                 {
                     if (inv.AccountingCustomerParty is null) return true;
-                    PartyTaxSchemeType[]? supplierPartyTaxScheme = inv.AccountingCustomerParty.Party?.PartyTaxScheme;
+                    PartyTaxSchemeType[]? customerPartyTaxScheme = inv.AccountingCustomerParty.Party?.PartyTaxScheme;
 
                     // Same test as the seller's tax number, applied to the customer party. The
                     // failure is raised under both BR_10 and BR_FIN_6.
-                    return supplierPartyTaxScheme is null || !supplierPartyTaxScheme.Any(ts =>
+                    return customerPartyTaxScheme is null || !customerPartyTaxScheme.Any(ts =>
                         (ts.TaxScheme?.ID?.Value?.Trim().Equals(VrstaPDV.VAT.ToString(), StringComparison.OrdinalIgnoreCase) ?? false)
                         && !string.IsNullOrWhiteSpace(ts.CompanyID?.Value));
                 },
