@@ -211,15 +211,15 @@ ValidationRule.Factory.CreditNote(
               new RuleTip(
                   nameof(XmlRules), nameof(Bool2K2)),
               new RuleTest(
-                  InvoiceType => InvoiceType.InvoiceLine?.Any(l =>
+                  inv => inv.InvoiceLine?.Any(l =>
                     l.Item?.ClassifiedTaxCategory?.All(tc =>
                         tc.ID?.Value != KategorijaPdv.K.ToString()
                         || tc.Percent?.Value == 0) == true) == true
                     &&
-                    InvoiceType.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
+                    inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
                         ts.CompanyID?.Value == null) == true
                     ||
-                    InvoiceType.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
+                    inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
                             ts.CompanyID?.Value == null) == true)
           );
 
@@ -239,16 +239,16 @@ ValidationRule.Factory.CreditNote(
               new RuleTip(
                   nameof(XmlRules), nameof(Bool2K3)),
               new RuleTest(
-                  InvoiceType => InvoiceType.AllowanceCharge?.Any(ac =>
+                  inv => inv.AllowanceCharge?.Any(ac =>
                             ac.ChargeIndicator?.Value == false
                             && ac.TaxCategory?.Any(tc =>
                         tc.ID?.Value == KategorijaPdv.K.ToString()) == true) == true
 
                       &&
-                      InvoiceType.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
+                      inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
                           ts.CompanyID?.Value == null) == true
                       ||
-                      InvoiceType.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
+                      inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
                           ts.CompanyID?.Value == null) == true)
           );
 
@@ -433,7 +433,7 @@ ValidationRule.Factory.CreditNote(
 
         /// <summary>
         /// Credit note form of Bool2K2, with the same grouping. An untaxed representative alone is
-        /// enough to pass. The lambda parameter is named InvoiceType but holds a CreditNoteType.
+        /// enough to pass.
         /// </summary>
         public static readonly ValidationRule<CreditNoteType> Bool4K2 =
 ValidationRule.Factory.CreditNote(
@@ -446,15 +446,15 @@ ValidationRule.Factory.CreditNote(
               new RuleTip(
                   nameof(XmlRules), nameof(Bool4K2)),
               new RuleTest(
-                  InvoiceType => InvoiceType.CreditNoteLine?.Any(l =>
+                  inv => inv.CreditNoteLine?.Any(l =>
                     l.Item?.ClassifiedTaxCategory?.All(tc =>
                         tc.ID?.Value != KategorijaPdv.K.ToString()
                         || tc.Percent?.Value == 0) == true) == true
                     &&
-                    InvoiceType.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
+                    inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
                         ts.CompanyID?.Value == null) == true
                     ||
-                    InvoiceType.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
+                    inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
                             ts.CompanyID?.Value == null) == true)
           );
 
@@ -473,16 +473,16 @@ ValidationRule.Factory.CreditNote(
               new RuleTip(
                   nameof(XmlRules), nameof(Bool4K3)),
               new RuleTest(
-                  InvoiceType => InvoiceType.AllowanceCharge?.Any(ac =>
+                  inv => inv.AllowanceCharge?.Any(ac =>
                             ac.ChargeIndicator?.Value == false
                             && ac.TaxCategory?.Any(tc =>
                         tc.ID?.Value == KategorijaPdv.K.ToString()) == true) == true
 
                       &&
-                      InvoiceType.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
+                      inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
                           ts.CompanyID?.Value == null) == true
                       ||
-                      InvoiceType.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
+                      inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
                           ts.CompanyID?.Value == null) == true)
           );
 
@@ -613,15 +613,15 @@ ValidationRule.Factory.CreditNote(
               new RuleTip(
                   nameof(XmlRules), nameof(Bool8G)),
               new RuleTest(
-                  InvoiceType => InvoiceType.CreditNoteLine?.All(l =>
+                  inv => inv.CreditNoteLine?.All(l =>
                     l.Item?.ClassifiedTaxCategory?.All(tc =>
                         tc.ID?.Value != KategorijaPdv.G.ToString()
                         || tc.Percent?.Value == 0) == true) == true
                     &&
-                    InvoiceType.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
+                    inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.All(ts =>
                         ts.CompanyID?.Value == null) == true
                     ||
-                    InvoiceType.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
+                    inv.TaxRepresentativeParty?.PartyTaxScheme?.All(ts =>
                             ts.CompanyID?.Value == null) == true)
           );
 
