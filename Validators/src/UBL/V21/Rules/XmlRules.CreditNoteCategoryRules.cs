@@ -622,7 +622,7 @@ namespace Validators.UBL.V21.Rules
             // an ID other than AE after trimming, compared case-insensitively. For example,
             // subtotals [AE, S] pass and [AE, AE] fail. An empty subtotal list fails, because Any
             // over nothing is false.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.AE.ToString(),
+            return inv.TaxTotal.First().TaxSubtotal.Any(st => st.TaxCategory?.ID?.Value == null || !st.TaxCategory.ID.Value.Trim().Equals(Kategorija.AE.ToString(),
                                                       System.StringComparison
                                                           .OrdinalIgnoreCase));
         }
@@ -647,7 +647,7 @@ namespace Validators.UBL.V21.Rules
             // whatever its category. For example, amounts [0.00, 25.00] pass and [25.00] fail. An
             // empty list fails.
             return inv.TaxTotal.First().TaxSubtotal
-                .Any(tc => tc.TaxAmount?.Value == 0.00m || tc.TaxAmount?.Value == null);
+                .Any(st => st.TaxAmount?.Value == 0.00m || st.TaxAmount?.Value == null);
         }
         #endregion BR-AE-09
         
@@ -669,7 +669,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when at least one subtotal in the first TaxTotal has no category ID, or has
             // an ID other than E. It fails only when every subtotal is E, or when the subtotal
             // list is empty.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.E
+            return inv.TaxTotal.First().TaxSubtotal.Any(st => st.TaxCategory?.ID?.Value == null || !st.TaxCategory.ID.Value.Trim().Equals(Kategorija.E
                 .ToString(),
                 System.StringComparison
                     .OrdinalIgnoreCase));
@@ -692,7 +692,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when any subtotal in the first TaxTotal has a zero or missing tax amount. The
             // category code is not looked at. An empty list fails.
             return inv.TaxTotal.First().TaxSubtotal
-                .Any(tc => tc.TaxAmount?.Value == 0.00m || tc.TaxAmount?.Value == null);
+                .Any(st => st.TaxAmount?.Value == 0.00m || st.TaxAmount?.Value == null);
         }
         #endregion BR-E-10
 
@@ -714,7 +714,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when at least one subtotal in the first TaxTotal has no category ID, or has
             // an ID other than Z. It fails only when every subtotal is Z, or when the subtotal
             // list is empty.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null || !tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.Z
+            return inv.TaxTotal.First().TaxSubtotal.Any(st => st.TaxCategory?.ID?.Value == null || !st.TaxCategory.ID.Value.Trim().Equals(Kategorija.Z
                 .ToString(),
                 System.StringComparison
                     .OrdinalIgnoreCase));
@@ -737,7 +737,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when any subtotal in the first TaxTotal has a zero or missing tax amount. The
             // category code is not looked at. An empty list fails.
             return inv.TaxTotal.First().TaxSubtotal
-                .Any(tc => tc.TaxAmount?.Value == 0.00m || tc.TaxAmount?.Value == null);
+                .Any(st => st.TaxAmount?.Value == 0.00m || st.TaxAmount?.Value == null);
         }
         #endregion BR-Z-09
          
@@ -759,7 +759,7 @@ namespace Validators.UBL.V21.Rules
             // Passes when at least one subtotal in the first TaxTotal has no category ID, or has
             // an ID other than O. It fails only when every subtotal is O, or when the subtotal
             // list is empty.
-            return inv.TaxTotal.First().TaxSubtotal.Any(tc => tc.TaxCategory?.ID?.Value == null ||!tc.TaxCategory.ID.Value.Trim().Equals(Kategorija.O
+            return inv.TaxTotal.First().TaxSubtotal.Any(st => st.TaxCategory?.ID?.Value == null ||!st.TaxCategory.ID.Value.Trim().Equals(Kategorija.O
                 .ToString(),
                 System.StringComparison
                     .OrdinalIgnoreCase));
