@@ -206,7 +206,7 @@ namespace Validators.UBL.V21.Rules
                     // Otherwise it uses the same party check as BR-33.
                     if (
                     inv.TaxTotal?.Any(
-                    tt => tt.TaxSubtotal?.Any(ttt => ttt.TaxCategory?.ID?.Value == KategorijaPdv.AE.ToString()) == true) != true)
+                    tt => tt.TaxSubtotal?.Any(tts => tts.TaxCategory?.ID?.Value == KategorijaPdv.AE.ToString()) == true) != true)
                     {
                         return true;
                     }
