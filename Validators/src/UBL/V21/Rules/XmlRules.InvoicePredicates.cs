@@ -50,14 +50,14 @@ namespace Validators.UBL.V21.Rules
         {
             if (inv.InvoiceLine != null && inv.InvoiceLine.Any())
             {
-                // Check if any line is exempt ("S")
-                bool anyExempt = inv.InvoiceLine.Any(line =>
+                // Check if any line is standard rated ("S")
+                bool anyStandardRated = inv.InvoiceLine.Any(line =>
                     line.TaxTotal != null && line.TaxTotal.Any(tt =>
                         tt.TaxSubtotal != null && tt.TaxSubtotal.Any(ts =>
                             ts.TaxCategory?.ID?.Value == KategorijaPdv.S.ToString())));
 
                 // One S subtotal on any line is enough to require a buyer tax identifier.
-                if (anyExempt)
+                if (anyStandardRated)
                 {
                     // "== true" turns a missing customer, party or scheme list into false rather
                     // than null.
