@@ -537,9 +537,9 @@ namespace Validators.F2.V1
         /// ReadToFollowing searches every following node, not only direct children. A matching name
         /// at any depth, or the parent element itself, counts as found.
         /// </summary>
-        internal bool HasChildNode(string parentInnerXml, string childName, string namespaceURI)
+        internal bool HasChildNode(string parentOuterXml, string childName, string namespaceURI)
         {
-            using (var stringReader = new StringReader(parentInnerXml))
+            using (var stringReader = new StringReader(parentOuterXml))
             using (XmlReader reader = XmlReader.Create(stringReader, new XmlReaderSettings { IgnoreWhitespace = true }))
             {
                 return reader.ReadToFollowing(childName, namespaceURI);
