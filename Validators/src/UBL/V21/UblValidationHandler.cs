@@ -300,8 +300,8 @@ namespace Validators.UBL.V21
                 {
                     // Distinct removes names reported more than once. For example, two empty
                     // "cbc:Note" elements are listed once.
-                    string missingElements = string.Join(", ", emptyElements.Distinct());
-                    errors.Add("[HR-BR-33]: Račun ne smije sadržavati prazne xml elemente osim elementa s elektroničkim potpisom računa. Prazni elementi: " + missingElements);
+                    string emptyElementNames = string.Join(", ", emptyElements.Distinct());
+                    errors.Add("[HR-BR-33]: Račun ne smije sadržavati prazne xml elemente osim elementa s elektroničkim potpisom računa. Prazni elementi: " + emptyElementNames);
                 }
 
                 if (issueTimeError)
