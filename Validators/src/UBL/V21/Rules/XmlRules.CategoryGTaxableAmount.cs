@@ -43,18 +43,18 @@ namespace Validators.UBL.V21.Rules
                     }
                 }
 
-                foreach (AllowanceChargeType charge in inv.AllowanceCharge ?? Enumerable.Empty<AllowanceChargeType>())
+                foreach (AllowanceChargeType allowanceCharge in inv.AllowanceCharge ?? Enumerable.Empty<AllowanceChargeType>())
                 {
-                    bool hasCategory = charge.TaxCategory != null
-                        && charge.TaxCategory.Any(tc => tc.ID?.Value == KategorijaPdv.G.ToString());
+                    bool hasCategory = allowanceCharge.TaxCategory != null
+                        && allowanceCharge.TaxCategory.Any(tc => tc.ID?.Value == KategorijaPdv.G.ToString());
 
                     // Charges with no indicator are left out of the sum rather than treated as
                     // allowances.
-                    if (hasCategory && charge.ChargeIndicator != null)
+                    if (hasCategory && allowanceCharge.ChargeIndicator != null)
                     {
-                        decimal amount = charge.Amount?.Value ?? decimal.Zero;
+                        decimal amount = allowanceCharge.Amount?.Value ?? decimal.Zero;
                         // Charge 10 and allowance 3 on lines totalling 100 give 107.
-                        sum += charge.ChargeIndicator.Value ? amount : -amount;
+                        sum += allowanceCharge.ChargeIndicator.Value ? amount : -amount;
                     }
                 }
 
