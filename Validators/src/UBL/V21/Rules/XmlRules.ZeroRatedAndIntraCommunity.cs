@@ -181,10 +181,8 @@ namespace Validators.UBL.V21.Rules
 
                 // Unlike the Z rules, a customer CompanyID is also required. A missing customer
                 // party fails.
-                var customerHasCompId = inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(ts =>
+                return inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(ts =>
                     ts.CompanyID?.Value is not null) == true;
-
-                return customerHasCompId;
             }
 
             // CreditNote – K-category allowances require a CompanyID of supplier or tax representative and of the customer
@@ -209,10 +207,8 @@ namespace Validators.UBL.V21.Rules
                     if (!repHasCompId) return false;
                 }
 
-                var customerHasCompId = inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(ts =>
+                return inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(ts =>
                     ts.CompanyID?.Value is not null) == true;
-
-                return customerHasCompId;
             }
         }
 }
