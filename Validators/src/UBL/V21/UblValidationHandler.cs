@@ -104,7 +104,7 @@ namespace Validators.UBL.V21
         /// </summary>
         public ValidationResult ValidateUblXml(XmlDocument xmlDoc, bool useHRRules = true)
         {
-            string xml = xmlDoc.InnerXml.ToString();
+            string xml = xmlDoc.InnerXml;
             if (string.IsNullOrWhiteSpace(xml))
             {
                 return new ValidationResult
