@@ -634,11 +634,11 @@ ValidationRule.Factory.CreditNote(
                 new RuleId("BOOL9.G"),
                 new RulePath(
                   PathOf(
-                      nameof(InvoiceType.AccountingSupplierParty),
+                      nameof(CreditNoteType.AccountingSupplierParty),
                           nameof(SupplierPartyType.Party),
                           nameof(PartyType.PartyTaxScheme),
                           nameof(PartyTaxSchemeType.CompanyID)),
-                  PathOf(nameof(InvoiceType.AllowanceCharge), nameof(AllowanceChargeType.ChargeIndicator))),
+                  PathOf(nameof(CreditNoteType.AllowanceCharge), nameof(AllowanceChargeType.ChargeIndicator))),
                 new RuleTip(
                     nameof(XmlRules), nameof(Bool9G)),
                 new RuleTest(
@@ -662,7 +662,7 @@ ValidationRule.Factory.CreditNote(
         public static readonly ValidationRule<CreditNoteType> Bool10G =
 ValidationRule.Factory.CreditNote(
               new RuleId("BOOL10.G"),
-              new RulePath(PathOf(nameof(InvoiceType.AllowanceCharge),
+              new RulePath(PathOf(nameof(CreditNoteType.AllowanceCharge),
                       nameof(AllowanceChargeType.TaxCategory), nameof(TaxCategoryType.ID))),
               new RuleTip(
                   nameof(XmlRules), nameof(Bool10G)),
@@ -683,11 +683,11 @@ ValidationRule.Factory.CreditNote(
 ValidationRule.Factory.CreditNote(
               new RuleId("BOOL11.G"),
               new RulePath(
-                  PathOf(nameof(InvoiceType.AccountingSupplierParty),
+                  PathOf(nameof(CreditNoteType.AccountingSupplierParty),
                       nameof(SupplierPartyType.Party),
                       nameof(PartyType.PartyTaxScheme),
                       nameof(PartyTaxSchemeType.CompanyID)),
-                      PathOf(nameof(InvoiceType.AllowanceCharge), nameof(AllowanceChargeType.TaxCategory), nameof(TaxCategoryType.ID))),
+                      PathOf(nameof(CreditNoteType.AllowanceCharge), nameof(AllowanceChargeType.TaxCategory), nameof(TaxCategoryType.ID))),
               new RuleTip(
                   nameof(XmlRules), nameof(Bool11G)),
               new RuleTest(inv =>
@@ -716,7 +716,7 @@ ValidationRule.Factory.CreditNote(
         public static readonly ValidationRule<CreditNoteType> Bool12G =
 ValidationRule.Factory.CreditNote(
               new RuleId("BOOL12.G"),
-              new RulePath(PathOf(nameof(InvoiceType.AllowanceCharge),
+              new RulePath(PathOf(nameof(CreditNoteType.AllowanceCharge),
                       nameof(AllowanceChargeType.TaxCategory), nameof(TaxCategoryType.ID))),
               new RuleTip(
                   nameof(XmlRules), nameof(Bool12G)),
@@ -745,7 +745,7 @@ ValidationRule.Factory.CreditNote(
         public static readonly ValidationRule<CreditNoteType> Bool13G =
 ValidationRule.Factory.CreditNote(
               new RuleId("BOOL13.G"),
-              new RulePath(PathOf(nameof(InvoiceType.AllowanceCharge),
+              new RulePath(PathOf(nameof(CreditNoteType.AllowanceCharge),
                       nameof(AllowanceChargeType.TaxCategory), nameof(TaxCategoryType.ID))),
               new RuleTip(
                   nameof(XmlRules), nameof(Bool13G)),
