@@ -71,11 +71,11 @@ namespace Validators.F2.V1
             }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            EvidentirajERacunZahtjev xmlDoc;
+            EvidentirajERacunZahtjev document;
 
             try
             {
-                xmlDoc = SerializationHelper.Deserialize<EvidentirajERacunZahtjev>(wantedNode);
+                document = SerializationHelper.Deserialize<EvidentirajERacunZahtjev>(wantedNode);
             }
             catch (InvalidOperationException einvalidop)
             {
@@ -94,7 +94,7 @@ namespace Validators.F2.V1
 
             // Rule validation runs first, on the deserialized object. Its result is then extended
             // with structure checks on the full original xml, not on wantedNode.
-            return ExtraChecks(xml, Validate(xmlDoc));
+            return ExtraChecks(xml, Validate(document));
         }
         public ValidationResult ValidateEvidencijaNaplateERacuna(XmlDocument xmlDoc)
         {
@@ -128,11 +128,11 @@ namespace Validators.F2.V1
             }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            EvidentirajNaplatuZahtjev xmlDoc;
+            EvidentirajNaplatuZahtjev document;
 
             try
             {
-                xmlDoc = SerializationHelper.Deserialize<EvidentirajNaplatuZahtjev>(wantedNode);
+                document = SerializationHelper.Deserialize<EvidentirajNaplatuZahtjev>(wantedNode);
             }
             catch (InvalidOperationException einvalidop)
             {
@@ -146,7 +146,7 @@ namespace Validators.F2.V1
                 return new ValidationResult("Neočekivana greška pri učitavanju dokumenta (" + ex.Message + ")");
             }
 
-            return ExtraChecks(xml, Validate(xmlDoc));
+            return ExtraChecks(xml, Validate(document));
         }
         public ValidationResult ValidateEvidencijaOdbijanjeERacuna(XmlDocument xmlDoc)
         {
@@ -180,11 +180,11 @@ namespace Validators.F2.V1
             }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            EvidentirajOdbijanjeZahtjev xmlDoc;
+            EvidentirajOdbijanjeZahtjev document;
 
             try
             {
-                xmlDoc = SerializationHelper.Deserialize<EvidentirajOdbijanjeZahtjev>(wantedNode);
+                document = SerializationHelper.Deserialize<EvidentirajOdbijanjeZahtjev>(wantedNode);
             }
             catch (InvalidOperationException einvalidop)
             {
@@ -198,7 +198,7 @@ namespace Validators.F2.V1
                 return new ValidationResult("Neočekivana greška pri učitavanju dokumenta (" + ex.Message + ")");
             }
 
-            return ExtraChecks(xml, Validate(xmlDoc));
+            return ExtraChecks(xml, Validate(document));
         }
         public ValidationResult ValidateEvidencijaIsporukeZaKojuNijeIzdanERacun(XmlDocument xmlDoc)
         {
@@ -233,11 +233,11 @@ namespace Validators.F2.V1
             }
             catch (Exception ex) { return new ValidationResult("Greška pri učitavanju dokumenta (" + ex.Message + ")"); }
 
-            EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev xmlDoc;
+            EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev document;
 
             try
             {
-                xmlDoc = SerializationHelper.Deserialize<EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev>(wantedNode);
+                document = SerializationHelper.Deserialize<EvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev>(wantedNode);
             }
             catch (InvalidOperationException einvalidop)
             {
@@ -251,7 +251,7 @@ namespace Validators.F2.V1
                 return new ValidationResult("Neočekivana greška pri učitavanju dokumenta (" + ex.Message + ")");
             }
 
-            return ExtraChecks(xml, Validate(xmlDoc));
+            return ExtraChecks(xml, Validate(document));
         }
         public ValidationResult ValidateF2Document(XmlDocument xmlDoc)
         {
@@ -322,12 +322,12 @@ namespace Validators.F2.V1
         /// instead. Either list being non-empty makes the result invalid. A null rule set means no
         /// rule errors for that type.
         /// </summary>
-        internal ValidationResult Validate<T>(T xmlDoc)
+        internal ValidationResult Validate<T>(T document)
         {
             List<string> errors = new List<string>();
             List<string> internalErrors = new List<string>();
 
-            switch (xmlDoc)
+            switch (document)
             {
                 case EvidentirajERacunZahtjev evidencijaERacunaObj:
                     if (GlobalHelper.EvidencijaERacunaRules != null)
