@@ -338,10 +338,10 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.IconOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("frmKadrovskaDjelatnikGodisnjiEvidencija.IconOptions.SvgImage")));
             this.KeyPreview = true;
             this.Name = "frmKadrovskaDjelatnikGodisnjiEvidencija";
-            this.Activated += new System.EventHandler(this.frmKadrovskaDjelatnikKontakt_Activated);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKadrovskaDjelatnikKontakt_FormClosed);
+            this.Activated += new System.EventHandler(this.frmKadrovskaDjelatnikGodisnjiEvidencija_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKadrovskaDjelatnikGodisnjiEvidencija_FormClosed);
             this.Shown += new System.EventHandler(this.frmKadrovskaDjelatnikGodisnjiEvidencija_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikKontakt_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikGodisnjiEvidencija_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
             this.mxtlpMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();

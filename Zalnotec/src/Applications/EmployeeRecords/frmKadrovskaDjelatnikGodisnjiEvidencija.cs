@@ -75,7 +75,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         /// This runs only after a successful first load in MDI mode. It reloads on each activation
         /// and keeps the focused record when there is one.
         /// </summary>
-        private async void frmKadrovskaDjelatnikKontakt_Activated(object sender, EventArgs e)
+        private async void frmKadrovskaDjelatnikGodisnjiEvidencija_Activated(object sender, EventArgs e)
         {
             if (isOpenedInMdiChildMode)
             {
@@ -91,7 +91,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             }
         }
 
-        private void frmKadrovskaDjelatnikKontakt_KeyDown(object sender, KeyEventArgs e)
+        private void frmKadrovskaDjelatnikGodisnjiEvidencija_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
             {
@@ -126,7 +126,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             }
         }
 
-        private async void frmKadrovskaDjelatnikKontakt_FormClosed(object sender, FormClosedEventArgs e)
+        private async void frmKadrovskaDjelatnikGodisnjiEvidencija_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Unlock also runs when the form closes, so a lock taken here does not outlive the
             // form.
