@@ -188,9 +188,9 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.KeyPreview = true;
             this.Name = "frmKadrovskaDjelatnikPrethodniRadAddEdit";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKadrovskaDjelatnikBiljeskaAddEdit_FormClosed);
-            this.Shown += new System.EventHandler(this.frmKadrovskaDjelatnikBiljeskaAddEdit_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikBiljeskaAddEdit_KeyDown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKadrovskaDjelatnikPrethodniRadAddEdit_FormClosed);
+            this.Shown += new System.EventHandler(this.frmKadrovskaDjelatnikPrethodniRadAddEdit_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikPrethodniRadAddEdit_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.mxmemoNapomena.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mxtbNaziv.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mxibStazDani.Properties)).EndInit();

@@ -33,7 +33,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             this.kadDjelatnikId = kadDjelatnikId;
         }
 
-        private void frmKadrovskaDjelatnikBiljeskaAddEdit_Shown(Object sender, EventArgs e)
+        private void frmKadrovskaDjelatnikPrethodniRadAddEdit_Shown(Object sender, EventArgs e)
         {
             // Rights are read when the form is shown, not when it is built, so userRights holds
             // default values until then.
@@ -76,7 +76,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             return userRights.isWriteAllowed && !userRights.isProgramInReadOnlyMode;
         }
 
-        private void frmKadrovskaDjelatnikBiljeskaAddEdit_KeyDown(Object sender, KeyEventArgs e)
+        private void frmKadrovskaDjelatnikPrethodniRadAddEdit_KeyDown(Object sender, KeyEventArgs e)
         {
             // Ctrl+Enter saves and keeps the dialog open for the next entry, while plain Enter
             // goes to the confirm button. This shortcut does not check isEdit; in edit mode
@@ -91,7 +91,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         /// Only an edit unlocks the employee record; a new entry has no selPrethodniRad, and the
         /// handler would fail on it.
         /// </summary>
-        private async void frmKadrovskaDjelatnikBiljeskaAddEdit_FormClosed(Object sender, FormClosedEventArgs e)
+        private async void frmKadrovskaDjelatnikPrethodniRadAddEdit_FormClosed(Object sender, FormClosedEventArgs e)
         {
             if (isEdit)
             {
