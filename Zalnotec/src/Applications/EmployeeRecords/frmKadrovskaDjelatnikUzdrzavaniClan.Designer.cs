@@ -326,10 +326,10 @@ partial class frmKadrovskaDjelatnikUzdrzavaniClan
         this.IconOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("frmKadrovskaDjelatnikUzdrzavaniClan.IconOptions.SvgImage")));
         this.KeyPreview = true;
         this.Name = "frmKadrovskaDjelatnikUzdrzavaniClan";
-        this.Activated += new System.EventHandler(this.frmKadrovskaDjelatnikBiljeska_Activated);
-        this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKadrovskaDjelatnikBiljeska_FormClosed);
-        this.Shown += new System.EventHandler(this.frmKadrovskaDjelatnikBiljeska_Shown);
-        this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikBiljeska_KeyDown);
+        this.Activated += new System.EventHandler(this.frmKadrovskaDjelatnikUzdrzavaniClan_Activated);
+        this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKadrovskaDjelatnikUzdrzavaniClan_FormClosed);
+        this.Shown += new System.EventHandler(this.frmKadrovskaDjelatnikUzdrzavaniClan_Shown);
+        this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKadrovskaDjelatnikUzdrzavaniClan_KeyDown);
         ((System.ComponentModel.ISupportInitialize)(this.mxtlpMain)).EndInit();
         this.mxtlpMain.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.mxpanGrid)).EndInit();

@@ -75,7 +75,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
 
     #region FormEvents
 
-    private async void frmKadrovskaDjelatnikBiljeska_Shown(object sender, EventArgs e)
+    private async void frmKadrovskaDjelatnikUzdrzavaniClan_Shown(object sender, EventArgs e)
     {
         // Rights are read on Shown, before the first load. LoadData returns false and binds
         // nothing when reading is not allowed.
@@ -91,7 +91,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
         }
     }
 
-    private async void frmKadrovskaDjelatnikBiljeska_Activated(object sender, EventArgs e)
+    private async void frmKadrovskaDjelatnikUzdrzavaniClan_Activated(object sender, EventArgs e)
     {
         if (isOpenedInMdiChildMode)
         {
@@ -109,7 +109,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
         }
     }
 
-    private void frmKadrovskaDjelatnikBiljeska_KeyDown(object sender, KeyEventArgs e)
+    private void frmKadrovskaDjelatnikUzdrzavaniClan_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Insert && mxbtnAdd.Enabled)
         {
@@ -148,7 +148,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
         }
     }
 
-    private async void frmKadrovskaDjelatnikBiljeska_FormClosed(object sender, FormClosedEventArgs e)
+    private async void frmKadrovskaDjelatnikUzdrzavaniClan_FormClosed(object sender, FormClosedEventArgs e)
     {
         // Closing the window releases the employee's lock in every case.
         await lockHandler.KadrovskaLockManager(kadDjelatnikId, LockActionEnum.Unlock);
