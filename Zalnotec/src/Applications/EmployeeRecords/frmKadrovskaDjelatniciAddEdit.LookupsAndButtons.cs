@@ -375,8 +375,8 @@ namespace Zalnotec.Applications.EmployeeRecords
         {
             try
             {
-                int idMirovinskoSpol = (mxlueMirovinskoStatusOsobeSaInvaliditetom.Properties.DataSource as List<MirovinskoStatusOsobeSaInvaliditetom>).Where(x => x.Sifra == "0").Select(x => x.Id).FirstOrDefault();
-                mxlueMirovinskoStatusOsobeSaInvaliditetom.EditValue = idMirovinskoSpol;
+                int idMirovinskoStatusOsobeSaInvaliditetom = (mxlueMirovinskoStatusOsobeSaInvaliditetom.Properties.DataSource as List<MirovinskoStatusOsobeSaInvaliditetom>).Where(x => x.Sifra == "0").Select(x => x.Id).FirstOrDefault();
+                mxlueMirovinskoStatusOsobeSaInvaliditetom.EditValue = idMirovinskoStatusOsobeSaInvaliditetom;
             }
             catch
             {
@@ -416,8 +416,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             try
             {
                 // Unlike the other pension fields, this one resets to the entry with code "2".
-                int idMirovinskaOsnovaOsiguranja = (mxlueMirovinskoStazInvalidaSaPovecanimTrajanjem.Properties.DataSource as List<MirovinskoStazInvalidaSaPovecanimTrajanjem>).Where(x => x.Sifra == "2").Select(x => x.Id).FirstOrDefault();
-                mxlueMirovinskoStazInvalidaSaPovecanimTrajanjem.EditValue = idMirovinskaOsnovaOsiguranja;
+                int idMirovinskoStazInvalidaSaPovecanimTrajanjem = (mxlueMirovinskoStazInvalidaSaPovecanimTrajanjem.Properties.DataSource as List<MirovinskoStazInvalidaSaPovecanimTrajanjem>).Where(x => x.Sifra == "2").Select(x => x.Id).FirstOrDefault();
+                mxlueMirovinskoStazInvalidaSaPovecanimTrajanjem.EditValue = idMirovinskoStazInvalidaSaPovecanimTrajanjem;
             }
             catch
             {
