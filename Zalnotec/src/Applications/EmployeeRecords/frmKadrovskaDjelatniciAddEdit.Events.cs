@@ -31,12 +31,12 @@ namespace Zalnotec.Applications.EmployeeRecords
         /// </summary>
         private void mxbtnMjestoRadas_Click(object sender, EventArgs e)
         {
-            bool isAdminForm = false;
+            bool isMdiChild = false;
             // The picker receives the current work country, or null when none is selected, so it
             // can filter its places by that country.
             int? drzavaId = mxlueDrzavaRada.EditValue == null ? null : Convert.ToInt32(mxlueDrzavaRada.EditValue);
 
-            var frmMjesta = new frmMjesta(isAdminForm, drzavaId);
+            var frmMjesta = new frmMjesta(isMdiChild, drzavaId);
             frmMjesta.DataSelectedMjesto += frmMjestaRada_DataUpdatedMjesto;
             frmMjesta.ShowDialog();
         }
@@ -56,12 +56,12 @@ namespace Zalnotec.Applications.EmployeeRecords
         /// </summary>
         private void mxbtnMjestoTroskas_Click(object sender, EventArgs e)
         {
-            bool isAdminForm = false;
+            bool isMdiChild = false;
             // The cost-centre picker receives the current organisational unit, or null if the
             // field is empty.
             int? jedinicaId = mxlueOrganizacijskaJedinica.EditValue == null ? null : Convert.ToInt32(mxlueOrganizacijskaJedinica.EditValue);
 
-            var frmMjestoTroska = new frmMjestaTroska(isAdminForm, jedinicaId);
+            var frmMjestoTroska = new frmMjestaTroska(isMdiChild, jedinicaId);
             frmMjestoTroska.DataSelectedMjestoTroska += frmMjestaTroska_DataUpdatedMjestoTroska;
             frmMjestoTroska.ShowDialog();
         }

@@ -522,10 +522,10 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private void mxbtnMjestoStanovanjas_Click(object sender, EventArgs e)
         {
-            bool isDrzava = false;
+            bool isMdiChild = false;
             // The place picker is limited to the residence country when one is chosen.
             int? selectedDrzava = mxlueDrzavaStanovanja.EditValue == null ? null : Convert.ToInt32(mxlueDrzavaStanovanja.EditValue);
-            frmMjesta frmSelect = new frmMjesta(isDrzava, selectedDrzava);
+            frmMjesta frmSelect = new frmMjesta(isMdiChild, selectedDrzava);
             frmSelect.DataSelectedMjesto += frmMjestaStanovanja_DataUpdatedMjesto;
             frmSelect.ShowDialog();
         }
