@@ -32,7 +32,6 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                 using (ZalnotecDataContext context = new ZalnotecDataContext())
                 {
-                    string noviInternaSifra = string.Empty;
                     int noviInternaSifraInt = 1;
                     int zeroPadding = 6;
 
@@ -83,8 +82,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                                 // int.MaxValue as the highest code would overflow here, which the
                                 // outer catch turns into a GUID.
                                 noviInternaSifraInt = lastHigherInternaSifra + 1;
-                                noviInternaSifra = noviInternaSifraInt.ToString($"D{zeroPadding}");
-                                return noviInternaSifra;
+                                return noviInternaSifraInt.ToString($"D{zeroPadding}");
                             }
                             else
                             {
