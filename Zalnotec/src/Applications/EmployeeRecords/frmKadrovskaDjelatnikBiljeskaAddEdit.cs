@@ -210,8 +210,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             //Ako ima barem jedna greska prestani vrsiti 'save' proces
             if (sb.ToString().Length > 0)
             {
-                string fullErrorText = AppStringValidations.generalFixErrorMessage + Environment.NewLine + sb.ToString();
-                return fullErrorText;
+                return AppStringValidations.generalFixErrorMessage + Environment.NewLine + sb.ToString();
             }
 
             return string.Empty;
