@@ -143,7 +143,7 @@ namespace Zalnotec.Applications.EmployeeRecords {
           }
 
           // Spremanje pozicije grida
-          int GridViewTop = mxgvMain.TopRowIndex;
+          int topRowIndex = mxgvMain.TopRowIndex;
           string currentFindString = mxgvMain.FindFilterText;
           string currentFilterString = mxgvMain.ActiveFilterString;
 
@@ -158,7 +158,7 @@ namespace Zalnotec.Applications.EmployeeRecords {
           // Vraćanje selektiranog reda nakon osvježavanja podataka u gridu
           mxgvMain.FindFilterText = currentFindString;
           mxgvMain.ActiveFilterString = currentFilterString;
-          mxgvMain.TopRowIndex = GridViewTop;
+          mxgvMain.TopRowIndex = topRowIndex;
 
           // Enabled buttons
           if (lijecnickiPregledi != null && lijecnickiPregledi.Count <= 0) {
