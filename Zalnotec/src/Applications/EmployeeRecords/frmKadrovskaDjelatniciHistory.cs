@@ -129,7 +129,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 }
                 // Scroll position, find text and filter are saved here and put back after the new
                 // data source is bound, so a reload keeps the user's view.
-                int currentRow = mxgvMain.TopRowIndex;
+                int topRowIndex = mxgvMain.TopRowIndex;
                 string? currentFindString = mxgvMain.FindFilterText;
                 string? currentFilterString = mxgvMain.ActiveFilterString;
 
@@ -145,7 +145,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 mxgMain.DataSource = data;
                 mxgvMain.FindFilterText = currentFindString;
                 mxgvMain.ActiveFilterString = currentFilterString;
-                mxgvMain.TopRowIndex = currentRow;
+                mxgvMain.TopRowIndex = topRowIndex;
 
                 // An empty history disables edit and delete. Enter and double-click still rely on
                 // their own null checks.
