@@ -289,7 +289,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
                 // The scroll position, find text and column filter are captured before the data
                 // source is replaced, then put back afterwards. That way a refresh does not reset
                 // the user's view.
-                int rowIndex = mxgvMain.TopRowIndex;
+                int topRowIndex = mxgvMain.TopRowIndex;
                 string findString = mxgvMain.FindFilterText;
                 string filterString = mxgvMain.ActiveFilterString;
 
@@ -363,7 +363,7 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
 
                 mxgvMain.FindFilterText = findString;
                 mxgvMain.ActiveFilterString = filterString;
-                mxgvMain.TopRowIndex = rowIndex;
+                mxgvMain.TopRowIndex = topRowIndex;
             }
 
             // Both refresh controls are disabled for read-only users. The F5 handler checks
@@ -391,8 +391,8 @@ public partial class frmEvvarenEracunIzvjestavanjePoslano : XtraForm
         {
             if (header != null)
             {
-                int row = mxgvMain.LocateByValue(colId.FieldName, header.Id);
-                mxgvMain.FocusedRowHandle = row;
+                int rowHandle = mxgvMain.LocateByValue(colId.FieldName, header.Id);
+                mxgvMain.FocusedRowHandle = rowHandle;
                 return true;
             }
             if (header == null && handle != null)
