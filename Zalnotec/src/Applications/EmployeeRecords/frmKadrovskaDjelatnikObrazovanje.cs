@@ -332,7 +332,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void mxbtnDelete_Click(object sender, EventArgs e)
         {
-            Int32 newFoundRowIndex;
+            Int32 focusedRowHandle;
             try
             {
                 KadDjelatnikObrazovanje obrazovanje = (KadDjelatnikObrazovanje)mxgvMain.GetFocusedRow();
@@ -347,7 +347,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     if (XtraMessageBox.Show(LookAndFeel, this, AppStringGlobal.generalSureYouWantToDeleteSelectedData, AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         //pamti red gdje si bio kada si izvršavao brisanje
-                        newFoundRowIndex = mxgvMain.FocusedRowHandle;
+                        focusedRowHandle = mxgvMain.FocusedRowHandle;
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
                             KadDjelatnikObrazovanje obrazovanjeToDelete = db.KadDjelatnikObrazovanje.Where(x => x.Id == obrazovanje.Id).FirstOrDefault();
@@ -357,11 +357,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                                 db.SaveChanges();
                                 LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisano obrazovanje: ID: {obrazovanjeToDelete.Id}");
                                 //vraća se na red iznad reda koji je obrisan
-                                newFoundRowIndex--;
+                                focusedRowHandle--;
                                 // The deleted row's handle minus one, so focus lands on the row
                                 // above; deleting the first row gives -1, which LoadData skips,
                                 // leaving the grid's default focus.
-                                await LoadData(null, newFoundRowIndex);
+                                await LoadData(null, focusedRowHandle);
 
                             }
                         }

@@ -316,8 +316,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                                             AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, 
                                             MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
-                        // Save the current row index before the delete operation
-                        var currentRowIndex = mxgvMain.FocusedRowHandle;
+                        // Save the focused row handle before the delete operation
+                        var focusedRowHandle = mxgvMain.FocusedRowHandle;
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
@@ -334,8 +334,8 @@ namespace Zalnotec.Applications.EmployeeRecords
                                 // Focus moves to the row above the deleted one. Deleting the row
                                 // at handle 0 gives -1, and LoadData then leaves focus at its
                                 // default.
-                                currentRowIndex = currentRowIndex - 1;
-                                await LoadData(null, currentRowIndex);
+                                focusedRowHandle = focusedRowHandle - 1;
+                                await LoadData(null, focusedRowHandle);
                             }
                         }
                     }

@@ -493,7 +493,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     if (XtraMessageBox.Show(this.LookAndFeel, this, $"{AppStringGlobal.generalSureYouWantToDeleteSelectedData}",
                     AppStringGlobal.generalQuestionTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
-                        int currentRowIndex = mxgvMain.FocusedRowHandle;
+                        int focusedRowHandle = mxgvMain.FocusedRowHandle;
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
@@ -507,9 +507,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                                 LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan Kadrovska - Djelatnik Ugovor: ID: {entity.Id} -> Naziv: {entity.Naziv}", "");
 
                                 // Focus moves to the row above the deleted one on reload.
-                                currentRowIndex--;
+                                focusedRowHandle--;
 
-                                await LoadData(null, currentRowIndex);
+                                await LoadData(null, focusedRowHandle);
                             }
                         }
                     }

@@ -330,7 +330,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) ==
                     DialogResult.Yes)
                 {
-                    var currentRow = mxgvMain.FocusedRowHandle;
+                    var focusedRowHandle = mxgvMain.FocusedRowHandle;
                     await using var db = new ZalnotecDataContext();
 
                     var data = db.KadDjelatnikUzdrzavaniClan.Where(x => x.Id == uzdrzavaniClan.Id)
@@ -343,8 +343,8 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
 
                         // Focus moves to the row above the deleted one. Deleting the row at handle
                         // 3 focuses handle 2.
-                        currentRow--;
-                        await LoadData(null, currentRow);
+                        focusedRowHandle--;
+                        await LoadData(null, focusedRowHandle);
                     }
                 }
             }
