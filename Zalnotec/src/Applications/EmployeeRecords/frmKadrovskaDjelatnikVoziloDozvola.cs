@@ -247,10 +247,10 @@ namespace Zalnotec.Applications.EmployeeRecords
                 {
                     return;
                 }
-                using (frmKadrovskaDjelatnikVoziloDozvolaAddEdit frmAdd = new frmKadrovskaDjelatnikVoziloDozvolaAddEdit(dozvola, kadDjelatnikId))
+                using (frmKadrovskaDjelatnikVoziloDozvolaAddEdit frmEdit = new frmKadrovskaDjelatnikVoziloDozvolaAddEdit(dozvola, kadDjelatnikId))
                 {
-                    frmAdd.DataUpdatedVoziloDozvola += frmEdit_DataUpdatedVoziloDozvola;
-                    frmAdd.ShowDialog();
+                    frmEdit.DataUpdatedVoziloDozvola += frmEdit_DataUpdatedVoziloDozvola;
+                    frmEdit.ShowDialog();
                 }
                 await lockHandler.KadrovskaLockManager(kadDjelatnikId, LockActionEnum.Unlock);
             }
