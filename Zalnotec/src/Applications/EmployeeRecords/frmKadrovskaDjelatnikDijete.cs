@@ -334,12 +334,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                         using (ZalnotecDataContext db = new())
                         {
-                            KadDjelatnikDijete diteZaBrisanje = db.KadDjelatnikDijete.Where(x => x.Id == dijete.Id).FirstOrDefault();
-                            if (diteZaBrisanje != null)
+                            KadDjelatnikDijete dijeteZaBrisanje = db.KadDjelatnikDijete.Where(x => x.Id == dijete.Id).FirstOrDefault();
+                            if (dijeteZaBrisanje != null)
                             {
-                                db.KadDjelatnikDijete.Remove(diteZaBrisanje);
+                                db.KadDjelatnikDijete.Remove(dijeteZaBrisanje);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(Enums.Modules.ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisano dijete: ID: {diteZaBrisanje.Id}");
+                                LogHandler.InfoLog(Enums.Modules.ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisano dijete: ID: {dijeteZaBrisanje.Id}");
                                 // This moves focus to the row above the deleted one. For example,
                                 // deleting the row at handle 3 refocuses handle 2 after the
                                 // reload.
