@@ -89,11 +89,11 @@ namespace Zalnotec.Applications.EmployeeRecords
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
 
             // Load Data
-            bool locked = await LoadData(kadDokument: null);
+            bool isLoaded = await LoadData(kadDokument: null);
 
             // Reloading on Activated is switched on only after a successful first load in an MDI
             // child, so a form without read rights never queries again on activation.
-            if (locked) 
+            if (isLoaded) 
             {
                 if (this.IsMdiChild)
                 {
