@@ -97,13 +97,13 @@ namespace Zalnotec.Applications.EmployeeRecords
             // anything when reading is not allowed.
             userRights = GlobalSettings.userAccessControl.CheckUserRights(GlobalSettings.currentUserRightsLevel, "XKD001");
 
-            var loadData = await LoadData(null).ConfigureAwait(true);
+            var isLoaded = await LoadData(null).ConfigureAwait(true);
 
 
             // This uses the Form's IsMdiChild property, not the constructor flag. It is set only
             // after a successful first load, so Activated does not reload data until Shown has
             // finished.
-            if (loadData & IsMdiChild)
+            if (isLoaded & IsMdiChild)
             {
                 isOpenedInMdiChildMode = true;
             }
