@@ -390,9 +390,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                     frm.ShowDialog();
                 }
 
-                var headerDto = new KadDokumentDto { Id = kadDokumentItem.Id };
+                var dokumentDto = new KadDokumentDto { Id = kadDokumentItem.Id };
 
-                await LoadData(headerDto);
+                await LoadData(dokumentDto);
             }
         }
 
@@ -487,9 +487,9 @@ namespace Zalnotec.Applications.EmployeeRecords
                 return;
             }
 
-            var header = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            var gridRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
 
-            if (header != null)
+            if (gridRow != null)
             {
                 try
                 {
@@ -505,7 +505,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
-                            var kadDjelatnikDokument = db.KadDjelatnikDokument.Where(x => x.Id == header.Id).FirstOrDefault();
+                            var kadDjelatnikDokument = db.KadDjelatnikDokument.Where(x => x.Id == gridRow.Id).FirstOrDefault();
 
                             if (kadDjelatnikDokument != null)
                             {
