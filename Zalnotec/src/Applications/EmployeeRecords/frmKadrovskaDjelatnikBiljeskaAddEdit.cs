@@ -426,8 +426,8 @@ namespace Zalnotec.Applications.EmployeeRecords
         {
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
                 return;
-            var header = (KadDokumentDto)mxgvMain.GetFocusedRow();
-            if (header != null)
+            var dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            if (dokument != null)
             {
                 try
                 {
@@ -435,7 +435,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         using (var db = new ZalnotecDataContext())
                         {
-                            var curRow = db.KadDjelatnikDokument.Where(x => x.Id == header.Id).FirstOrDefault();
+                            var curRow = db.KadDjelatnikDokument.Where(x => x.Id == dokument.Id).FirstOrDefault();
                             if (curRow != null)
                             {
                                 // The database row is removed and logged before the file is
@@ -477,11 +477,11 @@ namespace Zalnotec.Applications.EmployeeRecords
         }
         private async void ribtnDownload_Click(object sender, EventArgs e)
         {
-            var header = (KadDokumentDto)mxgvMain.GetFocusedRow();
-            if (header != null)
+            var dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            if (dokument != null)
             {
                 var downloadList = new List<(string Reference, int DatabaseId)>();
-                downloadList.Add((header.Referenca, header.DocumentBaza_Id));
+                downloadList.Add((dokument.Referenca, dokument.DocumentBaza_Id));
 
                 var docRes = await docHandler.RetrieveDocumentFromDocumentsDatabaseWithFileDialog(downloadList);
 
@@ -495,10 +495,10 @@ namespace Zalnotec.Applications.EmployeeRecords
         }
         private async void ribtnPreview_Click(object sender, EventArgs e)
         {
-            var header = (KadDokumentDto)mxgvMain.GetFocusedRow();
-            if (header != null)
+            var dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            if (dokument != null)
             {
-                var response = await docHandler.PreviewDocumentFromDocumentsDatabase(header.Referenca, header.DocumentBaza_Id);
+                var response = await docHandler.PreviewDocumentFromDocumentsDatabase(dokument.Referenca, dokument.DocumentBaza_Id);
 
                 // A false result is shown as a preview error.
                 if (!response)

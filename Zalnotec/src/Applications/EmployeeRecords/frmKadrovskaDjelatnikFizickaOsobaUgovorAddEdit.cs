@@ -531,8 +531,8 @@ namespace Zalnotec.Applications.EmployeeRecords
         {
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
                 return;
-            KadDokumentDto header = (KadDokumentDto)mxgvMain.GetFocusedRow();
-            if (header != null)
+            KadDokumentDto dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            if (dokument != null)
             {
                 try
                 {
@@ -540,7 +540,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     {
                         using (var db = new ZalnotecDataContext())
                         {
-                            var itemToDelete = db.KadDjelatnikDokument.Where(x => x.Id == header.Id).FirstOrDefault();
+                            var itemToDelete = db.KadDjelatnikDokument.Where(x => x.Id == dokument.Id).FirstOrDefault();
                             if (itemToDelete != null)
                             {
                                 // The row is removed before the stored file, so a reference

@@ -397,8 +397,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             if (!userRights.isWriteAllowed || userRights.isProgramInReadOnlyMode)
                 return;
             // GetFocusedRow returns null when no row is focused, and in that case nothing happens.
-            KadDokumentDto header = (KadDokumentDto)mxgvMain.GetFocusedRow();
-            if (header != null)
+            KadDokumentDto dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            if (dokument != null)
             {
                 try
                 {
@@ -408,7 +408,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                         var selectedRow = mxgvMain.FocusedRowHandle;
                         using (var db = new ZalnotecDataContext())
                         {
-                            var itemToDelete = db.KadDjelatnikDokument.Where(x => x.Id == header.Id).FirstOrDefault();
+                            var itemToDelete = db.KadDjelatnikDokument.Where(x => x.Id == dokument.Id).FirstOrDefault();
                             if (itemToDelete != null)
                             {
                                 // The database row is removed and saved before the stored file is
