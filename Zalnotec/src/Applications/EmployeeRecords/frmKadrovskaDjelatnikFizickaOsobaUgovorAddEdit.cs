@@ -575,12 +575,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void ribtnDownload_Click(object sender, EventArgs e)
         {
-            KadDokumentDto tempDocumentRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            KadDokumentDto dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
 
-            if (tempDocumentRow != null)
+            if (dokument != null)
             {
                 List<(string DocumentName, int DocumentBazaId)> selectedDownloadDocumentList = new();
-                selectedDownloadDocumentList.Add((tempDocumentRow.Referenca, tempDocumentRow.DocumentBaza_Id));
+                selectedDownloadDocumentList.Add((dokument.Referenca, dokument.DocumentBaza_Id));
 
                 var downloadResult = await docHandler.RetrieveDocumentFromDocumentsDatabaseWithFileDialog(selectedDownloadDocumentList);
 
@@ -595,11 +595,11 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void ribtnPreview_Click(object sender, EventArgs e)
         {
-            KadDokumentDto tempDocumentRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            KadDokumentDto dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
 
-            if (tempDocumentRow != null)
+            if (dokument != null)
             {
-                bool previewLoaded = await docHandler.PreviewDocumentFromDocumentsDatabase(tempDocumentRow.Referenca, tempDocumentRow.DocumentBaza_Id);
+                bool previewLoaded = await docHandler.PreviewDocumentFromDocumentsDatabase(dokument.Referenca, dokument.DocumentBaza_Id);
 
                 if (!previewLoaded)
                 {

@@ -32,16 +32,16 @@ namespace Zalnotec.Applications.EmployeeRecords
         private async void ribtnDownload_Click(object sender, EventArgs e)
         {
             // Retrieve document metadata for the focused grid row
-            KadDokumentDto tempDocumentRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            KadDokumentDto dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
 
             // With no focused row nothing is downloaded and no message is shown.
-            if (tempDocumentRow != null)
+            if (dokument != null)
             {
                 // Pack document id → name because we need both for the download operation
                 List<(string DocumentName, int DocumentBazaId)> selectedDownloadDocumentList = new();
                 // The download call takes a list even though only one document, the focused row,
                 // is sent.
-                selectedDownloadDocumentList.Add((tempDocumentRow.Referenca, tempDocumentRow.DocumentBaza_Id));
+                selectedDownloadDocumentList.Add((dokument.Referenca, dokument.DocumentBaza_Id));
 
                 var downloadResult = await docHandler.RetrieveDocumentFromDocumentsDatabaseWithFileDialog(selectedDownloadDocumentList);
 
@@ -62,13 +62,13 @@ namespace Zalnotec.Applications.EmployeeRecords
         private async void ribtnPreview_Click(object sender, EventArgs e)
         {
             // Retrieve document metadata for the focused grid row
-            KadDokumentDto tempDocumentRow = (KadDokumentDto)mxgvMain.GetFocusedRow();
+            KadDokumentDto dokument = (KadDokumentDto)mxgvMain.GetFocusedRow();
 
-            if (tempDocumentRow != null)
+            if (dokument != null)
             {
                 // A false result covers both a missing document and a failure to open the viewer,
                 // and both are shown as one error.
-                bool previewLoaded = await docHandler.PreviewDocumentFromDocumentsDatabase(tempDocumentRow.Referenca, tempDocumentRow.DocumentBaza_Id);
+                bool previewLoaded = await docHandler.PreviewDocumentFromDocumentsDatabase(dokument.Referenca, dokument.DocumentBaza_Id);
 
                 if (!previewLoaded)
                 {
