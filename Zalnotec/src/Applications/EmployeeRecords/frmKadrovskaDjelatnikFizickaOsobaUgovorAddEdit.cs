@@ -579,7 +579,7 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             if (dokument != null)
             {
-                List<(string DocumentName, int DocumentBazaId)> selectedDownloadDocumentList = new();
+                List<(string Reference, int DocumentBazaId)> selectedDownloadDocumentList = new();
                 selectedDownloadDocumentList.Add((dokument.Referenca, dokument.DocumentBaza_Id));
 
                 var downloadResult = await docHandler.RetrieveDocumentFromDocumentsDatabaseWithFileDialog(selectedDownloadDocumentList);

@@ -38,7 +38,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             if (dokument != null)
             {
                 // Pack document id → name because we need both for the download operation
-                List<(string DocumentName, int DocumentBazaId)> selectedDownloadDocumentList = new();
+                List<(string Reference, int DocumentBazaId)> selectedDownloadDocumentList = new();
                 // The download call takes a list even though only one document, the focused row,
                 // is sent.
                 selectedDownloadDocumentList.Add((dokument.Referenca, dokument.DocumentBaza_Id));
