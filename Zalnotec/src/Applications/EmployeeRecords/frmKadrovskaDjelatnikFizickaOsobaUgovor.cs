@@ -304,9 +304,9 @@ namespace Zalnotec.Applications.EmployeeRecords
 
         private async void ribtnAddAnex_Click(object? sender, EventArgs e)
         {
-            if (this.mxgvMain.GetFocusedRow() is KadDjelatnikFizickaOsobaUgovor dto)
+            if (this.mxgvMain.GetFocusedRow() is KadDjelatnikFizickaOsobaUgovor ugovor)
             {
-                frmKadrovskaDjelatnikFizickaOsobaUgovorAddEdit frm = new(null, kadDjelatnikId, dto.Id, false);
+                frmKadrovskaDjelatnikFizickaOsobaUgovorAddEdit frm = new(null, kadDjelatnikId, ugovor.Id, false);
                 frm.DataUpdatedDjelatnikFizickaOsobaUgovor += frmEdit_DataUpdatedDjelatnikFizickaOsobaUgovor;
                 frm.ShowDialog();
             }
