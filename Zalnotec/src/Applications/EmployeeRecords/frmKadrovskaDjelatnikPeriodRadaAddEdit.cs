@@ -336,8 +336,8 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 // If the lookup has no data source the cast yields null and the catch leaves the
                 // reason empty instead of failing.
-                int nepostojiOsigruavnje_Id = (mxlueRazlogPrestanka.Properties.DataSource as List<MirovinskoRazlogPrestankaOsiguranja>).Where(x => x.Sifra == "0").Select(x => x.Id).FirstOrDefault();
-                mxlueRazlogPrestanka.EditValue = nepostojiOsigruavnje_Id;
+                int nepostojiOsiguranje_Id = (mxlueRazlogPrestanka.Properties.DataSource as List<MirovinskoRazlogPrestankaOsiguranja>).Where(x => x.Sifra == "0").Select(x => x.Id).FirstOrDefault();
+                mxlueRazlogPrestanka.EditValue = nepostojiOsiguranje_Id;
             }
             catch
             {
