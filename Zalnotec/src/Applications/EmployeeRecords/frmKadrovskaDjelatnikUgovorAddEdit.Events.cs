@@ -186,10 +186,10 @@ namespace Zalnotec.Applications.EmployeeRecords
             try
             {
                 // Default job classification has Nkz107 == "0"
-                int defaulKlasifikacijaZanimanjaId = ((List<MirovinskoNacionalnaKlasifikacijaZanimanja>)mxlueMirovinskoKlasifikacijaZanimanja.Properties.DataSource).Where(x => x.Nkz107 == "0")
+                int defaultKlasifikacijaZanimanjaId = ((List<MirovinskoNacionalnaKlasifikacijaZanimanja>)mxlueMirovinskoKlasifikacijaZanimanja.Properties.DataSource).Where(x => x.Nkz107 == "0")
                     .Select(x => x.Id).FirstOrDefault();
 
-                mxlueMirovinskoKlasifikacijaZanimanja.EditValue = defaulKlasifikacijaZanimanjaId;
+                mxlueMirovinskoKlasifikacijaZanimanja.EditValue = defaultKlasifikacijaZanimanjaId;
             }
             catch
             {
