@@ -40,7 +40,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             }            
 
             DateTime? datumIzrade = mxdtpDatumIzrade.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumIzrade.EditValue);
-            DateTime? datumPotpise = mxdtpDatumPotpisa.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumPotpisa.EditValue);
+            DateTime? datumPotpisa = mxdtpDatumPotpisa.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumPotpisa.EditValue);
             DateTime? pocetakRada = mxdtpDatumPocetkaRada.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumPocetkaRada.EditValue);
             DateTime? krajRada = mxdtpDatumKrajaRada.EditValue == null ? null : Convert.ToDateTime(mxdtpDatumKrajaRada.EditValue);
             DateTime? odDatum = mxdtpProbniRadTrajeOd.EditValue == null ? null : Convert.ToDateTime(mxdtpProbniRadTrajeOd.EditValue);
@@ -49,7 +49,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             // Every date comparison runs only when both sides have a value. An empty date is never
             // reported here except through the mandatory checks, so partially filled forms pass
             // these checks.
-            if (datumIzrade.HasValue && datumPotpise.HasValue && datumIzrade.Value > datumPotpise.Value)
+            if (datumIzrade.HasValue && datumPotpisa.HasValue && datumIzrade.Value > datumPotpisa.Value)
             {
                 sMessage.AppendLine(Validations.ContractCreationDateAfterSignatureDate);
             }
@@ -59,7 +59,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 sMessage.AppendLine(Validations.ContractStartDateAfterEndDate);
             }
 
-            if (datumPotpise.HasValue && pocetakRada.HasValue && datumPotpise.Value > pocetakRada.Value)
+            if (datumPotpisa.HasValue && pocetakRada.HasValue && datumPotpisa.Value > pocetakRada.Value)
             {
                 sMessage.AppendLine(Validations.ContractSignatureDateAfterStartDate);
             }
