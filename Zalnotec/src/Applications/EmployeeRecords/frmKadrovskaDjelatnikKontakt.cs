@@ -269,12 +269,12 @@ namespace Zalnotec.Applications.EmployeeRecords
                         int currentFocusedRowHandle = mxgvMain.FocusedRowHandle;
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
-                            KadDjelatnikKontakt delete = db.KadDjelatnikKontakt.Where(x => x.Id == kontakt.Id).FirstOrDefault();
-                            if (delete != null)
+                            KadDjelatnikKontakt kontaktToDelete = db.KadDjelatnikKontakt.Where(x => x.Id == kontakt.Id).FirstOrDefault();
+                            if (kontaktToDelete != null)
                             {
-                                db.KadDjelatnikKontakt.Remove(delete);
+                                db.KadDjelatnikKontakt.Remove(kontaktToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan kontakt: ID: {delete.Id}");
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan kontakt: ID: {kontaktToDelete.Id}");
                                 // Moves focus to the row above the deleted one. Deleting row 0
                                 // gives -1, and LoadData then leaves focus where the grid puts it,
                                 // because it only applies handles of 0 or more.
