@@ -259,32 +259,32 @@ namespace Zalnotec.Applications.EmployeeRecords
 			else // Izmjene 
 			{
 				// Pravim novu instancu
-				KadDjelatnikKontakt objKontakt = new KadDjelatnikKontakt();
+				KadDjelatnikKontakt mKontakt = new KadDjelatnikKontakt();
 
 				// Instanca baze
 				using (var ctx = new ZalnotecDataContext())
 				{
 					// Loads a fresh tracked copy in this context; selKontakt itself is not
 					// changed, and the listener gets the loaded copy.
-					objKontakt = ctx.KadDjelatnikKontakt.Where(x => x.Id == selKontakt.Id).FirstOrDefault();
-					if (objKontakt == null)
+					mKontakt = ctx.KadDjelatnikKontakt.Where(x => x.Id == selKontakt.Id).FirstOrDefault();
+					if (mKontakt == null)
 					{
 						XtraMessageBox.Show(this.LookAndFeel, this, Localization.AppStringGlobal.databaseSaveError, Localization.AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
 					}
 					// Punim property
-					objKontakt.KomunikacijaTip_Id = Convert.ToInt32(mxlueKomunikacijaTip.EditValue);
-					objKontakt.Kontakt = mxtbKontakt.Text.Trim();
-					objKontakt.Opis = mxtbOpis.Text.Trim();
-					objKontakt.Napomena = mxmemoNapomena.Text.Trim();
-					objKontakt.IsKontaktZaDostavuDokumenata = mxtsDostavaDokumenata.IsOn;
-					objKontakt.IsAktivan = mxtsAktivan.IsOn;
+					mKontakt.KomunikacijaTip_Id = Convert.ToInt32(mxlueKomunikacijaTip.EditValue);
+					mKontakt.Kontakt = mxtbKontakt.Text.Trim();
+					mKontakt.Opis = mxtbOpis.Text.Trim();
+					mKontakt.Napomena = mxmemoNapomena.Text.Trim();
+					mKontakt.IsKontaktZaDostavuDokumenata = mxtsDostavaDokumenata.IsOn;
+					mKontakt.IsAktivan = mxtsAktivan.IsOn;
 
 					// Save
 					ctx.SaveChanges();
 				}
 
-				OnDataUpdatedKontakt(objKontakt);
+				OnDataUpdatedKontakt(mKontakt);
 
 				this.Close();
 			}
