@@ -81,11 +81,11 @@ namespace Zalnotec.Applications.EmployeeRecords
                 }
                 catch { }
 
-                ((System.Windows.Forms.Control)mxbtnAcceptSelection).Visible = isSelectionModeEnabled;
+                mxbtnAcceptSelection.Visible = isSelectionModeEnabled;
             }
             else
             {
-                ((System.Windows.Forms.Control)mxbtnAcceptSelection).Visible = false;
+                mxbtnAcceptSelection.Visible = false;
             }
 
             this.isMdiChild = isMdiChild;
