@@ -259,10 +259,10 @@ namespace Zalnotec.Applications.EmployeeRecords
                 if (obrazovanje is not null)
                 {
                     //pozicioniranje na red koji je dodan, po njegovom Id-u
-                    int foundRowIndex = mxgvMain.LocateByValue(colId.FieldName, obrazovanje.Id);
+                    int rowHandle = mxgvMain.LocateByValue(colId.FieldName, obrazovanje.Id);
 
                     //focus na odabrani red
-                    mxgvMain.FocusedRowHandle = foundRowIndex;
+                    mxgvMain.FocusedRowHandle = rowHandle;
 
                     return true;
                 }
