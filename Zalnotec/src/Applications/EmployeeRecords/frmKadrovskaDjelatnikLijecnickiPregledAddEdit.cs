@@ -191,26 +191,26 @@ namespace Zalnotec.Applications.EmployeeRecords
 
             if (isEdit == false)//NEW 
             {
-                KadDjelatnikLijecnickiPregled KadDjelatnikLijecnickiPregled = new KadDjelatnikLijecnickiPregled();
+                KadDjelatnikLijecnickiPregled lijecnickiPregled = new KadDjelatnikLijecnickiPregled();
                 using (ZalnotecDataContext db = new ZalnotecDataContext())
                 {
-                    KadDjelatnikLijecnickiPregled.VrijemePregleda = mxdtpVrijemePregleda.EditValue != null ? Convert.ToDateTime(mxdtpVrijemePregleda.EditValue) : null;
+                    lijecnickiPregled.VrijemePregleda = mxdtpVrijemePregleda.EditValue != null ? Convert.ToDateTime(mxdtpVrijemePregleda.EditValue) : null;
                     // Validity dates are stored as dates only, with the time removed. The
                     // examination time keeps its time of day. If the start date is somehow null,
                     // today is used.
-                    KadDjelatnikLijecnickiPregled.VrijediOd = mxdtpVrijediOd.EditValue != null ? Convert.ToDateTime(mxdtpVrijediOd.EditValue).Date : DateTime.Now.Date;
-                    KadDjelatnikLijecnickiPregled.VrijediDo = mxdtpVrijediDo.EditValue != null ? Convert.ToDateTime(mxdtpVrijediDo.EditValue).Date : null;
-                    KadDjelatnikLijecnickiPregled.Napomena = mxmemoNapomena.Text.Trim();
-                    KadDjelatnikLijecnickiPregled.MedicinaRadaUstanova_Id = Convert.ToInt32(mxlueUstanova.EditValue);
-                    KadDjelatnikLijecnickiPregled.MedicinaRadaPregledTip_Id = Convert.ToInt32(mxluePregledTip.EditValue);
-                    KadDjelatnikLijecnickiPregled.KadDjelatnik_Id = kadDjelatnikId;
+                    lijecnickiPregled.VrijediOd = mxdtpVrijediOd.EditValue != null ? Convert.ToDateTime(mxdtpVrijediOd.EditValue).Date : DateTime.Now.Date;
+                    lijecnickiPregled.VrijediDo = mxdtpVrijediDo.EditValue != null ? Convert.ToDateTime(mxdtpVrijediDo.EditValue).Date : null;
+                    lijecnickiPregled.Napomena = mxmemoNapomena.Text.Trim();
+                    lijecnickiPregled.MedicinaRadaUstanova_Id = Convert.ToInt32(mxlueUstanova.EditValue);
+                    lijecnickiPregled.MedicinaRadaPregledTip_Id = Convert.ToInt32(mxluePregledTip.EditValue);
+                    lijecnickiPregled.KadDjelatnik_Id = kadDjelatnikId;
                    
-                    db.KadDjelatnikLijecnickiPregled.Add(KadDjelatnikLijecnickiPregled);
+                    db.KadDjelatnikLijecnickiPregled.Add(lijecnickiPregled);
                     db.SaveChanges();
                 }                
                 // Subscribers are notified only after SaveChanges has completed. A failed save
                 // throws before this point, so no event is raised.
-                OnDataUpdatedDjelatnikLijecnickiPregled(KadDjelatnikLijecnickiPregled);
+                OnDataUpdatedDjelatnikLijecnickiPregled(lijecnickiPregled);
 
                 if (isSaveAndNew)
                 {
