@@ -384,7 +384,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 // Subscribers get the entry before the form closes, so the entry is still bound
                 // when they run.
-                OnDataSelectedBiljeska(mPrethodniRad);
+                OnDataSelectedPrethodniRad(mPrethodniRad);
 
                 Close();
             }
@@ -492,7 +492,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             await LoadData(e, null);
         }
 
-        private void OnDataSelectedBiljeska(KadDjelatnikPrethodniRad mPrethodniRad)
+        private void OnDataSelectedPrethodniRad(KadDjelatnikPrethodniRad mPrethodniRad)
         {
             // Raised only from the accept path, with the entry focused at that moment.
             DataSelectedPrethodniRad?.Invoke(this, mPrethodniRad);
