@@ -391,7 +391,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
         var selectedRow = (KadDjelatnikUzdrzavaniClan)mxgvMain.GetFocusedRow();
         if (selectedRow != null)
         {
-            OnDataSelectedBiljeska(selectedRow);
+            OnDataSelectedUzdrzavaniClan(selectedRow);
             Close();
         }
         else
@@ -493,7 +493,7 @@ public partial class frmKadrovskaDjelatnikUzdrzavaniClan : XtraForm
         await LoadData(argument);
     }
 
-    private void OnDataSelectedBiljeska(KadDjelatnikUzdrzavaniClan mUzdrzavaniClan)
+    private void OnDataSelectedUzdrzavaniClan(KadDjelatnikUzdrzavaniClan mUzdrzavaniClan)
     {
         DataSelectedUzdrzavaniClan?.Invoke(this, mUzdrzavaniClan);
     }
