@@ -308,7 +308,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             frmKadrovskaDjelatniciAddEdit frmAdd = new frmKadrovskaDjelatniciAddEdit(null);
             // The editor is opened without a basic-data row, which puts it in add mode. The list
             // is refreshed through the event, not after ShowDialog returns.
-            frmAdd.DataUpdatedDjelatnik += frmAdd_DataUpdatedDjelatnikOsnovno;
+            frmAdd.DataUpdatedDjelatnik += frmAdd_DataUpdatedDjelatnik;
             frmAdd.ShowDialog();
             frmAdd.Dispose();
         }
@@ -359,7 +359,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                     else
                     {
                         frmKadrovskaDjelatniciAddEdit frmEdit = new frmKadrovskaDjelatniciAddEdit(djelatnikGeneral.kadDjelatnikOsnovno);
-                        frmEdit.DataUpdatedDjelatnik += frmEdit_DataUpdatedDjelatnikOsnovno;
+                        frmEdit.DataUpdatedDjelatnik += frmEdit_DataUpdatedDjelatnik;
                         frmEdit.ShowDialog();
                         frmEdit.Dispose();
 
@@ -369,7 +369,7 @@ namespace Zalnotec.Applications.EmployeeRecords
                 else
                 {
                     frmKadrovskaDjelatniciAddEdit frmEdit = new frmKadrovskaDjelatniciAddEdit(djelatnikGeneral.kadDjelatnikOsnovno);
-                    frmEdit.DataUpdatedDjelatnik += frmEdit_DataUpdatedDjelatnikOsnovno;
+                    frmEdit.DataUpdatedDjelatnik += frmEdit_DataUpdatedDjelatnik;
                     frmEdit.ShowDialog();
                     frmEdit.Dispose();
 
@@ -929,7 +929,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         /// <summary>
         /// Event handler koji ažurira podatke nakon ažuriranja u childFormi. Novi podatak se direktno ažurira u loadData().
         /// </summary>
-        private async void frmEdit_DataUpdatedDjelatnikOsnovno(object? sender, KadDjelatnik e)
+        private async void frmEdit_DataUpdatedDjelatnik(object? sender, KadDjelatnik e)
         {
             LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, String.Concat("Ažuriran djelatnik:",
                                                 String.Concat(" ID: ", e.Id)), "");
@@ -941,7 +941,7 @@ namespace Zalnotec.Applications.EmployeeRecords
         /// <summary>
         /// Event handler koji ažurira podatke nakon dodavanja u childFormi. Novi podatak se direktno ažurira u loadData().
         /// </summary>
-        private async void frmAdd_DataUpdatedDjelatnikOsnovno(object? sender, KadDjelatnik e)
+        private async void frmAdd_DataUpdatedDjelatnik(object? sender, KadDjelatnik e)
         {
             LogHandler.InfoLog(ModuleEnum.KATALOZI, String.Concat("Dodan novi djelatnik:",
                                                 String.Concat(" ID: ", e.Id)), "");
