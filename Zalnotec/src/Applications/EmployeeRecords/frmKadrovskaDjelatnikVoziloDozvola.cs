@@ -275,12 +275,12 @@ namespace Zalnotec.Applications.EmployeeRecords
 
                         using (ZalnotecDataContext db = new ZalnotecDataContext())
                         {
-                            KadDjelatnikVoziloDozvola delete = db.KadDjelatnikVoziloDozvola.Where(x => x.Id == dozvola.Id).FirstOrDefault();
-                            if (delete != null)
+                            KadDjelatnikVoziloDozvola dozvolaToDelete = db.KadDjelatnikVoziloDozvola.Where(x => x.Id == dozvola.Id).FirstOrDefault();
+                            if (dozvolaToDelete != null)
                             {
-                                db.KadDjelatnikVoziloDozvola.Remove(delete);
+                                db.KadDjelatnikVoziloDozvola.Remove(dozvolaToDelete);
                                 db.SaveChanges();
-                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisana dozvola: " + $"ID: {delete.Id}");
+                                LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisana dozvola: " + $"ID: {dozvolaToDelete.Id}");
                                 // Focus moves to the row above the deleted one: deleting at handle
                                 // 3 focuses handle 2 after the reload.
                                 handle--;
@@ -328,10 +328,10 @@ namespace Zalnotec.Applications.EmployeeRecords
             {
                 return;
             }
-            KadDjelatnikVoziloDozvola dozvole = (KadDjelatnikVoziloDozvola)mxgvMain.GetFocusedRow();
-            if (dozvole != null)
+            KadDjelatnikVoziloDozvola dozvola = (KadDjelatnikVoziloDozvola)mxgvMain.GetFocusedRow();
+            if (dozvola != null)
             {
-                this.OnDataSelectedVoziloDozvola(dozvole);
+                this.OnDataSelectedVoziloDozvola(dozvola);
                 this.Close();
             }
             else
