@@ -277,13 +277,13 @@ namespace Zalnotec.Applications.EmployeeRecords
                         int focusedRowHandle = mxgvMain.FocusedRowHandle;
 
                         using ZalnotecDataContext db = new();
-                        var result = db.KadDjelatnikStraniJezik.Where(x => x.Id == straniJezik.Id).FirstOrDefault();
-                        if (result != null)
+                        var straniJezikToDelete = db.KadDjelatnikStraniJezik.Where(x => x.Id == straniJezik.Id).FirstOrDefault();
+                        if (straniJezikToDelete != null)
                         {
-                            db.KadDjelatnikStraniJezik.Remove(result);
+                            db.KadDjelatnikStraniJezik.Remove(straniJezikToDelete);
                             db.SaveChanges();
 
-                            LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan strani jezik: ID: {result.Id}");
+                            LogHandler.InfoLog(ModuleEnum.KADROVSKA_EVIDENCIJA, $"Izbrisan strani jezik: ID: {straniJezikToDelete.Id}");
 
                             // Focus goes to the row just above the deleted one. Deleting the row
                             // at handle 3 focuses handle 2.
