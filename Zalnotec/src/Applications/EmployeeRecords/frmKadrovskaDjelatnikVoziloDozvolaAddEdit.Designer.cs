@@ -207,7 +207,7 @@ partial class frmKadrovskaDjelatnikVoziloDozvolaAddEdit
             this.mxbtnClearVrijediOd.Size = new System.Drawing.Size(32, 23);
             this.mxbtnClearVrijediOd.TabIndex = 171;
             this.mxbtnClearVrijediOd.TabStop = false;
-            this.mxbtnClearVrijediOd.Click += new System.EventHandler(this.mxbtnClearDatum_Click);
+            this.mxbtnClearVrijediOd.Click += new System.EventHandler(this.mxbtnClearVrijediOd_Click);
             // 
             // mxbtnClearVrijediDo
             // 

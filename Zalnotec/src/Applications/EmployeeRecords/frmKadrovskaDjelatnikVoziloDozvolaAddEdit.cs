@@ -272,7 +272,7 @@ public partial class frmKadrovskaDjelatnikVoziloDozvolaAddEdit : XtraForm
         this.Close();
     }
 
-    private void mxbtnClearDatum_Click(object sender, EventArgs e)
+    private void mxbtnClearVrijediOd_Click(object sender, EventArgs e)
     {
         mxdtpDatumVrijediOd.EditValue = null;
         mxdtpDatumVrijediOd.Focus();
