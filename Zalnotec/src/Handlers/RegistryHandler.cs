@@ -174,7 +174,9 @@ namespace Zalnotec.Handlers {
                                                      .Close();
                     return true;
                 } else if (hive == RegistryHive.LocalMachine) {
-                    Registry.LocalMachine.CreateSubKey(key.ToString() + "\\" +
+                    // Created in the same view that WriteRegistryData opens, so the key is found
+                    // when it is opened again there.
+                    RegistryKey.OpenBaseKey(hive, GlobalSettings.osArhitecture == ArhitectureEnum.bit64 ? RegistryView.Registry64 : RegistryView.Registry32).CreateSubKey(key.ToString() + "\\" +
                                                        subkey.ToString() + "\\" +
                                                        subkeyNode.ToString())
                                                       .Close();
