@@ -974,11 +974,11 @@ namespace Zalnotec.Handlers
 
                                                             if (invoiceMissing != null)
                                                             {
-                                                                partner = context.Partner.Where(x => companyOib == invoiceMissing.AccountingCustomerParty.Party.EndpointID.Value).FirstOrDefault();
+                                                                partner = context.Partner.Where(x => x.OIB == invoiceMissing.AccountingCustomerParty.Party.EndpointID.Value).FirstOrDefault();
                                                             }
                                                             else
                                                             {
-                                                                partner = context.Partner.Where(x => companyOib == creditNoteMissing.AccountingCustomerParty.Party.EndpointID.Value).FirstOrDefault();
+                                                                partner = context.Partner.Where(x => x.OIB == creditNoteMissing.AccountingCustomerParty.Party.EndpointID.Value).FirstOrDefault();
                                                             }
 
                                                             if (partner != null)
@@ -1012,7 +1012,7 @@ namespace Zalnotec.Handlers
                                                 mRacun.Iznos = invoiceMissing != null ? invoiceMissing.LegalMonetaryTotal.TaxInclusiveAmount.Value : creditNoteMissing.LegalMonetaryTotal.TaxInclusiveAmount.Value;
                                                 mRacun.ValutaOznaka = invoiceMissing != null ? invoiceMissing.DocumentCurrencyCode.Value : creditNoteMissing.DocumentCurrencyCode.Value;
                                                 mRacun.PartnerOib = invoiceMissing != null ? invoiceMissing.AccountingCustomerParty.Party.EndpointID.schemeID == "9934" ? invoiceMissing.AccountingCustomerParty.Party.EndpointID.Value : null : creditNoteMissing.AccountingCustomerParty.Party.EndpointID.schemeID == "9934" ? creditNoteMissing.AccountingCustomerParty.Party.EndpointID.Value : null;
-                                                mRacun.PartnerGln = invoiceMissing != null ? invoiceMissing.AccountingCustomerParty.Party.EndpointID.schemeID == "8844" ? invoiceMissing.AccountingCustomerParty.Party.EndpointID.Value : null : creditNoteMissing.AccountingCustomerParty.Party.EndpointID.schemeID == "8844" ? creditNoteMissing.AccountingCustomerParty.Party.EndpointID.Value : null;
+                                                mRacun.PartnerGln = invoiceMissing != null ? invoiceMissing.AccountingCustomerParty.Party.EndpointID.schemeID == "0088" ? invoiceMissing.AccountingCustomerParty.Party.EndpointID.Value : null : creditNoteMissing.AccountingCustomerParty.Party.EndpointID.schemeID == "0088" ? creditNoteMissing.AccountingCustomerParty.Party.EndpointID.Value : null;
                                                 mRacun.PartnerId = partnerIdFromObject;
                                                 mRacun.PartnerNaziv = partnerNameFromObject;
                                                 mRacun.Tip_Id = invoiceMissing != null ? (int)ObraRix.Common.Enums.UblDocumentTypeEnum.INVOICE : (int)ObraRix.Common.Enums.UblDocumentTypeEnum.CREDIT_NOTE;
