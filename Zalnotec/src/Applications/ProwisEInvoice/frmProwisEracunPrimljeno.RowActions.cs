@@ -335,7 +335,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                                                     UiHandler.Unblock(this);
                                                     SplashScreenManager.CloseForm(false);
 
-                                                    LogHandler.WarnLog(ModuleEnum.PROWIS_ERACUN, response.ErrorMessage, "");
+                                                    LogHandler.WarnLog(ModuleEnum.PROWIS_ERACUN, reportResponse.ErrorMessage, "");
                                                     XtraMessageBox.Show(LookAndFeel, this, AppStringProwisEInvoice.eReportingGeneralError + Environment.NewLine + AppStringGlobal.contactSupportSoft, AppStringGlobal.generalErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                                 }
                                             }
