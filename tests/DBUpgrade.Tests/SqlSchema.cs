@@ -17,6 +17,8 @@ namespace DBUpgrade.Tests
         {
             public readonly Dictionary<string, string> Columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             public readonly Dictionary<string, string[]> Keys = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            /// <summary>The columns declared NULL, which SQL Server keeps out of a primary key.</summary>
+            public readonly HashSet<string> Nullable = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public string PrimaryKey;
         }
 
@@ -188,7 +190,7 @@ namespace DBUpgrade.Tests
                 Accept("COLUMN");
                 string column = Unq(tokens[i++]);
                 if (!table.Columns.ContainsKey(column)) Error($"no column {name}.{column}");
-                else table.Columns[column] = ReadType();
+                else { table.Columns[column] = ReadType(); SetNullable(table, column); }
             }
             else if (Accept("DROP"))
             {
@@ -210,6 +212,12 @@ namespace DBUpgrade.Tests
             }
         }
 
+        void SetNullable(Table table, string column)
+        {
+            if (Tok.Equals("NULL", StringComparison.OrdinalIgnoreCase)) table.Nullable.Add(column);
+            else table.Nullable.Remove(column);
+        }
+
         string ReadType()
         {
             int start = i, depth = 0;
@@ -228,6 +236,7 @@ namespace DBUpgrade.Tests
                 column = Unq(tokens[i++]);
                 if (table.Columns.ContainsKey(column)) Error($"column exists {tableName}.{column}");
                 table.Columns[column] = ReadType();
+                SetNullable(table, column);
             }
             for (int depth = 0; !AtEnd(depth);)
             {
@@ -245,10 +254,13 @@ namespace DBUpgrade.Tests
             if (Tok.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase) || Tok.Equals("UNIQUE", StringComparison.OrdinalIgnoreCase))
             {
                 string key = name ?? Tok + tableName + column;
-                if (Accept("PRIMARY")) table.PrimaryKey = key;
+                bool primary = Accept("PRIMARY");
+                if (primary) table.PrimaryKey = key;
                 Accept("UNIQUE", "KEY");
                 Accept("CLUSTERED", "NONCLUSTERED");
-                AddKey(tableName, key, Tok == "(" ? Columns() : new[] { column }, name);
+                var columns = Tok == "(" ? Columns() : new[] { column };
+                foreach (var c in columns.Where(c => primary && table.Nullable.Contains(c))) Error($"nullable key column {tableName}.{c}");
+                AddKey(tableName, key, columns, name);
             }
             else if (Accept("FOREIGN", "REFERENCES")) { Accept("KEY"); ForeignKey(tableName, Tok == "(" ? Columns() : new[] { column }, name); }
             else if (Accept("DEFAULT"))

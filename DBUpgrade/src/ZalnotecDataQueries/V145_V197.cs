@@ -345,10 +345,10 @@ AND TABLE_NAME = 'ProtokolStatusStavke'
 AND TABLE_SCHEMA ='dbo' )
 BEGIN
 
+   ALTER TABLE ProtokolStatusStavke ALTER COLUMN  Id [int] NOT NULL
+
 ALTER TABLE ProtokolStatusStavke
    ADD CONSTRAINT PK_ProtokolStatusStavke PRIMARY KEY CLUSTERED (Id)
-   
-   ALTER TABLE ProtokolStatusStavke ALTER COLUMN  Id [int] NOT NULL
 
 
 END
