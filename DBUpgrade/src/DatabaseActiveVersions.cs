@@ -11,7 +11,7 @@ public class DatabaseActiveVersions
     /// <summary>
     /// Constants compile into callers, so dependents must be rebuilt after a change.
     /// </summary>
-    public const int ZalnotecDataDatabaseVersion = 389;
+    public const int ZalnotecDataDatabaseVersion = 390;
     public const int ZalnotecEInvoicesDatabaseVersion = 11;
     public const int ZalnotecDocumentsDatabaseVersion = 1;
 }

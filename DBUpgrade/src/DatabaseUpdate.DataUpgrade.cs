@@ -245,6 +245,7 @@ namespace DBUpgrade
                 386 => V387.query,
                 387 => V388.query,
                 388 => V389.query,
+                389 => V390.query,
                 _ => ""
             };
             // V20_21 carries the step's second statement apart.

@@ -42,6 +42,8 @@ namespace Zalnotec.Tests
             schema.Run(BasicDataScript.InsertDefaultKnjigaVrsta(Oib), "KnjigaVrsta").Run(BasicDataScript.InsertDefaultValutaList(Oib), "Valuta");
 
             Assert.Empty(schema.Errors);
+            // A share of 100 percent fits.
+            Assert.Equal("numeric(5,2)", schema.Tables["KontniPlanRaspodjelaMjestaTroska"].Columns["Postotak"]);
             var missing = Mapped<ZalnotecDataContext>(o => new ZalnotecDataContext(o)).SelectMany(table => schema.Tables.TryGetValue(table.Key, out var found)
                 ? table.Value.Where(c => !found.Columns.ContainsKey(c)).Select(c => table.Key + "." + c) : new[] { table.Key });
             Assert.Empty(missing);

@@ -11,10 +11,9 @@ namespace Zalnotec.Models.ZalnotecData
         public short KontniPlan_Id { get; set; }
         public short MjestoTroska_Id { get; set; }
         /// <summary>
-        /// numeric(4,2) holds at most 99.99. A full 100 percent share cannot be stored, and saving
-        /// it fails.
+        /// numeric(5,2) holds a full 100 percent share.
         /// </summary>
-        [Column(TypeName = "numeric(4, 2)")]
+        [Column(TypeName = "numeric(5, 2)")]
         public decimal Postotak { get; set; }
         /// <summary>
         /// The fixed amount share has 2 decimals.
