@@ -976,7 +976,7 @@ namespace Zalnotec.Applications.EmployeeRecords
             // colIsAktivan
             // 
             resources.ApplyResources(this.colIsAktivan, "colIsAktivan");
-            this.colIsAktivan.FieldName = "kadDjelatnik.isAktivan";
+            this.colIsAktivan.FieldName = "kadDjelatnik.IsAktivan";
             this.colIsAktivan.Name = "colIsAktivan";
             // 
             // myGridControlPanel1

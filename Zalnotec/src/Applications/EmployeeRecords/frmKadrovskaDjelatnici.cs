@@ -789,9 +789,9 @@ namespace Zalnotec.Applications.EmployeeRecords
             // Negative handles belong to group and special rows, which have no data behind them.
             if (e.RowHandle >= 0)
             {
-                // The value is read through the "kadDjelatnik.isAktivan" field path, the same one
+                // The value is read through the "kadDjelatnik.IsAktivan" field path, the same one
                 // the hidden column binds to.
-                bool isActive = Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "kadDjelatnik.isAktivan"));
+                bool isActive = Convert.ToBoolean(mxgvMain.GetRowCellValue(e.RowHandle, "kadDjelatnik.IsAktivan"));
                 if (isActive == false)
                 {
                     e.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
