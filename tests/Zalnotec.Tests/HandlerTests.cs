@@ -37,6 +37,16 @@ namespace Zalnotec.Tests
         }
 
         [Fact]
+        public void SectorLookup_PreselectsTheSectorAtTheGivenPlace()
+        {
+            using (var lookup = new DevExpress.XtraEditors.LookUpEdit())
+            {
+                Assert.True(new LookUpEditHandler().GetPodrucjeDjelatnosti(lookup, 2));
+                Assert.Equal("C", lookup.EditValue);
+            }
+        }
+
+        [Fact]
         public void Md5_OfStringAndOfFileAgree()
         {
             string path = Path.GetTempFileName();

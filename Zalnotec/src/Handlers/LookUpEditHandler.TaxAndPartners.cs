@@ -219,9 +219,10 @@ namespace Zalnotec.Handlers
             lookupEdit.Properties.ValueMember = "Oznaka";
             lookupEdit.Properties.DataSource = podrucjaDjelatnostiList;
 
+            // selectedId is the sector's place in the list, so 2 preselects "C".
             if (selectedId > -1)
             {
-                lookupEdit.EditValue = selectedId;
+                lookupEdit.EditValue = podrucjaDjelatnostiList.ElementAtOrDefault(selectedId)?.Oznaka;
             }
 
             return true;
