@@ -390,6 +390,40 @@ namespace Zalnotec.Tests
         }
 
         [Fact]
+        public void GridPanel_PdfExport_WideMarginsAreWiderThanNormal()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            using (var grid = new mxGridControl { MainView = new DevExpress.XtraGrid.Views.Grid.GridView() })
+            using (var panel = new Zalnotec.myControls.myGridControlPanel { GridControlChild = grid })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // Answers the save dialog with the path, picks wide margins and declines opening the file.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                        if (box.GetType().Name == "DialogForm")
+                        {
+                            var dialog = box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                        }
+                        else if (box is Zalnotec.myControls.Forms.frmGridControlPanelPdfExport pdf)
+                        {
+                            Ctl<mxCheckEdit>(pdf, "mxrbWide").Checked = true;
+                            pdf.GetType().GetMethod("mxbtnConfirm_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pdf, new object[] { pdf, EventArgs.Empty });
+                        }
+                        else if (box.GetType().Name == "MessageBoxForm")
+                            box.Close();
+                };
+                timer.Start();
+                panel.GetType().GetMethod("mxExportPdf_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+            }
+            // The stand-in writes the text at the left margin, in points: 0.5 inch is 36.
+            Assert.Contains("Tf 36 ", System.IO.File.ReadAllText(path));
+            System.IO.File.Delete(path);
+        }
+
+        [Fact]
         public void EmployeeRecords_AnnualLeave_EmptyStartDateOnlyClearsTheSettingsYear()
         {
             using (var form = new frmKadrovskaDjelatnikGodisnjiEvidencijaAddEdit(null, 5))

@@ -518,10 +518,10 @@ namespace Zalnotec.myControls {
                             // 0.4 inch.
                             int margin = 40;
                             if (fPDF.margins == Zalnotec.Enums.Printing.MarginsEnum.Wide) {
-                                margin = 30;
+                                margin = 50;
                             }
                             else if (fPDF.margins == Zalnotec.Enums.Printing.MarginsEnum.Narrow) {
-                                margin = 50;
+                                margin = 30;
                             }
                             else {
                                 margin = 40;
