@@ -83,9 +83,9 @@ namespace Zalnotec.mxControls
             valueFormat = valueFormat + " '%'";
             Properties.DisplayFormat.FormatType = FormatType.Numeric;
             Properties.DisplayFormat.FormatString = valueFormat;
-            // The edit mask uses the .NET "P" percent format, which by convention scales by 100
-            // while editing, unlike the display format above.
-            Properties.Mask.EditMask = $"P{_mxNumberOfDecimalDigits}";
+            // The edit mask uses the lowercase "p" percent format, which edits the value unscaled,
+            // as the display format above shows it ("P" would scale it by 100 while editing).
+            Properties.Mask.EditMask = $"p{_mxNumberOfDecimalDigits}";
             Properties.Mask.MaskType = MaskType.Numeric;
             base.OnCreateControl();
 
