@@ -142,5 +142,38 @@ namespace ObraRix.Tests
             amount.InnerText = "1.00";
             Assert.False(check.CheckSignature(publicKey));
         }
+
+        [Fact]
+        public void F2Requests_KeepAllowanceReasons()
+        {
+            // A USD invoice and credit note with an allowance giving only a reason text, one giving only a
+            // reason code and a charge giving only an exemption text.
+            XmlDocument Edit(XmlDocument ubl)
+            {
+                const string allowances = "<cac:AllowanceCharge><cbc:ChargeIndicator>false</cbc:ChargeIndicator><cbc:AllowanceChargeReason>Popust</cbc:AllowanceChargeReason><cbc:Amount currencyID=\"USD\">0.00</cbc:Amount></cac:AllowanceCharge>"
+                    + "<cac:AllowanceCharge><cbc:ChargeIndicator>false</cbc:ChargeIndicator><cbc:AllowanceChargeReasonCode>95</cbc:AllowanceChargeReasonCode><cbc:Amount currencyID=\"USD\">0.00</cbc:Amount></cac:AllowanceCharge>"
+                    + "<cac:AllowanceCharge><cbc:ChargeIndicator>true</cbc:ChargeIndicator><cbc:Amount currencyID=\"USD\">0.00</cbc:Amount><cac:TaxCategory><cbc:ID>E</cbc:ID><cbc:TaxExemptionReason>Izvoz</cbc:TaxExemptionReason><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:AllowanceCharge><cac:TaxTotal>";
+                var edited = new XmlDocument();
+                edited.LoadXml(ubl.OuterXml.Replace("<cac:TaxTotal>", allowances));
+                return edited;
+            }
+            RacunZaSlanje Usd(RacunZaSlanje racun) { racun.zaglavlje.DocumentCurrencyCode = "USD"; return racun; }
+            var invoices = new InvoiceHandler();
+            var creditNotes = new CreditNoteHandler();
+            var invoice = new List<Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType> { invoices.DeserializeEInvoice(Edit(invoices.GenerateEInvoice(Usd(Racun("4-1-1")), SignOptionEnum.OFF))) };
+            var creditNote = new List<Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType> { creditNotes.DeserializeCreditNote(Edit(creditNotes.GenerateCreditNote(Usd(Racun("4-1-2", -1, "381")), SignOptionEnum.OFF))) };
+
+            foreach (XmlDocument request in new[] {
+                new FiskalizacijaHandler().GenerateEvidentirajRacunZahtjev(invoice, vrstaERacuna.I, false, false),
+                new FiskalizacijaHandler().GenerateEvidentirajRacunZahtjev(creditNote, vrstaERacuna.I, false, false),
+                new IzvjestavanjeHandler().GenerateEvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev(invoice, false, false),
+                new IzvjestavanjeHandler().GenerateEvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev(creditNote, false, false) })
+            {
+                string Values(string name) => string.Join("|", request.SelectNodes("//*[local-name()='" + name + "']").Cast<XmlNode>().Select(n => n.InnerText));
+                Assert.Equal("Popust", Values("tekstRazlogaPopusta"));
+                Assert.Equal("95", Values("razlogPopusta"));
+                Assert.Equal("Izvoz", Values("tekstRazlogaOslobodenjaPdv"));
+            }
+        }
     }
 }

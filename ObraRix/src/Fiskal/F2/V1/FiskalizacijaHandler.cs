@@ -365,14 +365,12 @@ public class FiskalizacijaHandler
                             }
                             if (altCharge.AllowanceChargeReason != null)
                             {
-                                // The reason code is read only inside the AllowanceChargeReason
-                                // block. An allowance with a code but no reason text loses the
-                                // code.
                                 if (!string.IsNullOrEmpty(altCharge.AllowanceChargeReason[0].Value))
                                     _dokumentPopust.tekstRazlogaPopusta = altCharge.AllowanceChargeReason[0].Value;
-                                if (!string.IsNullOrEmpty(altCharge.AllowanceChargeReasonCode.Value))
-                                    _dokumentPopust.razlogPopusta = altCharge.AllowanceChargeReasonCode.Value;
                             }
+                            // The reason code is read on its own, so a code or a text alone is kept.
+                            if (!string.IsNullOrEmpty(altCharge.AllowanceChargeReasonCode?.Value))
+                                _dokumentPopust.razlogPopusta = altCharge.AllowanceChargeReasonCode.Value;
                             dokumentPopusti.Add(_dokumentPopust);
                         }
                         if (altCharge.ChargeIndicator.Value)
@@ -387,12 +385,11 @@ public class FiskalizacijaHandler
                                 if (altCharge.TaxCategory[0].Percent != null)
                                     _dokumentTrosak.stopaPdv = altCharge.TaxCategory[0].Percent.Value;
                                 // For a charge, the exemption text and the exemption code are
-                                // copied together. Both are read whenever exemption text exists.
+                                // each copied when present.
                                 if (altCharge.TaxCategory[0].TaxExemptionReason != null)
-                                {
                                     _dokumentTrosak.tekstRazlogaOslobodenjaPdv = altCharge.TaxCategory[0].TaxExemptionReason[0].Value;
+                                if (altCharge.TaxCategory[0].TaxExemptionReasonCode != null)
                                     _dokumentTrosak.razlogOslobodenjaPdv = altCharge.TaxCategory[0].TaxExemptionReasonCode.Value;
-                                }
                             }
                             dokumentTroskovi.Add(_dokumentTrosak);
                         }
@@ -858,11 +855,10 @@ public class FiskalizacijaHandler
                             {
                                 if (!string.IsNullOrEmpty(altCharge.AllowanceChargeReason[0].Value))
                                     _dokumentPopust.tekstRazlogaPopusta = altCharge.AllowanceChargeReason[0].Value;
-                                // The reason code is read only when reason text exists, so a code
-                                // without text is dropped.
-                                if (!string.IsNullOrEmpty(altCharge.AllowanceChargeReasonCode.Value))
-                                    _dokumentPopust.razlogPopusta = altCharge.AllowanceChargeReasonCode.Value;
                             }
+                            // The reason code is read on its own, so a code or a text alone is kept.
+                            if (!string.IsNullOrEmpty(altCharge.AllowanceChargeReasonCode?.Value))
+                                _dokumentPopust.razlogPopusta = altCharge.AllowanceChargeReasonCode.Value;
                             dokumentPopusti.Add(_dokumentPopust);
                         }
                         if (altCharge.ChargeIndicator.Value)
@@ -877,10 +873,9 @@ public class FiskalizacijaHandler
                                 if (altCharge.TaxCategory[0].Percent != null)
                                     _dokumentTrosak.stopaPdv = altCharge.TaxCategory[0].Percent.Value;
                                 if (altCharge.TaxCategory[0].TaxExemptionReason != null)
-                                {
                                     _dokumentTrosak.tekstRazlogaOslobodenjaPdv = altCharge.TaxCategory[0].TaxExemptionReason[0].Value;
+                                if (altCharge.TaxCategory[0].TaxExemptionReasonCode != null)
                                     _dokumentTrosak.razlogOslobodenjaPdv = altCharge.TaxCategory[0].TaxExemptionReasonCode.Value;
-                                }
                             }
                             dokumentTroskovi.Add(_dokumentTrosak);
                         }

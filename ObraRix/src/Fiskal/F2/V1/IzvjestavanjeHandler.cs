@@ -928,14 +928,12 @@ namespace ObraRix.Fiskal.F2.V1
                                 {
                                     if (!string.IsNullOrEmpty(allowanceCharge.AllowanceChargeReason[0].Value))
                                         dokumentPopust.tekstRazlogaPopusta = allowanceCharge.AllowanceChargeReason[0].Value;
-
-                                    // The reason code is read only inside the reason-text check,
-                                    // so a code without reason text is dropped. When the text is
-                                    // present, AllowanceChargeReasonCode must also be present or
-                                    // this throws.
-                                    if (!string.IsNullOrEmpty(allowanceCharge.AllowanceChargeReasonCode.Value))
-                                        dokumentPopust.razlogPopusta = allowanceCharge.AllowanceChargeReasonCode.Value;
                                 }
+
+                                // The reason code is read on its own, so a code or a text alone
+                                // is kept.
+                                if (!string.IsNullOrEmpty(allowanceCharge.AllowanceChargeReasonCode?.Value))
+                                    dokumentPopust.razlogPopusta = allowanceCharge.AllowanceChargeReasonCode.Value;
 
                                 dokumentPopusti.Add(dokumentPopust);
                             }
@@ -959,13 +957,12 @@ namespace ObraRix.Fiskal.F2.V1
                                     if (allowanceCharge.TaxCategory[0].Percent != null)
                                         dokumentTrosak.stopaPdv = allowanceCharge.TaxCategory[0].Percent.Value;
 
-                                    // TaxExemptionReasonCode is read whenever a reason text
-                                    // exists, so the two must come together.
+                                    // The exemption text and code are each copied when present.
                                     if (allowanceCharge.TaxCategory[0].TaxExemptionReason != null)
-                                    {
                                         dokumentTrosak.tekstRazlogaOslobodenjaPdv = allowanceCharge.TaxCategory[0].TaxExemptionReason[0].Value;
+
+                                    if (allowanceCharge.TaxCategory[0].TaxExemptionReasonCode != null)
                                         dokumentTrosak.razlogOslobodenjaPdv = allowanceCharge.TaxCategory[0].TaxExemptionReasonCode.Value;
-                                    }
                                 }
 
                                 dokumentTroskovi.Add(dokumentTrosak);

@@ -814,12 +814,12 @@ namespace ObraRix.Fiskal.F2.V1
                                 {
                                     if (!string.IsNullOrEmpty(allowanceCharge.AllowanceChargeReason[0].Value))
                                         dokumentPopust.tekstRazlogaPopusta = allowanceCharge.AllowanceChargeReason[0].Value;
-
-                                    // The reason code is read only when reason texts exist, and
-                                    // then it must be present.
-                                    if (!string.IsNullOrEmpty(allowanceCharge.AllowanceChargeReasonCode.Value))
-                                        dokumentPopust.razlogPopusta = allowanceCharge.AllowanceChargeReasonCode.Value;
                                 }
+
+                                // The reason code is read on its own, so a code or a text alone
+                                // is kept.
+                                if (!string.IsNullOrEmpty(allowanceCharge.AllowanceChargeReasonCode?.Value))
+                                    dokumentPopust.razlogPopusta = allowanceCharge.AllowanceChargeReasonCode.Value;
 
                                 dokumentPopusti.Add(dokumentPopust);
                             }
@@ -842,12 +842,10 @@ namespace ObraRix.Fiskal.F2.V1
                                         dokumentTrosak.stopaPdv = allowanceCharge.TaxCategory[0].Percent.Value;
 
                                     if (allowanceCharge.TaxCategory[0].TaxExemptionReason != null)
-                                    {
                                         dokumentTrosak.tekstRazlogaOslobodenjaPdv = allowanceCharge.TaxCategory[0].TaxExemptionReason[0].Value;
-                                        // An exemption reason text must come with a reason code,
-                                        // or this throws.
+
+                                    if (allowanceCharge.TaxCategory[0].TaxExemptionReasonCode != null)
                                         dokumentTrosak.razlogOslobodenjaPdv = allowanceCharge.TaxCategory[0].TaxExemptionReasonCode.Value;
-                                    }
                                 }
 
                                 dokumentTroskovi.Add(dokumentTrosak);
