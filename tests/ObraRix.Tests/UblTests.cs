@@ -144,17 +144,19 @@ namespace ObraRix.Tests
         }
 
         [Fact]
-        public void F2Requests_KeepAllowanceReasons()
+        public void F2Requests_KeepAllowanceReasonsAndDocumentCurrencyVat()
         {
             // A USD invoice and credit note with an allowance giving only a reason text, one giving only a
-            // reason code and a charge giving only an exemption text.
+            // reason code, a charge giving only an exemption text, and a second TaxTotal stating the VAT
+            // (30.30 USD) in the accounting currency.
             XmlDocument Edit(XmlDocument ubl)
             {
                 const string allowances = "<cac:AllowanceCharge><cbc:ChargeIndicator>false</cbc:ChargeIndicator><cbc:AllowanceChargeReason>Popust</cbc:AllowanceChargeReason><cbc:Amount currencyID=\"USD\">0.00</cbc:Amount></cac:AllowanceCharge>"
                     + "<cac:AllowanceCharge><cbc:ChargeIndicator>false</cbc:ChargeIndicator><cbc:AllowanceChargeReasonCode>95</cbc:AllowanceChargeReasonCode><cbc:Amount currencyID=\"USD\">0.00</cbc:Amount></cac:AllowanceCharge>"
                     + "<cac:AllowanceCharge><cbc:ChargeIndicator>true</cbc:ChargeIndicator><cbc:Amount currencyID=\"USD\">0.00</cbc:Amount><cac:TaxCategory><cbc:ID>E</cbc:ID><cbc:TaxExemptionReason>Izvoz</cbc:TaxExemptionReason><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:AllowanceCharge><cac:TaxTotal>";
                 var edited = new XmlDocument();
-                edited.LoadXml(ubl.OuterXml.Replace("<cac:TaxTotal>", allowances));
+                edited.LoadXml(ubl.OuterXml.Replace("<cac:TaxTotal>", allowances)
+                    .Replace("<cac:LegalMonetaryTotal>", "<cac:TaxTotal><cbc:TaxAmount currencyID=\"EUR\">27.87</cbc:TaxAmount></cac:TaxTotal><cac:LegalMonetaryTotal>"));
                 return edited;
             }
             RacunZaSlanje Usd(RacunZaSlanje racun) { racun.zaglavlje.DocumentCurrencyCode = "USD"; return racun; }
@@ -173,6 +175,7 @@ namespace ObraRix.Tests
                 Assert.Equal("Popust", Values("tekstRazlogaPopusta"));
                 Assert.Equal("95", Values("razlogPopusta"));
                 Assert.Equal("Izvoz", Values("tekstRazlogaOslobodenjaPdv"));
+                Assert.Equal("30.30", Values("pdv"));
             }
         }
     }

@@ -276,12 +276,13 @@ public class FiskalizacijaHandler
                     _dokumentUkupanIznos.trosak = invoice.LegalMonetaryTotal.ChargeTotalAmount.Value;
                 _dokumentUkupanIznos.iznosBezPdv = invoice.LegalMonetaryTotal.TaxExclusiveAmount.Value;
                 // The document VAT total starts at zero and adds the TaxAmount of every TaxTotal
-                // entry, for example 25.00 + 5.00 = 30.00. Without any TaxTotal it stays 0, even
+                // entry in the document currency, for example 25.00 + 5.00 = 30.00; a TaxTotal in
+                // the accounting currency is left out. Without any TaxTotal it stays 0, even
                 // when the extension supplies the breakdown.
                 _dokumentUkupanIznos.pdv = Decimal.Zero;
                 if (invoice.TaxTotal != null)
                 {
-                    foreach (var taxTotal in invoice.TaxTotal)
+                    foreach (var taxTotal in invoice.TaxTotal.Where(t => t.TaxAmount.currencyID == invoice.DocumentCurrencyCode.Value))
                     {
                         _dokumentUkupanIznos.pdv = _dokumentUkupanIznos.pdv + taxTotal.TaxAmount.Value;
                     }
@@ -767,12 +768,12 @@ public class FiskalizacijaHandler
                 if (creditNote.LegalMonetaryTotal.ChargeTotalAmount != null)
                     _dokumentUkupanIznos.trosak = creditNote.LegalMonetaryTotal.ChargeTotalAmount.Value;
                 _dokumentUkupanIznos.iznosBezPdv = creditNote.LegalMonetaryTotal.TaxExclusiveAmount.Value;
-                // VAT is summed over all TaxTotal entries, for example 12.50 + 2.50 = 15.00.
-                // Without any TaxTotal the total stays 0.
+                // VAT is summed over the TaxTotal entries in the document currency, for example
+                // 12.50 + 2.50 = 15.00. Without any TaxTotal the total stays 0.
                 _dokumentUkupanIznos.pdv = Decimal.Zero;
                 if (creditNote.TaxTotal != null)
                 {
-                    foreach (var taxTotal in creditNote.TaxTotal)
+                    foreach (var taxTotal in creditNote.TaxTotal.Where(t => t.TaxAmount.currencyID == creditNote.DocumentCurrencyCode.Value))
                     {
                         _dokumentUkupanIznos.pdv = _dokumentUkupanIznos.pdv + taxTotal.TaxAmount.Value;
                     }

@@ -813,12 +813,12 @@ namespace ObraRix.Fiskal.F2.V1
                         dokumentUkupanIznos.trosak = ublRacun.LegalMonetaryTotal.ChargeTotalAmount.Value;
 
                     dokumentUkupanIznos.iznosBezPdv = ublRacun.LegalMonetaryTotal.TaxExclusiveAmount.Value;
-                    // VAT is the sum of all TaxTotal amounts. With two TaxTotal blocks of 25.00
-                    // and 5.00, pdv is 30.00; with none it stays 0.
+                    // VAT is the sum of the TaxTotal amounts in the document currency. With two
+                    // such blocks of 25.00 and 5.00, pdv is 30.00; with none it stays 0.
                     dokumentUkupanIznos.pdv = decimal.Zero;
                     if (ublRacun.TaxTotal != null)
                     {
-                        foreach (var taxTotal in ublRacun.TaxTotal)
+                        foreach (var taxTotal in ublRacun.TaxTotal.Where(t => t.TaxAmount.currencyID == ublRacun.DocumentCurrencyCode.Value))
                             dokumentUkupanIznos.pdv += taxTotal.TaxAmount.Value;
                     }
 

@@ -702,12 +702,12 @@ namespace ObraRix.Fiskal.F2.V1
                         dokumentUkupanIznos.trosak = creditNote.LegalMonetaryTotal.ChargeTotalAmount.Value;
 
                     dokumentUkupanIznos.iznosBezPdv = creditNote.LegalMonetaryTotal.TaxExclusiveAmount.Value;
-                    // VAT is summed over all TaxTotal blocks: amounts of 10.00 and 2.50 give
-                    // 12.50, and no blocks give 0.
+                    // VAT is summed over the TaxTotal blocks in the document currency: amounts of
+                    // 10.00 and 2.50 give 12.50, and no blocks give 0.
                     dokumentUkupanIznos.pdv = decimal.Zero;
                     if (creditNote.TaxTotal != null)
                     {
-                        foreach (var taxTotal in creditNote.TaxTotal)
+                        foreach (var taxTotal in creditNote.TaxTotal.Where(t => t.TaxAmount.currencyID == creditNote.DocumentCurrencyCode.Value))
                             dokumentUkupanIznos.pdv += taxTotal.TaxAmount.Value;
                     }
 
