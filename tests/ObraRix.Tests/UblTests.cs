@@ -144,7 +144,7 @@ namespace ObraRix.Tests
         }
 
         [Fact]
-        public void F2Requests_KeepAllowanceReasonsAndDocumentCurrencyVat()
+        public void F2Requests_KeepAllowanceReasonsRatesAndDocumentCurrencyVat()
         {
             // A USD invoice and credit note with an allowance giving only a reason text, one giving only a
             // reason code, a charge giving only an exemption text, and a second TaxTotal stating the VAT
@@ -176,6 +176,7 @@ namespace ObraRix.Tests
                 Assert.Equal("95", Values("razlogPopusta"));
                 Assert.Equal("Izvoz", Values("tekstRazlogaOslobodenjaPdv"));
                 Assert.Equal("30.30", Values("pdv"));
+                Assert.Equal("25|13", Values("stopa"));
             }
         }
     }

@@ -180,6 +180,7 @@ public class FiskalizacijaHandler
                 // invoice.
                 if (invoice.DueDate != null)
                     _eRacun.datumDospijecaPlacanja = invoice.DueDate.Value; //Optional, not set if no DueDate is available
+                _eRacun.datumDospijecaPlacanjaSpecified = invoice.DueDate != null;
                 _eRacun.vrstaPoslovnogProcesa = invoice.ProfileID.Value;
 
                 List<PrethodniERacun> _prethodniERacuns = new List<PrethodniERacun>();
@@ -272,8 +273,10 @@ public class FiskalizacijaHandler
                 _dokumentUkupanIznos.neto = invoice.LegalMonetaryTotal.LineExtensionAmount.Value;
                 if (invoice.LegalMonetaryTotal.AllowanceTotalAmount != null)
                     _dokumentUkupanIznos.popust = invoice.LegalMonetaryTotal.AllowanceTotalAmount.Value;
+                _dokumentUkupanIznos.popustSpecified = invoice.LegalMonetaryTotal.AllowanceTotalAmount != null;
                 if (invoice.LegalMonetaryTotal.ChargeTotalAmount != null)
                     _dokumentUkupanIznos.trosak = invoice.LegalMonetaryTotal.ChargeTotalAmount.Value;
+                _dokumentUkupanIznos.trosakSpecified = invoice.LegalMonetaryTotal.ChargeTotalAmount != null;
                 _dokumentUkupanIznos.iznosBezPdv = invoice.LegalMonetaryTotal.TaxExclusiveAmount.Value;
                 // The document VAT total starts at zero and adds the TaxAmount of every TaxTotal
                 // entry in the document currency, for example 25.00 + 5.00 = 30.00; a TaxTotal in
@@ -290,6 +293,7 @@ public class FiskalizacijaHandler
                 _dokumentUkupanIznos.iznosSPdv = invoice.LegalMonetaryTotal.TaxInclusiveAmount.Value;
                 if (invoice.LegalMonetaryTotal.PrepaidAmount != null)
                     _dokumentUkupanIznos.placeniIznos = invoice.LegalMonetaryTotal.PrepaidAmount.Value;
+                _dokumentUkupanIznos.placeniIznosSpecified = invoice.LegalMonetaryTotal.PrepaidAmount != null;
                 _dokumentUkupanIznos.iznosKojiDospijevaZaPlacanje = invoice.LegalMonetaryTotal.PayableAmount.Value;
 
                 List<RaspodjelaPdv> raspodjelaPdvList = new List<RaspodjelaPdv>();
@@ -310,6 +314,7 @@ public class FiskalizacijaHandler
                                 _raspodjelaPdv.oporeziviIznos = taxSubtotal.TaxableAmount.Value;
                                 _raspodjelaPdv.iznosPoreza = taxSubtotal.TaxAmount.Value;
                                 _raspodjelaPdv.stopa = taxSubtotal.TaxCategory.Percent.Value;
+                                _raspodjelaPdv.stopaSpecified = true;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
                                     _raspodjelaPdv.razlogOslobodenja = taxSubtotal.TaxCategory.TaxExemptionReasonCode.Value;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReason != null)
@@ -331,6 +336,7 @@ public class FiskalizacijaHandler
                             _raspodjelaPdv.oporeziviIznos = hrTaxSubtotal.TaxableAmount.Value;
                             _raspodjelaPdv.iznosPoreza = hrTaxSubtotal.TaxAmount.Value;
                             _raspodjelaPdv.stopa = hrTaxSubtotal.HRTaxCategory.Percent.Value;
+                            _raspodjelaPdv.stopaSpecified = true;
                             if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode != null)
                                 _raspodjelaPdv.razlogOslobodenja = hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode.Value;
                             if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReason != null)
@@ -363,6 +369,7 @@ public class FiskalizacijaHandler
                                 _dokumentPopust.kategorijaPdv = altCharge.TaxCategory[0].ID.Value;
                                 if (altCharge.TaxCategory[0].Percent != null)
                                     _dokumentPopust.stopaPdv = altCharge.TaxCategory[0].Percent.Value;
+                                _dokumentPopust.stopaPdvSpecified = altCharge.TaxCategory[0].Percent != null;
                             }
                             if (altCharge.AllowanceChargeReason != null)
                             {
@@ -385,6 +392,7 @@ public class FiskalizacijaHandler
                                     _dokumentTrosak.hrOznakaPorezneKategorije = altCharge.TaxCategory[0].Name.Value;
                                 if (altCharge.TaxCategory[0].Percent != null)
                                     _dokumentTrosak.stopaPdv = altCharge.TaxCategory[0].Percent.Value;
+                                _dokumentTrosak.stopaPdvSpecified = altCharge.TaxCategory[0].Percent != null;
                                 // For a charge, the exemption text and the exemption code are
                                 // each copied when present.
                                 if (altCharge.TaxCategory[0].TaxExemptionReason != null)
@@ -412,6 +420,7 @@ public class FiskalizacijaHandler
                     if (line.Price.BaseQuantity != null)
                     {
                         stavkaERacuna.artiklOsnovnaKolicina = line.Price.BaseQuantity.Value;
+                        stavkaERacuna.artiklOsnovnaKolicinaSpecified = true;
                         stavkaERacuna.artiklJedinicaMjereZaOsnovnuKolicinu = line.Price.BaseQuantity.unitCode;
                     }
                     // Only the first classified tax category of a line is mapped, giving its ID
@@ -765,8 +774,10 @@ public class FiskalizacijaHandler
                 _dokumentUkupanIznos.neto = creditNote.LegalMonetaryTotal.LineExtensionAmount.Value;
                 if (creditNote.LegalMonetaryTotal.AllowanceTotalAmount != null)
                     _dokumentUkupanIznos.popust = creditNote.LegalMonetaryTotal.AllowanceTotalAmount.Value;
+                _dokumentUkupanIznos.popustSpecified = creditNote.LegalMonetaryTotal.AllowanceTotalAmount != null;
                 if (creditNote.LegalMonetaryTotal.ChargeTotalAmount != null)
                     _dokumentUkupanIznos.trosak = creditNote.LegalMonetaryTotal.ChargeTotalAmount.Value;
+                _dokumentUkupanIznos.trosakSpecified = creditNote.LegalMonetaryTotal.ChargeTotalAmount != null;
                 _dokumentUkupanIznos.iznosBezPdv = creditNote.LegalMonetaryTotal.TaxExclusiveAmount.Value;
                 // VAT is summed over the TaxTotal entries in the document currency, for example
                 // 12.50 + 2.50 = 15.00. Without any TaxTotal the total stays 0.
@@ -781,6 +792,7 @@ public class FiskalizacijaHandler
                 _dokumentUkupanIznos.iznosSPdv = creditNote.LegalMonetaryTotal.TaxInclusiveAmount.Value;
                 if (creditNote.LegalMonetaryTotal.PrepaidAmount != null)
                     _dokumentUkupanIznos.placeniIznos = creditNote.LegalMonetaryTotal.PrepaidAmount.Value;
+                _dokumentUkupanIznos.placeniIznosSpecified = creditNote.LegalMonetaryTotal.PrepaidAmount != null;
                 _dokumentUkupanIznos.iznosKojiDospijevaZaPlacanje = creditNote.LegalMonetaryTotal.PayableAmount.Value;
 
                 List<RaspodjelaPdv> raspodjelaPdvList = new List<RaspodjelaPdv>();
@@ -799,6 +811,7 @@ public class FiskalizacijaHandler
                                 _raspodjelaPdv.oporeziviIznos = taxSubtotal.TaxableAmount.Value;
                                 _raspodjelaPdv.iznosPoreza = taxSubtotal.TaxAmount.Value;
                                 _raspodjelaPdv.stopa = taxSubtotal.TaxCategory.Percent.Value;
+                                _raspodjelaPdv.stopaSpecified = true;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
                                     _raspodjelaPdv.razlogOslobodenja = taxSubtotal.TaxCategory.TaxExemptionReasonCode.Value;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReason != null)
@@ -820,6 +833,7 @@ public class FiskalizacijaHandler
                             _raspodjelaPdv.oporeziviIznos = hrTaxSubtotal.TaxableAmount.Value;
                             _raspodjelaPdv.iznosPoreza = hrTaxSubtotal.TaxAmount.Value;
                             _raspodjelaPdv.stopa = hrTaxSubtotal.HRTaxCategory.Percent.Value;
+                            _raspodjelaPdv.stopaSpecified = true;
                             if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode != null)
                                 _raspodjelaPdv.razlogOslobodenja = hrTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode.Value;
                             if (hrTaxSubtotal.HRTaxCategory.TaxExemptionReason != null)
@@ -851,6 +865,7 @@ public class FiskalizacijaHandler
                                 _dokumentPopust.kategorijaPdv = altCharge.TaxCategory[0].ID.Value;
                                 if (altCharge.TaxCategory[0].Percent != null)
                                     _dokumentPopust.stopaPdv = altCharge.TaxCategory[0].Percent.Value;
+                                _dokumentPopust.stopaPdvSpecified = altCharge.TaxCategory[0].Percent != null;
                             }
                             if (altCharge.AllowanceChargeReason != null)
                             {
@@ -873,6 +888,7 @@ public class FiskalizacijaHandler
                                     _dokumentTrosak.hrOznakaPorezneKategorije = altCharge.TaxCategory[0].Name.Value;
                                 if (altCharge.TaxCategory[0].Percent != null)
                                     _dokumentTrosak.stopaPdv = altCharge.TaxCategory[0].Percent.Value;
+                                _dokumentTrosak.stopaPdvSpecified = altCharge.TaxCategory[0].Percent != null;
                                 if (altCharge.TaxCategory[0].TaxExemptionReason != null)
                                     _dokumentTrosak.tekstRazlogaOslobodenjaPdv = altCharge.TaxCategory[0].TaxExemptionReason[0].Value;
                                 if (altCharge.TaxCategory[0].TaxExemptionReasonCode != null)
@@ -896,6 +912,7 @@ public class FiskalizacijaHandler
                     if (line.Price.BaseQuantity != null)
                     {
                         stavkaERacuna.artiklOsnovnaKolicina = line.Price.BaseQuantity.Value;
+                        stavkaERacuna.artiklOsnovnaKolicinaSpecified = true;
                         stavkaERacuna.artiklJedinicaMjereZaOsnovnuKolicinu = line.Price.BaseQuantity.unitCode;
                     }
                     // Only the first classified tax category of a line is used.

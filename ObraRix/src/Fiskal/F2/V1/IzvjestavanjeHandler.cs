@@ -702,6 +702,7 @@ namespace ObraRix.Fiskal.F2.V1
                     // The due date is optional and is left unset when the invoice has none.
                     if (ublRacun.DueDate != null)
                         racun.datumDospijecaPlacanja = ublRacun.DueDate.Value;
+                    racun.datumDospijecaPlacanjaSpecified = ublRacun.DueDate != null;
 
                     List<PrethodniRacun> prethodniRacuni = new();
                     if (ublRacun.BillingReference != null)
@@ -808,9 +809,11 @@ namespace ObraRix.Fiskal.F2.V1
 
                     if (ublRacun.LegalMonetaryTotal.AllowanceTotalAmount != null)
                         dokumentUkupanIznos.popust = ublRacun.LegalMonetaryTotal.AllowanceTotalAmount.Value;
+                    dokumentUkupanIznos.popustSpecified = ublRacun.LegalMonetaryTotal.AllowanceTotalAmount != null;
 
                     if (ublRacun.LegalMonetaryTotal.ChargeTotalAmount != null)
                         dokumentUkupanIznos.trosak = ublRacun.LegalMonetaryTotal.ChargeTotalAmount.Value;
+                    dokumentUkupanIznos.trosakSpecified = ublRacun.LegalMonetaryTotal.ChargeTotalAmount != null;
 
                     dokumentUkupanIznos.iznosBezPdv = ublRacun.LegalMonetaryTotal.TaxExclusiveAmount.Value;
                     // VAT is the sum of the TaxTotal amounts in the document currency. With two
@@ -826,6 +829,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                     if (ublRacun.LegalMonetaryTotal.PrepaidAmount != null)
                         dokumentUkupanIznos.placeniIznos = ublRacun.LegalMonetaryTotal.PrepaidAmount.Value;
+                    dokumentUkupanIznos.placeniIznosSpecified = ublRacun.LegalMonetaryTotal.PrepaidAmount != null;
 
                     dokumentUkupanIznos.iznosKojiDospijevaZaPlacanje = ublRacun.LegalMonetaryTotal.PayableAmount.Value;
 
@@ -852,6 +856,7 @@ namespace ObraRix.Fiskal.F2.V1
                                         oporeziviIznos = taxSubtotal.TaxableAmount.Value,
                                         iznosPoreza = taxSubtotal.TaxAmount.Value,
                                         stopa = taxSubtotal.TaxCategory.Percent.Value,
+                                        stopaSpecified = true,
                                     };
 
                                     if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
@@ -879,6 +884,7 @@ namespace ObraRix.Fiskal.F2.V1
                                     oporeziviIznos = hRTaxSubtotal.TaxableAmount.Value,
                                     iznosPoreza = hRTaxSubtotal.TaxAmount.Value,
                                     stopa = hRTaxSubtotal.HRTaxCategory.Percent.Value,
+                                    stopaSpecified = true,
                                 };
 
                                 if (hRTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode != null)
@@ -922,6 +928,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                                     if (allowanceCharge.TaxCategory[0].Percent != null)
                                         dokumentPopust.stopaPdv = allowanceCharge.TaxCategory[0].Percent.Value;
+                                    dokumentPopust.stopaPdvSpecified = allowanceCharge.TaxCategory[0].Percent != null;
                                 }
 
                                 if (allowanceCharge.AllowanceChargeReason != null)
@@ -956,6 +963,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                                     if (allowanceCharge.TaxCategory[0].Percent != null)
                                         dokumentTrosak.stopaPdv = allowanceCharge.TaxCategory[0].Percent.Value;
+                                    dokumentTrosak.stopaPdvSpecified = allowanceCharge.TaxCategory[0].Percent != null;
 
                                     // The exemption text and code are each copied when present.
                                     if (allowanceCharge.TaxCategory[0].TaxExemptionReason != null)
@@ -993,6 +1001,7 @@ namespace ObraRix.Fiskal.F2.V1
                         if (invoiceLine.Price.BaseQuantity != null)
                         {
                             sr.artiklOsnovnaKolicina = invoiceLine.Price.BaseQuantity.Value;
+                            sr.artiklOsnovnaKolicinaSpecified = true;
                             sr.artiklJedinicaMjereZaOsnovnuKolicinu = invoiceLine.Price.BaseQuantity.unitCode;
                         }
 

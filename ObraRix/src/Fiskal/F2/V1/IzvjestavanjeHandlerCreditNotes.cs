@@ -697,9 +697,11 @@ namespace ObraRix.Fiskal.F2.V1
 
                     if (creditNote.LegalMonetaryTotal.AllowanceTotalAmount != null)
                         dokumentUkupanIznos.popust = creditNote.LegalMonetaryTotal.AllowanceTotalAmount.Value;
+                    dokumentUkupanIznos.popustSpecified = creditNote.LegalMonetaryTotal.AllowanceTotalAmount != null;
 
                     if (creditNote.LegalMonetaryTotal.ChargeTotalAmount != null)
                         dokumentUkupanIznos.trosak = creditNote.LegalMonetaryTotal.ChargeTotalAmount.Value;
+                    dokumentUkupanIznos.trosakSpecified = creditNote.LegalMonetaryTotal.ChargeTotalAmount != null;
 
                     dokumentUkupanIznos.iznosBezPdv = creditNote.LegalMonetaryTotal.TaxExclusiveAmount.Value;
                     // VAT is summed over the TaxTotal blocks in the document currency: amounts of
@@ -715,6 +717,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                     if (creditNote.LegalMonetaryTotal.PrepaidAmount != null)
                         dokumentUkupanIznos.placeniIznos = creditNote.LegalMonetaryTotal.PrepaidAmount.Value;
+                    dokumentUkupanIznos.placeniIznosSpecified = creditNote.LegalMonetaryTotal.PrepaidAmount != null;
 
                     dokumentUkupanIznos.iznosKojiDospijevaZaPlacanje = creditNote.LegalMonetaryTotal.PayableAmount.Value;
 
@@ -740,6 +743,7 @@ namespace ObraRix.Fiskal.F2.V1
                                         oporeziviIznos = taxSubtotal.TaxableAmount.Value,
                                         iznosPoreza = taxSubtotal.TaxAmount.Value,
                                         stopa = taxSubtotal.TaxCategory.Percent.Value,
+                                        stopaSpecified = true,
                                     };
 
                                     if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
@@ -765,6 +769,7 @@ namespace ObraRix.Fiskal.F2.V1
                                     oporeziviIznos = hRTaxSubtotal.TaxableAmount.Value,
                                     iznosPoreza = hRTaxSubtotal.TaxAmount.Value,
                                     stopa = hRTaxSubtotal.HRTaxCategory.Percent.Value,
+                                    stopaSpecified = true,
                                 };
 
                                 if (hRTaxSubtotal.HRTaxCategory.TaxExemptionReasonCode != null)
@@ -808,6 +813,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                                     if (allowanceCharge.TaxCategory[0].Percent != null)
                                         dokumentPopust.stopaPdv = allowanceCharge.TaxCategory[0].Percent.Value;
+                                    dokumentPopust.stopaPdvSpecified = allowanceCharge.TaxCategory[0].Percent != null;
                                 }
 
                                 if (allowanceCharge.AllowanceChargeReason != null)
@@ -840,6 +846,7 @@ namespace ObraRix.Fiskal.F2.V1
 
                                     if (allowanceCharge.TaxCategory[0].Percent != null)
                                         dokumentTrosak.stopaPdv = allowanceCharge.TaxCategory[0].Percent.Value;
+                                    dokumentTrosak.stopaPdvSpecified = allowanceCharge.TaxCategory[0].Percent != null;
 
                                     if (allowanceCharge.TaxCategory[0].TaxExemptionReason != null)
                                         dokumentTrosak.tekstRazlogaOslobodenjaPdv = allowanceCharge.TaxCategory[0].TaxExemptionReason[0].Value;
@@ -874,6 +881,7 @@ namespace ObraRix.Fiskal.F2.V1
                         if (creditNoteLine.Price.BaseQuantity != null)
                         {
                             sr.artiklOsnovnaKolicina = creditNoteLine.Price.BaseQuantity.Value;
+                            sr.artiklOsnovnaKolicinaSpecified = true;
                             sr.artiklJedinicaMjereZaOsnovnuKolicinu = creditNoteLine.Price.BaseQuantity.unitCode;
                         }
 
