@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.ePoslovanje.V1;
 using ObraRix.Providers.ePoslovanje.V1.Enums;
+using ObraRix.Providers.ePoslovanje.V1.Models;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -71,6 +73,13 @@ namespace ObraRix.Tests
             Assert.False(sent.isResponseException);
             Assert.Null(sent.documentSendResponse);
             Assert.Equal("Unauthorized", sent.errorResponse.error);
+        }
+
+        [Fact]
+        public void EPoslovanje_BankTransactionWithFractionalExchangeRate_Reads()
+        {
+            var rows = Newtonsoft.Json.JsonConvert.DeserializeObject<List<BankingTransactionsResponse>>("[{\"id\":\"T-1\",\"amount\":100.00,\"currency\":\"EUR\",\"exchangeRate\":7.5345,\"sourceCurrency\":\"HRK\"}]");
+            Assert.Equal(7.5345m, Assert.Single(rows).exchangeRate);
         }
 
         [Fact]

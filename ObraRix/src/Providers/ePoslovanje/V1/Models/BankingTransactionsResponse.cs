@@ -14,11 +14,7 @@ namespace ObraRix.Providers.ePoslovanje.V1.Models
         public int transactionType { get; set; }
         public decimal amount { get; set; }
         public string currency { get; set; }
-        /// <summary>
-        /// This is an int, so a fractional rate in the JSON cannot bind to this property. Change
-        /// the type before relying on rates that are not whole numbers.
-        /// </summary>
-        public int exchangeRate { get; set; }
+        public decimal exchangeRate { get; set; }
         public string sourceCurrency { get; set; }
         public string creditorName { get; set; }
         public string creditorAccount { get; set; }
