@@ -1,4 +1,7 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading.Tasks;
 using ObraRix.Common.Enums;
 using ObraRix.Providers.MeR.V1;
@@ -64,6 +67,34 @@ namespace ObraRix.Tests
                 }
                 finally { Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", Providers.Server.BaseUrl); }
             }
+        }
+
+        [Fact]
+        public async Task Mer_SearchByKpd_SendsTheApiKey()
+        {
+            _ = Providers.Server;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using var listener = new HttpListener();
+            listener.Prefixes.Add(url + "/");
+            listener.Start();
+            Task<string> key = Task.Run(async () =>
+            {
+                HttpListenerContext context = await listener.GetContextAsync();
+                context.Response.OutputStream.Write(Encoding.UTF8.GetBytes("{}"));
+                context.Response.Close();
+                return context.Request.Headers["X-API-KEY"];
+            });
+            Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", url);
+            try
+            {
+                var found = await new MerHandler(EnvironmentEnum.TEST, "supplier", "secret", Providers.Supplier, "KEY-1", "SW-1").SearchByKpd("62.01");
+                Assert.False(found.isResponseException, found.exception?.Message);
+                Assert.Equal("KEY-1", await key);
+            }
+            finally { Environment.SetEnvironmentVariable("OBRARIX_MER_SERVER", Providers.Server.BaseUrl); }
         }
 
         [Fact]

@@ -1334,7 +1334,7 @@ namespace ObraRix.Providers.MeR.V1
 
         /// <summary>
         /// Looks up classification codes with a GET query string. The credentials body is built but
-        /// not attached to the GET request, so the query string is the only input sent.
+        /// not attached to the GET request, so the query string and the API key header are what is sent.
         /// </summary>
         public async Task<MBAE.MerSearchByKpdResponse> SearchByKpd(string searchElement, string bussinesUnit = null)
         {
@@ -1375,6 +1375,7 @@ namespace ObraRix.Providers.MeR.V1
                     Method = HttpMethod.Get,
                     RequestUri = new Uri(ApiUrls.SearchByKpdCode + query),
                 };
+                request.Headers.Add("X-API-KEY", ApiSettings.X_API_KEY);
 
                 using (HttpResponseMessage response = await HttpClientSingleton.ptClient.SendAsync(request))
                 {
