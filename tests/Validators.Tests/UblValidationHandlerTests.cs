@@ -62,6 +62,17 @@ namespace Validators.Tests
         }
 
         [Fact]
+        public void KChargeWithEveryPartyVatIdPassesTheTcPartyRules()
+        {
+            string kCharge = Invoice.Replace("</cac:AccountingCustomerParty>", "</cac:AccountingCustomerParty><cac:TaxRepresentativeParty><cac:PartyName><cbc:Name>Zastupnik d.o.o.</cbc:Name></cac:PartyName><cac:PostalAddress><cac:Country><cbc:IdentificationCode>HR</cbc:IdentificationCode></cac:Country></cac:PostalAddress><cac:PartyTaxScheme><cbc:CompanyID>HR11111111119</cbc:CompanyID><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:PartyTaxScheme></cac:TaxRepresentativeParty>")
+                .Replace("<cac:TaxTotal>", "<cac:AllowanceCharge><cbc:ChargeIndicator>true</cbc:ChargeIndicator><cbc:Amount currencyID=\"EUR\">0.00</cbc:Amount><cac:TaxCategory><cbc:ID>K</cbc:ID><cbc:Percent>0</cbc:Percent><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:AllowanceCharge><cac:TaxTotal>");
+            var handler = new UblValidationHandler();
+
+            Assert.DoesNotContain(handler.ValidateUblXml(kCharge, true).errors, e => e.StartsWith("[TC02"));
+            Assert.Contains(handler.ValidateUblXml(kCharge.Replace("<cbc:CompanyID>HR10987654321</cbc:CompanyID>", ""), true).errors, e => e.StartsWith("[TC022_"));
+        }
+
+        [Fact]
         public void CreditNoteLineRuleChecksEveryLine()
         {
             var result = new UblValidationHandler().ValidateUblXml(CreditNote.Replace("<cbc:PriceAmount currencyID=\"EUR\">100.00", "<cbc:PriceAmount currencyID=\"EUR\">-1"), true);

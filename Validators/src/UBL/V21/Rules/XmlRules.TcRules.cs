@@ -128,12 +128,12 @@ namespace Validators.UBL.V21.Rules
             => ts.CompanyID?.Value == null;
 
         /// <summary>
-        /// Fails only when a K charge exists and all three parties carry a CompanyID. Supplying two
-        /// of the three is enough to pass.
+        /// A K charge needs a CompanyID on all three of supplier, representative and customer, as in
+        /// TC024 and TC025.
         /// </summary>
         public static bool TC022_NEPRISUSTVO_PRAVILA_POREZNOG_TRETMANA_ZA_REVERSE_CHARGE(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv) =>
             !(inv.AllowanceCharge?.Any(ac => (ac.ChargeIndicator?.Value ?? false) && ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.K.ToString()) == true) == true)
-            || !(inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.Any(ts => ts.CompanyID?.Value != null) == true
+            || (inv.AccountingSupplierParty?.Party?.PartyTaxScheme?.Any(ts => ts.CompanyID?.Value != null) == true
                  && inv.TaxRepresentativeParty?.PartyTaxScheme?.Any(ts => ts.CompanyID?.Value != null) == true
                  && inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(ts => ts.CompanyID?.Value != null) == true);
 
@@ -141,7 +141,7 @@ namespace Validators.UBL.V21.Rules
             => !((ac.ChargeIndicator?.Value ?? false) && ac.TaxCategory?.Any(tc => tc.ID?.Value == KategorijaPdv.K.ToString()) == true);
 
         /// <summary>
-        /// Unlike TC022, a K charge needs a CompanyID on all three of supplier, representative and
+        /// As in TC022, a K charge needs a CompanyID on all three of supplier, representative and
         /// customer; a missing representative fails the rule.
         /// </summary>
         public static bool TC024_NEPRISUSTVO_IDENTIFIKATORA_SUBJEKTA_PDV_SHEMI_ZA_CIJENU_SNIŽENJA_ZA_RVERSE_CHARGE_PRIMECNA_POREZA(UblDocuments.V1.OASIS.UBL.v21.InvoiceType inv) =>
