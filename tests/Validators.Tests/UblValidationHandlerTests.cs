@@ -49,6 +49,15 @@ namespace Validators.Tests
             }
         }
 
+        [Fact]
+        public void SchemeStartDatePasses()
+        {
+            var handler = new UblValidationHandler();
+
+            foreach (string xml in new[] { Invoice, CreditNote })
+                Assert.Empty(handler.ValidateUblXml(xml.Replace("2026-01-15</cbc:IssueDate>", "2026-01-01</cbc:IssueDate>"), true).errors);
+        }
+
         [Theory]
         [InlineData(">100.00</cbc:PayableAmount>", ">999.99</cbc:PayableAmount>", "[PayableAmount]")]
         [InlineData(">100.00</cbc:LineExtensionAmount><cac:Item>", ">110.00</cbc:LineExtensionAmount><cac:Item>", "[LineExtensionAmountNotCorrectInClassInvoice]")]

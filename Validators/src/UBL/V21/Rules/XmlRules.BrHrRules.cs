@@ -562,8 +562,7 @@ namespace Validators.UBL.V21.Rules
         }
 
         /// <summary>
-        /// Both bounds are exclusive, so an issue date of exactly 1 January 2026 fails, and so does
-        /// 1 January 2100. The time part takes part in the comparison.
+        /// The issue date must fall from 1 January 2026 (inclusive) up to 1 January 2100 (exclusive).
         /// </summary>
         [InvoiceRule(Code = "BR-HR-23", RuleType = RuleTypes.Xml, Notice = "Datum izdavanja računa ne može biti u nastavku")]
         internal static bool BR_HR_23(InvoiceType inv)
@@ -575,7 +574,7 @@ namespace Validators.UBL.V21.Rules
                 return false;
 
             // Datum mora biti u dozvoljenom rasponu
-            return issueDate.Value > new DateTime(2026, 1, 1) && issueDate.Value < new DateTime(2100, 1, 1);
+            return issueDate.Value >= new DateTime(2026, 1, 1) && issueDate.Value < new DateTime(2100, 1, 1);
         }
 
         [CreditNoteRule(Code = "BR-HR-23", RuleType = RuleTypes.Xml, Notice = "Datum izdavanja računa ne može biti u nastavku")]
@@ -588,7 +587,7 @@ namespace Validators.UBL.V21.Rules
                 return false;
 
             // Datum mora biti u dozvoljenom rasponu
-            return issueDate.Value > new DateTime(2026, 1, 1) && issueDate.Value < new DateTime(2100, 1, 1);
+            return issueDate.Value >= new DateTime(2026, 1, 1) && issueDate.Value < new DateTime(2100, 1, 1);
         }
 
         /// <summary>

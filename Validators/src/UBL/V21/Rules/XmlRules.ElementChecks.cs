@@ -101,12 +101,12 @@ namespace Validators.UBL.V21.Rules
         }
 
         /// <summary>
-        /// Both bounds are exclusive, so an IssueDate of exactly 1 January 2026 fails.
+        /// The IssueDate must fall from 1 January 2026 (inclusive) up to 1 January 2100 (exclusive).
         /// </summary>
         internal static bool IssuedBetween2026And2100(InvoiceType inv)
         {
             return inv.IssueDate?.Value != null &&
-                   inv.IssueDate.Value > new DateTime(2026, 1, 1) &&
+                   inv.IssueDate.Value >= new DateTime(2026, 1, 1) &&
                    inv.IssueDate.Value < new DateTime(2100, 1, 1);
         }
 
