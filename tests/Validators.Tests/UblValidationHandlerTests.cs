@@ -50,12 +50,15 @@ namespace Validators.Tests
         }
 
         [Fact]
-        public void SchemeStartDatePasses()
+        public void SchemeStartDateAndNonAeCustomerWithoutVatIdPassTheirRules()
         {
             var handler = new UblValidationHandler();
 
             foreach (string xml in new[] { Invoice, CreditNote })
+            {
                 Assert.Empty(handler.ValidateUblXml(xml.Replace("2026-01-15</cbc:IssueDate>", "2026-01-01</cbc:IssueDate>"), true).errors);
+                Assert.DoesNotContain(handler.ValidateUblXml(xml.Replace("<cbc:CompanyID>HR10987654321</cbc:CompanyID>", ""), true).errors, e => e.StartsWith("[BR-HR-27]"));
+            }
         }
 
         [Theory]
