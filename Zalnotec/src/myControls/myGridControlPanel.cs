@@ -188,10 +188,10 @@ namespace Zalnotec.myControls {
         }
 
         /// <summary>
-        /// This runs on every column resize and move, so a drag can start several overlapping
-        /// saves. Each one uses its own context and reads the row again before writing.
+        /// This runs on every column resize and move. The save is synchronous, so each call's read
+        /// and write finish before the next event is handled and a drag adds at most one row.
         /// </summary>
-        private async void SaveLayout() {
+        private void SaveLayout() {
             try {
                 //ako se radi o logiranju kao bilo tko, nemoj da dirne postojeći
                 if(GlobalSettings.currentUser.isImpersonationActive) return;
@@ -232,7 +232,7 @@ namespace Zalnotec.myControls {
                         db.MxSystemControlsLayout.Update(layout);
                     }
 
-                    await db.SaveChangesAsync();
+                    db.SaveChanges();
                 }
 
                 tStatus.Enabled = true;
