@@ -496,6 +496,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
         #region Send
         private async Task<bool> SendEReport(RacunZaSlanjeGrid row)
         {
+            bool isSent = false;
             try
             {
                 ProwisSendDataHandler handler = new ProwisSendDataHandler();
@@ -614,6 +615,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     {
                         if (response.IsSuccess)
                         {
+                            isSent = true;
                             #region Write sql
                             using (SqlConnection connection = new SqlConnection(ConnectionStrings.Prowis.DataBxxConnection))
                             {
@@ -722,7 +724,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
 
                 #region Row error handling
                 row.Status = false;
-                row.StatusMessage = AppStringProwisEInvoice.systemError + ":" + Environment.NewLine + ex.Message;
+                row.StatusMessage = isSent ? string.Format(AppStringProwisEInvoice.sendSuccessButProwisWriteError, ex.Message) : AppStringProwisEInvoice.systemError + ":" + Environment.NewLine + ex.Message;
                 return false;
                 #endregion
             }

@@ -684,6 +684,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
         /// </summary>
         private async Task<bool> Send(RacunZaSlanjeGrid row)
         {
+            bool isSent = false;
             try
             {
 
@@ -807,12 +808,13 @@ namespace Zalnotec.Applications.ProwisEInvoice
                     // success
                     if (result.IsSuccess)
                     {
+                        isSent = true;
                         // OBILJEZI DA JE POSLAN
                         using (SqlConnection conn = new SqlConnection(ConnectionStrings.Prowis.DataBxxConnection))
                         {
                             // The warehouse header is marked sent only after the access point
-                            // reports success. If this update fails, the catch block marks the row
-                            // failed although the document was already delivered.
+                            // reports success. If this update fails, the catch block keeps the row
+                            // and says that the document was sent but not marked.
                             var querySetSend = @"UPDATE AVEZAG SET ERACUN = 'D' WHERE PPSSKL = @ppsskl AND PPSVRK = @ppsvrk AND PPKBRD = @ppkbrd";
                             var _ = conn.Execute(querySetSend, new { ppsskl = row.SkladisteOznaka, ppsvrk = row.DokumentOznaka, ppkbrd = row.DokumentBroj });
                             // ovdje isto dodaj u AVEZAG_PLUS informacije sa pt-a
@@ -893,7 +895,7 @@ namespace Zalnotec.Applications.ProwisEInvoice
                 // status cell.
                 Zalnotec.Handlers.LogHandler.ErrorLog(Zalnotec.Enums.Modules.ModuleEnum.PROWIS_ERACUN, ex);
                 row.Status = false;
-                row.StatusMessage = AppStringProwisEInvoice.systemError + ":" + System.Environment.NewLine + ex.Message;
+                row.StatusMessage = isSent ? string.Format(AppStringProwisEInvoice.sendSuccessButProwisWriteError, ex.Message) : AppStringProwisEInvoice.systemError + ":" + System.Environment.NewLine + ex.Message;
                 return false;
             }
         }
