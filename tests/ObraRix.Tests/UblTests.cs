@@ -179,5 +179,37 @@ namespace ObraRix.Tests
                 Assert.Equal("25|13", Values("stopa"));
             }
         }
+
+        [Fact]
+        public void F2Requests_LineAndSubtotalWithoutRateOrCategoryName_AreBuilt()
+        {
+            // The second line and its VAT subtotal in category O (not subject to VAT), which states no
+            // rate; the line's category has no name either.
+            void NoRate(params Ubl.Documents.V1.OASIS.UBL.v21.TaxCategoryType[] categories)
+            {
+                foreach (var category in categories) { category.ID.Value = "O"; category.Percent = null; category.Name = null; }
+            }
+            var invoices = new InvoiceHandler();
+            var creditNotes = new CreditNoteHandler();
+            var invoice = invoices.DeserializeEInvoice(invoices.GenerateEInvoice(Racun("5-1-1"), SignOptionEnum.OFF));
+            var creditNote = creditNotes.DeserializeCreditNote(creditNotes.GenerateCreditNote(Racun("5-1-2", -1, "381"), SignOptionEnum.OFF));
+            NoRate(invoice.TaxTotal[0].TaxSubtotal[1].TaxCategory, invoice.InvoiceLine[1].Item.ClassifiedTaxCategory[0]);
+            NoRate(creditNote.TaxTotal[0].TaxSubtotal[1].TaxCategory, creditNote.CreditNoteLine[1].Item.ClassifiedTaxCategory[0]);
+            var invoiceList = new List<Ubl.Documents.V1.OASIS.UBL.v21.InvoiceType> { invoice };
+            var creditNoteList = new List<Ubl.Documents.V1.OASIS.UBL.v21.CreditNoteType> { creditNote };
+
+            foreach (XmlDocument request in new[] {
+                new FiskalizacijaHandler().GenerateEvidentirajRacunZahtjev(invoiceList, vrstaERacuna.I, false, false),
+                new FiskalizacijaHandler().GenerateEvidentirajRacunZahtjev(creditNoteList, vrstaERacuna.I, false, false),
+                new IzvjestavanjeHandler().GenerateEvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev(invoiceList, false, false),
+                new IzvjestavanjeHandler().GenerateEvidentirajIsporukuZaKojuNijeIzdanERacunZahtjev(creditNoteList, false, false) })
+            {
+                string Values(string name) => string.Join("|", request.SelectNodes("//*[local-name()='" + name + "']").Cast<XmlNode>().Select(n => n.InnerText));
+                Assert.Equal("S|O", Values("kategorijaPdv"));
+                Assert.Equal("25", Values("stopa"));
+                Assert.Equal("25|0", Values("artiklStopaPdv"));
+                Assert.Equal("HR:PDV25", Values("artiklHrOznakaKategorijaPdv"));
+            }
+        }
     }
 }

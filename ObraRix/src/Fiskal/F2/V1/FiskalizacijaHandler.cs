@@ -313,8 +313,9 @@ public class FiskalizacijaHandler
                                 _raspodjelaPdv.kategorijaPdv = taxSubtotal.TaxCategory.ID.Value;
                                 _raspodjelaPdv.oporeziviIznos = taxSubtotal.TaxableAmount.Value;
                                 _raspodjelaPdv.iznosPoreza = taxSubtotal.TaxAmount.Value;
-                                _raspodjelaPdv.stopa = taxSubtotal.TaxCategory.Percent.Value;
-                                _raspodjelaPdv.stopaSpecified = true;
+                                if (taxSubtotal.TaxCategory.Percent != null)
+                                    _raspodjelaPdv.stopa = taxSubtotal.TaxCategory.Percent.Value;
+                                _raspodjelaPdv.stopaSpecified = taxSubtotal.TaxCategory.Percent != null;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
                                     _raspodjelaPdv.razlogOslobodenja = taxSubtotal.TaxCategory.TaxExemptionReasonCode.Value;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReason != null)
@@ -424,17 +425,18 @@ public class FiskalizacijaHandler
                         stavkaERacuna.artiklJedinicaMjereZaOsnovnuKolicinu = line.Price.BaseQuantity.unitCode;
                     }
                     // Only the first classified tax category of a line is mapped, giving its ID
-                    // and percent here and its name further down.
+                    // and percent (0 when it states none) here and its name further down.
                     if (line.Item.ClassifiedTaxCategory != null)
                     {
                         stavkaERacuna.artiklKategorijaPdv = line.Item.ClassifiedTaxCategory[0].ID.Value;
-                        stavkaERacuna.artiklStopaPdv = line.Item.ClassifiedTaxCategory[0].Percent.Value;
+                        if (line.Item.ClassifiedTaxCategory[0].Percent != null)
+                            stavkaERacuna.artiklStopaPdv = line.Item.ClassifiedTaxCategory[0].Percent.Value;
                     }
                     stavkaERacuna.artiklNaziv = line.Item.Name.Value;
                     if (line.Item.Description != null)
                         stavkaERacuna.artiklOpis = line.Item.Description[0].Value;
                     if (line.Item.ClassifiedTaxCategory != null)
-                        stavkaERacuna.artiklHrOznakaKategorijaPdv = line.Item.ClassifiedTaxCategory[0].Name.Value;
+                        stavkaERacuna.artiklHrOznakaKategorijaPdv = line.Item.ClassifiedTaxCategory[0].Name?.Value;
 
                     List<ArtiklIdentifikatorKlasifikacija> artiklIdentifikatorKlasifikacijas = new List<ArtiklIdentifikatorKlasifikacija>();
 
@@ -810,8 +812,9 @@ public class FiskalizacijaHandler
                                 _raspodjelaPdv.kategorijaPdv = taxSubtotal.TaxCategory.ID.Value;
                                 _raspodjelaPdv.oporeziviIznos = taxSubtotal.TaxableAmount.Value;
                                 _raspodjelaPdv.iznosPoreza = taxSubtotal.TaxAmount.Value;
-                                _raspodjelaPdv.stopa = taxSubtotal.TaxCategory.Percent.Value;
-                                _raspodjelaPdv.stopaSpecified = true;
+                                if (taxSubtotal.TaxCategory.Percent != null)
+                                    _raspodjelaPdv.stopa = taxSubtotal.TaxCategory.Percent.Value;
+                                _raspodjelaPdv.stopaSpecified = taxSubtotal.TaxCategory.Percent != null;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
                                     _raspodjelaPdv.razlogOslobodenja = taxSubtotal.TaxCategory.TaxExemptionReasonCode.Value;
                                 if (taxSubtotal.TaxCategory.TaxExemptionReason != null)
@@ -919,13 +922,14 @@ public class FiskalizacijaHandler
                     if (line.Item.ClassifiedTaxCategory != null)
                     {
                         stavkaERacuna.artiklKategorijaPdv = line.Item.ClassifiedTaxCategory[0].ID.Value;
-                        stavkaERacuna.artiklStopaPdv = line.Item.ClassifiedTaxCategory[0].Percent.Value;
+                        if (line.Item.ClassifiedTaxCategory[0].Percent != null)
+                            stavkaERacuna.artiklStopaPdv = line.Item.ClassifiedTaxCategory[0].Percent.Value;
                     }
                     stavkaERacuna.artiklNaziv = line.Item.Name.Value;
                     if (line.Item.Description != null)
                         stavkaERacuna.artiklOpis = line.Item.Description[0].Value;
                     if (line.Item.ClassifiedTaxCategory != null)
-                        stavkaERacuna.artiklHrOznakaKategorijaPdv = line.Item.ClassifiedTaxCategory[0].Name.Value;
+                        stavkaERacuna.artiklHrOznakaKategorijaPdv = line.Item.ClassifiedTaxCategory[0].Name?.Value;
 
                     List<ArtiklIdentifikatorKlasifikacija> artiklIdentifikatorKlasifikacijas = new List<ArtiklIdentifikatorKlasifikacija>();
 

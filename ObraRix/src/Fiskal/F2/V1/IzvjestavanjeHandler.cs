@@ -855,8 +855,8 @@ namespace ObraRix.Fiskal.F2.V1
                                         kategorijaPdv = taxSubtotal.TaxCategory.ID.Value,
                                         oporeziviIznos = taxSubtotal.TaxableAmount.Value,
                                         iznosPoreza = taxSubtotal.TaxAmount.Value,
-                                        stopa = taxSubtotal.TaxCategory.Percent.Value,
-                                        stopaSpecified = true,
+                                        stopa = taxSubtotal.TaxCategory.Percent?.Value ?? decimal.Zero,
+                                        stopaSpecified = taxSubtotal.TaxCategory.Percent != null,
                                     };
 
                                     if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
@@ -1008,7 +1008,8 @@ namespace ObraRix.Fiskal.F2.V1
                         if (invoiceLine.Item.ClassifiedTaxCategory != null)
                         {
                             sr.artiklKategorijaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].ID.Value;
-                            sr.artiklStopaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].Percent.Value;
+                            if (invoiceLine.Item.ClassifiedTaxCategory[0].Percent != null)
+                                sr.artiklStopaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].Percent.Value;
                         }
 
                         sr.artiklNaziv = invoiceLine.Item.Name.Value;
@@ -1017,9 +1018,9 @@ namespace ObraRix.Fiskal.F2.V1
                             sr.artiklOpis = invoiceLine.Item.Description[0].Value;
 
                         // The HR category name is taken from the same first ClassifiedTaxCategory
-                        // as the category ID and rate above.
+                        // as the category ID and rate above, and stays unset when it has no Name.
                         if (invoiceLine.Item.ClassifiedTaxCategory != null)
-                            sr.artiklHrOznakaKategorijaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].Name.Value;
+                            sr.artiklHrOznakaKategorijaPdv = invoiceLine.Item.ClassifiedTaxCategory[0].Name?.Value;
 
                         #region ArtiklIdentifikatorKlasifikacija
 

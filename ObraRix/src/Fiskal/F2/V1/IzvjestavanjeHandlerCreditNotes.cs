@@ -742,8 +742,8 @@ namespace ObraRix.Fiskal.F2.V1
                                         kategorijaPdv = taxSubtotal.TaxCategory.ID.Value,
                                         oporeziviIznos = taxSubtotal.TaxableAmount.Value,
                                         iznosPoreza = taxSubtotal.TaxAmount.Value,
-                                        stopa = taxSubtotal.TaxCategory.Percent.Value,
-                                        stopaSpecified = true,
+                                        stopa = taxSubtotal.TaxCategory.Percent?.Value ?? decimal.Zero,
+                                        stopaSpecified = taxSubtotal.TaxCategory.Percent != null,
                                     };
 
                                     if (taxSubtotal.TaxCategory.TaxExemptionReasonCode != null)
@@ -888,7 +888,8 @@ namespace ObraRix.Fiskal.F2.V1
                         if (creditNoteLine.Item.ClassifiedTaxCategory != null)
                         {
                             sr.artiklKategorijaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].ID.Value;
-                            sr.artiklStopaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].Percent.Value;
+                            if (creditNoteLine.Item.ClassifiedTaxCategory[0].Percent != null)
+                                sr.artiklStopaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].Percent.Value;
                         }
 
                         sr.artiklNaziv = creditNoteLine.Item.Name.Value;
@@ -896,10 +897,10 @@ namespace ObraRix.Fiskal.F2.V1
                         if (creditNoteLine.Item.Description != null)
                             sr.artiklOpis = creditNoteLine.Item.Description[0].Value;
 
-                        // The HR category name comes from the first ClassifiedTaxCategory; its
-                        // Name must exist when the array does.
+                        // The HR category name comes from the first ClassifiedTaxCategory and
+                        // stays unset when it has no Name.
                         if (creditNoteLine.Item.ClassifiedTaxCategory != null)
-                            sr.artiklHrOznakaKategorijaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].Name.Value;
+                            sr.artiklHrOznakaKategorijaPdv = creditNoteLine.Item.ClassifiedTaxCategory[0].Name?.Value;
 
                         #region ArtiklIdentifikatorKlasifikacija
 
