@@ -76,6 +76,15 @@ namespace ObraRix.Tests
         }
 
         [Fact]
+        public async Task EPoslovanje_ValidateWithoutApiKey_ReportsTheFailureOnTheResponse()
+        {
+            _ = Providers.Server;
+            var validated = await new ePoslovanjeHandler(EnvironmentEnum.Demo, null, "SOFTWARE-ID-PLACEHOLDER").PostValidateDocument(Providers.Invoice("R-7/1/1"));
+            Assert.True(validated.isResponseException);
+            Assert.NotNull(validated.exception);
+        }
+
+        [Fact]
         public void EPoslovanje_BankTransactionWithFractionalExchangeRate_Reads()
         {
             var rows = Newtonsoft.Json.JsonConvert.DeserializeObject<List<BankingTransactionsResponse>>("[{\"id\":\"T-1\",\"amount\":100.00,\"currency\":\"EUR\",\"exchangeRate\":7.5345,\"sourceCurrency\":\"HRK\"}]");

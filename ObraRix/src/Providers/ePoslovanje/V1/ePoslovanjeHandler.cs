@@ -589,14 +589,11 @@ namespace ObraRix.Providers.ePoslovanje.V1
         /// <returns></returns>
         public async Task<EPoslovanjeDocumentValidateResponse> PostValidateDocument(XmlDocument xmlDoc)
         {
-            // Here the header is set outside the try block. If API_KEY is null or empty, the
-            // exception this raises propagates to the caller instead of being stored on the
-            // response.
-            HttpClientSingleton.ptClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(ApiSettings.API_KEY);
-
             EPoslovanjeDocumentValidateResponse mResponse = new EPoslovanjeDocumentValidateResponse();
             try
             {
+                HttpClientSingleton.ptClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(ApiSettings.API_KEY);
+
                 // Only the document is filled in here. softwareId and sendAsEmail keep their
                 // defaults, unlike in PostDocument.
                 BodyRequestPostDocument bodyRequest = new BodyRequestPostDocument();
