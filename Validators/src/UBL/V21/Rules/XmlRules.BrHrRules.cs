@@ -591,17 +591,17 @@ namespace Validators.UBL.V21.Rules
         }
 
         /// <summary>
-        /// When a VAT breakdown (TaxTotal/TaxSubtotal) carries category AE, requires some customer
+        /// When a line, allowance or charge carries category AE, requires some customer
         /// PartyTaxScheme with a non-null CompanyID.
         /// </summary>
         [InvoiceRule(Code = "BR-HR-27", RuleType = RuleTypes.Xml, Notice = "Ako je Kategorija poreza na dodanu vrijednost za račun = AE, prvih 8 znamenki PDV identifikacijskog broja kupca (M) u skupini Poreza kupca je obavezan.")]
         internal static bool BR_HR_27(InvoiceType inv) =>
-            inv.TaxTotal?.Any(tt => tt.TaxSubtotal?.Any(st => st.TaxCategory?.ID?.Value == KategorijaPdv.AE.ToString()) == true) != true ||
+            !Extensions.Extensions.ContainsTaxCategory(inv, KategorijaPdv.AE) ||
             inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(pts => pts.CompanyID?.Value != null) == true;
 
         [CreditNoteRule(Code = "BR-HR-27", RuleType = RuleTypes.Xml, Notice = "Ako je Kategorija poreza na dodanu vrijednost za račun = AE, prvih 8 znamenki PDV identifikacijskog broja kupca (M) u skupini Poreza kupca je obavezan.")]
         internal static bool BR_HR_27(CreditNoteType inv) =>
-            inv.TaxTotal?.Any(tt => tt.TaxSubtotal?.Any(st => st.TaxCategory?.ID?.Value == KategorijaPdv.AE.ToString()) == true) != true ||
+            !Extensions.Extensions.ContainsTaxCategory(inv, KategorijaPdv.AE) ||
             inv.AccountingCustomerParty?.Party?.PartyTaxScheme?.Any(pts => pts.CompanyID?.Value != null) == true;
 
 
